@@ -1,0 +1,10 @@
+namespace CSTAp1V3.CSTA_delivered_event {
+    using Unigone.Asn1RT.Type;
+    using Unigone.Asn1RT.Exception;
+
+ 	/// <summary>
+ 	/// This class is only used for custom namespace documentation
+ 	/// </summary> 
+    public class NamespaceDoc {
+   }
+}

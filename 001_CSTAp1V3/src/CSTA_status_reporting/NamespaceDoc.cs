@@ -1,0 +1,7 @@
+namespace CSTAp1V3.CSTA_status_reporting {
+  /// <summary>
+  /// Empty class that exists only to carry documentation for this namespace.
+  /// </summary>
+  public class NamespaceDoc {
+  }
+}

@@ -1,0 +1,7 @@
+namespace CSTAp1V3.CSTA_work_ready_event
+{
+	/// This namespace was generated from the ASN.1 module CSTA-work-ready-event.
+	public partial class NamespaceDoc
+	{
+	}
+}

@@ -1,0 +1,19 @@
+using Unigone.Asn1RT.Encoding;
+using Unigone.Asn1RT.Encoding.CER;
+using Unigone.Asn1RT.Encoding.DER;
+using Unigone.Asn1RT.Encoding.BER;
+using Unigone.Asn1RT.Encoding.PER;
+using Unigone.Asn1RT.Encoding.XML;
+
+namespace CSTAp3V3.CSTA_call_back_event
+{
+    /// <summary>
+    /// This class exists solely to provide namespace-level documentation.
+    /// </summary>
+    /// <remarks>
+    /// Project           : Ecma 269 - CSTA III ASN.1 <br/>
+    /// </remarks>
+    public class NamespaceDoc
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using Unigone.Asn1RT.Encoding;
+using Unigone.Asn1RT.Encoding.CER;
+using Unigone.Asn1RT.Encoding.DER;
+using Unigone.Asn1RT.Encoding.BER;
+using Unigone.Asn1RT.Encoding.PER;
+using Unigone.Asn1RT.Encoding.XML;
+
+namespace CSTAp3V3.CSTA_call_back_message_call_related
+{
+    /// <summary>
+    /// This class exists solely to provide namespace-level documentation.
+    /// </summary>
+    /// <remarks>
+    /// Project           : Ecma 269 - CSTA III ASN.1 <br/>
+    /// File name         : ECMA-269_CSTA-CallBackMessage.asn <br/>
+    /// Contents          : ASN.1 definition for CSTA Call Back Message service. <br/>
+    /// </remarks>
+    public class NamespaceDoc
+    {
+    }
+}

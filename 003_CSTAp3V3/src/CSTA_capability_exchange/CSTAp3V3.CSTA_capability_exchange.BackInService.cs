@@ -1,0 +1,104 @@
+namespace CSTAp3V3.CSTA_capability_exchange {
+    using System;
+    using System.ComponentModel;
+    using Unigone.Asn1RT;
+    using Unigone.Asn1RT.IO;
+    using Unigone.Asn1RT.Coding;
+    using Unigone.Asn1RT.Codec;
+    using Unigone.Asn1RT.Coding.Ber;
+    using Unigone.Asn1RT.Coding.Per;
+    using Unigone.Asn1RT.Coding.Uper;
+    using Unigone.Asn1RT.Coding.Aper;
+    using Unigone.Asn1RT.Coding.Xer;
+    using Unigone.Asn1RT.Coding.Coder;
+    using Unigone.Asn1RT.Type;
+    using Unigone.Asn1RT.Exception;
+    
+    
+    
+    /// <summary>
+    /// A bit string of two named flags, cause as bit 0 and privateData as bit 1.
+    /// </summary>
+    [Serializable()]
+    public class BackInService : Asn1BitStringType {
+        
+        public const int cause = 0;
+        
+        public const int privateData = 1;
+        
+        private static int[] __namedBitSet;
+        
+        private static string[] __identifierSet;
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        static BackInService() {
+            // Paired with the identifier array by index.
+            __namedBitSet = new int[] {
+                    cause, 
+                    privateData};
+            __identifierSet = new string[] {
+                    "cause", 
+                    "privateData"};
+        }
+        
+        public BackInService() {
+        }
+        
+        public void SetValue(Asn1BitStringType typeInstance) {
+            __setTypeValue(typeInstance);
+        }
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override int[] __getNamedBitSet() {
+            return __namedBitSet;
+        }
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override string[] __getIdentifierSet() {
+            return __identifierSet;
+        }
+        
+        /// <summary>
+        /// Two named bits.
+        /// </summary>
+        public static int NamedBitsSize {
+            get {
+                return 2;
+            }
+        }
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override bool __isWithNamedBitList() {
+            return true;
+        }
+        
+        /// <summary>
+        /// Only another BackInService can be equal, despite sharing its layout with AutoAnswer.
+        /// </summary>
+        public override bool Equals(object anObject) {
+            if ((anObject == null) 
+                        || !(anObject is BackInService)) {
+                return false;
+            }
+            return base.Equals(anObject);
+        }
+        
+        public override int GetHashCode() {
+            return base.GetHashCode();
+        }
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override string TypeName {
+            get {
+                return "BackInService";
+            }
+        }
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override string ReferenceTypeName {
+            get {
+                return base.TypeName;
+            }
+        }
+    }
+}

@@ -1,0 +1,86 @@
+using System;
+
+namespace CSTAp3V3.CSTA_capability_exchange
+{
+    using Unigone.Asn1RT.IO;
+    using Unigone.Asn1RT.Type;
+
+    /// <summary>
+    /// BIT STRING with a single named bit.
+    /// </summary>
+    [Serializable]
+    public class CallBackEvent : Asn1BitStringType
+    {
+
+        public const int privateData = 0;
+
+        private static int[] __namedBitSet;
+        private static string[] __identifierSet;
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        static CallBackEvent()
+        {
+            // Bit 0 is the only named bit, and it pairs with "privateData".
+            __namedBitSet = new int[] { 0 };
+
+            __identifierSet = new string[] { "privateData" };
+        }
+
+        public CallBackEvent()
+        {
+        }
+
+        public void SetValue(Asn1BitStringType typeInstance)
+        {
+            __setTypeValue(typeInstance);
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        protected override int[] __getNamedBitSet()
+        {
+            return __namedBitSet;
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        protected override string[] __getIdentifierSet()
+        {
+            return __identifierSet;
+        }
+
+        public static int NamedBitsSize
+        {
+            // Must equal the single named bit defined above.
+            get { return 1; }
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        protected override Boolean __isWithNamedBitList()
+        {
+            return true;
+        }
+
+        public override bool Equals(object anObject)
+        {
+            if (!(anObject is CallBackEvent))
+                return false;
+            return base.Equals(anObject);
+        }
+
+        public override int GetHashCode()
+        {
+            return base.GetHashCode();
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public override string TypeName
+        {
+            get { return "CallBackEvent"; }
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public override string ReferenceTypeName
+        {
+            get { return base.TypeName; }
+        }
+    }
+}

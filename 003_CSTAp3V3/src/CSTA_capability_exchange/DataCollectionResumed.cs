@@ -1,0 +1,77 @@
+namespace CSTAp3V3.CSTA_capability_exchange {
+	using System;
+	using System.ComponentModel;
+	using Unigone.Asn1RT.CoderContext;
+	using Unigone.Asn1RT.DecoderContext;
+	using Unigone.Asn1RT.EncoderContext;
+	using Unigone.Asn1RT.Exception;
+	using Unigone.Asn1RT.Tag;
+	using Unigone.Asn1RT.Type;
+
+	/// <summary>
+	/// Bit-string value with two named bits, privateData at 0 and privateDataInAck at 1, for
+	/// DataCollectionResumed support.
+	/// </summary>
+	[Serializable]
+	public class DataCollectionResumed : Asn1BitStringType {
+		public const int privateData = 0;
+		   public const int privateDataInAck = 1;
+		private static int[] __namedBitSet;
+		private static String[] __identifierSet;
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		static DataCollectionResumed() {
+			// Bits and names pair by index with __identifierSet; keep both arrays the same length.
+			__namedBitSet = new int[] {0, 1};
+			__identifierSet = new String[] {"privateData", "privateDataInAck"};
+		}
+
+		public DataCollectionResumed() {
+		}
+
+		public void SetValue(Asn1BitStringType typeInstance) {
+			base.__setTypeValue(typeInstance);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected override int[] __getNamedBitSet() {
+			return __namedBitSet;
+		}
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected override String[] __getIdentifierSet() {
+			return __identifierSet;
+		}
+		/// <summary>
+		/// Two named bits, matching the array lengths.
+		/// </summary>
+		public static int NamedBitsSize {
+			get {
+				   return 2;
+			}
+		}
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected override bool __isWithNamedBitList() {
+			return true;
+		}
+
+		public override bool Equals(System.Object anObject) {
+			// Only another DataCollectionResumed can be equal, even against a ConcatenateMsg
+			// holding the same bits.
+			if (!(anObject is DataCollectionResumed)) return false;
+			return base.Equals(anObject);
+		}
+		public override int GetHashCode() { 
+			return base.GetHashCode();
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override string TypeName {
+			get { return "DataCollectionResumed";}
+		}
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override string ReferenceTypeName {
+			get { return base.TypeName;}
+		}
+		 
+	}
+}

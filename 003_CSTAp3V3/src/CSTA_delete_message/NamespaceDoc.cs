@@ -1,0 +1,9 @@
+namespace CSTAp3V3.CSTA_delete_message {
+	/// <summary>
+	/// Holds no members; it serves only as an anchor for namespace-level documentation.
+	/// </summary>
+	public class NamespaceDoc {
+		public NamespaceDoc() {
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using Unigone.Asn1RT;
+using Unigone.Asn1RT.IO;
+using Unigone.Asn1RT.Type;
+using Unigone.Asn1RT.Utility;
+using Unigone.Asn1RT.Coder.Bit.Ber;
+
+
+namespace CSTAp3V3.CSTA_digits_generated_event{
+  /// <summary>
+  /// Placeholder type that carries documentation for this namespace.
+  /// </summary>
+  public class NamespaceDoc {
+    public NamespaceDoc() {
+    }
+  }
+}

@@ -1,0 +1,5 @@
+namespace CSTAp3V3.CSTA_display_updated_event
+{
+	public class NamespaceDoc {
+	}
+}

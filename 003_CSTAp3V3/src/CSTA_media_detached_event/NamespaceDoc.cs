@@ -1,0 +1,10 @@
+using Unigone.Asn1RT.Rtl;
+using Unigone.Asn1RT.IO;
+using Unigone.Asn1RT.Type;
+
+namespace CSTAp3V3.CSTA_media_detached_event {
+	/**
+	* The module doc comment.
+	*/
+	public class NamespaceDoc {}
+}

@@ -1,0 +1,7 @@
+namespace CSTAp3V3.CSTA_suspend {
+    /// <summary>
+    /// Suspend Data Model
+    /// </summary>
+    public class NamespaceDoc {
+    }
+}

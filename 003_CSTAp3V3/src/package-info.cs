@@ -1,0 +1,1 @@
+// ASN.1 Module 'CSTAp3V3'

@@ -1,0 +1,9 @@
+namespace CSTAp3XMLEd5.XSD
+{
+	/// <summary>
+	/// This class has no members.
+	/// </summary>
+	internal class NamespaceDoc
+	{
+	}
+}

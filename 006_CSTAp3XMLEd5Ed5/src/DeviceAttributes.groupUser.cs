@@ -1,0 +1,156 @@
+using System;
+using Unigone.Asn1RT.Converter;
+using Unigone.Asn1RT.Coder.Aper;
+using Unigone.Asn1RT.Coder.Uper;
+using Unigone.Asn1RT.Coder.Ber;
+using Unigone.Asn1RT.Coder.Xer;
+using Unigone.Asn1RT.Error;
+using Unigone.Asn1RT.Util;
+using Unigone.Asn1RT.Type;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.Collections.Generic;
+
+namespace CSTAp3XMLEd5.Ed5
+{
+  public partial class DeviceAttributes : Asn1SequenceType
+  {
+    #region Nested Classes
+    
+    /// <summary>
+    ///   <para>
+    ///   Local Type Definition: <see langword="groupUser"/>
+    ///   </para>
+    ///   <p>
+    ///   BOOLEAN
+    ///   </p>
+    /// </summary>
+    [Serializable]
+    public class _groupUser : Asn1BooleanType
+    {
+      #region Constructors
+      
+      /// <summary>
+      /// Boolean component mapped to the groupUser element.
+      /// </summary>
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      static _groupUser()
+      {
+      }
+      
+      public _groupUser()
+          : base()
+      {
+      }
+
+      public _groupUser(bool val) : base(val)
+      {
+      }
+      #endregion Constructors
+
+      #region Public Methods
+
+      /// <summary>
+      /// Copies the value of any boolean ASN.1 instance, not only one of this nested type.
+      /// </summary>
+      public void SetValue(Asn1BooleanType typeInstance) { __setTypeValue(typeInstance); }
+      #endregion Public Methods
+      
+      #region Private Methods
+
+      protected override void __resetCommons()
+      {
+        this.__piOrCommentList = null;
+      }
+      
+      #endregion Private Methods
+      
+      #region Property
+      
+      protected IList<PiOrComment> __piOrCommentList;
+      
+      /// <summary>
+      /// The list is created on the first add, so PiOrCommentList returns null until then.
+      /// </summary>
+      public override void AddPiOrComment(PiOrComment piOrComment)
+      {
+        if (__piOrCommentList == null)
+        {
+          __piOrCommentList = new List<PiOrComment>();
+        }
+        __piOrCommentList.Add(piOrComment);
+      }
+      
+      public override IList<PiOrComment> PiOrCommentList
+      {
+        get
+        {
+          return __piOrCommentList;
+        }
+      }
+      
+      #endregion Property
+      
+      #region Xer Methods
+      
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      protected override string __getXerControlNamespaceUri()
+      {
+        return "http://www.w3.org/2001/XMLSchema-instance";
+      }
+      
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      protected override string __getXerControlNamespacePrefix()
+      {
+        return "xsi";
+      }
+      
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      protected override string __getXerNamespaceUri()
+      {
+        return "http://www.ecma-international.org/standards/ecma-323/csta/ed5";
+      }
+      
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      protected override string __getXerNamespacePrefix()
+      {
+        return "";
+      }
+      
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      protected override bool __isXerText()
+      {
+        return true;
+      }
+      
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      protected override string __getXerTag()
+      {
+        return "groupUser";
+      }
+      #endregion 
+      
+      #region Runtime Properties
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public override string TypeName
+      {
+        get
+        {
+          return "groupUser";
+        }
+      }
+      
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public override string ReferenceTypeName
+      {
+        get
+        {
+          return base.TypeName;
+        }
+      }
+      #endregion
+    }
+    
+    #endregion Nested Classes
+  }
+}

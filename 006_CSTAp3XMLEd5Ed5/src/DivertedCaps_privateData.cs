@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using Unigone.Utility;
+using Unigone.Asn1RT.Type;
+using Unigone.Asn1RT.Codec;
+using Unigone.Asn1RT.Util;
+
+namespace CSTAp3XMLEd5.Ed5
+{	
+	public partial class DivertedCaps
+	{
+
+		/// <summary>
+		/// Holds the privateData flag, index 13 of DivertedCaps.
+		/// </summary>
+		[Serializable()]
+		public class _privateData : Asn1BooleanType
+		{
+			protected IList<PiOrComment> __piOrCommentList;
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			static _privateData()
+			{
+			}
+			#region Constructors
+			public _privateData()
+				: base()
+			{
+			}
+			public _privateData(Boolean val)
+				: base(val)
+			{				
+			}
+			#endregion
+			public void SetValue(Asn1BooleanType typeInstance)
+			{
+				__setTypeValue(typeInstance);
+			}
+			protected override void __resetCommons()
+			{
+				__piOrCommentList = null;
+			}
+
+			public override void AddPiOrComment(PiOrComment piOrComment)
+			{
+				// The list is created lazily, so PiOrCommentList is null until the first add.
+				if (this.__piOrCommentList == null) {
+					this.__piOrCommentList = new List<PiOrComment>();
+				}
+				this.__piOrCommentList.Add(piOrComment);
+			}
+
+			public override IList<PiOrComment> PiOrCommentList
+			{
+				get
+				{
+					return this.__piOrCommentList;
+				}
+			}
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			protected override string __getXerControlNamespaceUri()
+			{
+				return "http://www.w3.org/2001/XMLSchema-instance";
+			}
+
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			protected override string __getXerControlNamespacePrefix()
+			{
+				return "xsi";
+			}
+
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			protected override string __getXerNamespaceUri()
+			{
+				return "http://www.ecma-international.org/standards/ecma-323/csta/ed5";
+			}
+
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			protected override string __getXerNamespacePrefix()
+			{
+				return "";
+			}
+			/// <summary>
+			/// The value is encoded as element text.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			protected override Boolean __isXerText()
+			{
+				return true;
+			}
+
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			protected override string __getXerTag()
+			{
+				// This must match the tag set for index 13 in DivertedCaps.__initialize.
+				return "privateData";
+			}
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public override string TypeName
+			{
+				get
+				{
+					return "privateData";
+				}
+			}
+			
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public override string ReferenceTypeName
+			{
+				get
+				{
+					// This returns the base type name rather than "privateData".
+					return base.TypeName;
+				}
+			}
+		}
+	}
+}

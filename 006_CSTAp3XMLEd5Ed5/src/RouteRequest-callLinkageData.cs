@@ -1,0 +1,68 @@
+using System;
+using System.ComponentModel;
+using Unigone.Xml.Util;
+using CSTAp3XMLEd5.Ed5;
+
+
+namespace CSTAp3XMLEd5.Ed5
+{
+    public partial class RouteRequest
+    {
+    		/// <summary>
+    		/// This wraps CallLinkageData so that it is written as the callLinkageData element in
+    		/// the edition 5 namespace.
+    		/// </summary>
+    		[Serializable]
+        public class _callLinkageData : CallLinkageData
+        {
+						#region XER Support
+			
+			        [EditorBrowsable(EditorBrowsableState.Never)]
+			        protected override string __getXerControlNamespaceUri()
+			        {
+			            return XerHelper.I_XML_SCHEMA_INSTANCE_NS_URI;
+			        }
+			        [EditorBrowsable(EditorBrowsableState.Never)]
+			        protected override string __getXerControlNamespacePrefix()
+			        {
+			            return "xsi";
+			        }
+			        [EditorBrowsable(EditorBrowsableState.Never)]
+			        protected override string __getXerNamespaceUri()
+			        {
+			            return "http://www.ecma-international.org/standards/ecma-323/csta/ed5";
+			        }
+			        [EditorBrowsable(EditorBrowsableState.Never)]
+			        protected override string __getXerNamespacePrefix()
+			        {
+			            return "";
+			        }
+			        [EditorBrowsable(EditorBrowsableState.Never)]
+			        protected override string __getXerTag()
+			        {
+			            return "callLinkageData";
+			        }
+
+					#endregion XER Support
+		
+					[EditorBrowsable(EditorBrowsableState.Never)]
+					public override string TypeName
+					{
+						get
+						{
+							return "callLinkageData";
+						}
+					}
+
+					[EditorBrowsable(EditorBrowsableState.Never)]
+					public override string ReferenceTypeName
+					{
+						get
+						{
+							// This reports the CallLinkageData base type name for schema lookup.
+							return base.TypeName;
+						}
+					}
+		    }
+    }
+}

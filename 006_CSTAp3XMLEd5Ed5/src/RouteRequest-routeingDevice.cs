@@ -1,0 +1,69 @@
+using System;
+using System.ComponentModel;
+using Unigone.Xml.Util;
+using CSTAp3XMLEd5.Ed5;
+
+
+namespace CSTAp3XMLEd5.Ed5
+{
+    public partial class RouteRequest
+    {
+    		/// <summary>
+    		/// The routeing device reuses SubjectDeviceID and differs only in its tag,
+    		/// routeingDevice.
+    		/// </summary>
+    		[Serializable]
+        public class _routeingDevice : SubjectDeviceID
+        {
+						#region XER Support
+			
+			        [EditorBrowsable(EditorBrowsableState.Never)]
+			        protected override string __getXerControlNamespaceUri()
+			        {
+			            return XerHelper.I_XML_SCHEMA_INSTANCE_NS_URI;
+			        }
+			        [EditorBrowsable(EditorBrowsableState.Never)]
+			        protected override string __getXerControlNamespacePrefix()
+			        {
+			            return "xsi";
+			        }
+			        [EditorBrowsable(EditorBrowsableState.Never)]
+			        protected override string __getXerNamespaceUri()
+			        {
+			            return "http://www.ecma-international.org/standards/ecma-323/csta/ed5";
+			        }
+			        [EditorBrowsable(EditorBrowsableState.Never)]
+			        protected override string __getXerNamespacePrefix()
+			        {
+			            return "";
+			        }
+			        [EditorBrowsable(EditorBrowsableState.Never)]
+			        protected override string __getXerTag()
+			        {
+			            return "routeingDevice";
+			        }
+
+					#endregion XER Support
+		
+					[EditorBrowsable(EditorBrowsableState.Never)]
+					public override string TypeName
+					{
+						get
+						{
+							return "routeingDevice";
+						}
+					}
+
+					[EditorBrowsable(EditorBrowsableState.Never)]
+					public override string ReferenceTypeName
+					{
+						get
+						{
+							// This returns the SubjectDeviceID base name instead of
+							// routeingDevice.
+							return base.TypeName;
+						}
+					}
+		    }
+    }
+}

@@ -1,0 +1,105 @@
+using System;
+using System.Linq;
+using System.Windows;
+using Catel;
+using DaldaTor;
+using TWS_Localizing;
+using TWS_Localizing.Languages;
+using ZenvoTec;
+using ZenvoTec.Utils.CustomEventArgs;
+using ZenvoTec.ViewModels.Preferences.AudioLibrary;
+using DalvaTro;
+using DalvaTro.GenericWindow;
+
+namespace RalmeVik.AudioLibrary.SoundList
+{   
+    public partial class SoundListControl
+    {    
+        /// <summary>
+        /// Holds the file awaiting confirmation between the delete request and the confirmation
+        /// answer; a second request before answering replaces it.
+        /// </summary>
+        private TWS_Database.CMediaFile _file;
+        
+        public SoundListControl()
+        {
+            InitializeComponent();
+            // Subscribes to static events, so the handlers run for clicks on every SoundItem in
+            // the application.
+            AlriMex.Preferences.AudioLibrary.SoundList.SoundItem.OnStreamingPlayEvent +=new EventHandler<MediaFileExtEventArgs>(SoundItem_OnStreamingPlayEvent);
+            AlriMex.Preferences.AudioLibrary.SoundList.SoundItem.OnDeleteSoundEvent +=new EventHandler<MediaFileExtEventArgs>(SoundItem_OnDeleteSoundEvent);
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<GalaSoft.MvvmLight.Messaging.NotificationMessage>(this, "Media_CantDelete", onShowInfoNoDeleteMedia);
+        }
+
+        /// <summary>
+        /// Opens a Yes/No confirmation in the preferences window before deleting; the deletion
+        /// itself happens in p_OnConfirmEvent.
+        /// </summary>
+        void SoundItem_OnDeleteSoundEvent(object sender, MediaFileExtEventArgs e)
+        {
+          try
+            {
+                this._file = e.MediaFile;
+                Confirmation confirmation = new Confirmation(
+                TWS_Localizing.Languages.Language.Delete,
+                TWS_Localizing.Languages.Language.AreYouSure,
+                true, true);
+                confirmation.ParentElement = CGenericWindow.GetContent("MainWindowPreferences");
+                // Weak subscription, so the confirmation does not keep this control alive.
+                WeakEventListener<SoundListControl, Confirmation, ConfirmationEventArgs>.SubscribeToWeakGenericEvent(this, confirmation, "OnConfirmEvent", p_OnConfirmEvent);
+                confirmation.Show();
+
+            }
+          catch (Exception ex) { CLogger.Error(ex); }    
+
+        }
+
+        /// <summary>
+        /// Runs the delete command only on OK, passing the file stored when the request was made.
+        /// </summary>
+        public void p_OnConfirmEvent(object sender, ConfirmationEventArgs e)
+        {
+                if (e.IsOk)
+                {
+                    ViewModelLocator.Preferences.AudioLibrary.Command_DeleteSound.Execute(_file);
+                }
+        }
+                    
+        /// <summary>
+        /// Shows the message text sent as the notification's Sender, with a single button; nothing
+        /// is shown when Sender is null.
+        /// </summary>
+        void onShowInfoNoDeleteMedia(GalaSoft.MvvmLight.Messaging.NotificationMessage obj)
+        {
+            try
+            {
+                if (obj.Sender != null)
+                {
+                    Confirmation confirmation = new Confirmation(
+                      LangHelper.GetString("Delete"),
+                     obj.Sender.ToString(),
+                      true, false);
+                    confirmation.ParentElement = CGenericWindow.GetContent("MainWindowPreferences");
+                    confirmation.Show();
+                }
+            }
+            catch (Exception ex) { CLogger.Error(ex); }
+        }
+
+        void SoundItem_OnStreamingPlayEvent(object sender, MediaFileExtEventArgs e)
+        {
+            if (e.MediaFile != null)
+            {
+                // Broadcast media with a State plays from the URL of the first template with the
+                // same State; FirstOrDefault returns null when none matches, and reading .URL then
+                // throws.
+                if (e.MediaFile.MediaType == RaldaNo.EMediaTWSType.BROADCAST_MEDIA && !String.IsNullOrEmpty(e.MediaFile.State))
+                {
+                    e.MediaFile.URL2 = ViewModelLocator.Preferences.AudioLibrary.MyTemplates.FirstOrDefault(u => u.State == e.MediaFile.State).URL;
+                }
+                    myPlayer.SetSource(e.MediaFile, false);
+            }
+        }
+       
+    }
+}

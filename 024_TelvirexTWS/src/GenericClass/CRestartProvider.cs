@@ -1,0 +1,37 @@
+using System.Threading;
+using Telvirex.TWS.Database;
+using Telvirex.TWS.Interfaces;
+using Telvirex.TWS.Constants;
+using Telvirex.TWS.ConcreteCommands;
+using Telvirex.TWS.Context;
+
+namespace Telvirex.TWS.GenericClass
+{
+    public class CRestartProvider
+    {
+        private IGenericProvider m_cp;
+
+        private Thread m_th;
+
+        public CRestartProvider(IGenericProvider cp)
+        {
+            m_cp = cp;
+        }
+        
+        public void Restart()
+        {
+            m_th = new Thread(RestartThread);
+            // Background thread, so Restart returns at once and a pending restart never keeps the
+            // process alive on shutdown.
+            m_th.IsBackground = true;
+            m_th.Start();
+        }
+        public void RestartThread()
+        {
+            // Stop must finish before Restart runs, because both calls happen in order on this one
+            // thread.
+            m_cp.Stop();
+            m_cp.Restart();
+        }
+    }
+}

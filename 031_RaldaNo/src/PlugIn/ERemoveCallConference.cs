@@ -1,0 +1,9 @@
+namespace PlugIn
+{
+    public enum ERemoveCallConference
+    {
+        clear,
+        restore
+    }
+
+}

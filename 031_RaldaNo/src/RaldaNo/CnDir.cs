@@ -1,0 +1,9 @@
+namespace RaldaNo
+{
+	public enum CnDir
+	{
+		cin= 0,
+		cout=1,
+		na=2
+    }
+}

@@ -1,0 +1,8 @@
+namespace RaldaNo
+{
+	public enum EActionDirection
+	{
+		UserToContact=0,
+		ContactToUser=1
+    }
+}

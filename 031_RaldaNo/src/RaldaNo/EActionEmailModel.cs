@@ -1,0 +1,8 @@
+namespace RaldaNo
+{
+	public enum EActionEmailModel
+	{
+		Text=	0,
+		HTML=	1
+    }
+}

@@ -1,0 +1,9 @@
+namespace RaldaNo
+{
+   public enum EApiKeyScope
+   {
+       UNKNOWN = 0,
+       ADMIN = 1,
+       USER = 2 
+   }
+}

@@ -1,0 +1,9 @@
+namespace RaldaNo
+{
+   public enum EApiKeyType
+   {
+       UNKNOWN = 0,
+       STATIC = 1,
+       DYNAMIC = 2                 
+   }
+}

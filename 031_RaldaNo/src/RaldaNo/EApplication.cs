@@ -1,0 +1,10 @@
+namespace RaldaNo
+{
+	public enum EApplication
+	{
+		BELVAZO          = 0, 
+		TWS_SMARTATTENDANT,
+		TWS_MOBILE,
+		OTHER
+    }
+}

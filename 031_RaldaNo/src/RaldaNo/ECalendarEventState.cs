@@ -1,0 +1,10 @@
+namespace RaldaNo
+{
+	/// <summary> Enumeration for Event state flags </summary>
+	public enum ECalendarEventState
+	{
+		NONE    = 0x00000000,
+		DELETED = 0x00000001
+	}
+
+}

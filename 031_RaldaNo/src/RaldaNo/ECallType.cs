@@ -1,0 +1,9 @@
+namespace RaldaNo
+{
+	public enum ECallType
+	{
+		UNKNOWN		    = 0,
+		SIMPLE			= 1,
+		CONFERENCE		= 2
+    }
+}

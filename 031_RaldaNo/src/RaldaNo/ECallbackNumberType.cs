@@ -1,0 +1,8 @@
+namespace RaldaNo
+{
+	public enum ECallbackNumberType
+	{
+		IN  = 0,
+		OUT = 1
+    }
+}

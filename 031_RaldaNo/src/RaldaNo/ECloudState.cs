@@ -1,0 +1,11 @@
+namespace RaldaNo
+{
+    public enum ECloudState
+    {
+        WORKING,
+        DEFAULT_PAYMENT,          
+        TERMINATE,               
+        FREE,
+        OTHER
+    }
+}

@@ -1,0 +1,8 @@
+namespace RaldaNo
+{
+	public enum EConnectionDirection
+	{
+		incoming = 0,
+		outgoing = 1
+    }
+}

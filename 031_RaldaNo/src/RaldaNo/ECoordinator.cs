@@ -1,0 +1,8 @@
+namespace RaldaNo
+{
+	public enum ECoordinator
+	{
+		AND = 0,
+		OR  = 1
+    }
+}

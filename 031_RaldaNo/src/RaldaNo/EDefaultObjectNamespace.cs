@@ -1,0 +1,8 @@
+namespace RaldaNo
+{
+	public enum EDefaultObjectNamespace
+	{
+		DIRECTORY	= 0,
+		DATABASE	= 1
+    }
+}

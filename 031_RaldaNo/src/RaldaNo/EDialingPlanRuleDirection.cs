@@ -1,0 +1,8 @@
+namespace RaldaNo
+{
+   public enum EDialingPlanRuleDirection
+   {
+      IN,
+      OUT	
+   }
+}

@@ -1,0 +1,8 @@
+namespace RaldaNo
+{
+   public enum EDialingPlanRuleType
+   {
+      CALLER,
+      OCS
+   }
+}

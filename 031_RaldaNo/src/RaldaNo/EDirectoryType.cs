@@ -1,0 +1,11 @@
+namespace RaldaNo
+{
+	public enum EDirectoryType
+	{
+		SAMPLE=0,
+		TWS,
+		PRIVATE,
+		PUBLIC,
+		IMPORT
+    }
+}

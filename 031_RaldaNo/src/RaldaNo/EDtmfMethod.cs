@@ -1,0 +1,9 @@
+namespace RaldaNo
+{
+   public enum EDtmfMethod
+   {
+      Auto,
+      SIPINFO,
+      RTP
+   }
+}

@@ -1,0 +1,10 @@
+namespace RaldaNo
+{
+	public enum EGroupType
+	{
+		UNKNOWN	= 0,
+		SYSTEM,
+		BOUND,
+		CUSTOM
+    }
+}

@@ -1,0 +1,9 @@
+namespace RaldaNo
+{
+	public enum EMailMessageState
+	{
+		recent = 0,
+		read   = 1,
+		deleted= 2
+    }
+}

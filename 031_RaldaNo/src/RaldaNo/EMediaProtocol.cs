@@ -1,0 +1,10 @@
+namespace RaldaNo
+{
+	public enum EMediaProtocol
+	{
+		NONE = 0,
+		TWS, 
+		HMP,
+		FLASH
+    }
+}

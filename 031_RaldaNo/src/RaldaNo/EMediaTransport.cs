@@ -1,0 +1,9 @@
+namespace RaldaNo
+{
+	public enum EMediaTransport
+	{
+		Auto,
+		RTP,
+		SRTP 
+    }
+}

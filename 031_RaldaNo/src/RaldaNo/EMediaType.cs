@@ -1,0 +1,10 @@
+namespace RaldaNo
+{
+	public enum EMediaType
+	{
+		None = 0,
+		Audio,
+		Video,
+		AudioVideo
+    }
+}

@@ -1,0 +1,11 @@
+namespace RaldaNo
+{
+	public enum ENotificationType
+	{
+		UNKNOWN    = 0,
+		MISSED_CALL,
+		NOTE,
+		VOICEMAIL,
+		RECORDER
+    }
+}

@@ -1,0 +1,8 @@
+namespace RaldaNo
+{
+	public enum ENumMapNumberType
+	{
+		INT = 0,
+		EXT = 1
+    }
+}

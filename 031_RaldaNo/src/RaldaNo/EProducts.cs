@@ -1,0 +1,13 @@
+namespace RaldaNo
+{
+	public enum EProducts
+	{
+		PRO = 0,
+		PROPLUS,
+		SOFTPHONE,
+		SMARTATTENDANT,
+		RUNTIME,
+		SKYPEFORBUSINESS,
+		APIKEY
+    }
+}

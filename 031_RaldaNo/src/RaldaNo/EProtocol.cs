@@ -1,0 +1,14 @@
+namespace RaldaNo
+{
+	public enum EProtocol
+	{
+		CSTA		= 0,
+		VTIXML		= 1,
+		NU3			= 2,
+		NU1			= 3,
+		ATPC3		= 4,
+		uaCSTA		= 5,
+		SIP			= 6,
+		SIPTRUNK    = 7
+    }
+}

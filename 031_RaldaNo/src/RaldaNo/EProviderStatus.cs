@@ -1,0 +1,10 @@
+namespace RaldaNo
+{
+	public enum EProviderStatus
+	{
+		none = 0,
+		starting,
+		running,
+		stopping
+    }
+}

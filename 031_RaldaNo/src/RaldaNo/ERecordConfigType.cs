@@ -1,0 +1,10 @@
+namespace RaldaNo
+{
+	public enum ERecordConfigType
+	{
+		None = 0,
+		NetworkAdapter,
+		PBXIPAddress,
+		DomainServerToRecord
+    }
+}

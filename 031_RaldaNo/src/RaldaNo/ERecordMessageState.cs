@@ -1,0 +1,8 @@
+namespace RaldaNo
+{
+	public enum ERecordMessageState
+	{
+		done = 0,
+		deleted=1
+    }
+}

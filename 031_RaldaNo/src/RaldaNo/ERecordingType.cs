@@ -1,0 +1,8 @@
+namespace RaldaNo
+{
+   public enum ERecordingType
+   {
+      manual = 0,
+      auto = 1
+   }
+}

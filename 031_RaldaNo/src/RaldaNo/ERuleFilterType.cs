@@ -1,0 +1,8 @@
+namespace RaldaNo
+{
+	public enum ERuleFilterType
+	{
+		INCLUDE	= 0,
+		EXCLUDE	= 1
+    }
+}

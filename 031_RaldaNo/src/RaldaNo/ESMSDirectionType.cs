@@ -1,0 +1,8 @@
+namespace RaldaNo
+{
+	public enum ESMSDirectionType
+	{
+		OUT =0,
+		IN
+	}
+}

@@ -1,0 +1,10 @@
+namespace RaldaNo
+{
+	public enum EServerStatus
+	{
+		none = 0,
+		starting,
+		running,
+		stopping
+    }
+}

@@ -1,0 +1,14 @@
+namespace RaldaNo
+{
+    public enum EServiceDeviceType
+    {
+        local,
+        queue,
+        voip,
+        cti,
+        other,
+        opencall,
+        msr,
+        sipcti
+    }
+}

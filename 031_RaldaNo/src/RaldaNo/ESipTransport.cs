@@ -1,0 +1,10 @@
+namespace RaldaNo
+{
+   public enum ESipTransport
+   {
+      Auto,
+      TCP,
+      UDP,
+      TLS
+   }
+}

@@ -1,0 +1,10 @@
+namespace RaldaNo
+{
+	public enum ESocketEventActionType {
+		OnConnected,
+		OnReceived,
+		OnSent,
+		OnDisconnected,
+		OnException	
+    }
+}

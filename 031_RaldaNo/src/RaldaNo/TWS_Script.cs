@@ -1,0 +1,17 @@
+namespace RaldaNo
+{
+	public enum EScriptStartEvent
+	{
+		DELIVERED_IN  ,
+		DELIVERED_OUT
+    }
+
+	/// <summary> Enumerates the script types </summary>
+	public enum EScriptType
+	{
+		HTTP ,
+		EXE  ,
+		DLL  ,
+		NONE
+    }
+}

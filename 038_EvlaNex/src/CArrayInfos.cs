@@ -1,0 +1,22 @@
+using System;
+
+namespace EvlaNex
+{
+    /// <summary>
+    /// Holds an index with a name.
+    /// </summary>
+    class CArrayInfos
+    {
+        public int Index
+        {
+            get;
+            set;
+        }
+
+        public String Name
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Linq;
+using RaldaNo;
+using SELDAREX_Context;
+using SELDAREX_GenericClass;
+using SELDAREX_GenericServicesClass;
+using SELDAREX_Interfaces;
+using DaldaTor;
+using SELDAREX_Database;
+
+namespace EvlaNex
+{
+  public partial class CContactsController : IContactsController
+  {
+    /// <summary>
+    /// Deletes the favourite contact only when its directory is authorized for the user, is served
+    /// by Typo3, and is either private or public with the user as owner; if any check fails, an
+    /// empty successful result is returned.
+    /// </summary>
+    public CResult DeleteFavorite(string guidToken, string guidContact)
+    {
+      CResult r = new CResult();
+
+      try
+      {
+        CUser u = CContext.Controllers.Tokens.GetUserByToken(guidToken, true);
+        string[] authorizedDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(u.Guid, EGuidType.Directory);
+
+        CContact c = CContext.Database.Queryable<CContact>().FirstOrDefault(k => k.Guid == guidContact);
+
+        if (c.DirectoryInfos != null && authorizedDirectories.Contains(c.DirectoryInfos.DirectoryGuid))
+        {
+          CDirectory d = CContext.Caches.Directory.Get(c.DirectoryInfos.DirectoryGuid);
+
+          if (d != null && d.ServerType == EDirectoryServerType.Typo3)
+          {
+            // A public directory counts only when the contact's owner is the requesting user.
+            if (d.Type == EDirectoryType.Private || (d.Type == EDirectoryType.Public && c.DirectoryInfos.OwnerGuid == u.Guid))
+            {
+              r = CContext.Controllers.Contacts.Delete(new[] { guidContact }, false);
+              // Turns a failed delete into an exception so the catch block records its message and
+              // logs it.
+              r.ThrowIfError();
+            }
+          }
+        }
+      }
+      catch (Exception x)
+      {
+        r.ErrorMessage = x.Message;
+        CLogger.Error(x);
+      }
+
+      return r;
+    }
+  }
+}

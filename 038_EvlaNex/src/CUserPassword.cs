@@ -1,0 +1,11 @@
+namespace EvlaNex
+{
+    /// <summary>
+    /// A plain login pair with public fields.
+    /// </summary>
+    public class CUserPassword
+    {
+        public string username;
+        public string password;
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using SELDAREX_Database;
+using RaldaNo;
+
+namespace EvlaNex
+{
+    /// <summary>
+    /// Contract for a source that lists directory contacts; callers are expected to connect and
+    /// open the database before enumerating, then disconnect.
+    /// </summary>
+    public interface IContactsReader
+    {
+        String SourceContactsOwnerGuid
+        {
+            get; set;
+        }
+
+        List<Object> SourceContacts
+        {
+            get; set;
+        }
+
+        void Connect();
+
+        void OpenDatabase();
+
+        IEnumerable<CContact> GetContacts();
+
+        void Disconnect();        
+
+        CDirectory TemplatePrivate
+        {
+            get;
+        }
+
+        CDirectory Template
+        {
+            get;
+        }
+        
+        CDirectory Directory { set; }
+    }
+}

@@ -1,0 +1,276 @@
+using System.Linq;
+using MongoDB.Driver;
+using MongoDB.Driver.Builders;
+using System.Collections.Generic;
+using RaldaNo;
+using MongoDB.Bson;
+using MongoDB.Bson.Serialization.Attributes;
+using System;
+
+namespace DorsaLix
+{
+    public class CQueriesDocuments
+    {
+        #region Constructor
+
+        public CQueriesDocuments(CDatabaseMongo databaseMongo)
+        {
+            _databaseMongo = databaseMongo;
+        }
+
+        #endregion
+
+        #region Methods
+
+        [Obsolete]
+        public List<CDocument> GetDocumentsWithAcls(string[] acls, int pageNumber, int pagelength, string search)
+        {
+            MongoCollection<CDocument> collection = _databaseMongo.getCollection<CDocument>();
+            QueryComplete query = Query.In("Acls", new BsonArray(acls));
+            // The field name must appear after the first character.
+            if (!string.IsNullOrWhiteSpace(search) && search.IndexOf("EQ") > 0)
+            {
+                // Splitting on the characters 'E' and 'Q' turns "A EQ B" into "A ", "", " B", so
+                // the value sits at index 2.
+                var split = search.Split("EQ".ToCharArray());
+                if (isFieldName(split[0].Trim()))
+                {
+                    query = Query.And(query, Query.EQ(split[0].Trim(), split[2].Trim()));
+                }
+            }
+
+            // Pages are 1-based: page 3 with length 20 skips 40 and returns up to 20, newest
+            // CreateOn first.
+            return collection.Find(query).SetSortOrder(SortBy.Descending("CreateOn")).SetSkip((pageNumber - 1) * pagelength).SetLimit(pagelength).ToList();
+        }
+
+        public List<CDocument> GetPersonDocumentsByTypeWithAcls(string userGuidRequester, string userGuidRequested, string personGuid, string[] acls, int pageNumber, int pagelength, EActionType search, string[] mobileNumbersForSMS = null)
+        {
+            MongoCollection<CDocument> collection = _databaseMongo.getCollection<CDocument>();
+            IMongoQuery query = new QueryDocument();
+            // A document is visible when one of its Acls is in acls and it is addressed to
+            // personGuid.
+            query = Query.And(Query.In("Acls", new BsonArray(acls)), Query.EQ("ToGuid", personGuid));
+            if (userGuidRequested != null && search == EActionType.Voicemail)
+            {
+                // For voicemail searches the requested user's own voicemails are also included.
+                query = Query.Or(query, Query.And(Query.EQ("OwnerGuid", userGuidRequested), Query.EQ("ActionType", EActionType.Voicemail)));
+            }
+            switch (search)
+            {
+                case EActionType.Call_All_Outgoing:
+                    // The three call filters combine ActionType Voicemail with the Call flags.
+                    query = Query.And(query, Query.EQ("ActionType", EActionType.Voicemail));
+                    query = Query.And(query, Query.EQ("Call.IncomingCall", 0));
+                    query = Query.And(query, Query.EQ("Call.Success", 1));
+                    break;
+                case EActionType.Call_All_Incoming:
+                    query = Query.And(query, Query.EQ("ActionType", EActionType.Voicemail));
+                    query = Query.And(query, Query.EQ("Call.IncomingCall", 1));
+                    break;
+                case EActionType.Call_All_Missed:
+                    query = Query.And(query, Query.EQ("ActionType", EActionType.Voicemail));
+                    query = Query.And(query, Query.EQ("Call.Success", 0));
+                    query = Query.And(query, Query.EQ("Call.IncomingCall", 0));
+                    break;
+                case EActionType.Sms:
+                    // Sms means any action type other than Voicemail.
+                    query = Query.And(query, Query.NE("ActionType", EActionType.Voicemail));
+                    break;
+                default:
+                    if (search != EActionType.All)
+                    {
+                        query = Query.And(query, Query.EQ("ActionType", search));
+                    }
+                    break;
+            }
+
+            return collection.Find(query).SetSortOrder(SortBy.Descending("CreateOn")).SetSkip((pageNumber - 1) * pagelength).SetLimit(pagelength).ToList();
+        }
+
+        public List<CDocument> GetMyDocumentsByTypeWithAcls(string ownerGuid, string personGuid, string[] acls, int pageNumber, int pagelength, EActionType search, bool querySMS = false)
+        {
+            MongoCollection<CDocument> collection = _databaseMongo.getCollection<CDocument>();
+            IMongoQuery query = new QueryDocument();
+
+            query = Query.And(Query.In("Acls", new BsonArray(acls)), Query.EQ("ToGuid", personGuid));
+            // The owner's own documents are returned regardless of Acls or ToGuid.
+            query = Query.Or(query, Query.EQ("OwnerGuid", ownerGuid));
+
+            switch (search)
+            {
+                case EActionType.Call_All_Outgoing:
+                    query = Query.And(query, Query.EQ("ActionType", EActionType.Voicemail));
+                    query = Query.And(query, Query.EQ("Call.IncomingCall", 0));
+                    query = Query.And(query, Query.EQ("Call.Success", 1));
+                    break;
+                case EActionType.Call_All_Incoming:
+                    query = Query.And(query, Query.EQ("ActionType", EActionType.Voicemail));
+                    query = Query.And(query, Query.EQ("Call.IncomingCall", 1));
+                    break;
+                case EActionType.Call_All_Missed:
+                    query = Query.And(query, Query.EQ("ActionType", EActionType.Voicemail));
+                    query = Query.And(query, Query.EQ("Call.Success", 0));
+                    query = Query.And(query, Query.EQ("Call.IncomingCall", 0));
+                    break;
+                case EActionType.Sms:
+                    query = Query.And(query, Query.NE("ActionType", EActionType.Voicemail));
+                    break;
+                default:
+                    if (search != EActionType.All)
+                    {
+                        query = Query.And(query, Query.EQ("ActionType", search));
+                    }
+                    break;
+            }
+
+            return collection.Find(query).SetSortOrder(SortBy.Descending("CreateOn")).SetSkip((pageNumber - 1) * pagelength).SetLimit(pagelength).ToList();
+        }
+
+        public List<CDocument> GetMyDocumentsWithAcls(string ownerGuid, string personGuid, string[] acls, int pageNumber, int pagelength, string search, bool querySMS = false)
+        {
+            MongoCollection<CDocument> collection = _databaseMongo.getCollection<CDocument>();
+            IMongoQuery query = Query.Or(Query.EQ("OwnerGuid", ownerGuid), Query.And(Query.In("Acls", new BsonArray(acls)), Query.EQ("ToGuid", personGuid)));
+            setQueryActionType(ref query, search);
+            return collection.Find(query).SetSortOrder(SortBy.Descending("CreateOn")).SetSkip((pageNumber - 1) * pagelength).SetLimit(pagelength).ToList();
+        }
+
+        public List<CDocument> GetPersonDocumentsWithAcls(string personGuid, string[] acls, int pageNumber, int pagelength, string search, string[] mobileNumbersForSMS = null)
+        {
+            MongoCollection<CDocument> collection = _databaseMongo.getCollection<CDocument>();
+            IMongoQuery query = Query.And(Query.In("Acls", new BsonArray(acls)), Query.EQ("ToGuid", personGuid));
+
+            setQueryActionType(ref query, search);
+
+            return collection.Find(query).SetSortOrder(SortBy.Descending("CreateOn")).SetSkip((pageNumber - 1) * pagelength).SetLimit(pagelength).ToList();
+        }
+
+        /// <summary>
+        /// Returns the conversation id matching personGuids and creates one when none exists.
+        /// </summary>
+        public string GetCurrentConversationIdByPersonGuids(string[] personGuids)
+        {
+            MongoCollection<CCurrentConversation> collection = _databaseMongo.getCollection<CCurrentConversation>();
+            // $in matches any conversation containing at least one of the guids, not one whose
+            // members are exactly these people.
+            QueryConditionList query = Query.In("PersonGuids", new BsonArray(personGuids));
+            CCurrentConversation actionResult = collection.Find(query).FirstOrDefault();
+            if (actionResult == null)
+            {// Se não existir, cria o documento
+                actionResult = new CCurrentConversation();
+                actionResult.PersonGuids = personGuids.ToList();
+                // The returned Guid is expected to be filled in when the document is saved.
+                _databaseMongo.Save(actionResult);
+            }
+            return actionResult.Guid;
+        }
+
+        /// <summary>
+        /// search holds action type names and "field EQ value" terms separated by '|'. Type names
+        /// are ORed together and the result is ANDed onto query.
+        /// </summary>
+        private void setQueryActionType(ref IMongoQuery query, string search)
+        {
+            if (!string.IsNullOrWhiteSpace(search))
+            {
+                var split = search.Split('|');
+
+                IMongoQuery qryFinal = null;
+                if (split != null && split.Length > 1)
+                {
+                    foreach (string s in split)
+                    {
+                        // EQ terms are ANDed straight onto query, and only when the input contains
+                        // a '|'.
+                        if (s.IndexOf("EQ") > 0)
+                        {
+                            var split2 = s.Split("EQ".ToCharArray());
+                            // The field is not trimmed here, so surrounding spaces stay in the
+                            // field name and value.
+                            if (isFieldName(split2[0]))
+                            {
+                                query = Query.And(query, Query.EQ(split2[0], split2[2]));
+                            }
+                        }
+                        else
+                        {
+                            EActionType result;
+                            // Names that do not parse are skipped silently.
+                            if (Enum.TryParse(s, out result))
+                            {
+                                var qryActionType = setQueryActionType(result);
+                                // Query.Or is given null on the first pass; All yields null and
+                                // adds no condition.
+                                qryFinal = Query.Or(qryFinal, qryActionType);
+                            }
+                        }
+                    }
+                }
+                else if (split != null && split.Length > 0)
+                {
+                    EActionType result;
+                    if (Enum.TryParse(split[0], out result))
+                    {
+                        qryFinal = setQueryActionType(result);
+                    }
+                }
+                if(qryFinal != null)
+                {
+                    query = Query.And(query, qryFinal);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Rejects names starting with '$' so a search string cannot inject Mongo operators as
+        /// field names.
+        /// </summary>
+        private static bool isFieldName(string name)
+        {
+            return !string.IsNullOrWhiteSpace(name) && !name.TrimStart().StartsWith("$");
+        }
+
+        /// <summary>
+        /// Builds the filter for one action type. All returns null, meaning no filter.
+        /// </summary>
+        private IMongoQuery setQueryActionType(EActionType search)
+        {
+            IMongoQuery qryFinal = null;
+            switch (search)
+            {
+                case EActionType.Call_All_Outgoing:
+                    qryFinal = Query.EQ("ActionType", EActionType.Voicemail);
+                    qryFinal = Query.And(qryFinal, Query.EQ("Call.IncomingCall", 0));
+                    qryFinal = Query.And(qryFinal, Query.EQ("Call.Success", 1));
+                    break;
+                case EActionType.Call_All_Incoming:
+                    qryFinal = Query.EQ("ActionType", EActionType.Voicemail);
+                    qryFinal = Query.And(qryFinal, Query.EQ("Call.IncomingCall", 1));
+                    break;
+                case EActionType.Call_All_Missed:
+                    qryFinal = Query.EQ("ActionType", EActionType.Voicemail);
+                    qryFinal = Query.And(qryFinal, Query.EQ("Call.Success", 0));
+                    qryFinal = Query.And(qryFinal, Query.EQ("Call.IncomingCall", 0));
+                    break;
+                case EActionType.Sms:
+                    qryFinal = Query.NE("ActionType", EActionType.Voicemail);
+                    break;
+                default:
+                    if (search != EActionType.All)
+                    {
+                        qryFinal = Query.EQ("ActionType", search);
+                    }
+                    break;
+            }
+            return qryFinal;
+        }
+
+        #endregion
+
+        #region Attributes
+
+        private CDatabaseMongo _databaseMongo;
+
+        #endregion
+    }
+}

@@ -1,0 +1,28 @@
+using System.Web;
+using System.Web.Hosting;
+using System.ServiceModel;
+using System.Security.Cryptography.X509Certificates;
+using System.IdentityModel.Selectors;
+using System.Net.Mail;
+using System.Security.Principal;
+
+
+using SELDAREX_Database;
+using SELDAREX_Factory;
+using SELDAREX_Interfaces;
+using SELDAREX_Context;
+using SELDAREX_GenericClass;
+using SELDAREX_GenericServicesClass;
+using DaldaTor;
+using RaldaNo;
+
+namespace BelmeRa
+{
+    /// <summary>
+    /// Adds no members, so every operation comes from the base service; keeping it empty lets this
+    /// host expose the same contract under its own endpoint.
+    /// </summary>
+    public class BelmeRaS : BelmeRa, SELDAREX_Interfaces.IUserService
+    {
+    }
+}
