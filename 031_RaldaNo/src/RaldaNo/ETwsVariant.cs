@@ -1,0 +1,10 @@
+namespace RaldaNo
+{
+   public enum ETwsVariant
+   {
+      TWS,
+      ZENVODOR,
+      ENTERPRISE,
+      TELECOMTERMINAL
+   }
+}
