@@ -3,11 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Coder;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Exception;
-using AssemblyContainer = Unigone.Asn1RT.AssemblyContainer;
 
 using CSTAp3XMLEd5.Ed5;
 

@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Except;
-using Unigone.Asn1RT.Coder;
-using Unigone.Asn1RT.Coder.Encoding;
 using CSTAp3XMLEd5.Ed5;
-using Unigone.Asn1RT.Runtime;
 
 namespace CSTAp3XMLEd5.Ed5 {
   [Serializable]

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Unigone.Utils;
 
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Coder;
-using Unigone.Asn1RT.Coder.Xer;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

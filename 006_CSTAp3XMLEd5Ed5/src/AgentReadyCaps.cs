@@ -10,11 +10,8 @@ namespace CSTAp3XMLEd5.Ed5
 	
 	using Unigone.Asn1RT.Util;
 	
-	using Unigone.Asn1RT.ErrHandling;
 	
-	using Unigone.Asn1RT.Coding;
 	
-	using Unigone.Asn1RT.Parsing;
 	
 	using Unigone.Asn1RT.Type;
 	

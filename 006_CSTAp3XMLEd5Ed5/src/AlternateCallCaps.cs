@@ -2,10 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Unigone.Utils;
-using Unigone.Asn1RT.Codec;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Util;
 
 namespace CSTAp3XMLEd5.Ed5

@@ -6,10 +6,8 @@ using System;
 using System.IO;
 using System.Collections;
 using System.Collections.Generic;
-using Daltatia.Asn1RT.Etc;
-using Daltatia.Asn1RT.Type;
-using Daltatia.Asn1RT.Util;
-using Daltatia.Asn1RT.Coder.Xer;
+using Unigone.Asn1RT.Type;
+using Unigone.Asn1RT.Util;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -1,5 +1,4 @@
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Codecs;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System;

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Unigone.Util;
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Type;
 using System.ComponentModel;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Xerext;
 
 namespace CSTAp3XMLEd5.Ed5
 {

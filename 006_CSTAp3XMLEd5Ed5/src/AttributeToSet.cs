@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Unigone.Asn1RT.IO.XER;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT;

@@ -4,11 +4,8 @@ namespace CSTAp3XMLEd5.Ed5
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	
-	using Unigone.Utils;
 	using Unigone.Asn1RT.Type;
 	using Unigone.Asn1RT.Util;
-	using Unigone.Asn1RT.Parser.Ber;
-	using Unigone.Asn1RT.Parser.Xer;
 	
 	
 	/// <summary>

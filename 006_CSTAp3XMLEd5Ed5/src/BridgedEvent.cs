@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Xml.XPath;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Codec;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Xer;
 
 namespace CSTAp3XMLEd5.Ed5 {
     [Serializable]

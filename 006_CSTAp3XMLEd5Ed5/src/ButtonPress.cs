@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Attribute;
-using Unigone.Asn1RT.Coder.Per;
 
 namespace CSTAp3XMLEd5.Ed5
 {

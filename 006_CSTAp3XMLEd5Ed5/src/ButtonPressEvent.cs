@@ -4,18 +4,6 @@ namespace CSTAp3XMLEd5.Ed5
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Collections;
-using Unigone.Asn1RT.Codec.Uper;
-using Unigone.Asn1RT.Codec.Coder;
-using Unigone.Asn1RT.Codec.Decoder;
-using Unigone.Asn1RT.Codec.Encoder;
-using Unigone.Asn1RT.Codec.Stream;
-using Unigone.Asn1RT.Codec.Xer;
-using Unigone.Asn1RT.Codec.Xer.Coder;
-using Unigone.Asn1RT.Codec.Xer.Decoder;
-using Unigone.Asn1RT.Codec.Xer.Encodeer;
-using Unigone.Asn1RT.Codec.Xer.Reader;
-using Unigone.Asn1RT.Codec.Xer.Writer;
-using Unigone.Asn1RT.Debug;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 /*

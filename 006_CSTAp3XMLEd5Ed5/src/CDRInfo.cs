@@ -8,7 +8,6 @@ namespace CSTAp3XMLEd5.Ed5 {
   using Unigone.Asn1RT;
   using Unigone.Asn1RT.Type;
   using Unigone.Asn1RT.Util;
-  using Unigone.Asn1RT.Constraint;
   
   /// <summary>
   /// Represents <code>ASN.1 type CDRInfo</code>

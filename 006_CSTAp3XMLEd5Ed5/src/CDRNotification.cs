@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Codec;
 using Unigone.Asn1RT.Util;
 
 namespace CSTAp3XMLEd5.Ed5 {

@@ -4,14 +4,8 @@ namespace CSTAp3XMLEd5.Ed5
 	using System.ComponentModel;
 	using System.Collections;
 	using System.Collections.Generic;
-	using Unigone.Utf8;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Error;
-	using Unigone.Asn1RT.Coding.Per;
-	using Unigone.Asn1RT.Coding.Xer;
-	using Unigone.Asn1RT.Coding.Ber;
 	using Unigone.Asn1RT;
-	using Unigone.Asn1RT.Engine;
 	using Unigone.Asn1RT.Util;
 
 	/// <summary>

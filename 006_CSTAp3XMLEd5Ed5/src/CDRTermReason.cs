@@ -1,9 +1,6 @@
 using Unigone.Asn1RT.Type;
 using System;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Stream;
-using Unigone.Asn1RT.Reader;
-using Unigone.Asn1RT.Writer;
 using System.Collections.Generic;
 using System.ComponentModel;
 

@@ -1,8 +1,6 @@
 using Unigone.Asn1RT.Type;
 using System;
 using System.Xml.Schema;
-using Unigone.Asn1RT.Reader;
-using Unigone.Asn1RT.Writer;
 using Unigone.Asn1RT.Util;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,8 +3,6 @@ namespace CSTAp3XMLEd5.Ed5
     using System;
     using System.Collections;
     using System.Collections.Generic;
-    using Unigone.Asn1RT.Exc;
-    using Unigone.Asn1RT.Io;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
 

@@ -1,6 +1,5 @@
 using System;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Serialization.Xml;
 
 namespace CSTAp3XMLEd5.Ed5
 {

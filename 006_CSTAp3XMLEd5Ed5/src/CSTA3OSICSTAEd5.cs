@@ -4,10 +4,6 @@ namespace CSTAp3XMLEd5.Ed5
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using Unigone.Asn1RT;
-	using Unigone.Asn1RT.Attribute;
-	using Unigone.Asn1RT.Exc;
-	using Unigone.Asn1RT.Io;
-	using Unigone.Asn1RT.Ioss;
 	using Unigone.Asn1RT.Type;
 
 	/// <summary>

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.XER;
 
 namespace CSTAp3XMLEd5.Ed5 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.XSD;
 using T = Unigone.Asn1RT.Type;
 namespace CSTAp3XMLEd5.Ed5
 {

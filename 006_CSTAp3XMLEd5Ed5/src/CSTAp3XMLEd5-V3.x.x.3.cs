@@ -1,7 +1,7 @@
 namespace CSTAp3XMLEd5.Ed5{using global::System;using global::System.Collections;
 using global::System.Collections.Generic;using global::System.Linq;using global::System.Text;
 using global::System.ComponentModel;
-using global::Unigone.Asn1RT.Type;using global::Unigone.Asn1RT.Util;using global::Unigone.Asn1RT.Ber;
+using global::Unigone.Asn1RT.Type;using global::Unigone.Asn1RT.Util;
 [Serializable]
 public partial class CallBackMessageNonCallRelatedResponse : Asn1SequenceType
 {
@@ -218,7 +218,7 @@ return base.TypeName;
 namespace CSTAp3XMLEd5.Ed5{using global::System;using global::System.Collections;
 using global::System.Collections.Generic;using global::System.Linq;using global::System.Text;
 using global::System.ComponentModel;
-using global::Unigone.Asn1RT.Type;using global::Unigone.Asn1RT.Util;using global::Unigone.Asn1RT.Ber;
+using global::Unigone.Asn1RT.Type;using global::Unigone.Asn1RT.Util;
 [Serializable]
 public partial class CallBackMessageResponse : Asn1SequenceType
 {
@@ -484,7 +484,7 @@ return base.TypeName;
 namespace CSTAp3XMLEd5.Ed5{using global::System;using global::System.Collections;
 using global::System.Collections.Generic;using global::System.Linq;using global::System.Text;
 using global::System.ComponentModel;
-using global::Unigone.Asn1RT.Type;using global::Unigone.Asn1RT.Util;using global::Unigone.Asn1RT.Ber;
+using global::Unigone.Asn1RT.Type;using global::Unigone.Asn1RT.Util;
 [Serializable]
 public partial class CallBackMsgNonCallRelCaps : Asn1SequenceType
 {

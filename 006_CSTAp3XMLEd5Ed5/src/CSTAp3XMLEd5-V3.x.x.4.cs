@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Runtime;
-using Unigone.Asn1RT.Codecs.Xml;
 using Unigone.Asn1RT.Util;
 #pragma warning disable 0219 // The variable 'xxx' is assigned but its value is never used.
 namespace CSTAp3XMLEd5.Ed5

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Asn1RT.Coding.Xer;
-using Unigone.Asn1RT.Coding.Xer.Metadata;
-using Unigone.Asn1RT.Coding.Xer.Parser;
 using Unigone.Asn1RT.IO;
-using Unigone.Asn1RT.NaryTree;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -3,14 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Xer;
-using Unigone.Asn1RT.Exception;
-using Unigone.Asn1RT.Writer.Ber;
-using Unigone.Asn1RT.Reader.Ber;
-using Unigone.Asn1RT.Writer.Json;
-using Unigone.Asn1RT.Writer.Xer;
-using Unigone.Asn1RT.Reader.Json;
-using Unigone.Asn1RT.Reader.Xer;
 
 namespace CSTAp3XMLEd5.Ed5 {
 public partial class QueryVoiceAttribCaps : Asn1SequenceType {

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.CGX;
 
 
 

@@ -7,7 +7,6 @@ namespace CSTAp3XMLEd5.Ed5
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
     using CSTAp3XMLEd5.XSD;
-    using CSTAp3XMLEd5.ECMA323.CSTA.Ed5;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
     using String = System.String;
@@ -838,7 +837,6 @@ namespace CSTAp3XMLEd5.Ed5
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
     using CSTAp3XMLEd5.XSD;
-    using CSTAp3XMLEd5.ECMA323.CSTA.Ed5;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
     using String = System.String;

@@ -1,7 +1,6 @@
 using Unigone.Asn1RT.Type;
 using System;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Notify;
 using Unigone.Asn1RT.Util;
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -1,7 +1,5 @@
 using System;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Stream;
-using Unigone.Asn1RT.Codec;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT.Util;

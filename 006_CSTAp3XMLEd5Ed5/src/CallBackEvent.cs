@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Support;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

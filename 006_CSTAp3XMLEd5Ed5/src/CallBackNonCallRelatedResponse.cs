@@ -1,15 +1,9 @@
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
-
-using BIT1 = Unigone.Asn1RT.Type.Bit1.Bit1;
-using INT1 = Unigone.Asn1RT.Type.Int.Int;
-using OID1 = Unigone.Asn1RT.Type.ObjectIdentifier.ObjectIdentifier;
-
 namespace CSTAp3XMLEd5.Ed5
 {
   /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Error;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Util;
 using System.ComponentModel;

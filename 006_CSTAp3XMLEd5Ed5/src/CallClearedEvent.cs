@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Asn1Long=Unigone.Asn1RT.Datatype.Asn1Long;
-using AsnJavaHelper=Unigone.Asn1RT.Util.AsnJavaHelper;
 using Unigone.Asn1RT.Util;
 
 namespace CSTAp3XMLEd5.Ed5

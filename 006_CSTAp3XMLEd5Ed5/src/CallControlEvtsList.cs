@@ -1,4 +1,3 @@
-using Unigone.Asn1RT.Support;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System.Collections.Generic;

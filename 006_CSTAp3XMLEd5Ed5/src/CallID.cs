@@ -4,12 +4,8 @@ namespace CSTAp3XMLEd5.Ed5
 	using System.ComponentModel;
 	using System.Xml.Serialization;
 
-	using Unigone.Asn1RT.Asn1;
-	using Unigone.Asn1RT.Coder;
-	using Unigone.Asn1RT.Exception;
 	using Unigone.Asn1RT.Util;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Validate;
 
 	/// <summary>
 	/// String type named CallID in the ed5 namespace, with no prefix and xsi as the control prefix.

@@ -5,9 +5,6 @@ namespace CSTAp3XMLEd5.Ed5 {
 	using System.ComponentModel;
 	using Unigone.Asn1RT.Type;
 	using Unigone.Asn1RT.Util;
-	using Unigone.Asn1RT.Meta;
-	using Unigone.Asn1RT.Coder;
-	using Unigone.Asn1RT.Coder.Xer;
 
 	[Serializable]
 	public class CallInformationCaps : Asn1SequenceType {

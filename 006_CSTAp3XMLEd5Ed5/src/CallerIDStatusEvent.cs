@@ -6,12 +6,8 @@ namespace CSTAp3XMLEd5.Ed5
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
 
-	using Unigone.Asn1RT.Asn1;
-	using Unigone.Asn1RT.Coder;
-	using Unigone.Asn1RT.Exception;
 	using Unigone.Asn1RT.Util;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Validate;
 
 	/// <summary>
 	/// A sequence of four components held by index: 0 monitorCrossRefID, 1 device, 2

@@ -1,6 +1,5 @@
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Xer;
 using System.ComponentModel;
 using System;
 using System.Collections.Generic;

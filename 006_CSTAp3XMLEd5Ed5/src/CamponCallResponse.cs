@@ -2,12 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Asn1RT.Codec;
-using Unigone.Asn1RT.Constraint;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Xml;
 
 namespace CSTAp3XMLEd5.Ed5 
 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Xer;
 using CSTAp3XMLEd5.XSD;
 using CSTAp3XMLEd5.Ed5;
 

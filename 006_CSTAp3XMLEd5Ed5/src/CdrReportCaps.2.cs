@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Coder;
-using Unigone.Asn1RT.Runtime;
-using Unigone.Asn1RT.Support;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -6,22 +6,10 @@ using System.CodeDom;
 using System.ComponentModel;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Debug;
 
 namespace CSTAp3XMLEd5.Ed5
 {
 #pragma warning disable 105
-    using RoapProtocolDefinition;
-    using RoapGeneralErrorValues;
-    using defs.unigone.route.org;
-    using RosrIe;
-    using RoerIe;
-    using CommonDefinitions;
-    using Common;
-    using GeneralDefinitions;
-    using MaintenanceDefinitions;
-    using VendorV6Defs;
-    using txIntTypes;
 #pragma warning restore 105
 
 /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Unigone.Asn1RT.CoDec;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using CSTAp3XMLEd5.Ed5;

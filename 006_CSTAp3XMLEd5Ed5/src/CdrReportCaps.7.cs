@@ -1,6 +1,3 @@
-using Unigone.Asn1RT.CodecBase;
-using Unigone.Asn1RT.CodecBase.Cer;
-using Unigone.Asn1RT.Exceptions.Xer;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Exception;
 
 namespace CSTAp3XMLEd5.Ed5
 {

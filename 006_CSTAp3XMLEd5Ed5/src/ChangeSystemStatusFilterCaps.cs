@@ -4,11 +4,8 @@ namespace CSTAp3XMLEd5.Ed5 {
   using System.Xml.Serialization;
   using System.ComponentModel;
 
-  using Unigone.Asn1RT.Error;
   using Unigone.Asn1RT.Type;
   using Unigone.Asn1RT.Util;
-  using Unigone.Asn1RT.Constraint;
-  using Unigone.Asn1RT.TypeRestriction;
 
   /// <summary>
   /// A sequence of eleven optional yes/no flags. Index 0 to 8 are the requested status-filter

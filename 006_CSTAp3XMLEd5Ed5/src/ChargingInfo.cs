@@ -2,11 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Numerics;
 using System.Collections.Generic;
-using Unigone.Utf8;
-using Unigone.U8Str;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Error;
 namespace CSTAp3XMLEd5.Ed5
 {
 	/// <summary>

@@ -2,12 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Unigone.Utils;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.Ber;
-using Unigone.Asn1RT.Coding.Xer;
 using Unigone.Asn1RT.Util;
 
 namespace CSTAp3XMLEd5.Ed5

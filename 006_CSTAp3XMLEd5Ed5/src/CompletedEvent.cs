@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using System.ComponentModel;
-using Unigone.Utility;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Error;
 using CSTAp3XMLEd5.Ed5;
 namespace CSTAp3XMLEd5.Ed5
 {

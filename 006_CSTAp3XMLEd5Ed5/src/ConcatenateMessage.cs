@@ -4,10 +4,6 @@ namespace CSTAp3XMLEd5.Ed5 {
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.IO.Compression;
-    using Unigone.Asn1RT.Codec;
-    using Unigone.Asn1RT.Codec.Ber;
-    using Unigone.Asn1RT.Codec.Per;
-    using Unigone.Asn1RT.Codec.Xer;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
 

@@ -1,7 +1,3 @@
-using Unigone.Utils;
-using Unigone.Asn1RT.Const;
-using Unigone.Asn1RT.Error;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
 using System.Collections;

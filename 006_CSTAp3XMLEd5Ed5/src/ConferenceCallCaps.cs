@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Xer.Codec;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3XMLEd5.Ed5 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.Per;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 namespace CSTAp3XMLEd5.Ed5	{

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Remoting;
 using System.Security.Permissions;
 using System.ComponentModel;
-using Unigone.Asn1RT.EncRul.Type.Ber.Tag;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

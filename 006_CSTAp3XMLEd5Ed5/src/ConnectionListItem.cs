@@ -1,12 +1,8 @@
 using System;
 using System.ComponentModel;
 
-using Unigone.Asn1RT.State;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Runtime.Validator;
-using Unigone.Asn1RT.Runtime.Codec.Ber;
-using Unigone.Asn1RT.Runtime.Codec.Xer;
 
 
 namespace CSTAp3XMLEd5.Ed5

@@ -2,8 +2,6 @@ namespace CSTAp3XMLEd5.Ed5 {
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using Unigone.Asn1RT.Exceptions;
-    using Unigone.Asn1RT.Io;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
 

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3XMLEd5.Ed5

@@ -2,17 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Unigone.Utils;
 
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coding.Ber;
-using Unigone.Asn1RT.Coding.Cer;
-using Unigone.Asn1RT.Coding.Der;
-using Unigone.Asn1RT.Coding.Per;
-using Unigone.Asn1RT.Coding.Uper;
-using Unigone.Asn1RT.Coding.Xer;
 
 #pragma warning disable 618
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using CSTAp3XMLEd5.XSD;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 using CSTAp3XMLEd5.Ed5;
 

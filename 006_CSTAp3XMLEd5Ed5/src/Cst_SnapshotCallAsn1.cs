@@ -5,10 +5,8 @@ namespace CSTAp3XMLEd5.Ed5
 	using System.Collections.Generic;
 	using System.ComponentModel;
 
-	using Unigone.Utf;
 	using Unigone.Asn1RT.Type;
 	using Unigone.Asn1RT.Util;
-	using Unigone.Asn1RT.Error;
 
 	/// <remarks>
 	/// Class representing ASN.1 type <code>SnapshotCallResponseInfo</code>.

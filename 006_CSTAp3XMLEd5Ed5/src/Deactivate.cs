@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Security.Permissions;
 
-using Unigone.Asn1RT.ErrorHandling;
 using Unigone.Asn1RT.IO;
-using Unigone.Asn1RT.Universal;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Tagging;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT;
 using CSTAp3XMLEd5.XSD;

@@ -4,7 +4,6 @@ namespace CSTAp3XMLEd5.Ed5 {
     using System.Collections.Generic;
     using Unigone.Asn1RT.Util;
     using Unigone.Asn1RT.Type;
-    using Unigone.Asn1RT.rte;
 
     /// <summary>
     /// Class that represents ASN.1 type &apos;DeflectCall&apos;

@@ -1,9 +1,5 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Per;
-using Unigone.Asn1RT.Exception;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Coder;
-using Unigone.Asn1RT.Extended;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Io;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.Per;
-using Unigone.Asn1RT.Coding.Ber;
-using Unigone.Asn1RT.Coding.Xer;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -1,10 +1,4 @@
 using System;
-using Unigone.Asn1RT.Converter;
-using Unigone.Asn1RT.Coder.Aper;
-using Unigone.Asn1RT.Coder.Uper;
-using Unigone.Asn1RT.Coder.Ber;
-using Unigone.Asn1RT.Coder.Xer;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
 using System.Xml.Serialization;

@@ -4,8 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Unigone.Asn1RT.Codec.Xer;
-using Unigone.Asn1RT.Reactive;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Unigone.Utility;
-using Unigone.Asn1RT.Serialization;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
 

@@ -1,15 +1,10 @@
 namespace CSTAp3XMLEd5.Ed5
 {
-    using Unigone.Utils;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using Unigone.Asn1RT.Type;
-    using Unigone.Asn1RT.Exception;
-    using Unigone.Asn1RT.Io;
     using Unigone.Asn1RT.Util;
-    using Unigone.Asn1RT.Xer;
-    using Unigone.Asn1RT.Xml;
     
 
     [Serializable()]	

@@ -1,11 +1,9 @@
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Exceptions;
 using System.Collections.Generic;
 using System;
 
-using Unigone.Asn1RT.Log;
 using CSTAp3XMLEd5.Ed5;
 namespace CSTAp3XMLEd5.Ed5
 {

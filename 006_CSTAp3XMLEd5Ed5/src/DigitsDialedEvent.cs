@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.CoDec;
 using Unigone.Asn1RT.Type;
 
 

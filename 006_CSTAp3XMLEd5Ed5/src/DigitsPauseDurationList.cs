@@ -1,6 +1,6 @@
-using R = global::Daltatia.Asn1RT;
-using Daltatia.Asn1RT.Type;
-using Daltatia.Asn1RT.Util;
+using R = global::Unigone.Asn1RT;
+using Unigone.Asn1RT.Type;
+using Unigone.Asn1RT.Util;
 using CSTAp3XMLEd5.XSD;
 
 namespace CSTAp3XMLEd5.Ed5
@@ -319,7 +319,7 @@ namespace CSTAp3XMLEd5.Ed5
 			public DigitsPauseDurationList._digitsPauseDurationItem_list Add(System.Int64 elementValue)
 			{
 				DigitsPauseDurationList._digitsPauseDurationItem_list._digitsPauseDurationItem element = this.NewElement();
-				((Daltatia.Asn1RT.Type.Asn1IntegerType) element).SetValue(elementValue);
+				((Unigone.Asn1RT.Type.Asn1IntegerType) element).SetValue(elementValue);
 				this.Add(element);
 				return this;
 			}
@@ -336,7 +336,7 @@ namespace CSTAp3XMLEd5.Ed5
 				}
 				set
 				{
-					((Daltatia.Asn1RT.Type.Asn1IntegerType) (DigitsPauseDurationList._digitsPauseDurationItem_list._digitsPauseDurationItem) base[index]).SetValue(value);
+					((Unigone.Asn1RT.Type.Asn1IntegerType) (DigitsPauseDurationList._digitsPauseDurationItem_list._digitsPauseDurationItem) base[index]).SetValue(value);
 				}
 			}
 			#endregion

@@ -1,6 +1,6 @@
-using R = global::Daltatia.Asn1RT;
-using Daltatia.Asn1RT.Type;
-using Daltatia.Asn1RT.Util;
+using R = global::Unigone.Asn1RT;
+using Unigone.Asn1RT.Type;
+using Unigone.Asn1RT.Util;
 using CSTAp3XMLEd5.XSD;
 
 namespace CSTAp3XMLEd5.Ed5
@@ -63,7 +63,7 @@ namespace CSTAp3XMLEd5.Ed5
 			}
 			set
 			{
-				((Daltatia.Asn1RT.Type.Asn1IntegerType) numChars()).SetValue(value);
+				((Unigone.Asn1RT.Type.Asn1IntegerType) numChars()).SetValue(value);
 			}
 		}
 
@@ -94,11 +94,11 @@ namespace CSTAp3XMLEd5.Ed5
 		{
 			get
 			{
-				return ((Daltatia.Asn1RT.Type.Asn1StringType) flushChar()).StringValue;
+				return ((Unigone.Asn1RT.Type.Asn1StringType) flushChar()).StringValue;
 			}
 			set
 			{
-				((Daltatia.Asn1RT.Type.Asn1StringType) flushChar()).SetValue(value);
+				((Unigone.Asn1RT.Type.Asn1StringType) flushChar()).SetValue(value);
 			}
 		}
 
@@ -129,7 +129,7 @@ namespace CSTAp3XMLEd5.Ed5
 			}
 			set
 			{
-				((Daltatia.Asn1RT.Type.Asn1IntegerType) timeout()).SetValue(value);
+				((Unigone.Asn1RT.Type.Asn1IntegerType) timeout()).SetValue(value);
 			}
 		}
 

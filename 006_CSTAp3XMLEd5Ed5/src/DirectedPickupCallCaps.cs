@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.XisoRT;
 
 
 namespace CSTAp3XMLEd5.Ed5

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.DataCoder;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Util;
 
 #pragma warning disable 162, 219

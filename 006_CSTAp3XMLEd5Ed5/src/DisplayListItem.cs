@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Unigone.Utils;
 using System.ComponentModel;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.Per;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3XMLEd5.Ed5

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Utility;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Codec;
 using Unigone.Asn1RT.Util;
 
 namespace CSTAp3XMLEd5.Ed5

@@ -2,7 +2,6 @@ namespace CSTAp3XMLEd5.Ed5
 {
 
     using System;
-    using Unigone.Asn1RT.Except;
     using Unigone.Asn1RT.Util;
     using Unigone.Asn1RT.Type;
     using System.ComponentModel;

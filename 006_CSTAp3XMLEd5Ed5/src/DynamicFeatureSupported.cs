@@ -1,10 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Attribute;
-using Unigone.Asn1RT.Coding.Per;
-using Unigone.Asn1RT.Coding.Ber;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -6,16 +6,8 @@ namespace CSTAp3XMLEd5.Ed5
     using System.Resources;
     using System.Collections;
     using System.Collections.Generic;
-    using Unigone.Asn1RT.CodecLib;
-    using Unigone.Asn1RT.CodecLib.Aper;
-    using Unigone.Asn1RT.CodecLib.Canonical;
-    using Unigone.Asn1RT.CodecLib.Uper;
-    using Unigone.Asn1RT.CodecLib.Ber;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
-    using Unigone.Asn1RT.Runtime;
-    using Unigone.Asn1RT.Exceptions;
-    using Unigone.Asn1RT.CodecLib.Per;
     #region 型クラス定義
 
 #pragma warning disable 1591

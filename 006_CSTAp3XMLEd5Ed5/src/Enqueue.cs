@@ -1,5 +1,4 @@
 using System;
-using Unigone.Asn1RT.Exception;
 using Unigone.Asn1RT.Type;
 using CSTAp3XMLEd5.XSD;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
 using CSTAp3XMLEd5.XSD;

@@ -6,10 +6,6 @@ namespace CSTAp3XMLEd5.Ed5
    using System.ComponentModel;
    using Unigone.Asn1RT.Type;
    using Unigone.Asn1RT.Util;
-   using Unigone.Asn1RT.EcnoderDecoder;
-   using Unigone.Asn1RT.EcnoderDecoder.Per;
-   using Unigone.Asn1RT.EcnoderDecoder.Ber;
-   using Unigone.Asn1RT.EcnoderDecoder.Xer;
 
    /// <summary>
    /// EscapeCaps holds three optional boolean components by fixed index: 0 privateDataInAck, 1

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Codec;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Xer;
 
 namespace CSTAp3XMLEd5.Ed5
 {	

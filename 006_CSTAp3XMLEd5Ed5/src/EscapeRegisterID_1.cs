@@ -1,8 +1,6 @@
 using System;
-using Unigone.Asn1RT.Codec;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Xer;
 
 namespace CSTAp3XMLEd5.Ed5
 {	

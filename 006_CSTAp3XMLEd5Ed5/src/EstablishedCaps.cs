@@ -4,8 +4,6 @@ namespace CSTAp3XMLEd5.Ed5
     using System.Collections.Generic;
     using System.ComponentModel;
 
-    using Unigone.Utf;
-    using Unigone.Asn1RT.Attr;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
 

@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using Unigone.Asn1RT.Constraints;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Xer.V3_2;
-using Unigone.Asn1RT.SpecialTypes;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -4,10 +4,7 @@ namespace CSTAp3XMLEd5.Ed5 {
   using System.Collections;
   using System.Collections.Generic;
 
-  using Unigone.Utils;
   using Unigone.Asn1RT.Type;
-  using Unigone.Asn1RT.Codec;
-  using Unigone.Asn1RT.Debug;
   using Unigone.Asn1RT.Util;
 
   /// <summary>

@@ -1,9 +1,7 @@
 namespace CSTAp3XMLEd5.Ed5
 {
 using CSTAp3XMLEd5.Ed5;
-using Unigone.Utils;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Runtime;
 using System.ComponentModel;
 using System;
 using System.Xml.Schema;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Utilz;
 using CSTAp3XMLEd5.XSD;
 
 namespace CSTAp3XMLEd5.Ed5

@@ -1,8 +1,6 @@
 namespace CSTAp3XMLEd5.Ed5
 {
 	using global::System;
-	using Unigone.Asn1RT.Runtime;
-	using Unigone.Asn1RT.Exceptions;
 	using Unigone.Asn1RT.Type;
 
 	public partial class FilterThreshold : Asn1SequenceType

@@ -1,5 +1,4 @@
 using System;
-using Unigone.Asn1RT.Axlib.Utilities;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3XMLEd5.Ed5

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 
-using Unigone.Utils;
-using Unigone.Io;
 
 using Unigone.Asn1RT.Type;
 using CSTAp3XMLEd5.XSD;

@@ -1,9 +1,4 @@
-using Unigone.Utils;
-using Unigone.Asn1RT.Runtime;
-using Unigone.Asn1RT.Encoding;
-using Unigone.Asn1RT.Route;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Value;
 using CSTAp3XMLEd5.XSD;
 
 namespace CSTAp3XMLEd5.Ed5

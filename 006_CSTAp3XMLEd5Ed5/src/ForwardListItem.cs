@@ -3,9 +3,7 @@ using System.Numerics;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Err;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Runtime;
 
 namespace CSTAp3XMLEd5.Ed5
 {

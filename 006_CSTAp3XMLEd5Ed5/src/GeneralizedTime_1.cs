@@ -2,9 +2,7 @@ using System;
 using System.Numerics;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Err;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Runtime;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exception;
 using Unigone.Asn1RT.Util;
 using System.Collections.Generic;
 

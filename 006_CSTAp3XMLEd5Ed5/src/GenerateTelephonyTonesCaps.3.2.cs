@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Constraint;
 
 namespace CSTAp3XMLEd5.Ed5 {
 public partial class GenerateTelephonyTonesCaps : Unigone.Asn1RT.Type.Asn1SequenceType

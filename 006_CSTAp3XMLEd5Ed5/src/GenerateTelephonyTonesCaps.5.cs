@@ -5,17 +5,6 @@ namespace CSTAp3XMLEd5.Ed5 {
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using Unigone.Asn1RT;
-    using Unigone.Asn1RT.Constraint;
-    using Unigone.Asn1RT.Constraint.Range;
-    using Unigone.Asn1RT.Encoding;
-    using Unigone.Asn1RT.Encoding.Ber;
-    using Unigone.Asn1RT.Encoding.Per.Aligned;
-    using Unigone.Asn1RT.Encoding.Per.Per;
-    using Unigone.Asn1RT.Encoding.Per.Unaligned;
-    using Unigone.Asn1RT.Encoding.Ver;
-    using Unigone.Asn1RT.Encoding.Xer;
-    using Unigone.Asn1RT.Spec;
-    using Unigone.Asn1RT.Text.String;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
     

@@ -1,13 +1,10 @@
 using System;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.ExceptionHandling;
-using Unigone.Asn1RT.Coding;
 using System.ComponentModel;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Type.Time;
 namespace CSTAp3XMLEd5.Ed5
 {
 	/// <summary>

@@ -4,7 +4,6 @@ namespace CSTAp3XMLEd5.Ed5
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using Ext = Unigone.Asn1RT.Ext.Extensions;
     using Rt = Unigone.Asn1RT;
     using Type = Unigone.Asn1RT.Type;
     using Util = Unigone.Asn1RT.Util;

@@ -1,19 +1,7 @@
 using System.ComponentModel;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Io;
-using Unigone.Asn1RT.Error;
-using Unigone.Asn1RT.Coding.Per;
-using Unigone.Asn1RT.Coding.Ber;
-using Unigone.Asn1RT.Coding.Uper;
-using Unigone.Asn1RT.Coding.Acn;
-using Unigone.Asn1RT.Coding.Jer;
-using Unigone.Asn1RT.Coding.Per.Internal;
-using Unigone.Asn1RT.Coding.Ber.Internal;
-using Unigone.Asn1RT.Coding.Xer.Internal;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Coding.Jer.Internal;
-using Unigone.Asn1RP.Encoder;
 
 namespace CSTAp3XMLEd5.Ed5
 {

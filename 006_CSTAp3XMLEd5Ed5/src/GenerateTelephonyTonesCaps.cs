@@ -1,8 +1,6 @@
 using CSTAp3XMLEd5.Ed5;
 using System;
 using System.Collections.Generic;
-using Unigone.Utils;
-using Unigone.Utils.Asn1;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;

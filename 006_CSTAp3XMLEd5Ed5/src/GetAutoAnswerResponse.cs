@@ -3,20 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.Ber;
-using Unigone.Asn1RT.Coding.Der;
-using Unigone.Asn1RT.Coding.Uper;
-using Unigone.Asn1RT.Coding.Per;
-using Unigone.Asn1RT.Coding.Oer;
-using Unigone.Asn1RT.Coding.Xer;
 
 using Unigone.Asn1RT.Type;
 
-using Unigone.Asn1RT.Tag;
-using Unigone.Asn1RT.Constraint;
-using Unigone.Asn1RT.Utils;
-using Unigone.Asn1RT.Xer;
 
 using Unigone.Asn1RT.Util;
 

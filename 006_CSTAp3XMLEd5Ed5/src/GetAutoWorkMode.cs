@@ -1,9 +1,3 @@
-using Unigone.Asn1RT.Attributes;
-using Unigone.Asn1RT.Coding.Jer;
-using Unigone.Asn1RT.Coding.Per.Aligned;
-using Unigone.Asn1RT.Coding.Per.Unaligned;
-using Unigone.Asn1RT.Coding.Xer;
-using Unigone.Asn1RT.Serialization;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System;

@@ -1,18 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Utils;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.CoDec;
-using Unigone.Asn1RT.CoDec.Uper;
-using Unigone.Asn1RT.CoDec.Ber;
-using Unigone.Asn1RT.CoDec.Aligned.Per;
-using Unigone.Asn1RT.CoDec.Unaligned.Per;
-using Unigone.Asn1RT.CoDec.Xer;
-using Unigone.Asn1RT.CoDec.Xer.Cer;
-using Unigone.Asn1RT.CoDec.Xer.Cxer;
-using Unigone.Asn1RT.CoDec.Xer.Uxer;
 namespace CSTAp3XMLEd5.Ed5
 {
 /// <summary>

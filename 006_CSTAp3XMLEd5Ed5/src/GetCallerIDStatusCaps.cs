@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Asn1Rt = Unigone.Asn1RT;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Codec;
-using Unigone.Asn1RT.Codec.Perx.Uper;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -4,7 +4,6 @@ namespace CSTAp3XMLEd5.Ed5
   using System.Collections;
   using System.Collections.Generic;
   using System.ComponentModel;
-  using Unigone.Asn1RT.Encoding;
   using Unigone.Asn1RT.Type;
   using Unigone.Asn1RT.Util;
   

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Asn1RT.Ber;
-using Unigone.Asn1RT.Ber.Writer;
-using Unigone.Asn1RT.Exception;
-using Unigone.Asn1RT.Stream;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 namespace CSTAp3XMLEd5.Ed5 {

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Unigone.Utf8;
-using Unigone.CommonEnums;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Util;

@@ -8,7 +8,6 @@ namespace CSTAp3XMLEd5.Ed5
 {
 	using Asn1 = global::Unigone.Asn1RT;
 	using Type = global::Unigone.Asn1RT.Type;
-	using Codec = global::Unigone.Asn1RT.Codec;
 	using Util = global::Unigone.Asn1RT.Util;
 
 	/// <summary>

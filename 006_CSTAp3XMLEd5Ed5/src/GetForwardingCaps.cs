@@ -4,12 +4,8 @@ namespace CSTAp3XMLEd5.Ed5
 	using System.ComponentModel;
 	using System.Xml.Schema;
 	using System.Collections;
-	using Unigone.Asn1RT.Runtime;
 	using Unigone.Asn1RT.Type;
 	using Unigone.Asn1RT.Util;
-	using Unigone.Asn1RT.MSC;
-	using Unigone.Asn1RT.Asn2Xml;
-	using Unigone.Asn1RT.CodingRules;
 	using System.Collections.Generic;
 	[System.Serializable] public class GetForwardingCaps : Asn1SequenceType
 	{

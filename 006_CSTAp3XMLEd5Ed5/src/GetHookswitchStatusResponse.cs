@@ -4,10 +4,6 @@ using System.Collections.Generic;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coders;
-using Unigone.Asn1RT.Coders.Ber;
-using Unigone.Asn1RT.Coders.Per;
-using Unigone.Asn1RT.Coders.Xml;
 
 namespace CSTAp3XMLEd5.Ed5 {
     [Serializable()]

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Asn1RT.Channel;
-using Unigone.Asn1RT.Driver;
 using Unigone.Asn1RT.IO;
-using Unigone.Asn1RT.IO.Buffer;
-using Unigone.Asn1RT.IO.Buffer.Text;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

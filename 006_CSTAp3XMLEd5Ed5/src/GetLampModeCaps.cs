@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Unigone.Utils;
-using Unigone.Utils.Asn1;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Codec.Ber;
-using Unigone.Asn1RT.Codec.Cer;
-using Unigone.Asn1RT.Codec.Per;
 namespace CSTAp3XMLEd5.Ed5{
 	/// <summary>
 	/// A request asking which lamp modes a device supports, modelled as a sequence of nine optional

@@ -3,13 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using Unigone.Utility;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Codec;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Xml;
-using Unigone.Asn1RT.Exception;
 using CSTAp3XMLEd5.Ed5; 
 
 namespace CSTAp3XMLEd5.Ed5

@@ -3,16 +3,8 @@ namespace CSTAp3XMLEd5.Ed5
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Unigone.Utf8;
-using Unigone.Utf8.Ipc;
-using Unigone.Utf8.Diagnostic;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.Coder;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.InformationObject;
-using Unigone.Asn1RT.InformationObject.InformationObjectSet;
 
 using System.ComponentModel;
 

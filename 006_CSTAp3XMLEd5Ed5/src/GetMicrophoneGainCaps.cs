@@ -8,7 +8,6 @@ namespace CSTAp3XMLEd5.Ed5
 	using System.Numerics;
 	
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Rule;
 	using Unigone.Asn1RT.Util;
 	
 	

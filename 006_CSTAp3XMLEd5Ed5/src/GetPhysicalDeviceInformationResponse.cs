@@ -4,7 +4,6 @@ namespace CSTAp3XMLEd5.Ed5
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT;
     using System.Collections.Generic;
-    using Unigone.Asn1RT.Ber;
     using System.ComponentModel;
     using Unigone.Asn1RT.Util;
 

@@ -3,8 +3,6 @@ namespace CSTAp3XMLEd5.Ed5 {
     using System;
     using Unigone.Asn1RT;
     using Unigone.Asn1RT.Type;
-    using Unigone.Asn1RT.Tlv;
-    using Unigone.Asn1RT.Asn1Exception;
     
     /// <summary>
     /// GetRegistrationsResponse ::=

@@ -2,13 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Utils;
-using Unigone.Log;
-using Unigone.Type.Limit;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System.Numerics;
-using Unigone.Asn1RT.Coding.PER;
 
 namespace CSTAp3XMLEd5.Ed5 {
     /// <summary>

@@ -1,10 +1,8 @@
 using System;
 using System.ComponentModel;
 
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Converter;
 namespace CSTAp3XMLEd5.Ed5
 {
     /// <summary>

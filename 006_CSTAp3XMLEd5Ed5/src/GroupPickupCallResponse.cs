@@ -1,8 +1,4 @@
-using Unigone.Utils;
-using Unigone.Asn1RT.Error;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Coder;
 #pragma warning disable
 namespace CSTAp3XMLEd5.Ed5
 {

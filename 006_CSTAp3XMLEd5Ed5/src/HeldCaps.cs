@@ -1,11 +1,6 @@
 using CSTAp3XMLEd5.Ed5;
-using Daltatia.Asn1RT.Coding;
-using Daltatia.Asn1RT.Coding.BER;
-using Daltatia.Asn1RT.Coding.PER;
-using Daltatia.Asn1RT.Coding.XER;
-using Daltatia.Asn1RT.Error;
-using Daltatia.Asn1RT.Type;
-using Daltatia.Asn1RT.Util;
+using Unigone.Asn1RT.Type;
+using Unigone.Asn1RT.Util;
 using System;
 using System.Collections;
 using System.Collections.Generic;

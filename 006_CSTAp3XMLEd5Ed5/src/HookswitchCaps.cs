@@ -5,10 +5,6 @@ namespace CSTAp3XMLEd5.Ed5 {
   using System.ComponentModel;
   using Unigone.Asn1RT.Type;
   using Unigone.Asn1RT.Util;
-  using Unigone.Asn1RT.Util.Ber;
-  using Unigone.Asn1RT.Util.Xer;
-  using Unigone.Asn1RT.Codec;
-  using Unigone.Asn1RT.Runtime;
   using CSTAp3XMLEd5.XSD;
 
 

@@ -1,12 +1,10 @@
 using System;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.ReferenceUtil;
 using System.ComponentModel;
 
 using CSTAp3XMLEd5.Ed5;
 using CSTAp3XMLEd5.XSD;
-using CSTAp3XMLEd5.CSTANonASCII;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Collections;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Io;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Util;
 
 namespace CSTAp3XMLEd5.Ed5 {

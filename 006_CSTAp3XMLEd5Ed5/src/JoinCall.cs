@@ -1,8 +1,6 @@
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System;
-using Unigone.Asn1RT.Coder;
-using Unigone.Asn1RT.Exception;
 using System.Collections.Generic;
 using System.ComponentModel;
 

@@ -6,14 +6,8 @@ namespace CSTAp3XMLEd5.Ed5
     using System.Collections;
     using System.ComponentModel;
     using Unigone.Asn1RT;
-    using Unigone.Asn1RT.Rt;
-    using Unigone.Asn1RT.Rt.Per;
-    using Unigone.Asn1RT.Rt.Xer;
-    using Unigone.Asn1RT.Rt.Compile;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
-    using Unigone.Asn1RT.Io;
-    using Unigone.Asn1RT.Io.Txt;
     
     
     public partial class LampModeCaps : Asn1SequenceType

@@ -2,8 +2,6 @@ using System;
 using System.Numerics;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.CoderComposition;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System.Diagnostics.CodeAnalysis;

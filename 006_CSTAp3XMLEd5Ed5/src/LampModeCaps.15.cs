@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System.ComponentModel;
-using Unigone.Asn1RT.CodecTable;
-using Unigone.Asn1RT.CodecException;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -1,13 +1,8 @@
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Util;
 using System;
 using System.ComponentModel;
-using Compare = Unigone.Asn1RT.Coding.Asn1Comparer;
-using CompareAux = Unigone.Asn1RT.Util.Aux;
 using Debugger = System.Diagnostics.Debugger;
-using ISoStr = Unigone.Asn1RT.Coding.UIso88591String;
 using List = System.Collections.Generic.List<object>;
-using SoftAssertions = Unigone.Asn1RT.Coding.Asn1Assert;
 namespace CSTAp3XMLEd5.Ed5 {
 	public partial class LampModeCaps: Unigone.Asn1RT.Type.Asn1SequenceType {
 		

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Tool;
-using Unigone.Utilities;
 using System.ComponentModel;
 
 namespace CSTAp3XMLEd5.Ed5

@@ -3,7 +3,6 @@ namespace CSTAp3XMLEd5.Ed5
   using System;
   
   using Unigone.Asn1RT.Type;
-  using Unigone.Asn1RT.Coder;
   
   public partial class LampModeCaps : Asn1SequenceType
   {

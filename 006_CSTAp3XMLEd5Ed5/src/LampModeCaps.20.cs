@@ -1,8 +1,5 @@
 namespace CSTAp3XMLEd5.Ed5 {
   using System;
-  using Unigone.Asn1RT.CoderCommon;
-  using Unigone.Asn1RT.Coder.Xer;
-  using Unigone.Asn1RT.Asn1Property;
   using Unigone.Asn1RT.Type;
 
   public partial class LampModeCaps : Asn1SequenceType {

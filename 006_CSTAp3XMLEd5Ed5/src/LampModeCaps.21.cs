@@ -1,17 +1,7 @@
 using System;
-using Unigone.Utf8Utils;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Encoder;
 using System.ComponentModel;
-using Unigone.Asn1RT.ApplicationUtility;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Codec.Stream;
-using Unigone.Asn1RT.Common;
-using Unigone.Asn1RT.Common.PER.Aligned;
-using Unigone.Asn1RT.Common.PER.Unaligned;
-using Unigone.Asn1RT.Common.XER;
-using Unigone.Asn1RT.Decoder;
-using Unigone.Asn1RT.Encoder.Stream;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3XMLEd5.Ed5 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.IO.Xer;
 using Unigone.Asn1RT.Util;
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -3,8 +3,6 @@
 namespace CSTAp3XMLEd5.Ed5
 {
     using System;
-    using Unigone.Asn1RT.Coding;
-    using Unigone.Asn1RT.Coding.Per;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
     

@@ -4,9 +4,6 @@ using System.Numerics;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Unigone.Asn1RT.Codec;
-using Unigone.Asn1RT.Codec.Xers;
-using Unigone.Asn1RT.Codec.Asn1Ers.Type.Ser;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -1,12 +1,4 @@
-using Unigone.Asn1RT.Encoders;
-using Unigone.Asn1RT.Decoders;
-using Unigone.Asn1RT.Coders;
-using Unigone.Asn1RT.Utility;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exceptions;
-using Asn1Type = Unigone.Asn1RT.Asn1Type;
-using Asn1Tag = Unigone.Asn1RT.Asn1Tag;
-using Unigone.Asn1RT.RuntimeHelpers;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -1,8 +1,6 @@
 using System;
 using CSTAp3XMLEd5.Ed5;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Coders.XER;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util; 
 namespace CSTAp3XMLEd5.Ed5 {

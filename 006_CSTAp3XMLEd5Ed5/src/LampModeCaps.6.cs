@@ -1,6 +1,4 @@
-using Unigone.Asn1RT.Rule;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exception;
 using CSTAp3XMLEd5;
 using CSTAp3XMLEd5.Ed5;
 using System.ComponentModel;

@@ -2,12 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Parsing;
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Type.Restriction;
-using Unigone.Asn1RT.Error;
-using Unigone.Asn1RT.Runtime;
 using CSTAp3XMLEd5.Ed5;
 namespace CSTAp3XMLEd5.Ed5 
 {

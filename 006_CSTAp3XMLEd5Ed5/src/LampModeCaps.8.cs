@@ -1,7 +1,5 @@
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Util.Testing;
-using Unigone.Asn1RT.Runtime;
 using System.ComponentModel;
 
 namespace CSTAp3XMLEd5.Ed5

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Runtime;
 using CSTAp3XMLEd5.XSD;
 
 namespace CSTAp3XMLEd5.Ed5	

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel; //For EditorBrowsable attribute
 
-using Unigone.Asn1RT.Exc;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -5,12 +5,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Util;
-using Unigone.Util;
-using exc = Unigone.Asn1RT.Exception;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Encoding.UPER;
-using Unigone.Asn1RT.Encoding.XER;
-using Unigone.Asn1RT.Encoding;
 using CSTAp3XMLEd5.Ed5;
 
 namespace CSTAp3XMLEd5.Ed5 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Parser;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Util;
 
 

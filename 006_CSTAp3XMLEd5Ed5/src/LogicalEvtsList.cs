@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 using System.Xml.Serialization;
-using Unigone.Asn1RT.Exceptions;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Util;
 

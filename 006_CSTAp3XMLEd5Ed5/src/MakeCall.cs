@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Coder;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.IO;

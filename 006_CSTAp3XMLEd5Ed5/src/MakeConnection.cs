@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Except;
 namespace CSTAp3XMLEd5.Ed5
 {
 	[Serializable]

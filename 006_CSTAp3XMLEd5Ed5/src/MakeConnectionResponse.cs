@@ -5,14 +5,8 @@ namespace CSTAp3XMLEd5.Ed5 {
     using System.ComponentModel;
     using System.Numerics;
     using System.Xml.Schema;
-    using Unigone.Asn1RT.Coding;
-    using Unigone.Asn1RT.Coding.Per;
-    using Unigone.Asn1RT.Coding.Xer;
-    using Unigone.Asn1RT.Error;
-    using Unigone.Asn1RT.Runtime;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
-    using Unigone.Asn1RT.Xml;
     using CSTAp3XMLEd5.Ed5;
     
     

@@ -1,6 +1,6 @@
 using System;
-using Daltatia.Asn1RT.Type;
-using Daltatia.Asn1RT.Util;
+using Unigone.Asn1RT.Type;
+using Unigone.Asn1RT.Util;
 using System.ComponentModel;
 
 namespace CSTAp3XMLEd5.Ed5

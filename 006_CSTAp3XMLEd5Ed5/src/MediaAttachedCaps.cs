@@ -1,6 +1,5 @@
 namespace CSTAp3XMLEd5.Ed5 {
   using System.Collections.Generic;
-  using Unigone.Asn1RT.Codecs;
   using Unigone.Asn1RT.Type;
   using Unigone.Asn1RT.Util;
 

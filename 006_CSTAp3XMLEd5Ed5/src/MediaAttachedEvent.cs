@@ -1,11 +1,9 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.IO;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Exceptions;
 namespace CSTAp3XMLEd5.Ed5
 {
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Asn1RT.Asn1BerLib;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using CSTAp3XMLEd5.Ed5;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Unigone.Asn1RT.Error;
-using Unigone.Asn1RT.CoDec;
 using Unigone.Asn1RT.Type;
 
 using System.ComponentModel;

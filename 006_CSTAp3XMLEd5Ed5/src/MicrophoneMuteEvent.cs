@@ -3,10 +3,7 @@ using System.ComponentModel;
 using System.Collections;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Except;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Exter;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Error;
 using CSTAp3XMLEd5.Ed5;
 
 namespace CSTAp3XMLEd5.Ed5

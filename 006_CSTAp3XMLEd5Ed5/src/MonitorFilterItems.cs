@@ -1,7 +1,5 @@
 namespace CSTAp3XMLEd5.Ed5 {
 
-using Unigone.Asn1RT.App;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System;

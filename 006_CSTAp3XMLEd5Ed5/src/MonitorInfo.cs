@@ -1,8 +1,6 @@
 namespace CSTAp3XMLEd5.Ed5 {
 
 using CSTAp3XMLEd5.XSD;
-using Unigone.Asn1RT.App;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System;

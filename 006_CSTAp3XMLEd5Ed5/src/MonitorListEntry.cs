@@ -2,11 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Collections;
 using System.Collections.Generic;
-using Unigone.Utf8Sb;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coder.Per;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -1,5 +1,3 @@
-using Asn1PerCodec = Unigone.Asn1RT.Codec.PerCodec;
-using Asn1BerCodec = Unigone.Asn1RT.Codec.BerCodec;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;

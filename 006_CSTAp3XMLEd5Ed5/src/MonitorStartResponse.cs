@@ -2,7 +2,6 @@ namespace CSTAp3XMLEd5.Ed5 {
 	using System;
 	using System.Collections.Generic;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Runtime;
 	using Unigone.Asn1RT.Util;
 
 

@@ -3,11 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Collections;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coder;
-using Unigone.Asn1RT.Coder.Uper;
-using Unigone.Asn1RT.Coder.Ber;
-using Unigone.Asn1RT.Coder.Per;
-using Unigone.Asn1RT.Coder.Xer;
 using Unigone.Asn1RT.Util;
 using System.ComponentModel;
 

@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using System.Numerics;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Common;
-using Unigone.Asn1RT.Coding;
 
 namespace CSTAp3XMLEd5.Ed5 {
 /// <summary>

@@ -2,8 +2,6 @@ using System;
 #pragma warning disable 1591
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Codec.Xer;
-using Unigone.Asn1RT.Codec.Util;
 			
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -1,8 +1,6 @@
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Exception;
-using Unigone.Asn1RT.Coder;
 
 using System.Collections.Generic;
 using System.ComponentModel;

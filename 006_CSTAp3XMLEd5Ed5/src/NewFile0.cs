@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;

@@ -3,11 +3,9 @@ namespace CSTAp3XMLEd5.Ed5 {
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;
-	using Unigone.Asn1RT.Attribute;
 	using Unigone.Asn1RT.Type;
 	using Unigone.Asn1RT.IO;
 	using Unigone.Asn1RT.Util;
-	using Unigone.Asn1RT.Info;
 
     /// <summary>
     ///  The ASN.1 type NotRecognizedCaps.

@@ -3,7 +3,6 @@ using global::System.Collections;
 using global::System.Collections.Generic;
 using global::System.IO;
 using global::System.Runtime.Serialization;
-using global::Unigone.Asn1RT.Coders;
 using global::Unigone.Asn1RT.Type;
 using global::Unigone.Asn1RT.Util;
 

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Type;
-using ComponentInfo=Unigone.Asn1RT.Type.Asn1SequenceType.ComponentInfo;
 using SequenceTypeList=Unigone.Asn1RT.Util.List;
 using System.ComponentModel;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Coder.Xer;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -1,9 +1,6 @@
 using System;
-using Unigone.Asn1RT.Attr;
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Utils;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;

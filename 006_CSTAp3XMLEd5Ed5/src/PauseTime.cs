@@ -1,9 +1,7 @@
 using System;
 using System.Xml.Schema;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Codec.Cer;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Diag;
 using System.ComponentModel;
 using CSTAp3XMLEd5.XSD;
 

@@ -1,10 +1,8 @@
 using System;
 using System.Xml.Schema;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Codec.Cer;
 using Unigone.Asn1RT.Type;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Diag;
 using System.ComponentModel;
 
 namespace CSTAp3XMLEd5.Ed5

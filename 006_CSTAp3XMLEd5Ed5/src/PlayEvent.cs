@@ -2,17 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Collections;
 using System.Collections.Generic;
-using Unigone.Utf;
-using Unigone.Asn1RT.Exception;
-using Unigone.Asn1RT.Runtime;
-using Unigone.Asn1RT.Runtime.Ber;
-using Unigone.Asn1RT.Runtime.Per;
-using Unigone.Asn1RT.Runtime.Aper;
-using Unigone.Asn1RT.Runtime.Per.Unaligned;
-using Unigone.Asn1RT.Runtime.Cer;
-using Unigone.Asn1RT.Runtime.Der;
-using Unigone.Asn1RT.Runtime.Xer;
-using Unigone.Asn1RT.Runtime.Xer.Canonical;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Collections;
-using Unigone.Util;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;

@@ -2,8 +2,6 @@ namespace CSTAp3XMLEd5.Ed5 {
     using Unigone.Asn1RT;
     using Unigone.Asn1RT.Util;
     using Asn1RTType = Unigone.Asn1RT.Type;
-    using Asn1RTCoder = Unigone.Asn1RT.Coder;
-    using Unigone.Asn1RT.Error;
     using System = global::System;
     using System.Collections;
     using System.Collections.Generic;

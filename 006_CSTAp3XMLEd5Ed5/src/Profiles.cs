@@ -3,11 +3,8 @@ namespace CSTAp3XMLEd5.Ed5 {
     using System;
     using System.ComponentModel;
     using System.Collections;
-    using Unigone.Utils;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
-    using Unigone.Asn1RT.Error;
-    using Unigone.Asn1RT.Coding.BER.Block.Length;
     
     
     /// <summary>

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

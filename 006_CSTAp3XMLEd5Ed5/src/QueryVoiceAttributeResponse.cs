@@ -1,11 +1,8 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coding;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System;
-using Unigone.Asn1RT.Exceptions;
 using System.Numerics;
-using Unigone.Asn1RT.Coding.Xer;
 using Unigone.Asn1RT.Util;
 
 namespace CSTAp3XMLEd5.Ed5

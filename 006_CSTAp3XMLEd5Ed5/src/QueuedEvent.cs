@@ -6,7 +6,6 @@ namespace CSTAp3XMLEd5.Ed5
 	using Unigone.Asn1RT;
 	using Unigone.Asn1RT.Util;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Exc;
 	
 	
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Support;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

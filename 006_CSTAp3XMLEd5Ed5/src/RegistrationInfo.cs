@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Coder;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using CSTAp3XMLEd5;

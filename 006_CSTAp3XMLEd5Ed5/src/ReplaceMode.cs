@@ -1,7 +1,5 @@
 using System;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Codec;
-using Unigone.Asn1RT.Codec.Exception;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System.ComponentModel;

@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exception;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Coder.Ber;
-using Unigone.Asn1RT.Coder.PerAl;
-using Unigone.Asn1RT.Coder.Xer;
 
 namespace CSTAp3XMLEd5.Ed5 {
 /// <summary>

@@ -1,9 +1,6 @@
-using Unigone.Asn1RT.Exception;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Asn1RT.Coding.Erx;
-using Unigone.Asn1RT.Coding.Per;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

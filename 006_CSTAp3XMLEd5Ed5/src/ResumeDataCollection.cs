@@ -1,8 +1,5 @@
-using Unigone.Asn1RT.Codec.Uper;
-using Unigone.Asn1RT.Field;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Xer.Type;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Err;
 
 namespace CSTAp3XMLEd5.Ed5
 {

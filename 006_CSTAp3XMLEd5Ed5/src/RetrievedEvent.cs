@@ -5,7 +5,6 @@ namespace CSTAp3XMLEd5.Ed5
     using System.Collections;
     using System.Collections.Generic;
     using Unigone.Asn1RT.Util;
-    using Unigone.Asn1RT.Coding;
     using Unigone.Asn1RT.Type;
     
     

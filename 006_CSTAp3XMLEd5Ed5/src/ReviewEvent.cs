@@ -2,11 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exception;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Coding;
 using CSTAp3XMLEd5;
-using CSTAp3XMLEd5.Xser;
 using CSTAp3XMLEd5.XSD;
 namespace CSTAp3XMLEd5.Ed5{	[Serializable]
 	public class ReviewEvent : Asn1SequenceType	{

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Xer;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

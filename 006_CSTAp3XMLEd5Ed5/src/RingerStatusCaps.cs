@@ -1,11 +1,8 @@
 using System;
 using System.ComponentModel;
 
-using Unigone.Asn1RT.Codec;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Util.Xer;
 
 
 namespace CSTAp3XMLEd5.Ed5

@@ -7,7 +7,6 @@ namespace CSTAp3XMLEd5.Ed5
 	using System.Collections.Generic;
 	using Unigone.Asn1RT.Type;
 	using Unigone.Asn1RT.Util;
-	using Unigone.Asn1RT.Asn1Exceptions;
 
 	[global::System.Serializable]
 	public class RingerStatusEvent : Asn1SequenceType

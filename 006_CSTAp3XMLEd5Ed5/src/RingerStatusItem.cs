@@ -5,13 +5,6 @@ using System.ComponentModel;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Runtime;
-using Unigone.Asn1RT.CoderUtil;
-using Unigone.Asn1RT.CoderUtil.Per;
-using Unigone.Asn1RT.CoderUtil.Uper;
-using Unigone.Asn1RT.CoderUtil.Xer;
-using Unigone.Asn1RT.CoderUtil.Ber;
-using Unigone.Asn1RT.CoderUtil.Berder;
 using CSTAp3XMLEd5.XSD;
 
 namespace CSTAp3XMLEd5.Ed5 {

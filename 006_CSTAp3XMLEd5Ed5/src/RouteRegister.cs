@@ -3,14 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Unigone.Utils;
-using Unigone.Asn1RT.Coding.BER;
-using Unigone.Asn1RT.Coding.BER.Exceptions;
-using Unigone.Asn1RT.Coding.PER;
-using Unigone.Asn1RT.Coding.PER.Exceptions;
-using Unigone.Asn1RT.Coding.XER;
-using Unigone.Asn1RT.Coding.XER.Exceptions;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

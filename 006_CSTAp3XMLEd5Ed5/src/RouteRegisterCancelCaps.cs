@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Encoding;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -4,10 +4,7 @@ namespace CSTAp3XMLEd5.Ed5 {
    using System.Collections.Generic;
    
    using Unigone.Asn1RT.Type;
-   using Unigone.Asn1RT.Exceptions;
    using Unigone.Asn1RT.Util;
-   using Unigone.Asn1RT.Codec;
-   using Unigone.Asn1RT.Diagnostic;
 
    /// <summary>
    /// <para>&lt;p&gt;Source ASN1 Description:</para>

@@ -1,7 +1,6 @@
 namespace CSTAp3XMLEd5.Ed5
 {
 
-  using Unigone.Asn1RT.Runtime.Xer;
   using Unigone.Asn1RT.Type;
   using Unigone.Asn1RT.Util;
   using System.Collections.Generic;

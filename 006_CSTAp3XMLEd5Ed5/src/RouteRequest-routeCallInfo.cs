@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Xml.Util;
 using CSTAp3XMLEd5.Ed5;
 
 

@@ -3,8 +3,6 @@ namespace CSTAp3XMLEd5.Ed5							// Module CSTA
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel;
-	using Unigone.Asn1RT.Codec;
-	using Unigone.Asn1RT.Codec.XerRT;
 	using Unigone.Asn1RT.Type;
 	using Unigone.Asn1RT.Util;
 	

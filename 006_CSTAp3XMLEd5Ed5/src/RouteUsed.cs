@@ -5,7 +5,6 @@ namespace CSTAp3XMLEd5.Ed5
     using System;
     using System.ComponentModel;
     using System.Collections.Generic;
-    using Unigone.Asn1RT.Coder;
 
     [Serializable()]
     public class RouteUsed : Asn1SequenceType {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Exception;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Value;
 
 namespace CSTAp3XMLEd5.Ed5 {
 	/// <summary>

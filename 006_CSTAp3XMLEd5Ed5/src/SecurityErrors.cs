@@ -1,6 +1,5 @@
 namespace CSTAp3XMLEd5.Ed5
 {
-    using Unigone.Asn1RT.Diag;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
     using System.Collections.Generic;

@@ -1,11 +1,7 @@
 namespace CSTAp3XMLEd5.Ed5 {
     using System;
-    using Unigone.Asn1RT.Codec.Ber;
-    using Unigone.Asn1RT.Codec.Xer;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
-    using Unigone.Asn1RT.Xml;
-    using Unigone.Asn1RT.Xml.Xer;
     
     
     /// <summary>

@@ -2,12 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Unigone.Utf;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Asn1;
-using Unigone.Asn1RT.Coder;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Exceptions;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Codec;
 using Unigone.Asn1RT.Util;
 
 namespace CSTAp3XMLEd5.Ed5

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Asn1RT.Coding.Uper;
-using Unigone.Asn1RT.Exception;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3XMLEd5.Ed5

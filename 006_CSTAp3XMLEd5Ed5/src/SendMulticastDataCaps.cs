@@ -2,10 +2,8 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coding.XER;
 
 using CSTAp3XMLEd5.Ed5;
 

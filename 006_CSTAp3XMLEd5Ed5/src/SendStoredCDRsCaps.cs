@@ -1,6 +1,4 @@
 using CSTAp3XMLEd5.Ed5;
-using Unigone.Asn1RT.Codec;
-using Unigone.Asn1RT.Codec.Error;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System;

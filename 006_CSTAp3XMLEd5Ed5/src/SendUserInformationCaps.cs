@@ -6,7 +6,6 @@ using System.@Collections.Generic;
 using System.Xml.Serialization;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Xer;
 
 namespace CSTAp3XMLEd5.Ed5 {
 /// <summary>

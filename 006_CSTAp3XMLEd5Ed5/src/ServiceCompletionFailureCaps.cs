@@ -5,13 +5,6 @@ using System.ComponentModel;
 using System.Runtime;
 using System.Security;
 
-using Unigone.Asn1RT.CodecsCommon;
-using Unigone.Asn1RT.Codec;
-using Unigone.Asn1RT.Codec.Ber;
-using Unigone.Asn1RT.Codec.Uper;
-using Unigone.Asn1RT.Codec.Per;
-using Unigone.Asn1RT.Codec.Xer;
-using Unigone.Asn1RT.Codec.OER;
 
 using Unigone.Asn1RT.Type;
 

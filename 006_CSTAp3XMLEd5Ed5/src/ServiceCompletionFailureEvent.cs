@@ -1,6 +1,5 @@
 using System;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Err;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using SCG =  System.Collections.Generic;
 using System.ComponentModel;
 
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Parser;
 using System.ComponentModel;
-using Unigone.Asn1RT.Coder;
 
 namespace CSTAp3XMLEd5.Ed5
 {

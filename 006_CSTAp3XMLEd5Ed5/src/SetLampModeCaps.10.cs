@@ -2,22 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 
-using Unigone.Utils;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Value;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.CoDec;
-using Unigone.XCLI;
-using Unigone.Asn1RT.CoDec.Ber;
-using Unigone.Asn1RT.CoDec.Per;
-using Unigone.Asn1RT.CoDec.Cer;
-using Unigone.Asn1RT.CoDec.Uper;
-using Unigone.Asn1RT.CoDec.Acper;
-using Unigone.Asn1RT.CoDec.Xer;
-using Unigone.Asn1RT.CoDec.Cxer;
-using Unigone.Asn1RT.CoDec.Exer;
-using Unigone.Asn1RT.CoDec.Der;
-using Unigone.Asn1RT.CoDec.Aper;
 
 namespace CSTAp3XMLEd5.Ed5 {
 	public partial class SetLampModeCaps : Asn1SequenceType {

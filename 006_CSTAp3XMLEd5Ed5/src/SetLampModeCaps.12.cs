@@ -1,14 +1,6 @@
 using System;
 
-using Unigone.Asn1RT.Codec;
-using Unigone.Asn1RT.Encoding;
-using Unigone.Asn1RT.Encoding.Rules;
-using Unigone.Asn1RT.Encoding.Rules.Ber;
-using Unigone.Asn1RT.Encoding.Rules.Per;
-using Unigone.Asn1RT.Encoding.Rules.Oer;
-using Unigone.Asn1RT.Encoding.Rules.Xer;
 using Unigone.Asn1RT.IO;
-using Unigone.Asn1RT.Message;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -2,7 +2,6 @@ using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 
-using Unigone.Asn1RT.Codec;
 using System;
 using System.ComponentModel;
 

@@ -5,13 +5,8 @@ namespace CSTAp3XMLEd5.Ed5 {
 	using System.ComponentModel;
 
 	using Unigone.Asn1RT;
-	using Unigone.Asn1RT.Coding;
-	using Unigone.Asn1RT.Coding.PER;
-	using Unigone.Asn1RT.Exception;
 	using Unigone.Asn1RT.Type;
 	using Unigone.Asn1RT.Util;
-	using Unigone.Asn1RT.Util.Ber;
-	using Unigone.Asn1RT.Util.Per;
 	
 	
 	public partial class SetLampModeCaps : Asn1SequenceType {

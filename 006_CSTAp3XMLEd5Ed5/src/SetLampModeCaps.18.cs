@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Asn1RT.Codec;
-using Unigone.Asn1RT.Coding.Coder;
-using Unigone.Asn1RT.Codec.Xer.Exc;
-using Unigone.Asn1RT.Exc;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

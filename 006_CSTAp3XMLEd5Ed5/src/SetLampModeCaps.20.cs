@@ -1,5 +1,3 @@
-using Unigone.Asn1RT.Coder.Xml;
-using Unigone.Asn1RT.Exceptions;
 using System;
 using System.Collections.Generic;
 namespace CSTAp3XMLEd5.Ed5

@@ -2,11 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Utils;
-using Unigone.Encoding;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Coder;
 
 
 namespace CSTAp3XMLEd5.Ed5

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.BerEnc;
-using Unigone.Asn1RT.BerDec;
 using Unigone.Asn1RT.Util;
 using CSTAp3XMLEd5.Ed5;
 

@@ -1,7 +1,6 @@
 using System;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.EncodingRules.Ber;
 namespace CSTAp3XMLEd5.Ed5
 {
 	///<summary>

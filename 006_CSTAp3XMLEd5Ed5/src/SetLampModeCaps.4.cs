@@ -1,8 +1,5 @@
 namespace CSTAp3XMLEd5.Ed5 {
-  using Unigone.Utils;
   using Unigone.Asn1RT;
-  using Unigone.Asn1RT.Coder;
-  using Unigone.Asn1RT.Runtime;
   using Unigone.Asn1RT.Type;
 
   public partial class SetLampModeCaps: Asn1SequenceType {

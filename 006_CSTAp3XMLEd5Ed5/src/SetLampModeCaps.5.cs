@@ -1,6 +1,4 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Buffer;
-using Unigone.Asn1RT.Coder;
 
 namespace CSTAp3XMLEd5.Ed5
 {

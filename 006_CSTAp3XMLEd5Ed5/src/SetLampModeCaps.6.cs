@@ -1,6 +1,4 @@
-using Unigone.Asn1RT.Io;
 using System;
-using Unigone.Utils;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -7,10 +7,7 @@ namespace CSTAp3XMLEd5.Ed5
 
 	using Unigone.Asn1RT;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Exception;
-	using Unigone.Asn1RT.Coder;
 	using Unigone.Asn1RT.Util;
-	using Unigone.Asn1RT.Xml.Plugin;
 
 	public partial class SetLampModeCaps : Asn1SequenceType
 	{

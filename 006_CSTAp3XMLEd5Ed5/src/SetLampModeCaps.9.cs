@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Ber.InputStream;
-using Unigone.Asn1RT.Exceptions;
-using Unigone.Asn1RT.Ber.OutputStream;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3XMLEd5.Ed5

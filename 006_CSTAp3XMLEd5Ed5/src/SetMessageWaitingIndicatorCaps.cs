@@ -1,11 +1,9 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Codec.Environment.TypeComposition.API.XerInterfaces;
 using System.ComponentModel;
 using System;
 using System.Collections.Generic;
 using System.Numerics;
 using System.Xml.Schema;
-using Unigone.Asn1RT.Constr;
 using Unigone.Asn1RT.Util;
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Coding.Ber;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3XMLEd5.Ed5

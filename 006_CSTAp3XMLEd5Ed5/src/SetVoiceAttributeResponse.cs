@@ -1,12 +1,7 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Codec;
-using Unigone.Asn1RT.Codec.Per;
-using Unigone.Asn1RT.Codec.Xer;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Util.Exceptions;
-using Unigone.Asn1RT.Util.Type;
 using Unigone.Asn1RT;
 using System.Collections.Generic;
 namespace CSTAp3XMLEd5.Ed5

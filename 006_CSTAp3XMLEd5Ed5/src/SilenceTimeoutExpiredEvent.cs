@@ -1,8 +1,5 @@
-using Unigone.Asn1RT.Xer;
-using Unigone.Asn1RT.Ber;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Err;
 using System.Collections.Generic;
 using System;
 

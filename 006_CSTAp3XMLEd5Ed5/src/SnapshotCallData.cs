@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using SnaccRuntime;
 namespace CSTAp3XMLEd5.Ed5
 {
     [System.Serializable()]

@@ -1,5 +1,4 @@
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.SerDes;
 using Unigone.Asn1RT.Type;
 using System.ComponentModel;
 using System.Collections.Generic;

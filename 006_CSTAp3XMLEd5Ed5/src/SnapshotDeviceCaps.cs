@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using Unigone.Asn1RT.Coders;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Exc;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Services;
 using Unigone.Asn1RT.Util;
 
 namespace CSTAp3XMLEd5.Ed5

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3XMLEd5.Ed5

@@ -1,6 +1,5 @@
 using System;
 
-using Unigone.Asn1RT.Ber;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System.Collections.Generic;

@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.Ber;
-using Unigone.Asn1RT.Coding.Xer;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System.ComponentModel;

@@ -2,10 +2,6 @@ namespace CSTAp3XMLEd5.Ed5 {
 
 	using System;
 
-	using Unigone.Asn1RT.Coding;
-	using Unigone.Asn1RT.Coding.Per;
-	using Unigone.Asn1RT.Coding.Ber;
-	using Unigone.Asn1RT.Coding.Xer;
 
 	using Unigone.Asn1RT.Type;
 	using System.Collections.Generic;

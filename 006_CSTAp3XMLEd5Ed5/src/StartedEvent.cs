@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Attribute;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 
 
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Type.Restrict;
-using Unigone.Asn1RT.InternalException;
-using Unigone.Asn1RT.Type.Time;
 using Unigone.Asn1RT.Util;
 
 using CSTAp3XMLEd5.Ed5;

@@ -2,13 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 
-using Unigone.Utf;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Error;
-using Unigone.Asn1RT.Asserts;
 
 namespace CSTAp3XMLEd5.Ed5
 {

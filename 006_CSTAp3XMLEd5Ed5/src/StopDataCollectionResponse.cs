@@ -3,11 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Unigone.Utils;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Error;
-using Unigone.Asn1RT.Coding.Ber;
 
 namespace CSTAp3XMLEd5.Ed5
 {

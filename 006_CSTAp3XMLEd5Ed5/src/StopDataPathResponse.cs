@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.ValueNotation;
 using Unigone.Asn1RT.Util;
 
 /// <summary>StopDataPathResponse</summary>

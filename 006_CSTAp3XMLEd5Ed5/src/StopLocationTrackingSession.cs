@@ -1,6 +1,5 @@
 namespace CSTAp3XMLEd5.Ed5
 {
-	using Unigone.Asn1RT.Runtime;
 
 	/// <summary>
 	/// Request to stop a location tracking session. locCrossRefId is required; reason and

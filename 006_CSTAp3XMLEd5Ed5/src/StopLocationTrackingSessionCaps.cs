@@ -1,6 +1,5 @@
 namespace CSTAp3XMLEd5.Ed5
 {
-	using Unigone.Asn1RT.Runtime;
 
 	/// <summary>
 	/// Capability flags for the stop-location-tracking request. Each flag is an optional BOOLEAN

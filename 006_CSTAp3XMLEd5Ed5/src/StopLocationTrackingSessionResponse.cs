@@ -1,6 +1,5 @@
 namespace CSTAp3XMLEd5.Ed5
 {
-	using Unigone.Asn1RT.Runtime;
 
 	/// <summary>
 	/// Reply to a stop-location-tracking request. Its only content is an optional extensions

@@ -1,4 +1,3 @@
-using Unigone.Asn1RT.Io;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Exception;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -6,11 +6,8 @@ namespace CSTAp3XMLEd5.Ed5 {
   using System.Xml.Linq;
   using System.Xml.Schema;
   
-  using Unigone.Utils;
   using Unigone.Asn1RT.Type;
   using Unigone.Asn1RT.Util;
-  using Unigone.Asn1RT.Error;  
-  using Unigone.Asn1XmlUtil;
   
   using CSTAp3XMLEd5.XSD;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Asn1RT.Ber;
-using Unigone.Asn1RT.Driver;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -4,10 +4,7 @@ namespace CSTAp3XMLEd5.Ed5
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Coding.Per;
 	using Unigone.Asn1RT.Util;
-	using Unigone.Asn1RT.Coding.Ber;
-	using Unigone.Asn1RT.Error;
 	
 	[Serializable()]
 	public class SwAppearanceAddressability: Asn1SequenceType

@@ -4,7 +4,6 @@ namespace CSTAp3XMLEd5.Ed5
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using Unigone.Asn1RT.Coding.XmlEr;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
     using CSTAp3XMLEd5.XSD;

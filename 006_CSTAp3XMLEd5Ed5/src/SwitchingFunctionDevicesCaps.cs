@@ -2,8 +2,6 @@ using CSTAp3XMLEd5.Ed5;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Asn1RT.Coding.Ber;
-using Unigone.Asn1RT.Coding.Per;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Unigone.Asn1RT.Attributes;
-using Unigone.Asn1RT.CoDec.Xe;
-using Unigone.Asn1RT.Crypto;
-using Unigone.Asn1RT.Io;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

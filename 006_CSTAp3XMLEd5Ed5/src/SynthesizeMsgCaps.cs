@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3XMLEd5.Ed5 {

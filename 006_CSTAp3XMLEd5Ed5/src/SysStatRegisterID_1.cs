@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 using CSTAp3XMLEd5.XSD;
 

@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
-using Unigone.Utf8;
-using Unigone.Text;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;

@@ -1,8 +1,6 @@
 using System;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Error;
-using Unigone.Asn1RT.CoDec;
 using System.ComponentModel;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Util;

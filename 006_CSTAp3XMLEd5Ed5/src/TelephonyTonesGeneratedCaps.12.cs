@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Rt;
-using Unigone.Asn1RT.XMLSerialization;
 
 namespace CSTAp3XMLEd5.Ed5 {
   public partial class TelephonyTonesGeneratedCaps : Asn1SequenceType {

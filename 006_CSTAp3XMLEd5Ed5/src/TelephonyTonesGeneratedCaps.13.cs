@@ -1,8 +1,6 @@
 namespace CSTAp3XMLEd5.Ed5 {
     using System;
     using System.Collections.Generic;
-    using Unigone.Asn1RT.Builtin;
-    using Unigone.Asn1RT.ErrH;
     using Unigone.Asn1RT.IO;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;

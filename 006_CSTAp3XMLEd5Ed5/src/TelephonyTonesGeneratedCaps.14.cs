@@ -3,9 +3,6 @@ namespace CSTAp3XMLEd5.Ed5
     using System;
     using System.ComponentModel;
     using System.Collections.Generic;
-    using Unigone.Asn1RT.Coding;
-    using Unigone.Asn1RT.Exceptions;
-    using Unigone.Asn1RT.Runtime;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
     

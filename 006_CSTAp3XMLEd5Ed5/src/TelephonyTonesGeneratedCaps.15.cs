@@ -1,14 +1,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Unigone.Utf;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Coders;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Coders.Exceptions;
-using Unigone.Asn1RT.SigProc;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.CodingAttributes.XerCodingAttributes;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -1,6 +1,4 @@
 using System;
-using Unigone.Asn1RT.Asn;
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Util;
 using System.ComponentModel;
 using System.Collections.Generic;

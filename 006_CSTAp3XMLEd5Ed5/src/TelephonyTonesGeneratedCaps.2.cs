@@ -1,9 +1,6 @@
 using System;
-using Daltatia.Utils;
 
-using Daltatia.Asn1RT.Coding;
-using Daltatia.Asn1RT.Error;
-using Daltatia.Asn1RT.Type;
+using Unigone.Asn1RT.Type;
 using CSTAp3XMLEd5.Ed5;
 namespace CSTAp3XMLEd5.Ed5
 {
@@ -17,7 +14,7 @@ namespace CSTAp3XMLEd5.Ed5
 	/// of telephony tones are provided as capabilities.
 	/// </summary>
 	/// 
-	public partial class TelephonyTonesGeneratedCaps : Daltatia.Asn1RT.Type.Asn1SequenceType 
+	public partial class TelephonyTonesGeneratedCaps : Unigone.Asn1RT.Type.Asn1SequenceType 
 	{
 		/// <summary>
 		/// Both the getter and the setter go through toneToSendSf6(), so the bool lives in the

@@ -2,10 +2,8 @@ namespace CSTAp3XMLEd5.Ed5 {
 using System.Numerics;
 using System.Xml.Serialization;
 using CSTAp3XMLEd5.Ed5;
-using Unigone.Utils;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exceptions;
 
 
 /**

@@ -1,7 +1,4 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Runtime;
-using Unigone.Asn1RT.Type.Any;
-using Unigone.Asn1RT.Type.String.Restricted;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -3,16 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Unigone.Asn1RT.Asn1;
-using Unigone.Asn1RT.CoderLib;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.CoderLib.Der;
-using Unigone.Asn1RT.Coding.Der;
-using Unigone.Asn1RT.Coding.Per.Packed;
-using Unigone.Asn1RT.Coding.Per.Unaligned;
-using Unigone.Asn1RT.Coding.Xer;
-using Unigone.Asn1RT.Exceptions;
-using Unigone.Asn1RT.Mapper;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

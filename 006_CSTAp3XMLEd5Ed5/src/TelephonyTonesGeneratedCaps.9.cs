@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization.Formatters;
 using System.ComponentModel;
-using Unigone.Ioh;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Runtime;
-using Ow.System;
 
 namespace CSTAp3XMLEd5.Ed5 {
   public partial class TelephonyTonesGeneratedCaps : Asn1SequenceType {

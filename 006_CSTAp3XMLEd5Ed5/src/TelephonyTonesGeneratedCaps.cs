@@ -1,7 +1,6 @@
 namespace CSTAp3XMLEd5.Ed5
 {
 using System;
-using Unigone.Asn1RT.Exception;
 using Unigone.Asn1RT.Type;
 using System.ComponentModel;
 using System.Collections.Generic;

@@ -4,8 +4,6 @@ namespace CSTAp3XMLEd5.Ed5 {
 	using System.ComponentModel;
 
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Codec;
-	using Unigone.Asn1RT.Runtime;
 	using Unigone.Asn1RT.Util;
 
 	using CSTAp3XMLEd5.XSD;

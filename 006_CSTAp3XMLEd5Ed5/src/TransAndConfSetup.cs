@@ -1,7 +1,6 @@
 using System.ComponentModel; 
 using System; 
 using System.Collections.Generic; 
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
 namespace CSTAp3XMLEd5.Ed5

@@ -3,8 +3,6 @@ using Unigone.Asn1RT.Util;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Coding.Cer;
-using Unigone.Asn1RT.Coding.Xer;
 
 namespace CSTAp3XMLEd5.Ed5
 {

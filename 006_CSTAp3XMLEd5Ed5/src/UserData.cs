@@ -2,8 +2,6 @@ using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Coding.Cer;
-using Unigone.Asn1RT.Coding.Xer;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -4,11 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Exception;
-using Unigone.Asn1RT.Tools.Ber;
-using Unigone.Asn1RT.Tools.Per;
-using Unigone.Asn1RT.Tools.Uper;
-using Unigone.Asn1RT.Tools.Xer;
 
 using CSTAp3XMLEd5.Ed5;
 

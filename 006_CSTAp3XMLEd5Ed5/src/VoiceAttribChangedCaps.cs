@@ -4,7 +4,6 @@
 namespace CSTAp3XMLEd5.Ed5 {
 	using System;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Runtime;
 	using Unigone.Asn1RT.Util;
 	using System.Collections.Generic;
 	using System.ComponentModel;

@@ -1,7 +1,6 @@
 using System;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Constraint;
 using Unigone.Asn1RT.Util;
 using System.Collections.Generic;
 using System.ComponentModel;

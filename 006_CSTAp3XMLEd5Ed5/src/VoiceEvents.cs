@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Asn;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Error;
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Util;
 
 namespace CSTAp3XMLEd5.Ed5 {

@@ -3,10 +3,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Collections.Generic;
 
-using Unigone.Utf8;
-using Unigone.Asn1;
-using Unigone.Xer;
-using Unigone.Ber;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

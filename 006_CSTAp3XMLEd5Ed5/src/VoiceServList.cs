@@ -9,9 +9,6 @@ using System.Collections.Generic;
 
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coder.Per;
-using Unigone.Asn1RT.Coder.Xer;
-using Unigone.Asn1RT.Coder.Xml;
 using Unigone.Asn1RT.Util;
 using CSTAp3XMLEd5.Ed5;
 

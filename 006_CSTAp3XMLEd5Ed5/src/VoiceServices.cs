@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.CoderBER;
-using Unigone.Asn1RT.CoderPER;
-using Unigone.Asn1RT.CoderXER;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3XMLEd5.Ed5

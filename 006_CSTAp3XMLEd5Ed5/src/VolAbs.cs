@@ -2,11 +2,8 @@ namespace CSTAp3XMLEd5.Ed5
 {
 	using System;
 	using System.ComponentModel;
-	using Unigone.Utils;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Attribute;
 	using Unigone.Asn1RT.Util;
-	using Unigone.Asn1RT.Exceptions;
 	/// <summary>
 	/// Value type for an absolute volume level, constrained to 0 through 100 inclusive, encoded as
 	/// a short integer in the XML namespace below.

@@ -4,11 +4,8 @@ namespace CSTAp3XMLEd5.Ed5
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.ComponentModel;
-	using Unigone.Utils;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Attribute;
 	using Unigone.Asn1RT.Util;
-	using Unigone.Asn1RT.Exceptions;
 	/// <summary>
 	/// Enumerated one-step volume change: decrement is 0 and increment is 1.
 	/// </summary>

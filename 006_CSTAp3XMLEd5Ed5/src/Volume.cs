@@ -4,11 +4,8 @@ namespace CSTAp3XMLEd5.Ed5
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.ComponentModel;
-	using Unigone.Utils;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Attribute;
 	using Unigone.Asn1RT.Util;
-	using Unigone.Asn1RT.Exceptions;
 	/// <summary>
 	/// Volume setting whose single component is a choice between an absolute level and a one-step
 	/// change.

@@ -3,12 +3,8 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Unigone.Utf;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Codec;
-using Unigone.Asn1RT.Codec.PER;
-using Unigone.Asn1RT.Codec.XER;
 namespace CSTAp3XMLEd5.Ed5
 {
 	public partial class AgentLoggedOffCaps

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
 

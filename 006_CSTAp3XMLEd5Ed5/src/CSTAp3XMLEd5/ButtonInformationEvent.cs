@@ -5,18 +5,9 @@ using System.ComponentModel;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Codec.UPer;
-using Unigone.Asn1RT.Codec.BER;
-using Unigone.Asn1RT.Codec.PUPer;
-using Unigone.Asn1RT.Codec.XER;
-using Unigone.Asn1RT.Codec.PXER;
-using Unigone.Asn1RT.Codec.CXER;
 using Unigone.Asn1RT.Util;
 
-using CSTAp3XMLEd5.Control;
-using CSTAp3XMLEd5.Exception;
 
-using CSTAp3XMLEd5.CSTA;
 using CSTAp3XMLEd5.XSD;
 
 namespace CSTAp3XMLEd5

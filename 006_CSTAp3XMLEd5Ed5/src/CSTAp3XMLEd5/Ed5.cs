@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Value;
 using System.ComponentModel;
 
 namespace CSTAp3XMLEd5

@@ -2,12 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coder;
-using Unigone.Asn1RT.Coder.Cer;
-using Unigone.Asn1RT.Coder.Per;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Message;
-using Unigone.Asn1RT.Exception;
 
 namespace CSTAp3XMLEd5
 {

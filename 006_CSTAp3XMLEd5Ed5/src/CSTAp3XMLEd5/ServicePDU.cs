@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Encoding;
 using Unigone.Asn1RT.Type;
 using CSTAp3XMLEd5.Ed5;
 

@@ -1,7 +1,6 @@
 using System;
 
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Util;
 
 

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Coding;
 
 namespace CSTAp3XMLEd5.Appl_session
 {

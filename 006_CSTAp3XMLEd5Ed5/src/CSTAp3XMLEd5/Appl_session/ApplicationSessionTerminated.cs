@@ -6,9 +6,6 @@ namespace CSTAp3XMLEd5.Appl_session {
     using System.Collections.Generic;
 
     using Unigone.Asn1RT;
-    using Unigone.Asn1RT.Exceptions;
-    using Unigone.Asn1RT.Internal;
-    using Unigone.Asn1RT.Parserv4;
 
 
     [System.SerializableAttribute()]

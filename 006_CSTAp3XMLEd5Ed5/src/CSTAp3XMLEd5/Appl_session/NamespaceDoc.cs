@@ -1,9 +1,6 @@
 using System.ComponentModel;
 
-using Unigone.Utils;
-using Unigone.Asn2CsMapping;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -3,10 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Unigone.Utils;
-using Unigone.Asn2CsMapping;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -3,7 +3,6 @@ namespace CSTAp3XMLEd5.Appl_session
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using Unigone.Asn1RT.Runtime;
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
 

@@ -1,6 +1,5 @@
 using Unigone.Asn1RT;
 
-using Unigone.Asn1RT.XER;
 
 using Unigone.Asn1RT.Type;
 

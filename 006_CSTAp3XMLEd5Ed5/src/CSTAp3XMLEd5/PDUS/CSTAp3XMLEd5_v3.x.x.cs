@@ -1,8 +1,6 @@
 namespace CSTAp3XMLEd5.PDUS
 {
-    using Unigone.Asn1RT.Coder;
     using Unigone.Asn1RT.Type;
-    using Unigone.Asn1RT.Error;
     using System;
     using System.Numerics;
 using System.ComponentModel;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Util;
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3XMLEd5.PDUS

@@ -2,7 +2,6 @@ namespace CSTAp3XMLEd5.PDUS
 {
 	using System;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Coding;
     
 	/// <summary>
 	/// Represents the ASN.1 type PDU defined in module PDUS.

@@ -1,8 +1,5 @@
-using Unigone.Utils;
-using Unigone.Utils.AsnXml;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exceptions;
 
 namespace CSTAp3XMLEd5.PDUS
 {

@@ -1,9 +1,6 @@
 namespace CSTAp3XMLEd5.PDUS {
-    using Unigone.Utils;
     using Unigone.Asn1RT;
     using Unigone.Asn1RT.Type;
-    using Unigone.Asn1RT.Utils;
-    using Unigone.PerRT.Type;
     using System;
     /*
         ServicePDU:

@@ -2,14 +2,7 @@ namespace CSTAp3XMLEd5.PDUS
 {
     using System;
     using System.ComponentModel;
-    using Unigone.Utils;
     using Unigone.Asn1RT;
-    using Unigone.SCS.Types;
-    using Unigone.SCS.Display;
-    using Unigone.Asn1RT.Error;
-    using Unigone.Asn1RT.Mapping;
-    using Unigone.Asn1RT.Runtime;
-    using Unigone.Asn1RT.CoDec;
     using Unigone.Asn1RT.Type;
     
     [Serializable()]

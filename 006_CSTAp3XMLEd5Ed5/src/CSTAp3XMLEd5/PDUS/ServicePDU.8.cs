@@ -3,11 +3,8 @@ using System;
 
 using Unigone.Asn1RT.Type;
 
-using Unigone.Asn1RT.Runtime;
 
-using Unigone.Asn1RT.Exceptions;
 
-using Unigone.Asn1RT.Meta;
 
 using CSTAp3XMLEd5.PDUS;
 

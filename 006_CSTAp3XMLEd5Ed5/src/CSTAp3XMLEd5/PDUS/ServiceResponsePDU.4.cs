@@ -3,7 +3,6 @@
 namespace CSTAp3XMLEd5.PDUS
 {
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Core;
 	public partial class ServiceResponsePDU : Asn1ChoiceType
 	{
 		/// <summary>

@@ -3,11 +3,8 @@ namespace CSTAp3XMLEd5.PDUS
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel;
-	using Unigone.Asn1RT.Attr;
 	using Unigone.Asn1RT.Util;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Coder;
-	using Unigone.Asn1RT.Stream;
 	using CSTAp3XMLEd5.Ed5;
 	
 	public partial class ServiceResponsePDU : Asn1ChoiceType

@@ -3,17 +3,8 @@ namespace CSTAp3XMLEd5.PDUS
 	using System;
 	using System.ComponentModel;
 	using System.Runtime.CompilerServices;
-	using Unigone.Utils;
-	using Unigone.Utils.Asn1;
-	using Unigone.Utils.Asn1.Der;
-	using Unigone.Utils.Asn1.Xer;
-	using Unigone.Asn1RT.Runtime;
 	using Unigone.Asn1RT;
 	using Unigone.Asn1RT.Util;
-	using Unigone.Asn1RT.Coding;
-	using Unigone.Asn1RT.Coding.Ber;
-	using Unigone.Asn1RT.Coding.Per;
-	using Unigone.Asn1RT.Coding.Xer;
 	using Unigone.Asn1RT.Type;
 
 	public partial class ServiceResponsePDU : Asn1ChoiceType

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Core;     
 using Unigone.Asn1RT.IO; 
 using Unigone.Asn1RT.Type; 
 using CSTAp3XMLEd5.Ed5;

@@ -3,7 +3,6 @@ namespace CSTAp3XMLEd5.PDUS
 	using System;
 	using Unigone.Asn1RT;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Coder;
 
 	/// <summary>
 	/// Ed5.ServiceResponsePDU

@@ -2,10 +2,7 @@ namespace CSTAp3XMLEd5.PDUS {
   using System;
   using System.Collections.Generic;
   using System.ComponentModel;
-  using Unigone.Utf8;
   using Unigone.Asn1RT;
-  using Unigone.Asn1RT.Buffer;
-  using Unigone.Asn1RT.Coder;
   using Unigone.Asn1RT.Type;
   using Unigone.Asn1RT.Util;
   /*
