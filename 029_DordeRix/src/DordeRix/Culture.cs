@@ -1,4 +1,4 @@
-namespace DordeRix
+namespace TWS_Localizing
 {
     /// <summary>
     /// Pairs a display name with a culture id. ChangeCulture compares CultureId exactly, so ids use

@@ -2,11 +2,11 @@ using System.Linq;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using DordeRix.Languages;
+using TWS_Localizing.Languages;
 using System.Globalization;
 using System.Threading;
 
-namespace DordeRix
+namespace TWS_Localizing
 {
     public class LangHelper : INotifyPropertyChanged
     {
