@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RaldaNo;
-using SELDAREX_Context;
-using SELDAREX_Database;
+using TWS_Context;
+using TWS_Database;
 using DaldaTor;
-using SELDAREX_Interfaces;
+using TWS_Interfaces;
 using System.Threading;
 
-namespace MivoLia
+namespace TWS_UpdateController
 {
 	public class CUpdateController : IUpdateController
 	{
