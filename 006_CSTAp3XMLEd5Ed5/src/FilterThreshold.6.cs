@@ -9,48 +9,6 @@ namespace CSTAp3XMLEd5.Ed5
 {
   public partial class FilterThreshold : Asn1SequenceType
   {
-    /// <summary>
-    /// FilterThreshold is a sequence of Long-valued fields, with one nested class per field. Each
-    /// nested class repeats the namespace and number-format answers given here, and adds its own
-    /// element tag and type name. EditorBrowsable Never only hides these members from editor
-    /// completion; they stay callable.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    protected override string __getXerControlNamespaceUri ()
-    {
-      // This is the XML Schema instance namespace, where control attributes such as xsi:type and
-      // xsi:nil live. It is kept apart from the message namespace below so that those attributes
-      // are not read as CSTA content.
-      return "http://www.w3.org/2001/XMLSchema-instance";
-    }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    protected override string __getXerControlNamespacePrefix ()
-    {
-      // This is the conventional prefix for the XML Schema instance namespace returned above. It
-      // pairs with that URI, so the two overrides should change together.
-      return "xsi";
-    }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    protected override string __getXerNamespaceUri ()
-    {
-      // An element matches only when both its local name and its namespace URI match, under the
-      // XML namespaces rules. This sequence and every field class nested in it return this same
-      // URI, so changing it in one class alone would stop its elements from matching where the
-      // others do.
-      return "http://www.ecma-international.org/standards/ecma-323/csta/ed5";
-    }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    protected override string __getXerNamespacePrefix ()
-    {
-      // Each nested field class returns this same prefix along with the same namespace URI. If
-      // they differed, fields would be written under different naming from the enclosing
-      // FilterThreshold element.
-      return "";
-    }
-
     [EditorBrowsable(EditorBrowsableState.Never)]
     protected override bool __isXerPositiveWithPlusSignEnabled ()
     {

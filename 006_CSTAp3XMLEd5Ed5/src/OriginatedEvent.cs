@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Unigone.Asn1RT.Type;
-using SequenceTypeList=Unigone.Asn1RT.Util.List;
 using System.ComponentModel;
 using Unigone.Asn1RT.Util;
 

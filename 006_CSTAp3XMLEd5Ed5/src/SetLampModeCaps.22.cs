@@ -13,12 +13,6 @@ namespace CSTAp3XMLEd5.Ed5
         public partial class _lampColorSf71 : global::Unigone.Asn1RT.Type.Asn1BooleanType 
         {
     
-            /// <summary>
-            /// One lamp-colour flag of SetLampModeCaps, held as an ASN.1 BOOLEAN. The list holds
-            /// processing instructions and comments attached to the value and stays null until the
-            /// first AddPiOrComment.
-            /// </summary>
-            protected global::System.Collections.Generic.IList<global::Unigone.Asn1RT.Util.PiOrComment> __piOrCommentList;
     
     
             /// <summary>

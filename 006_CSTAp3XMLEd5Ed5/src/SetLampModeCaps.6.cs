@@ -3,17 +3,6 @@ using System;
 namespace CSTAp3XMLEd5.Ed5
 {
     using Asn1Type = Unigone.Asn1RT.Type.Asn1Type;
-    using Asn1UTF8String = Unigone.Asn1RT.Type.Asn1UTF8String;
-    using Asn1BitString = Unigone.Asn1RT.Type.Asn1BitString;
-    using Asn1IA5String = Unigone.Asn1RT.Type.Asn1IA5String;
-    using Asn1Enumerated = Unigone.Asn1RT.Type.Asn1Enumerated;
-    using Asn1String = Unigone.Asn1RT.Type.Asn1String;
-    using Asn1Integer = Unigone.Asn1RT.Type.Asn1Integer;
-    using Asn1Boolean = Unigone.Asn1RT.Type.Asn1Boolean;
-    using Asn1Real = Unigone.Asn1RT.Type.Asn1Real;
-    using Asn1Null = Unigone.Asn1RT.Type.Asn1Null;
-    using Asn1ObjectIdentifier = Unigone.Asn1RT.Type.Asn1ObjectIdentifier;
-    using Asn1OctetString = Unigone.Asn1RT.Type.Asn1OctetString;
     
     /// <summary>
     /// 'SetLampModeCaps' ASN.1 Sequence type.

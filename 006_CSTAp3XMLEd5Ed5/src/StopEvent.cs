@@ -7,7 +7,6 @@ using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT;
 using CSTAp3XMLEd5.XSD;
 
-using xer = global::Unigone.Asn1RT.Xer;
 
 namespace CSTAp3XMLEd5.Ed5
 {

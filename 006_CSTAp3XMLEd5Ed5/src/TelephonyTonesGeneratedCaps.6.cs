@@ -11,8 +11,7 @@ namespace CSTAp3XMLEd5.Ed5
     /// </p>
     ///</font>
     /// </summary>
-    [Serializable]
-    public class TelephonyTonesGeneratedCaps : Unigone.Asn1RT.Type.Asn1SequenceType
+    public partial class TelephonyTonesGeneratedCaps : Unigone.Asn1RT.Type.Asn1SequenceType
     {
         
         #region Class TelephonyTonesGeneratedCaps
