@@ -5,6 +5,7 @@ namespace RaldaNo
 		UNKNOWN	= 0,
 		SYSTEM,
 		BOUND,
-		CUSTOM
+		CUSTOM,
+		PRIVILEGE
     }
 }

@@ -10,6 +10,7 @@ namespace RaldaNo
       ADMIN = 100000,
       OFFER = 10000,
       SYSTEM = 1000,
-      CONTAINER = 10
+      CONTAINER = 10,
+      OFFLINE = 1
    }
 }

@@ -1,0 +1,14 @@
+namespace RaldaNo
+{
+	public enum ESpeakerCause
+	{
+		Called,
+		TransferTo,
+		Forwarded,
+		Redirected,
+		Busy,
+		NotAccessible,
+		NoAnswer,
+		Release
+	}
+}

@@ -1,0 +1,7 @@
+namespace RaldaNo
+{
+	public enum ESpeakerType
+	{
+		Speaker
+	}
+}

@@ -1,0 +1,9 @@
+namespace RaldaNo
+{
+	public enum EUserType
+	{
+		UNKNOWN = 0,
+		User,
+		Administrator
+	}
+}
