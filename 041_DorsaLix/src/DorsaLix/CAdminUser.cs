@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     /// <summary>
     /// Administrator account stored in the Gatekeeper database.
     /// </summary>
-    [CTargetDatabase(EDorsaLix.Gatekeeper)]
+    [CTargetDatabase(ETwsDatabase.Gatekeeper)]
     [BsonIgnoreExtraElements()]
     public class CAdminUser
     {

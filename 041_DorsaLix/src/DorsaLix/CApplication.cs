@@ -1,12 +1,12 @@
 using MongoDB.Bson.Serialization.Attributes;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     /// <summary>
     /// Application record in the Gatekeeper database, identified by a lower-case Guid.
     /// </summary>
-    [CTargetDatabase(EDorsaLix.Gatekeeper)]
+    [CTargetDatabase(ETwsDatabase.Gatekeeper)]
     [BsonIgnoreExtraElements()]
     public class CApplication
     {

@@ -2,13 +2,13 @@ using MongoDB.Bson.Serialization.Attributes;
 using System.Runtime.Serialization;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     /// <summary>
     /// Access right linking a "who" id to a "what" id, each with its type and domain. Stored in
     /// Gatekeeper and also exposed through WCF.
     /// </summary>
-    [CTargetDatabase(EDorsaLix.Gatekeeper)]
+    [CTargetDatabase(ETwsDatabase.Gatekeeper)]
     [DataContract]
     [BsonIgnoreExtraElements()]
     public class CAuthorization

@@ -2,12 +2,12 @@ using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     /// <summary>
     /// Bot group tied to one application and one domain; both fields are indexed for lookups.
     /// </summary>
-    [CTargetDatabase(EDorsaLix.Gatekeeper)]
+    [CTargetDatabase(ETwsDatabase.Gatekeeper)]
     [BsonIgnoreExtraElements()]
     public class CBotsGroup
     {

@@ -6,14 +6,14 @@ using MongoDB.Bson.Serialization.Attributes;
 using MongoDB.Bson.Serialization.IdGenerators;
 using MongoDB.Bson;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 	/// <summary>
 	/// Fields in stored documents that this class does not declare are skipped on load instead of
 	/// failing deserialization, so older or newer records still read.
 	/// </summary>
 	[BsonIgnoreExtraElements]
-	[CTargetDatabase(EDorsaLix.DORSALIX_MAIN)]
+	[CTargetDatabase(ETwsDatabase.TWS_MAIN)]
 	public class CCallLog : INotifyPropertyChanged
 	{
 		private string _guid;

@@ -2,12 +2,12 @@ using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     /// <summary>
     /// Named group of devices with callback rules, scoped to a domain.
     /// </summary>
-    [CTargetDatabase(EDorsaLix.Gatekeeper)]
+    [CTargetDatabase(ETwsDatabase.Gatekeeper)]
     [BsonIgnoreExtraElements()]
     public class CCallbackGroup
     {

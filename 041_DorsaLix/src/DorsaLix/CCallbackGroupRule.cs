@@ -1,12 +1,12 @@
 using MongoDB.Bson.Serialization.Attributes;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     /// <summary>
     /// Callback rule with a type of number, its authorised numbers and a priority.
     /// </summary>
-    [CTargetDatabase(EDorsaLix.Gatekeeper)]
+    [CTargetDatabase(ETwsDatabase.Gatekeeper)]
     [BsonIgnoreExtraElements()]
     public class CCallbackGroupRule
     {

@@ -2,12 +2,12 @@ using System.Runtime.Serialization;
 using MongoDB.Bson.Serialization.Attributes;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 	/// <summary>
 	/// Bank account used for billing, in the cloud database, with an int sequential id.
 	/// </summary>
-	[CTargetDatabase(EDorsaLix.CloudDatabase)]
+	[CTargetDatabase(ETwsDatabase.CloudDatabase)]
 	[BsonIgnoreExtraElements]
 	[DataContract]
 	public class CCloudAccount

@@ -4,13 +4,13 @@ using System.Runtime.Serialization;
 using MongoDB.Bson.Serialization.Attributes;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 
     /// <summary>
     /// Invoice in the cloud database with an int sequential id.
     /// </summary>
-    [CTargetDatabase(EDorsaLix.CloudDatabase)]
+    [CTargetDatabase(ETwsDatabase.CloudDatabase)]
     [BsonIgnoreExtraElements]
     [DataContract]
     public class CCloudInvoice

@@ -3,13 +3,13 @@ using System.Runtime.Serialization;
 using MongoDB.Bson.Serialization.Attributes;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 	/// <summary>
 	/// Record of a generated SEPA file, in the cloud database, with an int sequential id.
 	/// </summary>
 	[BsonIgnoreExtraElements]
-	[CTargetDatabase(EDorsaLix.CloudDatabase)]
+	[CTargetDatabase(ETwsDatabase.CloudDatabase)]
 	[DataContract]
 	public class CCloudSepaFile
 	{

@@ -3,12 +3,12 @@ using System.Runtime.Serialization;
 using MongoDB.Bson.Serialization.Attributes;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 	/// <summary>
 	/// Cloud server record that inherits billing contact fields and uses a Guid id.
 	/// </summary>
-	[CTargetDatabase(EDorsaLix.CloudDatabase)]
+	[CTargetDatabase(ETwsDatabase.CloudDatabase)]
 	[BsonIgnoreExtraElements]
 	[DataContract]
 	public class CCloudServer : CPaymentContact

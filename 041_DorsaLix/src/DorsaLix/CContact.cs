@@ -8,7 +8,7 @@ using MongoDB.Bson.Serialization;
 using MongoDB.Bson.Serialization.Attributes;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     #region CContact
 
@@ -19,7 +19,7 @@ namespace DorsaLix
     /// </summary>
     [System.Serializable()]
     [BsonIgnoreExtraElements]
-    [CTargetDatabase(EDorsaLix.Mongo)]
+    [CTargetDatabase(ETwsDatabase.Mongo)]
     [DataContract]
     public class CContact : INotifyPropertyChanged
     {

@@ -4,13 +4,13 @@ using MongoDB.Bson.Serialization.Attributes;
 using RaldaNo;
 using MongoDB.Bson.Serialization.IdGenerators;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 	/// <summary>
 	/// Stored in the main database, unlike the configuration records such as devices and dialing
 	/// plans.
 	/// </summary>
-	[CTargetDatabase(EDorsaLix.DORSALIX_MAIN)]
+	[CTargetDatabase(ETwsDatabase.TWS_MAIN)]
 	[BsonIgnoreExtraElements]
 	public class CContactsList : INotifyPropertyChanged
 	{

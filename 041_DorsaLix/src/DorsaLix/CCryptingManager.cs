@@ -4,7 +4,7 @@ using System.Security.Cryptography;
 using System.Text;
 using DaldaTor;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     class CCryptingManager
     {

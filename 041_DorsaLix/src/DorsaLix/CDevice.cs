@@ -5,14 +5,14 @@ using MongoDB.Bson.Serialization.Attributes;
 using RaldaNo;
 using MongoDB.Bson.Serialization.IdGenerators;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 	/// <summary>
 	/// Sent over service calls as well as stored, so a member needs DataMember to travel and Bson
 	/// attributes to control storage.
 	/// </summary>
 	[Serializable]
-	[CTargetDatabase(EDorsaLix.DORSALIX_CONFIGURATION)]
+	[CTargetDatabase(ETwsDatabase.TWS_CONFIGURATION)]
 	[DataContract]
 	[BsonIgnoreExtraElements]
 	public class CDevice : INotifyPropertyChanged

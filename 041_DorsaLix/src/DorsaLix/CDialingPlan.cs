@@ -4,13 +4,13 @@ using MongoDB.Bson.Serialization.Attributes;
 using MongoDB.Bson.Serialization.IdGenerators;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 	/// <summary>
 	/// Plain stored record with no change notification; the rule list is embedded in the same
 	/// document.
 	/// </summary>
-	[CTargetDatabase(EDorsaLix.DORSALIX_CONFIGURATION)]
+	[CTargetDatabase(ETwsDatabase.TWS_CONFIGURATION)]
 	[BsonIgnoreExtraElements]
 	public class CDialingPlan
 	{

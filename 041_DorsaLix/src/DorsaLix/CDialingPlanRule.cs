@@ -4,13 +4,13 @@ using MongoDB.Bson.Serialization.IdGenerators;
 using RaldaNo;
 using System.ComponentModel;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 	/// <summary>
 	/// Raises PropertyChanged on every set but does not declare INotifyPropertyChanged, so binding
 	/// code that checks for the interface will not subscribe.
 	/// </summary>
-	[CTargetDatabase(EDorsaLix.DORSALIX_CONFIGURATION)]
+	[CTargetDatabase(ETwsDatabase.TWS_CONFIGURATION)]
 	[BsonIgnoreExtraElements]
 	public class CDialingPlanRule
 	{

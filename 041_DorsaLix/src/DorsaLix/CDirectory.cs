@@ -5,14 +5,14 @@ using MongoDB.Bson.Serialization.Attributes;
 using MongoDB.Bson.Serialization.IdGenerators;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 	/// <summary>
 	/// Every member uses a plain DataMember, so null and default values are sent in service
 	/// messages, unlike in CDevice.
 	/// </summary>
 	[Serializable]
-	[CTargetDatabase(EDorsaLix.DORSALIX_CONFIGURATION)]
+	[CTargetDatabase(ETwsDatabase.TWS_CONFIGURATION)]
 	[DataContract]
 	[BsonIgnoreExtraElements]
 	public class CDirectory : INotifyPropertyChanged

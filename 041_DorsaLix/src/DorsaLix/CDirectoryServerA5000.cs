@@ -3,13 +3,13 @@ using MongoDB.Bson.Serialization.Attributes;
 using MongoDB.Bson.Serialization.IdGenerators;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 	/// <summary>
 	/// Holds only the address and owning domain; no port or credentials are kept for this server
 	/// type.
 	/// </summary>
-	[CTargetDatabase(EDorsaLix.DORSALIX_CONFIGURATION)]
+	[CTargetDatabase(ETwsDatabase.TWS_CONFIGURATION)]
 	[BsonIgnoreExtraElements]
 	public class CDirectoryServerA5000
 	{

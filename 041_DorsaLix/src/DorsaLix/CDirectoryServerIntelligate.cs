@@ -3,12 +3,12 @@ using MongoDB.Bson.Serialization.Attributes;
 using MongoDB.Bson.Serialization.IdGenerators;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 	/// <summary>
 	/// Credentials are held as plain members of the stored document, beside the address and port.
 	/// </summary>
-	[CTargetDatabase(EDorsaLix.DORSALIX_CONFIGURATION)]
+	[CTargetDatabase(ETwsDatabase.TWS_CONFIGURATION)]
 	[BsonIgnoreExtraElements]
 	public class CDirectoryServerIntelligate
 	{

@@ -3,13 +3,13 @@ using MongoDB.Bson.Serialization.Attributes;
 using MongoDB.Bson.Serialization.IdGenerators;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 	/// <summary>
 	/// A domain belongs to one company through CompanyGuid; other records point to a domain through
 	/// their DomainGuid.
 	/// </summary>
-	[CTargetDatabase(EDorsaLix.DORSALIX_CONFIGURATION)]
+	[CTargetDatabase(ETwsDatabase.TWS_CONFIGURATION)]
 	[BsonIgnoreExtraElements]
 	public class CDomain
 	{

@@ -1,4 +1,4 @@
-namespace DorsaLix
+namespace TWS_Database
 {
 	/// <summary>
 	/// Holds the local cache folder, public URL base and record database shared by file stores.

@@ -5,7 +5,7 @@ using MongoDB.Driver.GridFS;
 using RaldaNo;
 using DaldaTor;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     public class CFilesStoreMongo : CFilesStoreBase, IFilesStore
     {
@@ -88,7 +88,7 @@ namespace DorsaLix
 
                 CFile file = _database.Queryable<CFile>().Where(f => f.Guid == guid).FirstOrDefault();
                 if (file == null)
-                    throw new CSeldarexException("File '" + guid + "' not found in database");
+                    throw new CTwsException("File '" + guid + "' not found in database");
 
                 // The local cache path is basePath/guid/filename.
                 string filePath = Path.Combine(_basePath, guid, file.Name);

@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using MongoDB.Bson.Serialization;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     public class CGuidGenerator : IIdGenerator
     {

@@ -4,7 +4,7 @@ using MongoDB.Bson.Serialization;
 using MongoDB.Driver;
 using MongoDB.Driver.Builders;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 	public class CIntIdGenerator<T> : IIdGenerator
 	{

@@ -5,14 +5,14 @@ using MongoDB.Bson.Serialization.Attributes;
 using MongoDB.Bson.Serialization.IdGenerators;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     /// <summary>
     /// A stored voicemail message. Extra elements are ignored, so older documents with fields no
     /// longer in the class still load.
     /// </summary>
     [BsonIgnoreExtraElements]
-    [CTargetDatabase(EDorsaLix.Content)]
+    [CTargetDatabase(ETwsDatabase.Content)]
     [DataContract]
     [Serializable]
     public class CMail : INotifyPropertyChanged

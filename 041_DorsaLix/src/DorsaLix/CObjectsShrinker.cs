@@ -4,7 +4,7 @@ using System.Linq.Expressions;
 using RaldaNo;
 using DaldaTor;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 	public class CObjectsShrinker
 	{

@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
 
-namespace DorsaLix
+namespace TWS_Database
 {
 	/// <summary>
 	/// Billing contact. It has no DataContract attribute of its own, but its members are serialised

@@ -7,7 +7,7 @@ using MongoDB.Driver.Builders;
 using RaldaNo;
 using DaldaTor;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     public class CQueriesContacts
     {

@@ -7,7 +7,7 @@ using MongoDB.Bson;
 using MongoDB.Bson.Serialization.Attributes;
 using System;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     public class CQueriesDocuments
     {
@@ -51,34 +51,34 @@ namespace DorsaLix
             // A document is visible when one of its Acls is in acls and it is addressed to
             // personGuid.
             query = Query.And(Query.In("Acls", new BsonArray(acls)), Query.EQ("ToGuid", personGuid));
-            if (userGuidRequested != null && search == EActionType.Voicemail)
+            if (userGuidRequested != null && search == EActionType.TWSVOICEMAIL)
             {
                 // For voicemail searches the requested user's own voicemails are also included.
-                query = Query.Or(query, Query.And(Query.EQ("OwnerGuid", userGuidRequested), Query.EQ("ActionType", EActionType.Voicemail)));
+                query = Query.Or(query, Query.And(Query.EQ("OwnerGuid", userGuidRequested), Query.EQ("ActionType", EActionType.TWSVOICEMAIL)));
             }
             switch (search)
             {
-                case EActionType.Call_All_Outgoing:
-                    // The three call filters combine ActionType Voicemail with the Call flags.
-                    query = Query.And(query, Query.EQ("ActionType", EActionType.Voicemail));
+                case EActionType.CALLOUT:
+                    // The three call filters combine ActionType CALL with the Call flags.
+                    query = Query.And(query, Query.EQ("ActionType", EActionType.CALL));
                     query = Query.And(query, Query.EQ("Call.IncomingCall", 0));
                     query = Query.And(query, Query.EQ("Call.Success", 1));
                     break;
-                case EActionType.Call_All_Incoming:
-                    query = Query.And(query, Query.EQ("ActionType", EActionType.Voicemail));
+                case EActionType.CALLIN:
+                    query = Query.And(query, Query.EQ("ActionType", EActionType.CALL));
                     query = Query.And(query, Query.EQ("Call.IncomingCall", 1));
                     break;
-                case EActionType.Call_All_Missed:
-                    query = Query.And(query, Query.EQ("ActionType", EActionType.Voicemail));
+                case EActionType.CALLMISSED:
+                    query = Query.And(query, Query.EQ("ActionType", EActionType.CALL));
                     query = Query.And(query, Query.EQ("Call.Success", 0));
                     query = Query.And(query, Query.EQ("Call.IncomingCall", 0));
                     break;
-                case EActionType.Sms:
-                    // Sms means any action type other than Voicemail.
-                    query = Query.And(query, Query.NE("ActionType", EActionType.Voicemail));
+                case EActionType.SMS:
+                    // Sms means any action type other than CALL.
+                    query = Query.And(query, Query.NE("ActionType", EActionType.CALL));
                     break;
                 default:
-                    if (search != EActionType.All)
+                    if (search != EActionType.ALL)
                     {
                         query = Query.And(query, Query.EQ("ActionType", search));
                     }
@@ -99,25 +99,25 @@ namespace DorsaLix
 
             switch (search)
             {
-                case EActionType.Call_All_Outgoing:
-                    query = Query.And(query, Query.EQ("ActionType", EActionType.Voicemail));
+                case EActionType.CALLOUT:
+                    query = Query.And(query, Query.EQ("ActionType", EActionType.CALL));
                     query = Query.And(query, Query.EQ("Call.IncomingCall", 0));
                     query = Query.And(query, Query.EQ("Call.Success", 1));
                     break;
-                case EActionType.Call_All_Incoming:
-                    query = Query.And(query, Query.EQ("ActionType", EActionType.Voicemail));
+                case EActionType.CALLIN:
+                    query = Query.And(query, Query.EQ("ActionType", EActionType.CALL));
                     query = Query.And(query, Query.EQ("Call.IncomingCall", 1));
                     break;
-                case EActionType.Call_All_Missed:
-                    query = Query.And(query, Query.EQ("ActionType", EActionType.Voicemail));
+                case EActionType.CALLMISSED:
+                    query = Query.And(query, Query.EQ("ActionType", EActionType.CALL));
                     query = Query.And(query, Query.EQ("Call.Success", 0));
                     query = Query.And(query, Query.EQ("Call.IncomingCall", 0));
                     break;
-                case EActionType.Sms:
-                    query = Query.And(query, Query.NE("ActionType", EActionType.Voicemail));
+                case EActionType.SMS:
+                    query = Query.And(query, Query.NE("ActionType", EActionType.CALL));
                     break;
                 default:
-                    if (search != EActionType.All)
+                    if (search != EActionType.ALL)
                     {
                         query = Query.And(query, Query.EQ("ActionType", search));
                     }
@@ -238,25 +238,25 @@ namespace DorsaLix
             IMongoQuery qryFinal = null;
             switch (search)
             {
-                case EActionType.Call_All_Outgoing:
-                    qryFinal = Query.EQ("ActionType", EActionType.Voicemail);
+                case EActionType.CALLOUT:
+                    qryFinal = Query.EQ("ActionType", EActionType.CALL);
                     qryFinal = Query.And(qryFinal, Query.EQ("Call.IncomingCall", 0));
                     qryFinal = Query.And(qryFinal, Query.EQ("Call.Success", 1));
                     break;
-                case EActionType.Call_All_Incoming:
-                    qryFinal = Query.EQ("ActionType", EActionType.Voicemail);
+                case EActionType.CALLIN:
+                    qryFinal = Query.EQ("ActionType", EActionType.CALL);
                     qryFinal = Query.And(qryFinal, Query.EQ("Call.IncomingCall", 1));
                     break;
-                case EActionType.Call_All_Missed:
-                    qryFinal = Query.EQ("ActionType", EActionType.Voicemail);
+                case EActionType.CALLMISSED:
+                    qryFinal = Query.EQ("ActionType", EActionType.CALL);
                     qryFinal = Query.And(qryFinal, Query.EQ("Call.Success", 0));
                     qryFinal = Query.And(qryFinal, Query.EQ("Call.IncomingCall", 0));
                     break;
-                case EActionType.Sms:
-                    qryFinal = Query.NE("ActionType", EActionType.Voicemail);
+                case EActionType.SMS:
+                    qryFinal = Query.NE("ActionType", EActionType.CALL);
                     break;
                 default:
-                    if (search != EActionType.All)
+                    if (search != EActionType.ALL)
                     {
                         qryFinal = Query.EQ("ActionType", search);
                     }

@@ -7,7 +7,7 @@ using System.Linq;
 using DaldaTor;
 using System;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     public class CQueriesUsers
     {

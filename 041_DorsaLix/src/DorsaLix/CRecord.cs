@@ -5,7 +5,7 @@ using MongoDB.Bson.Serialization.Attributes;
 using MongoDB.Bson.Serialization.IdGenerators;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     /// <summary>
     /// A call recording stored in the Content database. Unknown stored elements are skipped on
@@ -13,7 +13,7 @@ namespace DorsaLix
     /// </summary>
     [Serializable]
     [DataContract]
-    [CTargetDatabase(EDorsaLix.Content)]
+    [CTargetDatabase(ETwsDatabase.Content)]
     [BsonIgnoreExtraElements]
     public class CRecord : INotifyPropertyChanged
     {

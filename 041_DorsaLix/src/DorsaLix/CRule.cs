@@ -7,13 +7,13 @@ using MongoDB.Bson.Serialization.Attributes;
 using MongoDB.Bson.Serialization.IdGenerators;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     /// <summary>
     /// a rule structure
     /// </summary>
     [BsonIgnoreExtraElements]
-    [CTargetDatabase(EDorsaLix.Content)]
+    [CTargetDatabase(ETwsDatabase.Content)]
     [DataContract]
     [Serializable]
     public class CRule : INotifyPropertyChanged
@@ -221,13 +221,13 @@ namespace DorsaLix
 
         /// <summary>
         /// Derived on each read and neither stored nor part of the data contract. It is true only
-        /// when ForwardNumber equals the voiceMail name exactly, with case and spacing significant,
+        /// when ForwardNumber equals the VM name exactly, with case and spacing significant,
         /// so voicemail forwarding is encoded in ForwardNumber itself.
         /// </summary>
         [BsonIgnore]
         public Boolean ForwardToVoiceMail
         {
-            get { return _forwardNumber == ETWSGlobalName.voiceMail.ToString(); }
+            get { return _forwardNumber == ETWSGlobalName.VM.ToString(); }
         }
 
         private EForwardType _forwardType;

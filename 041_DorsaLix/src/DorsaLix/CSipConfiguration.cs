@@ -2,7 +2,7 @@ using System.Runtime.Serialization;
 using MongoDB.Bson.Serialization.Attributes;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     /// <summary>
     /// SIP account settings usable both through WCF and as embedded BSON. Carries no id and no

@@ -3,13 +3,13 @@ using System.Runtime.Serialization;
 using MongoDB.Bson.Serialization.Attributes;
 using RaldaNo;
 
-namespace DorsaLix
+namespace TWS_Database
 {
     /// <summary>
     /// Stored in the Mongo database; unknown fields in stored documents are ignored on load rather
     /// than failing deserialization.
     /// </summary>
-    [CTargetDatabase(EDorsaLix.Mongo)]
+    [CTargetDatabase(ETwsDatabase.Mongo)]
     [BsonIgnoreExtraElements]
     [DataContract()]
     public class CUserPresence : INotifyPropertyChanged

@@ -158,20 +158,20 @@ namespace TWS_Database
 
             // Default monthly prices: Pro 5.0, Pro+ 7.0, Softphone 1.0, Smart Attendant 49.00,
             // User Monitoring 1.00, in the record's currency before TVA is applied.
-            if (_productsPrices.Count(u => u.Product == EProducts.PRODUCT_TWS_PRO) == 0)
-                _productsPrices.Add(new CPaymentPrice { Product = EProducts.PRODUCT_TWS_PRO, Designation = "TWS Pro", RealPrice = 5.0 });
+            if (_productsPrices.Count(u => u.Product == EProducts.PRO) == 0)
+                _productsPrices.Add(new CPaymentPrice { Product = EProducts.PRO, Designation = "TWS Pro", RealPrice = 5.0 });
 
-            if (_productsPrices.Count(u => u.Product == EProducts.PRODUCT_TWS_PRO_PLUS) == 0)
-                _productsPrices.Add(new CPaymentPrice { Product = EProducts.PRODUCT_TWS_PRO_PLUS, Designation = "TWS Pro+", RealPrice = 7.0 });
+            if (_productsPrices.Count(u => u.Product == EProducts.PROPLUS) == 0)
+                _productsPrices.Add(new CPaymentPrice { Product = EProducts.PROPLUS, Designation = "TWS Pro+", RealPrice = 7.0 });
 
-            if (_productsPrices.Count(u => u.Product == EProducts.PRODUCT_TWS_SOFTPHONE) == 0)
-                _productsPrices.Add(new CPaymentPrice { Product = EProducts.PRODUCT_TWS_SOFTPHONE, Designation = "TWS Softphone", RealPrice = 1.0 });
+            if (_productsPrices.Count(u => u.Product == EProducts.SOFTPHONE) == 0)
+                _productsPrices.Add(new CPaymentPrice { Product = EProducts.SOFTPHONE, Designation = "TWS Softphone", RealPrice = 1.0 });
 
-            if (_productsPrices.Count(u => u.Product == EProducts.PRODUCT_TWS_SMART_ATTENDANT) == 0)
-                _productsPrices.Add(new CPaymentPrice { Product = EProducts.PRODUCT_TWS_SMART_ATTENDANT, Designation = "TWS Smart Attendant", RealPrice = 49.00 });
+            if (_productsPrices.Count(u => u.Product == EProducts.SMARTATTENDANT) == 0)
+                _productsPrices.Add(new CPaymentPrice { Product = EProducts.SMARTATTENDANT, Designation = "TWS Smart Attendant", RealPrice = 49.00 });
 
-            if (_productsPrices.Count(u => u.Product == EProducts.PRODUCT_TWS_USER_MONITORING) == 0)
-                _productsPrices.Add(new CPaymentPrice { Product = EProducts.PRODUCT_TWS_USER_MONITORING, Designation = "TWS User Monitoring", RealPrice = 1.00 });
+            if (_productsPrices.Count(u => u.Product == EProducts.USERMONITORING) == 0)
+                _productsPrices.Add(new CPaymentPrice { Product = EProducts.USERMONITORING, Designation = "TWS User Monitoring", RealPrice = 1.00 });
         }
 
         public event PropertyChangedEventHandler PropertyChanged;

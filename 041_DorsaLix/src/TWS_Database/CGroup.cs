@@ -22,10 +22,10 @@ namespace TWS_Database
         private EGroupType _type;
         private string _whatGuid;
         /// <summary>
-        /// Starts as GetGroup, the same value the BSON default below gives when the element is
+        /// Starts as GROUP, the same value the BSON default below gives when the element is
         /// absent, so new and loaded groups agree.
         /// </summary>
-        private EGuidType _whatType = EGuidType.EGuidType_GetGroup;
+        private EGuidType _whatType = EGuidType.GROUP;
 
         /// <summary>
         /// The id is a string produced by CGuidGenerator when a document is inserted without one.
@@ -62,14 +62,14 @@ namespace TWS_Database
         /// <summary>
         /// A document without a Type element reads back as Privilege, not as the enum's zero value.
         /// </summary>
-        [BsonDefaultValue(EGroupType.EGroupType_Privilege)]
+        [BsonDefaultValue(EGroupType.PRIVILEGE)]
         public EGroupType Type
         {
             get { return _type; }
             set { _type = value; }
         }
 
-        [BsonDefaultValue(EGuidType.EGuidType_GetGroup)]
+        [BsonDefaultValue(EGuidType.GROUP)]
         public EGuidType WhatType
         {
             get { return _whatType; }
