@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Controllers;
 
 namespace CSTAp1V3
 {

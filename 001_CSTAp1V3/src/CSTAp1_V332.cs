@@ -424,17 +424,17 @@ namespace CSTAp1V3
 				// Tags 1 to 7 are context-specific and the last alternative uses application tag
 				// 29, so every alternative carries a distinct tag and a decoder can pick the
 				// alternative from the tag alone.
-				__setComponentTag(0, 1, (int) Asn1Tag.CTXT);
-				__setComponentTag(1, 2, (int) Asn1Tag.CTXT);
-				__setComponentTag(2, 3, (int) Asn1Tag.CTXT);
-				__setComponentTag(3, 4, (int) Asn1Tag.CTXT);
-				__setComponentTag(4, 5, (int) Asn1Tag.CTXT);
-				__setComponentTag(5, 6, (int) Asn1Tag.CTXT);
-				__setComponentTag(6, 7, (int) Asn1Tag.CTXT);
+				__setComponentTag(0, 1, 4);
+				__setComponentTag(1, 2, 4);
+				__setComponentTag(2, 3, 4);
+				__setComponentTag(3, 4, 4);
+				__setComponentTag(4, 5, 4);
+				__setComponentTag(5, 6, 4);
+				__setComponentTag(6, 7, 4);
 				// The private-data alternative takes its tag from CSTAPrivateData; its nested
 				// class overrides no tag or write method, so this application tag 29 is the one
 				// the base type brings with it.
-				__setComponentTag(7, 29, (int) Asn1Tag.APPL);
+				__setComponentTag(7, 29, 2);
             }
 
             #region accessors
@@ -450,7 +450,7 @@ namespace CSTAp1V3
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				protected override int __getTagClass()
 				{
-					return (int) Asn1Tag.CTXT;
+					return 4;
                 }
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
@@ -465,7 +465,7 @@ namespace CSTAp1V3
 					// Writes with context tag [1] in place of the base type's own tag; this must
 					// match __getTagNumber and the tag set for index 0 in __initialize, or encoded
 					// data would not decode back into the same alternative.
-					base.__write(writer, 1, (int) Asn1Tag.CTXT);
+					base.__write(writer, 1, 4);
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
@@ -480,7 +480,7 @@ namespace CSTAp1V3
 					if (isExplicit) {
 						// The returned flag tells whether the tag was marked constructed; it is
 						// passed down so the base reader knows how the content is laid out.
-						bool constructed = reader.__decodeTag(this, 1, (int) Asn1Tag.CTXT);
+						bool constructed = reader.__decodeTag(this, 1, 4);
 						long l = reader.__decodeLength(null);
 						base.__read(reader, false, constructed, l);
 						// Only indefinite-length encodings, reported as a negative length, carry
@@ -522,7 +522,7 @@ namespace CSTAp1V3
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				protected override int __getTagClass()
 				{
-                    return (int) Asn1Tag.CTXT;
+                    return 4;
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -534,7 +534,7 @@ namespace CSTAp1V3
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				protected override void __write(Asn1TypeBerWriter writer)
 				{
-					base.__write(writer, 2, (int) Asn1Tag.CTXT);
+					base.__write(writer, 2, 4);
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
@@ -547,7 +547,7 @@ namespace CSTAp1V3
 				protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
 				{
 					if (isExplicit) {
-						bool constructed = reader.__decodeTag(this, 2, (int) Asn1Tag.CTXT);
+						bool constructed = reader.__decodeTag(this, 2, 4);
 						long l = reader.__decodeLength(null);
 						base.__read(reader, false, constructed, l);
 						if (l < 0) {
@@ -585,7 +585,7 @@ namespace CSTAp1V3
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				protected override int __getTagClass()
 				{
-                    return (int) Asn1Tag.CTXT;
+                    return 4;
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -599,7 +599,7 @@ namespace CSTAp1V3
 				{
 					// Context tag [3]; must agree with index 2 in __initialize. The enumerated
 					// base restricts the value to the root set 1 to 8.
-					base.__write(writer, 3, (int) Asn1Tag.CTXT);
+					base.__write(writer, 3, 4);
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
@@ -612,7 +612,7 @@ namespace CSTAp1V3
 				protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
 				{
 					if (isExplicit) {
-						bool constructed = reader.__decodeTag(this, 3, (int) Asn1Tag.CTXT);
+						bool constructed = reader.__decodeTag(this, 3, 4);
 						long l = reader.__decodeLength(null);
 						base.__read(reader, false, constructed, l);
 						if (l < 0) {
@@ -650,7 +650,7 @@ namespace CSTAp1V3
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				protected override int __getTagClass()
 				{
-                    return (int) Asn1Tag.CTXT;
+                    return 4;
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -664,7 +664,7 @@ namespace CSTAp1V3
 				{
 					// Context tag [4]; must agree with index 3 in __initialize. Valid values are
 					// the root set 1 to 4.
-					base.__write(writer, 4, (int) Asn1Tag.CTXT);
+					base.__write(writer, 4, 4);
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
@@ -677,7 +677,7 @@ namespace CSTAp1V3
 				protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
 				{
 					if (isExplicit) {
-						bool constructed = reader.__decodeTag(this, 4, (int) Asn1Tag.CTXT);
+						bool constructed = reader.__decodeTag(this, 4, 4);
 						long l = reader.__decodeLength(null);
 						base.__read(reader, false, constructed, l);
 						if (l < 0) {
@@ -715,7 +715,7 @@ namespace CSTAp1V3
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				protected override int __getTagClass()
 				{
-                    return (int) Asn1Tag.CTXT;
+                    return 4;
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -727,7 +727,7 @@ namespace CSTAp1V3
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				protected override void __write(Asn1TypeBerWriter writer)
 				{
-					base.__write(writer, 5, (int) Asn1Tag.CTXT);
+					base.__write(writer, 5, 4);
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
@@ -740,7 +740,7 @@ namespace CSTAp1V3
 				protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
 				{
 					if (isExplicit) {
-						bool constructed = reader.__decodeTag(this, 5, (int) Asn1Tag.CTXT);
+						bool constructed = reader.__decodeTag(this, 5, 4);
 						long l = reader.__decodeLength(null);
 						base.__read(reader, false, constructed, l);
 						if (l < 0) {
@@ -778,7 +778,7 @@ namespace CSTAp1V3
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				protected override int __getTagClass()
 				{
-                    return (int) Asn1Tag.CTXT;
+                    return 4;
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -790,7 +790,7 @@ namespace CSTAp1V3
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				protected override void __write(Asn1TypeBerWriter writer)
 				{
-					base.__write(writer, 6, (int) Asn1Tag.CTXT);
+					base.__write(writer, 6, 4);
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
@@ -803,7 +803,7 @@ namespace CSTAp1V3
 				protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
 				{
 					if (isExplicit) {
-						bool constructed = reader.__decodeTag(this, 6, (int) Asn1Tag.CTXT);
+						bool constructed = reader.__decodeTag(this, 6, 4);
 						long l = reader.__decodeLength(null);
 						base.__read(reader, false, constructed, l);
 						if (l < 0) {
@@ -851,7 +851,7 @@ namespace CSTAp1V3
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				protected override int __getTagClass()
 				{
-                    return (int) Asn1Tag.CTXT;
+                    return 4;
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -865,7 +865,7 @@ namespace CSTAp1V3
 				{
 					// Context tag [7] on a null value, so the encoding is the tag with a zero
 					// length.
-					base.__write(writer, 7, (int) Asn1Tag.CTXT);
+					base.__write(writer, 7, 4);
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
@@ -878,7 +878,7 @@ namespace CSTAp1V3
 				protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
 				{
 					if (isExplicit) {
-						bool constructed = reader.__decodeTag(this, 7, (int) Asn1Tag.CTXT);
+						bool constructed = reader.__decodeTag(this, 7, 4);
 						long l = reader.__decodeLength(null);
 						base.__read(reader, false, constructed, l);
 						if (l < 0) {

@@ -135,7 +135,7 @@ namespace CSTAp1V3
 			public  _localConnectionInfo localConnectionInfo()
 			{
 				__setComponentIsDefined(5);
-                return (_localConnectionInfo)((Unigone.Asn1RT.Type.Asn1ConstructedType)__instantiateTypeByIndex(5));
+                return (_localConnectionInfo)__instantiateTypeByIndex(5);
 			}
 
             /// <summary>
@@ -168,7 +168,7 @@ namespace CSTAp1V3
 			public  _cause cause()
 			{
 				__setComponentIsDefined(6);
-                return (_cause)((Unigone.Asn1RT.Type.Asn1ConstructedType)__instantiateTypeByIndex(6));
+                return (_cause)__instantiateTypeByIndex(6);
 			}
 
             /// <summary>

@@ -2,10 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using Unigone.Utf8String;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Error;
 
 using PopcV3;
 using PopcV3.MODULEPOPC;

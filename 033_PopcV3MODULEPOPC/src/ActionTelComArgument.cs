@@ -3,7 +3,6 @@ namespace PopcV3.MODULEPOPC {
 	using Unigone.Asn1RT;
 	using Unigone.Asn1RT.IO;
 	using Unigone.Asn1RT.Type;
-	using PopcV3.INDEXMASTERPOPC;
 	using PopcV3.Remote_Operations_Information_Objects;
 	/// <summary>specification of class ActionTelComArgument.</summary>
 	[global::System.Serializable]

@@ -3,7 +3,6 @@ namespace PopcV3.MODULEPOPC {
 	using Unigone.Asn1RT;
 	using Unigone.Asn1RT.IO;
 	using Unigone.Asn1RT.Type;
-	using PopcV3.INDEXMASTERPOPC;
 	
 	/// <summary>specification of class Action_AlarmAck.</summary>
 	[global::System.Serializable]

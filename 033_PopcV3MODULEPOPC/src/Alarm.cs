@@ -3,7 +3,6 @@ namespace PopcV3.MODULEPOPC {
 	using Unigone.Asn1RT;
 	using Unigone.Asn1RT.IO;
 	using Unigone.Asn1RT.Type;
-	using PopcV3.INDEXMASTERPOPC;
 	/// <summary>specification of class Alarm.</summary>
 	[global::System.Serializable]
 	public class Alarm : Asn1SequenceType {

@@ -53,7 +53,7 @@ namespace PopcV3.MODULEPOPC
 		[Serializable]
 		public class _shortMsg : ShortMsg{
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() {return (Asn1Type.CONTEXT);}
+			protected override int __getTagClass() {return (4);}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() {return 0;}
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -61,7 +61,7 @@ namespace PopcV3.MODULEPOPC
 				// Writing always passes the context [0] tag so the encoded tag matches what
 				// __initialize registers for index 1; if either one changes, the other must change
 				// with it.
-				__write(writer, 0, Asn1Type.CONTEXT);
+				__write(writer, 0, 4);
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -74,7 +74,7 @@ namespace PopcV3.MODULEPOPC
 				// With an explicit tag, the outer [0] tag and its length are read here first, and
 				// then the inner octet string is read with the length that was decoded.
 				if (isExplicit) {
-					bool peeked = reader.__decodeTag(this, 0, Asn1Type.CONTEXT);
+					bool peeked = reader.__decodeTag(this, 0, 4);
 					long lenContent = reader.__decodeLength(null);
 					base.__read(reader, false, peeked, lenContent);
 					// A negative decoded length means the indefinite form, so the end-of-contents
@@ -96,9 +96,9 @@ namespace PopcV3.MODULEPOPC
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override void __initialize() {
 			__initializeComponents(2);
-			__setComponentTag(0, Asn1Type.ENUMERATED, Asn1Type.UNIVERSAL);
+			__setComponentTag(0, 10, 1);
 			__setComponentIsOptional(1);
-			__setComponentTag(1, 0, Asn1Type.CONTEXT);
+			__setComponentTag(1, 0, 4);
 		}
 
 		public void SetValue(BasicService typeInstance) {

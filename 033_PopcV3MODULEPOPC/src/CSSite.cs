@@ -6,10 +6,7 @@ namespace PopcV3.MODULEPOPC
 	using Unigone.Asn1RT;
 	using Unigone.Asn1RT.IO;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Runtime.DynComp;
 	
-	using Popc;
-	using Popc.MODULEPOPC;
 
 	/// <summary>
 	/// Sequence of a required site (tag 0) and an optional cluster (tag 1).

@@ -182,14 +182,14 @@ namespace PopcV3.MODULEPOPC
 		[Serializable]
 		public class _actionCallList : ActionCallList{
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() {return (Asn1Type.CONTEXT);}
+			protected override int __getTagClass() {return (4);}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() {return 3;}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
 				// The [3] here must match the tag that __initialize sets for index 5; if the two
 				// disagree, the value encodes under one tag and decodes expecting another.
-				__write(writer, 3, Asn1Type.CONTEXT);
+				__write(writer, 3, 4);
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -202,7 +202,7 @@ namespace PopcV3.MODULEPOPC
 				// For an explicit tag, the [3] wrapper and its length are read first, and then the
 				// ActionCallList contents are read inside that length.
 				if (isExplicit) {
-					bool peeked = reader.__decodeTag(this, 3, Asn1Type.CONTEXT);
+					bool peeked = reader.__decodeTag(this, 3, 4);
 					long lenContent = reader.__decodeLength(null);
 					base.__read(reader, false, peeked, lenContent);
 					// When the length is indefinite, the decoded length is negative, and the
@@ -230,13 +230,13 @@ namespace PopcV3.MODULEPOPC
 		[Serializable]
 		public class _remoteUser : RemoteUser{
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() {return (Asn1Type.CONTEXT);}
+			protected override int __getTagClass() {return (4);}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() {return 5;}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
 				// The [5] here must match the tag set for index 6 in __initialize.
-				__write(writer, 5, Asn1Type.CONTEXT);
+				__write(writer, 5, 4);
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -247,7 +247,7 @@ namespace PopcV3.MODULEPOPC
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool peeked = reader.__decodeTag(this, 5, Asn1Type.CONTEXT);
+					bool peeked = reader.__decodeTag(this, 5, 4);
 					long lenContent = reader.__decodeLength(null);
 					base.__read(reader, false, peeked, lenContent);
 					if (lenContent < 0) {
@@ -273,14 +273,14 @@ namespace PopcV3.MODULEPOPC
 		[Serializable]
 		public class _remoteUser2 : RemoteUser{
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() {return (Asn1Type.CONTEXT);}
+			protected override int __getTagClass() {return (4);}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() {return 6;}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
 				// Both remote-user members share the RemoteUser type and differ only by tag, [5]
 				// versus [6], so this number is the only thing that separates them on the wire.
-				__write(writer, 6, Asn1Type.CONTEXT);
+				__write(writer, 6, 4);
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -293,7 +293,7 @@ namespace PopcV3.MODULEPOPC
 				if (isExplicit) {
 					// The decode here expects [6]. Giving it the same tag as _remoteUser would
 					// make the two members impossible to tell apart.
-					bool peeked = reader.__decodeTag(this, 6, Asn1Type.CONTEXT);
+					bool peeked = reader.__decodeTag(this, 6, 4);
 					long lenContent = reader.__decodeLength(null);
 					base.__read(reader, false, peeked, lenContent);
 					if (lenContent < 0) {
@@ -319,14 +319,14 @@ namespace PopcV3.MODULEPOPC
 		[Serializable]
 		public class _suu : Suu{
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() {return (Asn1Type.CONTEXT);}
+			protected override int __getTagClass() {return (4);}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() {return 7;}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
 				// The [7] here must match index 8 in __initialize. The schema limits suu to
 				// between 0 and 35 octets.
-				__write(writer, 7, Asn1Type.CONTEXT);
+				__write(writer, 7, 4);
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -337,7 +337,7 @@ namespace PopcV3.MODULEPOPC
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool peeked = reader.__decodeTag(this, 7, Asn1Type.CONTEXT);
+					bool peeked = reader.__decodeTag(this, 7, 4);
 					long lenContent = reader.__decodeLength(null);
 					base.__read(reader, false, peeked, lenContent);
 					if (lenContent < 0) {
@@ -363,13 +363,13 @@ namespace PopcV3.MODULEPOPC
 		[Serializable]
 		public class _callOrigin : CallOrigin{
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() {return (Asn1Type.CONTEXT);}
+			protected override int __getTagClass() {return (4);}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() {return 8;}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
 				// The [8] here must match index 9 in __initialize.
-				__write(writer, 8, Asn1Type.CONTEXT);
+				__write(writer, 8, 4);
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -380,7 +380,7 @@ namespace PopcV3.MODULEPOPC
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool peeked = reader.__decodeTag(this, 8, Asn1Type.CONTEXT);
+					bool peeked = reader.__decodeTag(this, 8, 4);
 					long lenContent = reader.__decodeLength(null);
 					base.__read(reader, false, peeked, lenContent);
 					if (lenContent < 0) {
@@ -406,13 +406,13 @@ namespace PopcV3.MODULEPOPC
 		[Serializable]
 		public class _userdata : UserData{
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() {return (Asn1Type.CONTEXT);}
+			protected override int __getTagClass() {return (4);}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() {return 9;}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
 				// The [9] here must match index 10 in __initialize.
-				__write(writer, 9, Asn1Type.CONTEXT);
+				__write(writer, 9, 4);
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -423,7 +423,7 @@ namespace PopcV3.MODULEPOPC
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool peeked = reader.__decodeTag(this, 9, Asn1Type.CONTEXT);
+					bool peeked = reader.__decodeTag(this, 9, 4);
 					long lenContent = reader.__decodeLength(null);
 					base.__read(reader, false, peeked, lenContent);
 					if (lenContent < 0) {
@@ -448,26 +448,26 @@ namespace PopcV3.MODULEPOPC
 			// Indexes 0 to 2 all carry the universal ENUMERATED tag, and indexes 3 and 4 both
 			// carry INTEGER, so on decode they can only be told apart by their position in the
 			// sequence; do not reorder them or make them optional.
-			__setComponentTag(0, Asn1Type.ENUMERATED, Asn1Type.UNIVERSAL);
-			__setComponentTag(1, Asn1Type.ENUMERATED, Asn1Type.UNIVERSAL);
-			__setComponentTag(2, Asn1Type.ENUMERATED, Asn1Type.UNIVERSAL);
-			__setComponentTag(3, Asn1Type.INTEGER, Asn1Type.UNIVERSAL);
-			__setComponentTag(4, Asn1Type.INTEGER, Asn1Type.UNIVERSAL);
+			__setComponentTag(0, 10, 1);
+			__setComponentTag(1, 10, 1);
+			__setComponentTag(2, 10, 1);
+			__setComponentTag(3, 2, 1);
+			__setComponentTag(4, 2, 1);
 			// The indexes and the context tag numbers do not line up. Index 5 gets [3], index 6
 			// gets [5], and in general index n for n from 6 to 10 gets [n-1]. Changing either side
 			// alone breaks the match with the tag numbers in the nested classes.
-			__setComponentTag(5, 3, Asn1Type.CONTEXT);
-			__setComponentTag(6, 5, Asn1Type.CONTEXT);
+			__setComponentTag(5, 3, 4);
+			__setComponentTag(6, 5, 4);
 			// Indexes 7 to 10 are optional, so each one is marked optional before its tag is set.
 			// Indexes 5 and 6 are mandatory even though they are context-tagged.
 			__setComponentIsOptional(7);
-			__setComponentTag(7, 6, Asn1Type.CONTEXT);
+			__setComponentTag(7, 6, 4);
 			__setComponentIsOptional(8);
-			__setComponentTag(8, 7, Asn1Type.CONTEXT);
+			__setComponentTag(8, 7, 4);
 			__setComponentIsOptional(9);
-			__setComponentTag(9, 8, Asn1Type.CONTEXT);
+			__setComponentTag(9, 8, 4);
 			__setComponentIsOptional(10);
-			__setComponentTag(10, 9, Asn1Type.CONTEXT);
+			__setComponentTag(10, 9, 4);
 		}
 
 		public void SetValue(Call typeInstance) {

@@ -6,10 +6,7 @@ namespace PopcV3.MODULEPOPC
 	using Unigone.Asn1RT;
 	using Unigone.Asn1RT.IO;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Runtime.DynComp;
 	
-	using Popc;
-	using Popc.MODULEPOPC;
 
 	/// <summary>
 	/// Choice between a call (comCall, tag 0) and a number (comNum, tag 1); only one alternative is

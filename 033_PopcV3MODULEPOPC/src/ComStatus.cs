@@ -7,8 +7,6 @@ namespace PopcV3.MODULEPOPC
 	using Unigone.Asn1RT.IO;
 	using Unigone.Asn1RT.Type;
 	
-	using Popc;
-	using Popc.MODULEPOPC;
 
 	/// <summary>
 	/// Enumerated call status with root values 0 to 10; values 6 to 10 are reserved placeholders.

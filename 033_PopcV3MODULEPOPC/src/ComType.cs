@@ -7,8 +7,6 @@ namespace PopcV3.MODULEPOPC
 	using Unigone.Asn1RT.IO;
 	using Unigone.Asn1RT.Type;
 	
-	using Popc;
-	using Popc.MODULEPOPC;
 
 	/// <summary>
 	/// Enumerated call kind with root values 0 to 5; 2 to 5 are reserved placeholders.

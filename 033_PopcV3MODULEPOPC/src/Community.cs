@@ -7,8 +7,6 @@ namespace PopcV3.MODULEPOPC
 	using Unigone.Asn1RT.IO;
 	using Unigone.Asn1RT.Type;
 	
-	using Popc;
-	using Popc.MODULEPOPC;
 
 	/// <summary>
 	/// Integer with no range constraint declared here.

@@ -7,8 +7,6 @@ namespace PopcV3.MODULEPOPC
 	using Unigone.Asn1RT.IO;
 	using Unigone.Asn1RT.Type;
 	
-	using Popc;
-	using Popc.MODULEPOPC;
 
 	/// <summary>
 	/// Raw octet string of 0 to 99 bytes, with a non-extensible size constraint.

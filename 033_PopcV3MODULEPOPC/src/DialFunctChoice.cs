@@ -7,8 +7,6 @@ namespace PopcV3.MODULEPOPC
 	using Unigone.Asn1RT.IO;
 	using Unigone.Asn1RT.Type;
 	
-	using Popc;
-	using Popc.MODULEPOPC;
 
 	/// <summary>
 	/// List of 0 to 3 ElemNumChoice values wrapped as _element_.

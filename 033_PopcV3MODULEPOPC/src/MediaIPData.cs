@@ -117,7 +117,7 @@ namespace PopcV3.MODULEPOPC {
         /// </summary>
         public _codageType codageType () {
             this.__setComponentIsDefined(0);
-            return (_codageType) ((Asn1ConstructedType) this).__instantiateTypeByIndex(0);
+            return (_codageType) this.__instantiateTypeByIndex(0);
         }
 
         /// <summary>
@@ -195,7 +195,7 @@ namespace PopcV3.MODULEPOPC {
         /// </summary>
         public _framesNumber framesNumber () {
             this.__setComponentIsDefined(1);
-            return (_framesNumber) ((Asn1ConstructedType) this).__instantiateTypeByIndex(1);
+            return (_framesNumber) this.__instantiateTypeByIndex(1);
         }
 
         public long FramesNumber
@@ -275,7 +275,7 @@ namespace PopcV3.MODULEPOPC {
 
         public _silentSuppressionFlag silentSuppressionFlag () {
             this.__setComponentIsDefined(2);
-            return (_silentSuppressionFlag) ((Asn1ConstructedType) this).__instantiateTypeByIndex(2);
+            return (_silentSuppressionFlag) this.__instantiateTypeByIndex(2);
         }
 
         /// <summary>
@@ -358,7 +358,7 @@ namespace PopcV3.MODULEPOPC {
         /// </summary>
         public _distantNetwork distantNetwork () {
             this.__setComponentIsDefined(3);
-            return (_distantNetwork) ((Asn1ConstructedType) this).__instantiateTypeByIndex(3);
+            return (_distantNetwork) this.__instantiateTypeByIndex(3);
         }
 
         /// <summary>
@@ -438,7 +438,7 @@ namespace PopcV3.MODULEPOPC {
 
         public _distantRTPTsapId distantRTPTsapId () {
             this.__setComponentIsDefined(4);
-            return (_distantRTPTsapId) ((Asn1ConstructedType) this).__instantiateTypeByIndex(4);
+            return (_distantRTPTsapId) this.__instantiateTypeByIndex(4);
         }
 
         public long DistantRTPTsapId
@@ -516,7 +516,7 @@ namespace PopcV3.MODULEPOPC {
 
         public _distantRTCPTsapId distantRTCPTsapId () {
             this.__setComponentIsDefined(5);
-            return (_distantRTCPTsapId) ((Asn1ConstructedType) this).__instantiateTypeByIndex(5);
+            return (_distantRTCPTsapId) this.__instantiateTypeByIndex(5);
         }
 
         public long DistantRTCPTsapId
@@ -596,7 +596,7 @@ namespace PopcV3.MODULEPOPC {
         /// </summary>
         public _interarrivalJitter interarrivalJitter () {
             this.__setComponentIsDefined(6);
-            return (_interarrivalJitter) ((Asn1ConstructedType) this).__instantiateTypeByIndex(6);
+            return (_interarrivalJitter) this.__instantiateTypeByIndex(6);
         }
 
         public long InterarrivalJitter

@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
-using Unigone.PER;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Utility;
 namespace PopcV3.MODULEPOPC {
 [Serializable]
 public class EligibleIPAddresses:Asn1SequenceType {

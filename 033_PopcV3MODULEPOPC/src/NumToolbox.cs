@@ -69,7 +69,7 @@ __setTypeValue(typeInstance);
 public _dialNormal dialNormal() {
 __setComponentIsDefined(0);
 // The instance is created once and cached, so repeated calls return the same object.
-return (_dialNormal)((Asn1ConstructedType)__instantiateTypeByIndex(0));
+return (_dialNormal)__instantiateTypeByIndex(0);
 }
 /// <summary>
 /// Reading this property also marks dialNormal as present, because it goes through dialNormal().
@@ -101,7 +101,7 @@ __setComponentIsDefined(0,has);
 /// </summary>
 public _dialTL1 dialTL1() {
 __setComponentIsDefined(1);
-return (_dialTL1)((Asn1ConstructedType)__instantiateTypeByIndex(1));
+return (_dialTL1)__instantiateTypeByIndex(1);
 }
 /// <summary>
 /// There is no setter. The caller changes the returned object in place.
@@ -119,7 +119,7 @@ __setComponentIsDefined(1,has);
 }
 public _dialTL2 dialTL2() {
 __setComponentIsDefined(2);
-return (_dialTL2)((Asn1ConstructedType)__instantiateTypeByIndex(2));
+return (_dialTL2)__instantiateTypeByIndex(2);
 }
 public _dialTL2 DialTL2 {
 get {
@@ -134,7 +134,7 @@ __setComponentIsDefined(2,has);
 }
 public _dialFunct dialFunct() {
 __setComponentIsDefined(3);
-return (_dialFunct)((Asn1ConstructedType)__instantiateTypeByIndex(3));
+return (_dialFunct)__instantiateTypeByIndex(3);
 }
 public _dialFunct DialFunct {
 get {
@@ -149,7 +149,7 @@ __setComponentIsDefined(3,has);
 }
 public _dialEmergency dialEmergency() {
 __setComponentIsDefined(4);
-return (_dialEmergency)((Asn1ConstructedType)__instantiateTypeByIndex(4));
+return (_dialEmergency)__instantiateTypeByIndex(4);
 }
 /// <summary>
 /// Reading this value marks dialEmergency as present, in the same way as DialNormal.
@@ -170,7 +170,7 @@ __setComponentIsDefined(4,has);
 }
 public _dialAbbr dialAbbr() {
 __setComponentIsDefined(5);
-return (_dialAbbr)((Asn1ConstructedType)__instantiateTypeByIndex(5));
+return (_dialAbbr)__instantiateTypeByIndex(5);
 }
 public long DialAbbr {
 get {
@@ -188,7 +188,7 @@ __setComponentIsDefined(5,has);
 }
 public _dialPerso dialPerso() {
 __setComponentIsDefined(6);
-return (_dialPerso)((Asn1ConstructedType)__instantiateTypeByIndex(6));
+return (_dialPerso)__instantiateTypeByIndex(6);
 }
 public long DialPerso {
 get {
@@ -206,7 +206,7 @@ __setComponentIsDefined(6,has);
 }
 public _dialPage dialPage() {
 __setComponentIsDefined(7);
-return (_dialPage)((Asn1ConstructedType)__instantiateTypeByIndex(7));
+return (_dialPage)__instantiateTypeByIndex(7);
 }
 public _dialPage DialPage {
 get {
@@ -224,7 +224,7 @@ __setComponentIsDefined(7,has);
 /// </summary>
 public _returnValue returnValue() {
 __setComponentIsDefined(8);
-return (_returnValue)((Asn1ConstructedType)__instantiateTypeByIndex(8));
+return (_returnValue)__instantiateTypeByIndex(8);
 }
 /// <summary>
 /// A byte array that goes through the runtime's byte-array value of the returnValue component.
@@ -248,7 +248,7 @@ __setComponentIsDefined(8,has);
 /// </summary>
 public _suu suu() {
 __setComponentIsDefined(9);
-return (_suu)((Asn1ConstructedType)__instantiateTypeByIndex(9));
+return (_suu)__instantiateTypeByIndex(9);
 }
 /// <summary>
 /// Raw bytes. Reading this property also makes suu present.

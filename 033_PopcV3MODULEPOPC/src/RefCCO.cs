@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Exception;
 using Unigone.Asn1RT.Type;
 
 namespace PopcV3.MODULEPOPC

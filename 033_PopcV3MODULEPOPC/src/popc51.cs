@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using PopcV3.Remote_Operations_Information_Objects;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
 namespace PopcV3.MODULEPOPC

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Exception;
 using Unigone.Asn1RT.Type;
 using PopcV3.Remote_Operations_Information_Objects;
 

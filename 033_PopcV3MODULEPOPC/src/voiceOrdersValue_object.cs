@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using PopcV3.Common_Macro_Information_Objects;
 using PopcV3.Remote_Operations_Information_Objects;
 
 namespace PopcV3.MODULEPOPC

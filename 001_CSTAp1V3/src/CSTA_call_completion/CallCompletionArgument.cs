@@ -18,7 +18,7 @@ namespace CSTAp1V3.CSTA_call_completion
 			// featureInfo is untagged, so its own tags must stay apart from UNIVERSAL 16, which
 			// the SEQUENCE alternative uses.
 			__setComponentTag(0, -1, -1);
-			__setComponentTag(1, 16, Asn1Type.UNIVERSAL);
+			__setComponentTag(1, 16, 1);
 		}
 		
 		public void SetValue(Asn1Type typeInstance)
@@ -165,7 +165,7 @@ namespace CSTAp1V3.CSTA_call_completion
 				__initializeComponents(2);
 				__setComponentTag(0, -1, -1);
 				__setComponentIsOptional(1);
-				__setComponentTag(1, 30, Asn1Type.APPLICATION);
+				__setComponentTag(1, 30, 2);
 			}
 			
 			public void SetValue(_sequence_ typeInstance)

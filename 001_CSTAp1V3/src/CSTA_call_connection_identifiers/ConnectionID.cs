@@ -1,5 +1,4 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Utils;
 
 namespace CSTAp1V3.CSTA_call_connection_identifiers
 {
@@ -15,7 +14,7 @@ namespace CSTAp1V3.CSTA_call_connection_identifiers
 		{
 			__initializeComponents(2);
 			__setComponentIsOptional(0);
-			__setComponentTag(0, 2, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(0, 2, 4);
 			__setComponentIsOptional(1);
 			// -1 means no tag of its own is set, so the device CHOICE is matched by the tag of
 			// whichever alternative is present.
@@ -115,7 +114,7 @@ namespace CSTAp1V3.CSTA_call_connection_identifiers
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		protected override int __getTagClass()
 		{
-			return Asn1Type.APPLICATION;
+			return 2;
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -131,7 +130,7 @@ namespace CSTAp1V3.CSTA_call_connection_identifiers
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		protected override void __write(Asn1TypeBerWriter writer)
 		{
-			base.__write(writer, 11, Asn1Type.APPLICATION);
+			base.__write(writer, 11, 2);
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -147,7 +146,7 @@ namespace CSTAp1V3.CSTA_call_connection_identifiers
 			// form, so the end-of-contents octets must be read after the contents.
 			if (isExplicit)
 			{
-				bool readedPrimitive = reader.__decodeTag(this, 11, Asn1Type.APPLICATION);
+				bool readedPrimitive = reader.__decodeTag(this, 11, 2);
 				long len2 = reader.__decodeLength(null);
 				base.__read(reader, false, readedPrimitive, len2);
 				if (len2 < 0)
@@ -220,7 +219,7 @@ namespace CSTAp1V3.CSTA_call_connection_identifiers
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -232,7 +231,7 @@ namespace CSTAp1V3.CSTA_call_connection_identifiers
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, 2, Asn1Type.CONTEXT_SPECIFIC);
+				base.__write(writer, 2, 4);
 			}
 			
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -248,7 +247,7 @@ namespace CSTAp1V3.CSTA_call_connection_identifiers
 				// needs the end-of-contents read afterwards.
 				if (isExplicit)
 				{
-					bool readedPrimitive = reader.__decodeTag(this, 2, Asn1Type.CONTEXT_SPECIFIC);
+					bool readedPrimitive = reader.__decodeTag(this, 2, 4);
 					long len2 = reader.__decodeLength(null);
 					base.__read(reader, false, readedPrimitive, len2);
 					if (len2 < 0)
@@ -291,7 +290,7 @@ namespace CSTAp1V3.CSTA_call_connection_identifiers
 			{
 				__initializeComponents(2);
 				__setComponentTag(0, -1, -1);
-				__setComponentTag(1, 3, Asn1Type.CONTEXT_SPECIFIC);
+				__setComponentTag(1, 3, 4);
 			}
 			
 			public void SetValue(Asn1Type typeInstance)
@@ -435,7 +434,7 @@ namespace CSTAp1V3.CSTA_call_connection_identifiers
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				protected override int __getTagClass()
 				{
-					return Asn1Type.CONTEXT_SPECIFIC;
+					return 4;
 				}
 				
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -447,7 +446,7 @@ namespace CSTAp1V3.CSTA_call_connection_identifiers
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				protected override void __write(Asn1TypeBerWriter writer)
 				{
-					base.__write(writer, 3, Asn1Type.CONTEXT_SPECIFIC);
+					base.__write(writer, 3, 4);
 				}
 				
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -463,7 +462,7 @@ namespace CSTAp1V3.CSTA_call_connection_identifiers
 					// needs the end-of-contents read afterwards.
 					if (isExplicit)
 					{
-						bool readedPrimitive = reader.__decodeTag(this, 3, Asn1Type.CONTEXT_SPECIFIC);
+						bool readedPrimitive = reader.__decodeTag(this, 3, 4);
 						long len2 = reader.__decodeLength(null);
 						base.__read(reader, false, readedPrimitive, len2);
 						if (len2 < 0)

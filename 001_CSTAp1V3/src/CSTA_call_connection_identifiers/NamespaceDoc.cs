@@ -1,6 +1,5 @@
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.IO;
-using Unigone.Asn1RT.Utils;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp1V3.CSTA_call_connection_identifiers

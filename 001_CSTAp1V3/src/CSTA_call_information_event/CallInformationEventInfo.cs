@@ -16,14 +16,14 @@ namespace CSTAp1V3.CSTA_call_information_event
 			// are set per index, so reordering either side breaks decoding.
 			__initializeComponents(4);
 			// Connection carries APPLICATION tag 11, the same tag ConnectionID reports for itself.
-			__setComponentTag(0, 11, Asn1Type.APPLICATION);
-			__setComponentTag(1, 3, Asn1Type.APPLICATION);
+			__setComponentTag(0, 11, 2);
+			__setComponentTag(1, 3, 2);
 			// Only indexes 2 and 3 are optional, so an encoding without connection or device is
 			// incomplete for this type.
 			__setComponentIsOptional(2);
-			__setComponentTag(2, 10, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(2, 10, 4);
 			__setComponentIsOptional(3);
-			__setComponentTag(3, 11, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(3, 11, 4);
 		}
 		
 		public void SetValue(CallInformationEventInfo typeInstance)
@@ -260,7 +260,7 @@ namespace CSTAp1V3.CSTA_call_information_event
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -272,7 +272,7 @@ namespace CSTAp1V3.CSTA_call_information_event
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, 10, Asn1Type.CONTEXT_SPECIFIC);
+				base.__write(writer, 10, 4);
 			}
 			
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -288,7 +288,7 @@ namespace CSTAp1V3.CSTA_call_information_event
 				// length marks indefinite form, which needs the end-of-contents read afterwards.
 				if (isExplicit)
 				{
-					bool readedPrimitive = reader.__decodeTag(this, 10, Asn1Type.CONTEXT_SPECIFIC);
+					bool readedPrimitive = reader.__decodeTag(this, 10, 4);
 					long len2 = reader.__decodeLength(null);
 					base.__read(reader, false, readedPrimitive, len2);
 					if (len2 < 0)
@@ -328,7 +328,7 @@ namespace CSTAp1V3.CSTA_call_information_event
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -340,7 +340,7 @@ namespace CSTAp1V3.CSTA_call_information_event
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, 11, Asn1Type.CONTEXT_SPECIFIC);
+				base.__write(writer, 11, 4);
 			}
 			
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -354,7 +354,7 @@ namespace CSTAp1V3.CSTA_call_information_event
 			{
 				if (isExplicit)
 				{
-					bool readedPrimitive = reader.__decodeTag(this, 11, Asn1Type.CONTEXT_SPECIFIC);
+					bool readedPrimitive = reader.__decodeTag(this, 11, 4);
 					long len2 = reader.__decodeLength(null);
 					base.__read(reader, false, readedPrimitive, len2);
 					if (len2 < 0)

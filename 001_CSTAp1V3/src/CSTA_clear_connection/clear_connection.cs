@@ -13,11 +13,11 @@ namespace CSTAp1V3.CSTA_clear_connection
 			// This is a choice: exactly one of the two slots is meant to hold the value, either a
 			// bare connection ID or a sequence that adds extensions.
 			this.__initializeComponents(2);
-			// Both alternatives begin with context tag 11 for the connection ID, but the sequence
-			// alternative is wrapped in its own application tag 16, and that outer tag is what
-			// tells the two apart on decode.
-			base.__setComponentTag(0, 11, (int)Asn1Tag.CONTEXT);
-			base.__setComponentTag(1, 16, (int)Asn1Tag.APPLICATION);
+			// The bare connection ID carries its application tag 11; the sequence alternative is
+			// wrapped in the universal SEQUENCE tag 16, and that outer tag is what tells the two
+			// apart on decode.
+			base.__setComponentTag(0, 11, 2);
+			base.__setComponentTag(1, 16, 1);
 		}
 		
 
@@ -161,13 +161,13 @@ namespace CSTAp1V3.CSTA_clear_connection
 			protected override void __initialize() 
 			{
 				this.__initializeComponents(2);
-				base.__setComponentTag(0, 11, (int)Asn1Tag.CONTEXT);
+				base.__setComponentTag(0, 11, 2);
 				// Inside the sequence only the extensions component is optional; the connection ID
 				// in slot 0 must always be set.
 				base.__setComponentIsOptional(1);
-				// The extensions take context tag 30, which differs from tag 11 on slot 0, so the
-				// two components can be told apart when decoding.
-				base.__setComponentTag(1, 30, (int)Asn1Tag.CONTEXT);
+				// The extensions take application tag 30, which differs from tag 11 on slot 0, so
+				// the two components can be told apart when decoding.
+				base.__setComponentTag(1, 30, 2);
 			}
 			
 	        public void SetValue(_sequence_ typeInstance)
@@ -311,10 +311,10 @@ namespace CSTAp1V3.CSTA_clear_connection
 		protected override void __initialize() 
 		{
 			this.__initializeComponents(2);
-			// Choice of result: either private data under context tag 29, or noData, which is a
-			// NULL with application tag 5.
-			base.__setComponentTag(0, 29, (int)Asn1Tag.CONTEXT);
-			base.__setComponentTag(1, 5, (int)Asn1Tag.APPLICATION);
+			// Choice of result: either private data under application tag 29, or noData, which
+			// is a NULL with the universal tag 5.
+			base.__setComponentTag(0, 29, 2);
+			base.__setComponentTag(1, 5, 1);
 		}
 		
 

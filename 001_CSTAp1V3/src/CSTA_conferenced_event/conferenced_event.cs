@@ -2,7 +2,6 @@ namespace CSTAp1V3.CSTA_conferenced_event
 {
 	using Unigone.Asn1RT.Type;
 	using CSTAp1V3.CSTA_device_identifiers;
-	using CSTAp1V3.CSTA_cross_ref_identifiers;
 	using CSTAp1V3.CSTA_call_connection_identifiers;
 	using CSTAp1V3.CSTA_event_causes;
 	using CSTAp1V3.CSTA_connection_states;
@@ -17,26 +16,26 @@ namespace CSTAp1V3.CSTA_conferenced_event
 			// sequence, and every accessor, the Has methods and __instantiateTypeByIndex must use
 			// the same index for the same field.
 			this.__initializeComponents(7);
-			// The tag of the primary old call is context number 11, and the secondary old call on
+			// The tag of the primary old call is application number 11, and the secondary old call on
 			// the next lines uses the same tag, so the decoder can tell them apart only by their
 			// position in the sequence.
-			base.__setComponentTag(0, 11, (int)Asn1Tag.CONTEXT);
+			base.__setComponentTag(0, 11, 2);
 			// Only slots 1, 4, 5 and 6 are optional; slots 0, 2 and 3 have no optional flag and
 			// must be set before encoding.
 			base.__setComponentIsOptional(1);
-			base.__setComponentTag(1, 11, (int)Asn1Tag.CONTEXT);
-			base.__setComponentTag(2, 3, (int)Asn1Tag.CONTEXT);
-			base.__setComponentTag(3, 3, (int)Asn1Tag.CONTEXT);
+			base.__setComponentTag(1, 11, 2);
+			base.__setComponentTag(2, 3, 2);
+			base.__setComponentTag(3, 3, 2);
 			base.__setComponentIsOptional(4);
 			// A tag of -1 with class -1 means no tag is set on this slot, so the component keeps
 			// whatever tag its own list type carries.
 			base.__setComponentTag(4, -1, -1);
 			base.__setComponentIsOptional(5);
-			base.__setComponentTag(5, 14, (int)Asn1Tag.CONTEXT);
+			base.__setComponentTag(5, 14, 2);
 			base.__setComponentIsOptional(6);
-			// The cause is tagged in the application class, unlike the other components, which use
-			// context tags.
-			base.__setComponentTag(6, 10, (int)Asn1Tag.APPLICATION);
+			// The cause keeps the universal ENUMERATED tag 10, unlike the other components, which
+			// use application tags.
+			base.__setComponentTag(6, 10, 1);
 		}
 		
         public void SetValue(ConferencedEventInfo typeInstance)

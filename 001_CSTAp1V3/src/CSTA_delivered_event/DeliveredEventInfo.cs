@@ -7,7 +7,6 @@ using System.ComponentModel;
 namespace CSTAp1V3.CSTA_delivered_event {
     using System;
     using Unigone.Asn1RT.Type;
-    using Unigone.Asn1RT.Exception;
 
 
     /// <summary>
@@ -22,17 +21,17 @@ namespace CSTAp1V3.CSTA_delivered_event {
             // Tags are registered by index and must match the order of the accessors below. Index
             // 6 uses UNIVERSAL 10, the ENUMERATED tag, rather than an application tag.
             __initializeComponents(7);
-            __setComponentTag(0, 11, Asn1Tag.APPLICATION_CLASS);
-            __setComponentTag(1, 3, Asn1Tag.APPLICATION_CLASS);
-            __setComponentTag(2, 1, Asn1Tag.APPLICATION_CLASS);
-            __setComponentTag(3, 2, Asn1Tag.APPLICATION_CLASS);
-            __setComponentTag(4, 4, Asn1Tag.APPLICATION_CLASS);
+            __setComponentTag(0, 11, 2);
+            __setComponentTag(1, 3, 2);
+            __setComponentTag(2, 1, 2);
+            __setComponentTag(3, 2, 2);
+            __setComponentTag(4, 4, 2);
             // Optional components are absent until they are set or marked present through
             // HasLocalConnectionInfo or HasCause.
             __setComponentIsOptional(5);
-            __setComponentTag(5, 14, Asn1Tag.APPLICATION_CLASS);
+            __setComponentTag(5, 14, 2);
             __setComponentIsOptional(6);
-            __setComponentTag(6, 10, Asn1Tag.UNIVERSAL_CLASS);
+            __setComponentTag(6, 10, 1);
             
         }
         

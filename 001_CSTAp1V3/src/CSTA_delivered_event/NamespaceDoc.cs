@@ -1,6 +1,5 @@
 namespace CSTAp1V3.CSTA_delivered_event {
     using Unigone.Asn1RT.Type;
-    using Unigone.Asn1RT.Exception;
 
  	/// <summary>
  	/// This class is only used for custom namespace documentation

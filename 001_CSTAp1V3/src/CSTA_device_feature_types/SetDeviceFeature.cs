@@ -7,7 +7,6 @@ using System.ComponentModel;
 namespace CSTAp1V3.CSTA_device_feature_types {
     using System;
     using Unigone.Asn1RT.Type;
-    using Unigone.Asn1RT.Exception;
 
 
 
@@ -24,10 +23,10 @@ namespace CSTAp1V3.CSTA_device_feature_types {
             // own tag number must stay equal, or encoding and decoding disagree on which
             // alternative was sent.
             __initializeComponents(4);
-            __setComponentTag(0, 0, Asn1Tag.CONTEXT_CLASS);
-            __setComponentTag(1, 1, Asn1Tag.CONTEXT_CLASS);
-            __setComponentTag(2, 2, Asn1Tag.CONTEXT_CLASS);
-            __setComponentTag(3, 3, Asn1Tag.CONTEXT_CLASS);
+            __setComponentTag(0, 0, 4);
+            __setComponentTag(1, 1, 4);
+            __setComponentTag(2, 2, 4);
+            __setComponentTag(3, 3, 4);
             
         }
         
@@ -252,7 +251,7 @@ namespace CSTAp1V3.CSTA_device_feature_types {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return Asn1Tag.CONTEXT_CLASS;
+                return 4;
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -263,7 +262,7 @@ namespace CSTAp1V3.CSTA_device_feature_types {
             protected override void __write(Asn1TypeBerWriter writer) {
                 // The default write uses context tag 0, which matches the tag registered for index
                 // 0 in __initialize.
-                __write(writer, 0, Asn1Tag.CONTEXT_CLASS);
+                __write(writer, 0, 4);
                 return;
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -281,7 +280,7 @@ namespace CSTAp1V3.CSTA_device_feature_types {
                 // marker consumed after the value.
                 if (isExplicit)
                 {
-                    is_indefinite_length_form = reader.__decodeTag(this, 0, Asn1Tag.CONTEXT_CLASS);
+                    is_indefinite_length_form = reader.__decodeTag(this, 0, 4);
                     internal_length = reader.__decodeLength(null);
                     base.__read(reader, false, is_indefinite_length_form, internal_length);
                     if (internal_length < 0L)
@@ -337,7 +336,7 @@ namespace CSTAp1V3.CSTA_device_feature_types {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return Asn1Tag.CONTEXT_CLASS;
+                return 4;
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -347,7 +346,7 @@ namespace CSTAp1V3.CSTA_device_feature_types {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) {
                 // Context tag 1, which matches index 1 in __initialize.
-                __write(writer, 1, Asn1Tag.CONTEXT_CLASS);
+                __write(writer, 1, 4);
                 return;
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -363,7 +362,7 @@ namespace CSTAp1V3.CSTA_device_feature_types {
                 if (isExplicit)
                 {
                     // Same explicit-tag decoding as msgWaitingOn, under context tag 1.
-                    is_indefinite_length_form = reader.__decodeTag(this, 1, Asn1Tag.CONTEXT_CLASS);
+                    is_indefinite_length_form = reader.__decodeTag(this, 1, 4);
                     internal_length = reader.__decodeLength(null);
                     base.__read(reader, false, is_indefinite_length_form, internal_length);
                     if (internal_length < 0L)
@@ -399,7 +398,7 @@ namespace CSTAp1V3.CSTA_device_feature_types {
         public class _forward : ForwardParameter {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return Asn1Tag.CONTEXT_CLASS;
+                return 4;
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -410,7 +409,7 @@ namespace CSTAp1V3.CSTA_device_feature_types {
             protected override void __write(Asn1TypeBerWriter writer) {
                 // Context tag 2, which matches index 2. The value is written through the base
                 // forward-parameter encoding with this tag substituted.
-                __write(writer, 2, Asn1Tag.CONTEXT_CLASS);
+                __write(writer, 2, 4);
                 return;
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -427,7 +426,7 @@ namespace CSTAp1V3.CSTA_device_feature_types {
                 {
                     // Reads context tag 2 and its length, and consumes an end marker only when the
                     // length is indefinite (negative).
-                    is_indefinite_length_form = reader.__decodeTag(this, 2, Asn1Tag.CONTEXT_CLASS);
+                    is_indefinite_length_form = reader.__decodeTag(this, 2, 4);
                     internal_length = reader.__decodeLength(null);
                     base.__read(reader, false, is_indefinite_length_form, internal_length);
                     if (internal_length < 0L)
@@ -468,7 +467,7 @@ namespace CSTAp1V3.CSTA_device_feature_types {
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return Asn1Tag.CONTEXT_CLASS;
+                return 4;
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -480,7 +479,7 @@ namespace CSTAp1V3.CSTA_device_feature_types {
                 // The order is fixed: write the outer tag, then the inner encoding, then patch the
                 // outer length from len. Moving the length step before base.__write would record
                 // the wrong size.
-                int len = writer.__encodeTaggedTypeTag(this, 3,Asn1Tag.CONTEXT_CLASS, IsIndefiniteLengthForm());
+                int len = writer.__encodeTaggedTypeTag(this, 3,4, IsIndefiniteLengthForm());
                 base.__write(writer);
                 writer.__encodeTaggedValueLength(this, IsIndefiniteLengthForm(), len);
                 return;
@@ -501,7 +500,7 @@ namespace CSTAp1V3.CSTA_device_feature_types {
                 long internal_length;
                 if (isExplicit)
                 {
-                    is_indefinite_length_form = reader.__decodeTag(this, 3, Asn1Tag.CONTEXT_CLASS);
+                    is_indefinite_length_form = reader.__decodeTag(this, 3, 4);
                     internal_length = reader.__decodeLength(null);
                     // Passes true so the base reads its own inner tag inside the outer context-3
                     // wrapper.

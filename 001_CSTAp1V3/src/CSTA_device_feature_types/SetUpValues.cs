@@ -7,7 +7,6 @@ using System.ComponentModel;
 namespace CSTAp1V3.CSTA_device_feature_types {
     using System;
     using Unigone.Asn1RT.Type;
-    using Unigone.Asn1RT.Exception;
 
 
     /// <summary>

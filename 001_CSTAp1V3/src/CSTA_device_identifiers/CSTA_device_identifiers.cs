@@ -1,20 +1,6 @@
 namespace CSTAp1V3.CSTA_device_identifiers {
     using Unigone.Asn1RT.IO;
     using Unigone.Asn1RT.Type;
-    using CSTAp1V3.CSTA_connection_information;
-    using CSTAp1V3.Check_Restriction_operation_and_data_types;
-    using CSTAp1V3.CSTA_Conference_Calling;
-    using CSTAp1V3.CSTA_Feature_Management;
-    using CSTAp1V3.CSTA_Query_operations;
-    using CSTAp1V3.CSTA_Universal_failure_operations_and_data_types;
-    using CSTAp1V3.CSTA_association_release_and_abort;
-    using CSTAp1V3.CSTA_logical_device_capabilities;
-    using CSTAp1V3.CSTA_physical_device_features;
-    using CSTAp1V3.Call_Control_Operations_and_Data_Types;
-    using CSTAp1V3.Call_Control_and_Call_Associated_Operations_and_Data_Types;
-    using CSTAp1V3.Call_Related_Operations_and_Data_Types;
-    using CSTAp1V3.Call_associated_operations_and_data_types;
-    using CSTAp1V3.Device_Related_Operations_and_Data_Types;
     
     /// <summary>
     /// A CHOICE between a dialled number and a numeric device number; only one alternative is meant

@@ -1,7 +1,6 @@
 namespace CSTAp1V3.CSTA_device_identifiers {
     using Unigone.Asn1RT.IO;
     using Unigone.Asn1RT.Type;
-    using CSTAp1V3.CSTA_connection_information;
     
     
     /// <summary>

@@ -2,7 +2,6 @@ namespace CSTAp1V3.CSTA_device_identifiers
 {
     using Unigone.Asn1RT.IO;
     using Unigone.Asn1RT.Type;
-    using Unigone.Asn1RT.Utils;
     
     /// <summary>
     /// Holds no members; it exists only to carry the namespace.

@@ -3,7 +3,6 @@ namespace CSTAp1V3.CSTA_device_identifiers
     using System;
     using Unigone.Asn1RT.IO;
     using Unigone.Asn1RT.Type;
-    using Unigone.Asn1RT.Utils;
     
     [System.Serializable()]
     public class OtherPlan : Asn1OctetStringType

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 namespace CSTAp1V3.CSTA_error_definition
 {

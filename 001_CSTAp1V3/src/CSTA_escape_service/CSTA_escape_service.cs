@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 namespace CSTAp1V3.CSTA_escape_service
 {
@@ -40,7 +39,7 @@ namespace CSTAp1V3.CSTA_escape_service
             // Calling this marks extensions as the defined alternative, and reading the Extensions
             // property does the same. Use IsExtensions() to test without changing anything.
             __setComponentIsDefined(0);
-            return (CSTAp1V3.CSTA_escape_service.EscapeServiceArgument._extensions)((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(0);
+            return (CSTAp1V3.CSTA_escape_service.EscapeServiceArgument._extensions)this.__instantiateTypeByIndex(0);
         }
 
         /// <summary><p>Component &quot;extensions&quot;, not set</p>
@@ -72,7 +71,7 @@ namespace CSTAp1V3.CSTA_escape_service
             // This marks noData as defined. Both the getter and the setter of NoData go through
             // here.
             __setComponentIsDefined(1);
-            return (CSTAp1V3.CSTA_escape_service.EscapeServiceArgument._noData)((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(1);
+            return (CSTAp1V3.CSTA_escape_service.EscapeServiceArgument._noData)this.__instantiateTypeByIndex(1);
         }
 
 
@@ -227,7 +226,7 @@ namespace CSTAp1V3.CSTA_escape_service
             // Reading Extensions also selects this alternative. Check IsExtensions() before
             // reading a decoded result.
             __setComponentIsDefined(0);
-            return (CSTAp1V3.CSTA_escape_service.EscapeServiceResult._extensions)((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(0);
+            return (CSTAp1V3.CSTA_escape_service.EscapeServiceResult._extensions)this.__instantiateTypeByIndex(0);
         }
 
         /// <summary><p>Component &quot;extensions&quot;, not set</p>
@@ -256,7 +255,7 @@ namespace CSTAp1V3.CSTA_escape_service
         /// </summary>
         public CSTAp1V3.CSTA_escape_service.EscapeServiceResult._noData noData() {
             __setComponentIsDefined(1);
-            return (CSTAp1V3.CSTA_escape_service.EscapeServiceResult._noData)((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(1);
+            return (CSTAp1V3.CSTA_escape_service.EscapeServiceResult._noData)this.__instantiateTypeByIndex(1);
         }
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 namespace CSTAp1V3.CSTA_established_event
 {
@@ -59,7 +58,7 @@ namespace CSTAp1V3.CSTA_established_event
             // The component is marked defined before its object is fetched or created. Merely
             // calling this accessor, even only to read it, therefore counts the field as present.
             __setComponentIsDefined(0);
-            return (CSTAp1V3.CSTA_established_event.EstablishedEventInfo._establishedConnection)((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(0);
+            return (CSTAp1V3.CSTA_established_event.EstablishedEventInfo._establishedConnection)this.__instantiateTypeByIndex(0);
         }
 
         /// <summary><p>Component &quot;establishedConnection&quot;, not set</p>
@@ -85,7 +84,7 @@ namespace CSTAp1V3.CSTA_established_event
         /// </summary>
         public CSTAp1V3.CSTA_established_event.EstablishedEventInfo._answeringDevice answeringDevice() {
             __setComponentIsDefined(1);
-            return (CSTAp1V3.CSTA_established_event.EstablishedEventInfo._answeringDevice)((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(1);
+            return (CSTAp1V3.CSTA_established_event.EstablishedEventInfo._answeringDevice)this.__instantiateTypeByIndex(1);
         }
 
         /// <summary><p>Component &quot;answeringDevice&quot;, not set</p>
@@ -109,7 +108,7 @@ namespace CSTAp1V3.CSTA_established_event
         /// </summary>
         public CSTAp1V3.CSTA_established_event.EstablishedEventInfo._callingDevice callingDevice() {
             __setComponentIsDefined(2);
-            return (CSTAp1V3.CSTA_established_event.EstablishedEventInfo._callingDevice)((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(2);
+            return (CSTAp1V3.CSTA_established_event.EstablishedEventInfo._callingDevice)this.__instantiateTypeByIndex(2);
         }
 
         /// <summary><p>Component &quot;callingDevice&quot;, not set</p>
@@ -133,7 +132,7 @@ namespace CSTAp1V3.CSTA_established_event
         /// </summary>
         public CSTAp1V3.CSTA_established_event.EstablishedEventInfo._calledDevice calledDevice() {
             __setComponentIsDefined(3);
-            return (CSTAp1V3.CSTA_established_event.EstablishedEventInfo._calledDevice)((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(3);
+            return (CSTAp1V3.CSTA_established_event.EstablishedEventInfo._calledDevice)this.__instantiateTypeByIndex(3);
         }
 
         /// <summary><p>Component &quot;calledDevice&quot;, not set</p>
@@ -157,7 +156,7 @@ namespace CSTAp1V3.CSTA_established_event
         /// </summary>
         public CSTAp1V3.CSTA_established_event.EstablishedEventInfo._lastRedirectionDevice lastRedirectionDevice() {
             __setComponentIsDefined(4);
-            return (CSTAp1V3.CSTA_established_event.EstablishedEventInfo._lastRedirectionDevice)((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(4);
+            return (CSTAp1V3.CSTA_established_event.EstablishedEventInfo._lastRedirectionDevice)this.__instantiateTypeByIndex(4);
         }
 
         /// <summary><p>Component &quot;lastRedirectionDevice&quot;, not set</p>
@@ -184,7 +183,7 @@ namespace CSTAp1V3.CSTA_established_event
             // HasLocalConnectionInfo() returns true from then on, until
             // HasLocalConnectionInfo(false) is called.
             __setComponentIsDefined(5);
-            return (CSTAp1V3.CSTA_established_event.EstablishedEventInfo._localConnectionInfo)((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(5);
+            return (CSTAp1V3.CSTA_established_event.EstablishedEventInfo._localConnectionInfo)this.__instantiateTypeByIndex(5);
         }
 
         /// <summary><p>Component &quot;localConnectionInfo&quot;, not set</p>
@@ -240,7 +239,7 @@ namespace CSTAp1V3.CSTA_established_event
             // As with localConnectionInfo(), calling this marks the optional cause as present,
             // even when it is only being read.
             __setComponentIsDefined(6);
-            return (CSTAp1V3.CSTA_established_event.EstablishedEventInfo._cause)((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(6);
+            return (CSTAp1V3.CSTA_established_event.EstablishedEventInfo._cause)this.__instantiateTypeByIndex(6);
         }
 
         /// <summary><p>Component &quot;cause&quot;, not set</p>

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.IO;
-using Unigone.Asn1RT.Meta;
 
 namespace CSTAp1V3.CSTA_logged_on_event {
 ///<summary>

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.TS.SerializationSupport;
 
 using CSTAp1V3.Remote_Operations_Information_Objects;
 

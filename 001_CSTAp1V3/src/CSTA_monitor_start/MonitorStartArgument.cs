@@ -2,7 +2,6 @@
    {
    		using System;
       using Unigone.Asn1RT.Util;
-      using Unigone.Asn1RT.Util.Ber;
       using Unigone.Asn1RT.Type;
       using System.ComponentModel;
 

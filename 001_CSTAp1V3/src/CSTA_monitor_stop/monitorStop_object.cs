@@ -2,7 +2,6 @@ namespace CSTAp1V3.CSTA_monitor_stop
 {
 	using System;
 	using System.ComponentModel;
-	using Unigone.Asn1RT.Util.Ber;
 	using Unigone.Asn1RT.Type;
 
 	/// <summary>

@@ -2,7 +2,6 @@ namespace CSTAp1V3.CSTA_not_ready_event
 {
 	using System;
 	using System.ComponentModel;
-	using Unigone.Asn1RT.Util.Ber;
 	using Unigone.Asn1RT.Type;
 
 	/// <summary>

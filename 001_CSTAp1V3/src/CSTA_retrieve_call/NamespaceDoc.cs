@@ -1,4 +1,3 @@
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp1V3.CSTA_retrieve_call {

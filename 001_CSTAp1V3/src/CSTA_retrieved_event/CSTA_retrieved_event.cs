@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Exception;
-using Unigone.Asn1RT.Utility;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coder;
 
 using CSTAp1V3;
 using CSTAp1V3.CSTA_call_connection_identifiers;

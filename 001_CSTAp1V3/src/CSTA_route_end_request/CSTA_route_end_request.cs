@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Type;
 
 using CSTAp1V3.CSTA_device_feature_types;
@@ -9,13 +8,7 @@ using CSTAp1V3.CSTA_device_identifiers;
 using CSTAp1V3.CSTA_call_connection_identifiers;
 using CSTAp1V3.CSTA_error_definition;
 using CSTAp1V3.CSTA_extension_types;
-using CSTAp1V3.ECMA_TR_87_addressing;
-using CSTAp1V3.ECMA_TR_87_extensions;
-using CSTAp1V3.Remote_Operations_Generic_APDUs;
 using CSTAp1V3.Remote_Operations_Information_Objects;
-using CSTAp1V3.Remote_Operations_Useful_Definitions;
-using CSTAp1V3.ECMA_TR_87_generic_defs;
-using CSTAp1V3.ECMA_TR_87_version;
 
 namespace CSTAp1V3.CSTA_route_end_request {
     public class NamespaceDoc {

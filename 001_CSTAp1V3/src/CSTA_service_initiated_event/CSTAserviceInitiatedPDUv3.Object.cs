@@ -1,4 +1,3 @@
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Type;
 using CSTAp1V3.CSTA_service_initiated_event;
 using CSTAp1V3.CSTA_event_report_definitions;

@@ -1,13 +1,9 @@
-using Unigone.Asn1RT.Asn;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Type;
 using CSTAp1V3.CSTA_connection_states;
 using CSTAp1V3.CSTA_call_connection_identifiers;
 using CSTAp1V3.Remote_Operations_Information_Objects;
 using CSTAp1V3.CSTA_event_causes;
 using CSTAp1V3.CSTA_event_report_definitions;
-using CSTAp1V3.CSTA_address_identifiers;
-using CSTAp1V3.CSTA_service_types;
 using CSTAp1V3.CSTA_extension_types;
 using CSTAp1V3.CSTA_device_identifiers;
 using CSTAp1V3.CSTA_device_feature_types;

@@ -1,5 +1,3 @@
-using Unigone.Asn1RT.Asn;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Type;
 using CSTAp1V3.CSTA_extension_types;
 

@@ -1,4 +1,3 @@
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Type;
 using CSTAp1V3.Remote_Operations_Information_Objects;
 

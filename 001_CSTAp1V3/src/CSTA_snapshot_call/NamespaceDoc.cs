@@ -1,4 +1,3 @@
-using Unigone.Utils;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
 using CSTAp1V3.CSTA_extension_types;
@@ -6,7 +5,6 @@ using CSTAp1V3.CSTA_status_reporting;
 using CSTAp1V3.CSTA_device_identifiers;
 using CSTAp1V3.CSTA_call_connection_identifiers;
 using CSTAp1V3.Remote_Operations_Information_Objects;
-using CSTAp1V3.Remote_Operations_Generic_Syntax;
 
 namespace CSTAp1V3.CSTA_snapshot_call
 {

@@ -16,10 +16,10 @@ namespace CSTAp1V3.CSTA_status_reporting {
       // Component 2 is marked optional before its tag is set; the first two components are
       // required.
       this.__initializeComponents(3);
-      this.__setComponentTag(0, 3, Unigone.Asn1RT.Type.Asn1Tag.CONTEXT);
-      this.__setComponentTag(1, 11, Unigone.Asn1RT.Type.Asn1Tag.CONTEXT);
+      this.__setComponentTag(0, 3, 2);
+      this.__setComponentTag(1, 11, 2);
       this.__setComponentIsOptional(2);
-      this.__setComponentTag(2, 14, Unigone.Asn1RT.Type.Asn1Tag.CONTEXT);
+      this.__setComponentTag(2, 14, 2);
     }
     
     public void SetValue(SnapshotCallResponseInfo typeInstance) {

@@ -6,7 +6,7 @@ namespace CSTAp1V3.CSTA_status_reporting {
   
   
   /// <summary>
-  /// SEQUENCE OF SnapshotDeviceResponseInfo under context tag 22. Every stored element is a
+  /// SEQUENCE OF SnapshotDeviceResponseInfo under application tag 22. Every stored element is a
   /// _element_, which is why Get can cast without checking.
   /// </summary>
   [Serializable()]
@@ -113,7 +113,7 @@ namespace CSTAp1V3.CSTA_status_reporting {
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     protected override int __getTagClass() {
-      return Unigone.Asn1RT.Type.Asn1Tag.CONTEXT;
+      return 2;
     }
     
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -124,7 +124,7 @@ namespace CSTAp1V3.CSTA_status_reporting {
     [EditorBrowsable(EditorBrowsableState.Never)]
     protected override void __write(Unigone.Asn1RT.Type.Asn1TypeBerWriter writer) {
       // Tag 22 here must match __getTagNumber and __read, or encoded data will not decode.
-      base.__write(writer, 22, Unigone.Asn1RT.Type.Asn1Tag.CONTEXT);
+      base.__write(writer, 22, 2);
     }
     
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -137,7 +137,7 @@ namespace CSTAp1V3.CSTA_status_reporting {
       // With explicit tagging the reader consumes its own tag and length first. A negative length
       // means indefinite form, so the end-of-contents marker must be read after the content.
       if (isExplicit) {
-        bool primitive1 = reader.__decodeTag(this, 22, Unigone.Asn1RT.Type.Asn1Tag.CONTEXT);
+        bool primitive1 = reader.__decodeTag(this, 22, 2);
         long len1 = reader.__decodeLength(((Unigone.Asn1RT.IO.ByteArrayAsn1OutputStream)(null)));
         base.__read(reader, false, primitive1, len1);
         if ((len1 < 0)) {

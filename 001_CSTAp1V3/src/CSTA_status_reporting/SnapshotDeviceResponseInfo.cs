@@ -13,7 +13,7 @@ namespace CSTAp1V3.CSTA_status_reporting {
     [EditorBrowsable(EditorBrowsableState.Never)]
     protected override void __initialize() {
       this.__initializeComponents(2);
-      this.__setComponentTag(0, 11, Unigone.Asn1RT.Type.Asn1Tag.CONTEXT);
+      this.__setComponentTag(0, 11, 2);
       // Tag -1/-1 leaves localCallState untagged, so it is encoded with CallState's own tags.
       this.__setComponentTag(1, -1, -1);
     }

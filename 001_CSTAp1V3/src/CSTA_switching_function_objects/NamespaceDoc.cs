@@ -1,4 +1,3 @@
-using Unigone.Utilities.Encoding;
 
 namespace CSTAp1V3.CSTA_switching_function_objects
 {

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Utilities.Encoding;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
 using CSTAp1V3.Remote_Operations_Information_Objects;

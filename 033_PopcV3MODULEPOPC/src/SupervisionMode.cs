@@ -1,0 +1,45 @@
+namespace PopcV3.MODULEPOPC {
+	using System.ComponentModel;
+	using System;
+	using Unigone.Asn1RT.Type;
+
+	/// <summary>
+	/// SupervisionMode ::= ENUMERATED, the mode of SupervisionParams. The module's files name none of its values, so none is
+	/// declared here.
+	/// </summary>
+	[Serializable]
+	public class SupervisionMode : Asn1EnumeratedType {
+		public SupervisionMode() : base() {
+		}
+
+		public SupervisionMode(long val) : base(val) {
+		}
+
+		public void SetValue(Asn1EnumeratedType typeInstance) {
+			base.__setTypeValue(typeInstance);
+		}
+
+		public override bool Equals(object anObject) {
+			if(!(anObject is SupervisionMode)) return false;
+			return base.Equals(anObject);
+		}
+
+		public override int GetHashCode() {
+			return base.GetHashCode();
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override string TypeName {
+			get {
+				return "SupervisionMode";
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override string ReferenceTypeName {
+			get {
+				return base.TypeName;
+			}
+		}
+	}
+}
