@@ -56,9 +56,14 @@ namespace TWS_ParametersController
             return CContext.Database.Delete<CTargetedParameter>(guidsTargetedParameters);
         }
 
+        /// <summary>
+        /// Every parameter with the value the token's user reads.
+        /// </summary>
         public CMiniParameter[] GetParametersByUser(string guidToken)
         {
-            throw new NotImplementedException();
+            string guidUser = CContext.Controllers.Tokens.GetUserGuidByToken(guidToken, true);
+
+            return GetAll().Select(p => new CMiniParameter { Name = p.Name, Value = getTargetedValue(p, guidUser) ?? p.DefaultValue }).ToArray();
         }
 
         /// <summary>
