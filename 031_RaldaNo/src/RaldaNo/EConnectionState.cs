@@ -25,7 +25,9 @@ namespace RaldaNo
         disconnected    =14,
         notified        =15,
         failed = 16,
-		all			= 17
+		all			= 17,
+		onhold			= 18,	// the other party holds the call
+		none			= 19	// no connection to take a state from
 
   	} ;
 }

@@ -7,6 +7,7 @@ namespace RaldaNo
 		PROFESSIONAL,
 		GSM,
 		PERSONAL,
-		ALL
+		ALL,
+		INTERNAL
     }
 }
