@@ -1,0 +1,99 @@
+using System;
+using System.IO;
+using System.Threading;
+using RaldaNo;
+using TWS_Context;
+using TWS_Database;
+using TWS_Factory;
+using Xunit;
+
+namespace TWS_Controllers.Tests
+{
+    /// <summary>
+    /// The controllers as the programs get them: CFactory.Init on a database folder, then
+    /// CContext.Controllers.
+    /// </summary>
+    public class ControllersTests
+    {
+        static ControllersTests()
+        {
+            CFactory.Init(Path.Combine(Path.GetTempPath(), "TWS_Controllers.Tests", Guid.NewGuid().ToString()));
+        }
+
+        private static CContact newUser(string guidDomain)
+        {
+            var user = new CContact { IsUser = true, DomainGuid = guidDomain, UserInfos = new CUserInfos { Username = "user" + Guid.NewGuid().ToString("N") } };
+            return CContext.Database.Save(user).Result;
+        }
+
+        [Fact]
+        public void Parameters_InstallAndDomainValues_ReadBackTypedWithTheirFallbacks()
+        {
+            var parameters = CContext.Controllers.Parameters;
+            string guidDomain = Guid.NewGuid().ToString();
+            CContact user = newUser(guidDomain);
+
+            parameters.SetValueForInstall("TestInstallNumber", 42);
+            parameters.SetValueForInstall("TestFlag", false);
+            parameters.SetValueForDomain("TestFlag", guidDomain, true);
+
+            Assert.Equal(42, parameters.GetValue<int>("TestInstallNumber", 0));
+            Assert.Equal(7, parameters.GetValue<int>("TestAbsent", 7));
+            Assert.False(parameters.GetValue<bool>("TestFlag", true));
+            Assert.True(parameters.GetValue<bool>("TestFlag", false, guidDomain));
+            // A user of the domain reads the domain's value until it has its own.
+            Assert.True(parameters.GetValue<bool>("TestFlag", false, user.Guid));
+            parameters.SetValueForUser("TestFlag", user.Guid, false);
+            Assert.False(parameters.GetValue<bool>("TestFlag", true, user.Guid));
+        }
+
+        [Fact]
+        public void Tokens_TokenOfAUser_ResolvesBackToTheUser()
+        {
+            CContact user = newUser(Guid.NewGuid().ToString());
+
+            CToken token = CContext.Controllers.Tokens.GetTokenByUser(user.Guid);
+
+            Assert.Equal(user.Guid, CContext.Controllers.Tokens.GetUserByToken(token.Guid).Guid);
+            Assert.Equal(token.Guid, CContext.Controllers.Tokens.GetTokenByUser(user.Guid).Guid);
+            Assert.Equal("token_user", CContext.Controllers.Tokens.CheckToken(token.Guid).InfoMessage);
+            Assert.False(CContext.Controllers.Tokens.CheckToken(Guid.NewGuid().ToString()).Ok);
+        }
+
+        [Fact]
+        public void Authorizations_GrantedToTheUsersGroup_AuthorizesUntilDeleted()
+        {
+            var authorizations = CContext.Controllers.Authorizations;
+            CContact user = newUser(Guid.NewGuid().ToString());
+            CGroup group = CContext.Database.Save(new CGroup { Name = "group", UsersGuids = new System.Collections.Generic.List<string> { user.Guid } }).Result;
+            Assert.False(authorizations.IsUserAuthorizedToApplication(CTwsApplicationsGuids.MAL, user.Guid));
+
+            var grant = new CAuthorization { GuidWho = group.Guid, GuidWhoType = EGuidType.GROUP, GuidWhat = CTwsApplicationsGuids.MAL, GuidWhatType = EGuidType.APPLICATION };
+            Assert.True(authorizations.AddAuthorizations(new[] { grant }, true).Ok);
+
+            Assert.True(authorizations.IsUserAuthorizedToApplication(CTwsApplicationsGuids.MAL, user.Guid));
+            Assert.False(authorizations.IsUserAuthorizedToApplication(CTwsApplicationsGuids.CAL, user.Guid));
+            Assert.Contains(user.Guid, authorizations.GetAuthorizedUsersGuidsBySomething(CTwsApplicationsGuids.MAL, EGuidType.APPLICATION));
+
+            Assert.True(authorizations.DeleteAuthorizations(new[] { grant.Guid }).Ok);
+            Assert.False(authorizations.IsUserAuthorizedToApplication(CTwsApplicationsGuids.MAL, user.Guid));
+        }
+
+        [Fact]
+        public void Update_ChangeSignalledInOneProcess_ReachesASubscriberOfAnother()
+        {
+            CContext.Controllers.Parameters.SetValueForInstall("UpdateCkeckDelay", 100);
+            // A second update controller polls the same database, as another program would.
+            var other = new TWS_UpdateController.CUpdateController();
+            string received = null;
+            var done = new ManualResetEvent(false);
+            other.Subscribe(EUpdateWhat.Groups, parameter => { received = parameter; done.Set(); });
+            Thread.Sleep(50);
+
+            CContext.Controllers.Update.SignalUpdate(EUpdateWhat.Groups, "group-guid");
+
+            Assert.True(done.WaitOne(5000));
+            Assert.Equal("group-guid", received);
+        }
+    }
+}
