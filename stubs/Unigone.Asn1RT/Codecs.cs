@@ -6,7 +6,7 @@ using Unigone.Asn1RT.Type;
 
 namespace Unigone.Asn1RT
 {
-	internal abstract class Codec : IEncoder, IDecoder
+	internal abstract class CodecBase : IEncoder, IDecoder
 	{
 		// No property is known (Asn1Factory refuses every name), so there is nothing to keep.
 		public void SetProperties(IDictionary properties) {}
@@ -21,7 +21,7 @@ namespace Unigone.Asn1RT
 		}
 	}
 
-	internal class BerCodec : Codec
+	internal class BerCodec : CodecBase
 	{
 		public override byte[] Encode(Asn1Type value)
 		{
@@ -41,7 +41,7 @@ namespace Unigone.Asn1RT
 		}
 	}
 
-	internal class XerCodec : Codec
+	internal class XerCodec : CodecBase
 	{
 		public override byte[] Encode(Asn1Type value)
 		{
