@@ -5,13 +5,11 @@ using RaldaNo;
 using TWS_Context;
 using TWS_Database;
 using TWS_Interfaces;
-using TWS_Interfaces.Controllers;
 using DaldaTor;
 using TWS_Localizing;
 using System.Threading;
 using System.IO;
-using Telvirex.TWS.Tools;
-using Telvirex.Tools;
+using TWS_FileConverter;
 using TWS_Factory;
 
 namespace TorvoBex

@@ -3,11 +3,11 @@ using System.Linq;
 using System.Collections.Generic;
 
 using System.IO;
-using SELDAREX_Database;
+using TWS_Database;
 using DaldaTor;
 using RaldaNo;
-using SELDAREX_Factory;
-using SELDAREX_Context;
+using TWS_Factory;
+using TWS_Context;
 
 namespace TorvoBex
 {
@@ -47,7 +47,7 @@ namespace TorvoBex
 		public CMailMsgDataManager()
 		{
 			CFactory.Init();
-			_appGuid = CSeldarexApplicationsGuids.MAL;
+			_appGuid = CTwsApplicationsGuids.MAL;
 
 			_domainGuid = string.Empty;
 		}
@@ -55,7 +55,7 @@ namespace TorvoBex
 		public CMailMsgDataManager( string domainGuid )
 		{
 			CFactory.Init();
-			_appGuid = CSeldarexApplicationsGuids.MAL;
+			_appGuid = CTwsApplicationsGuids.MAL;
 
 			InitParameter( domainGuid );
 		}
@@ -68,7 +68,7 @@ namespace TorvoBex
 			{
 				_domainGuid = domainGuid;
 
-				var email = CContext.Controllers.Admin.GetEmailConfigurationByApplicationShortName( CSeldarexApplicationsGuids.MAL, _domainGuid );
+				var email = CContext.Controllers.Admin.GetEmailConfigurationByApplicationShortName( CTwsApplicationsGuids.Parse( CTwsApplicationsGuids.MAL ), _domainGuid );
 				// With no email configuration for the domain, the web root and directory from the
 				// previous domain, or the initial values, stay in force.
 				if ( email != null )
@@ -96,16 +96,16 @@ namespace TorvoBex
 					CMediaFile mediaFile = new CMediaFile();
 					CDocument mail = new CDocument();
 
-					mediaFile.ApplicationGuid = CSeldarexApplicationsGuids.MAL;
+					mediaFile.ApplicationGuid = CTwsApplicationsGuids.MAL;
 					mediaFile.OwnerGuid = userGuid;
 					mediaFile.Path = file.FullName;
 					mediaFile.Directory = file.DirectoryName;
-					mediaFile.MediaType = EMediaSELDAREXType.mail;
+					mediaFile.MediaType = EMediaTWSType.mail;
 
 					mediaFile.Size = file.Length;
 					// A caller-supplied URL wins. When it is empty, the URL comes from the owner's
 					// domain folder and the file name, and it is empty for an unknown user.
-					mediaFile.URL = string.IsNullOrEmpty( url ) ? GetMessageURLPathName( CSeldarexApplicationsGuids.MAL, userGuid, file.Name ) : url;
+					mediaFile.URL = string.IsNullOrEmpty( url ) ? GetMessageURLPathName( CTwsApplicationsGuids.MAL, userGuid, file.Name ) : url;
 					mediaFile.DateStart = timeStart;
 					mediaFile.DateEnd = timeEnd;
 					mediaFile.Duration = duration;
@@ -441,7 +441,7 @@ namespace TorvoBex
 				InitParameter( domainGuid );
 				// Only the MAL application gets a URL. Any other appGuid yields an empty string,
 				// and so no file URL.
-				if ( appGuid == CSeldarexApplicationsGuids.MAL )
+				if ( appGuid == CTwsApplicationsGuids.MAL )
 				{
 					// Example: DataURL/SELDAREX_MediaServer/SELDAREX-MAL/Messages/{domain}/{user},
 					// which mirrors the disk folder with forward slashes.
