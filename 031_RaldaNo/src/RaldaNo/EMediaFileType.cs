@@ -6,6 +6,7 @@ namespace RaldaNo
 		WAV,
 		MP3,
 		SPX,
-        FLV
+        FLV,
+        AMR
     }
 }

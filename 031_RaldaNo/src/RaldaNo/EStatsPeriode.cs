@@ -1,0 +1,9 @@
+namespace RaldaNo
+{
+	/// <summary>
+	/// The period presence statistics are grouped by.
+	/// </summary>
+	public enum EStatsPeriode
+	{
+	}
+}
