@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using RaldaNo;
 
@@ -23,13 +24,16 @@ namespace TWS_Database
         private string _ownerGuid;
         private string _ownerFirstName;
         private string _ownerLastName;
+        private string _ownerPicture;
 
         private string _toGuid;
         private string _toFirstName;
         private string _toLastName;
+        private string _toPicture;
 
         private string _summary;
         private string _parameter;
+        private List<string> _acls;
 
         #endregion
 
@@ -111,6 +115,16 @@ namespace TWS_Database
             }
         }
 
+        public string OwnerPicture
+        {
+            get { return _ownerPicture; }
+            set
+            {
+                _ownerPicture = value;
+                RaisePropertyChanged("OwnerPicture");
+            }
+        }
+
         public string ToGuid
         {
             get { return _toGuid; }
@@ -141,6 +155,16 @@ namespace TWS_Database
             }
         }
 
+        public string ToPicture
+        {
+            get { return _toPicture; }
+            set
+            {
+                _toPicture = value;
+                RaisePropertyChanged("ToPicture");
+            }
+        }
+
         public string Summary
         {
             get { return _summary; }
@@ -162,6 +186,16 @@ namespace TWS_Database
             {
                 _parameter = value;
                 RaisePropertyChanged("Parameter");
+            }
+        }
+
+        public List<string> Acls
+        {
+            get { return _acls; }
+            set
+            {
+                _acls = value;
+                RaisePropertyChanged("Acls");
             }
         }
 

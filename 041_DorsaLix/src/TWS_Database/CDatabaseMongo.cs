@@ -35,9 +35,9 @@ namespace TWS_Database
 
         static CDatabaseMongo()
         {
-            // A class that marks no id keeps its records under its Guid, generated as the others
-            // are.
-            ConventionRegistry.Register("TWS_Database ids", new ConventionPack { new NamedIdMemberConvention("Guid") },
+            // A class that marks no id keeps its records under its Guid (NotifGuid for
+            // notifications), generated as the others are.
+            ConventionRegistry.Register("TWS_Database ids", new ConventionPack { new NamedIdMemberConvention("Guid", "NotifGuid") },
                 t => t.Namespace == "TWS_Database" && !t.GetProperties().Any(p => p.IsDefined(typeof(BsonIdAttribute), true)));
             BsonSerializer.RegisterIdGenerator(typeof(string), new CGuidGenerator());
         }

@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+
+namespace TWS_Database
+{
+    /// <summary>
+    /// State of a device as its monitor sees it.
+    /// </summary>
+    [DataContract]
+    public class CDeviceInfos
+    {
+        [DataMember]
+        public string State { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace TWS_Database
+{
+    /// <summary>
+    /// Current presence statistics of one user.
+    /// </summary>
+    [DataContract]
+    public class CPresenceRealTimeUser
+    {
+    }
+}

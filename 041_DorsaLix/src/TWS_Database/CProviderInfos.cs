@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace TWS_Database
+{
+    /// <summary>
+    /// State of a monitor's provider (PBX link).
+    /// </summary>
+    [DataContract]
+    public class CProviderInfos
+    {
+    }
+}
