@@ -2,6 +2,7 @@ using System;
 using System.ServiceModel;
 using RaldaNo;
 using System.ServiceModel.Web;
+using TWS_Database;
 
 namespace TWS_Interfaces
 {
