@@ -80,11 +80,11 @@ namespace Telvirex.TWS.GenericClass
                     {
                         // With two legs where one is alerting and the other connected, the
                         // connected one is preferred; e.g. {ONALERT, CONNECTED} gives 1.
-                        if ((cco.m_Connections[0] != null && cco.m_Connections[1] != null) && (cco.m_Connections[0].m_currentState == RaldaNo.EConnectionState.STATE_ONALERT || cco.m_Connections[1].m_currentState == RaldaNo.EConnectionState.STATE_ONALERT))
+                        if ((cco.m_Connections[0] != null && cco.m_Connections[1] != null) && (cco.m_Connections[0].m_currentState == RaldaNo.EConnectionState.delivered || cco.m_Connections[1].m_currentState == RaldaNo.EConnectionState.delivered))
                         {
-                            if (cco.m_Connections[0].m_currentState == RaldaNo.EConnectionState.STATE_ONALERT && cco.m_Connections[1].m_currentState == RaldaNo.EConnectionState.STATE_CONNECTED)
+                            if (cco.m_Connections[0].m_currentState == RaldaNo.EConnectionState.delivered && cco.m_Connections[1].m_currentState == RaldaNo.EConnectionState.established)
                                 index = 1;
-                            if (cco.m_Connections[0].m_currentState == RaldaNo.EConnectionState.STATE_CONNECTED && cco.m_Connections[1].m_currentState == RaldaNo.EConnectionState.STATE_ONALERT)
+                            if (cco.m_Connections[0].m_currentState == RaldaNo.EConnectionState.established && cco.m_Connections[1].m_currentState == RaldaNo.EConnectionState.delivered)
                                 index = 0;
                         }
                     }
@@ -93,11 +93,11 @@ namespace Telvirex.TWS.GenericClass
                     // overwrites the index, so the last such leg wins.
                     for (int i = 0; i < cco.m_Connections.Length; i++)
                     {
-                        if (cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState != RaldaNo.EConnectionState.STATE_HELD && index == -1)
+                        if (cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState != RaldaNo.EConnectionState.held && index == -1)
                         {
                             index = i;
                         }
-                        if (cco.m_Connections.Length > 1 && (cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState != RaldaNo.EConnectionState.STATE_HELD && cco.m_Connections[i].m_currentState != RaldaNo.EConnectionState.STATE_ONHOLD))
+                        if (cco.m_Connections.Length > 1 && (cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState != RaldaNo.EConnectionState.held && cco.m_Connections[i].m_currentState != RaldaNo.EConnectionState.onhold))
                         {
                             index = i;
                         }
@@ -146,9 +146,9 @@ namespace Telvirex.TWS.GenericClass
         private static RaldaNo.EConnectionState GetConnState(RaldaNo.EConnectionState connState, RaldaNo.EConnectionDirection dir)
         {
             RaldaNo.EConnectionState correctedState = connState;
-            if (dir == RaldaNo.EConnectionDirection.DIRECTION_OUT && correctedState == RaldaNo.EConnectionState.STATE_ONALERT)
+            if (dir == RaldaNo.EConnectionDirection.outgoing && correctedState == RaldaNo.EConnectionState.delivered)
             {
-                correctedState = RaldaNo.EConnectionState.STATE_CONNECTED;
+                correctedState = RaldaNo.EConnectionState.established;
             }
             return correctedState;
         }
@@ -159,11 +159,11 @@ namespace Telvirex.TWS.GenericClass
             RaldaNo.EConnectionState result = conn1;
             if (conn1 != conn2)
             {
-                if (conn2 == RaldaNo.EConnectionState.STATE_ONALERT)
+                if (conn2 == RaldaNo.EConnectionState.delivered)
                 {
                     result = conn2;
                 }
-                else if (conn1 == RaldaNo.EConnectionState.STATE_ONHOLD || conn1 == RaldaNo.EConnectionState.STATE_IDLE)
+                else if (conn1 == RaldaNo.EConnectionState.onhold || conn1 == RaldaNo.EConnectionState.idle)
                 {
                     result = conn2;
                 }
@@ -188,7 +188,7 @@ namespace Telvirex.TWS.GenericClass
                 {
                     for (int i = 0; i < cco.m_Connections.Length; i++)
                     {
-                        if (cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.STATE_HELD)
+                        if (cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.held)
                         {
                             index = i;
                             break;
@@ -215,7 +215,7 @@ namespace Telvirex.TWS.GenericClass
 
         public static RaldaNo.EConnectionState GetActiveConnectionState(CGenericCCo cco)
         {
-            RaldaNo.EConnectionState state = RaldaNo.EConnectionState.STATE_INVALID;
+            RaldaNo.EConnectionState state = RaldaNo.EConnectionState.none;
             int index = -1;
             index = GetIndexOfActiveConnection(cco);
             if (index > -1)
@@ -304,12 +304,12 @@ namespace Telvirex.TWS.GenericClass
                     {
                         if (cco.m_Connections[i] != null)
                         {
-                            if (cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.STATE_HELD)
+                            if (cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.held)
                             {
                                 index = i;
                                 break;
                             }
-                            else if (cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.STATE_CONNECTED)
+                            else if (cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.established)
                             {
                                 tentativeIndex = i;
                                 possibleHeldsCount++;
@@ -319,7 +319,7 @@ namespace Telvirex.TWS.GenericClass
                         // CONNECTED leg, so it also turns false on the CONNECTED leg itself; the
                         // fallback therefore applies only when no slot is checked... keep: any
                         // non-ONHOLD slot, including the connected one, clears it.
-                        ced2StateIsCED2Only &= possibleHeldsCount > 0 && cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.STATE_ONHOLD;
+                        ced2StateIsCED2Only &= possibleHeldsCount > 0 && cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.onhold;
                     }
                     if (ced2StateIsCED2Only && tentativeIndex != -1 && index == -1)
                     {
@@ -344,13 +344,13 @@ namespace Telvirex.TWS.GenericClass
                 {
                     if (cco.m_Connections[i] != null)
                     {
-                        if (cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.STATE_HELD || cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.STATE_CONNECTED)
+                        if (cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.held || cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.established)
                         {
                             possibleHeldsCount++;
                         }
                         else
                         {
-                            result &= cco.m_Connections[i] != null && cco.m_Connections.Length > 1 && cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.STATE_ONHOLD;
+                            result &= cco.m_Connections[i] != null && cco.m_Connections.Length > 1 && cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.onhold;
                         }
                     }
                     else
@@ -385,15 +385,15 @@ namespace Telvirex.TWS.GenericClass
                             {
                                 if (normCallEvent.genericCallEvent[i].m_Connections[j].genericCalledUser != null && !string.IsNullOrEmpty(normCallEvent.genericCallEvent[i].m_Connections[j].genericCalledUser.m_publicUserNumber))
                                 {
-                                    normCallEvent.genericCallEvent[i].m_Connections[j].genericCalledUser.m_publicUserNumber = TWS_Context.CContext.Controllers.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCallEvent.genericCallEvent[i].m_Connections[j].genericCalledUser.m_publicUserNumber);
+                                    normCallEvent.genericCallEvent[i].m_Connections[j].genericCalledUser.m_publicUserNumber = CGenericContext.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCallEvent.genericCallEvent[i].m_Connections[j].genericCalledUser.m_publicUserNumber);
                                 }
                                 if (normCallEvent.genericCallEvent[i].m_Connections[j].genericForwardedUser != null && !string.IsNullOrEmpty(normCallEvent.genericCallEvent[i].m_Connections[j].genericForwardedUser.m_publicUserNumber))
                                 {
-                                    normCallEvent.genericCallEvent[i].m_Connections[j].genericForwardedUser.m_publicUserNumber = TWS_Context.CContext.Controllers.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCallEvent.genericCallEvent[i].m_Connections[j].genericForwardedUser.m_publicUserNumber);
+                                    normCallEvent.genericCallEvent[i].m_Connections[j].genericForwardedUser.m_publicUserNumber = CGenericContext.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCallEvent.genericCallEvent[i].m_Connections[j].genericForwardedUser.m_publicUserNumber);
                                 }
                                 if (normCallEvent.genericCallEvent[i].m_Connections[j].genericLastRedirectedUser != null && !string.IsNullOrEmpty(normCallEvent.genericCallEvent[i].m_Connections[j].genericLastRedirectedUser.m_publicUserNumber))
                                 {
-                                    normCallEvent.genericCallEvent[i].m_Connections[j].genericLastRedirectedUser.m_publicUserNumber = TWS_Context.CContext.Controllers.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCallEvent.genericCallEvent[i].m_Connections[j].genericLastRedirectedUser.m_publicUserNumber);
+                                    normCallEvent.genericCallEvent[i].m_Connections[j].genericLastRedirectedUser.m_publicUserNumber = CGenericContext.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCallEvent.genericCallEvent[i].m_Connections[j].genericLastRedirectedUser.m_publicUserNumber);
                                 }
                                 if (normCallEvent.genericCallEvent[i].m_Connections[j].m_Users != null && normCallEvent.genericCallEvent[i].m_Connections[j].m_Users.Length > 0)
                                 {
@@ -401,7 +401,7 @@ namespace Telvirex.TWS.GenericClass
                                     {
                                         if (normCallEvent.genericCallEvent[i].m_Connections[j].m_Users[l] != null && !string.IsNullOrEmpty(normCallEvent.genericCallEvent[i].m_Connections[j].m_Users[l].m_publicUserNumber))
                                         {
-                                            normCallEvent.genericCallEvent[i].m_Connections[j].m_Users[l].m_publicUserNumber = TWS_Context.CContext.Controllers.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCallEvent.genericCallEvent[i].m_Connections[j].m_Users[l].m_publicUserNumber);
+                                            normCallEvent.genericCallEvent[i].m_Connections[j].m_Users[l].m_publicUserNumber = CGenericContext.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCallEvent.genericCallEvent[i].m_Connections[j].m_Users[l].m_publicUserNumber);
                                         }
                                     }
                                 }
@@ -428,15 +428,15 @@ namespace Telvirex.TWS.GenericClass
                     {
                         if (normCco.m_Connections[i].genericCalledUser != null && !string.IsNullOrEmpty(normCco.m_Connections[i].genericCalledUser.m_publicUserNumber))
                         {
-                            normCco.m_Connections[i].genericCalledUser.m_publicUserNumber = TWS_Context.CContext.Controllers.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCco.m_Connections[i].genericCalledUser.m_publicUserNumber);
+                            normCco.m_Connections[i].genericCalledUser.m_publicUserNumber = CGenericContext.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCco.m_Connections[i].genericCalledUser.m_publicUserNumber);
                         }
                         if (normCco.m_Connections[i].genericForwardedUser != null && !string.IsNullOrEmpty(normCco.m_Connections[i].genericForwardedUser.m_publicUserNumber))
                         {
-                            normCco.m_Connections[i].genericForwardedUser.m_publicUserNumber = TWS_Context.CContext.Controllers.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCco.m_Connections[i].genericForwardedUser.m_publicUserNumber);
+                            normCco.m_Connections[i].genericForwardedUser.m_publicUserNumber = CGenericContext.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCco.m_Connections[i].genericForwardedUser.m_publicUserNumber);
                         }
                         if (normCco.m_Connections[i].genericLastRedirectedUser != null && !string.IsNullOrEmpty(normCco.m_Connections[i].genericLastRedirectedUser.m_publicUserNumber))
                         {
-                            normCco.m_Connections[i].genericLastRedirectedUser.m_publicUserNumber = TWS_Context.CContext.Controllers.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCco.m_Connections[i].genericLastRedirectedUser.m_publicUserNumber);
+                            normCco.m_Connections[i].genericLastRedirectedUser.m_publicUserNumber = CGenericContext.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCco.m_Connections[i].genericLastRedirectedUser.m_publicUserNumber);
                         }
                         if (normCco.m_Connections[i].m_Users != null && normCco.m_Connections[i].m_Users.Length > 0)
                         {
@@ -444,7 +444,7 @@ namespace Telvirex.TWS.GenericClass
                             {
                                 if (normCco.m_Connections[i].m_Users[j] != null && !string.IsNullOrEmpty(normCco.m_Connections[i].m_Users[j].m_publicUserNumber))
                                 {
-                                    normCco.m_Connections[i].m_Users[j].m_publicUserNumber = TWS_Context.CContext.Controllers.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCco.m_Connections[i].m_Users[j].m_publicUserNumber);
+                                    normCco.m_Connections[i].m_Users[j].m_publicUserNumber = CGenericContext.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, normCco.m_Connections[i].m_Users[j].m_publicUserNumber);
                                 }
                             }
                         }

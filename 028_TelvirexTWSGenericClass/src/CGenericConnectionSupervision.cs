@@ -46,11 +46,11 @@ namespace Telvirex.TWS.GenericClass
         {
             m_connectionId = genericConnection.m_connectionId;
             // Outgoing alerting is reported as connected, matching GetConnState.
-            m_currentState = (genericConnection.m_connectionDirection == RaldaNo.EConnectionDirection.DIRECTION_OUT && genericConnection.m_currentState == RaldaNo.EConnectionState.STATE_ONALERT) ? RaldaNo.EConnectionState.STATE_CONNECTED : genericConnection.m_currentState;   //TEP-963
+            m_currentState = (genericConnection.m_connectionDirection == RaldaNo.EConnectionDirection.outgoing && genericConnection.m_currentState == RaldaNo.EConnectionState.delivered) ? RaldaNo.EConnectionState.established : genericConnection.m_currentState;   //TEP-963
             m_currentReason = genericConnection.m_currentReason;
             m_deviceNumber = genericConnection.m_deviceNumber;
             // Always reported as internal, whatever the source connection's device.
-            m_deviceType = RaldaNo.EDirectoryPhoneType.DIRECTORY_INTERNAL;
+            m_deviceType = RaldaNo.EDirectoryPhoneType.INTERNAL;
 
             if (genericConnection.m_Users != null && genericConnection.m_Users.Length > 0)
             {
@@ -101,9 +101,9 @@ namespace Telvirex.TWS.GenericClass
 
             // Going on hold clears the alerting and connected keys so a later return to either
             // state is reported at once rather than filtered.
-            if (m_currentState == RaldaNo.EConnectionState.STATE_ONHOLD) {
-                Cache.Remove(cacheId.Replace(RaldaNo.EConnectionState.STATE_ONHOLD.ToString(), RaldaNo.EConnectionState.STATE_ONALERT.ToString()));
-                Cache.Remove(cacheId.Replace(RaldaNo.EConnectionState.STATE_ONHOLD.ToString(), RaldaNo.EConnectionState.STATE_CONNECTED.ToString()));
+            if (m_currentState == RaldaNo.EConnectionState.onhold) {
+                Cache.Remove(cacheId.Replace(RaldaNo.EConnectionState.onhold.ToString(), RaldaNo.EConnectionState.delivered.ToString()));
+                Cache.Remove(cacheId.Replace(RaldaNo.EConnectionState.onhold.ToString(), RaldaNo.EConnectionState.established.ToString()));
             }
 
             // Contains then Add is not atomic; two concurrent callers can both see a miss and both

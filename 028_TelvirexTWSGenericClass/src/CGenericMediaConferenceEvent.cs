@@ -92,8 +92,8 @@ namespace Telvirex.TWS.GenericClass
         public CGenericMediaConferenceEvent()
         {
             this.mediaDeviceEvent = null;
-            this.deviceState = ECCoState.PS_IDLE;
-            this.connectionState = EConnectionState.CS_NONE;
+            this.deviceState = ECCoState.free;
+            this.connectionState = EConnectionState.none;
             this.isTheActiveTalker = false;
             this.isInConference = false;
             this.contact = String.Empty;
@@ -111,10 +111,10 @@ namespace Telvirex.TWS.GenericClass
         {
             if (cco != null)
             {
-                // The wrapped event is always created with type T_DEVICE, so the CONFERENCE_EVENT
+                // The wrapped event is always created with type callEvent, so the conferenceEvent
                 // test below cannot match here and isTheActiveTalker always ends up false on this
                 // path.
-                this.mediaDeviceEvent = new CGenericMediaDeviceEvent(true, EGenericMediaDeviceEventType.T_DEVICE, cco);
+                this.mediaDeviceEvent = new CGenericMediaDeviceEvent(true, EGenericMediaDeviceEventType.callEvent, cco);
 
                 if (this.mediaDeviceEvent._cco != null)
                 {
@@ -122,7 +122,7 @@ namespace Telvirex.TWS.GenericClass
                     this.deviceState = genericCCo.m_ccoState;
 
                     // Only the first connection is read. A null or empty array leaves
-                    // connectionState at its default enum value, not CS_NONE.
+                    // connectionState at its default enum value, not none.
                     if (genericCCo.m_Connections != null && genericCCo.m_Connections.Length > 0 && genericCCo.m_Connections[0] != null)
                     {
                         this.connectionState = genericCCo.m_Connections[0].m_currentState;
@@ -141,11 +141,11 @@ namespace Telvirex.TWS.GenericClass
                 {
                     // Cannot be reached while cco is non-null, since the device event stores the
                     // same cco it was given.
-                    this.deviceState = ECCoState.PS_None;
-                    this.connectionState = EConnectionState.CS_NONE;
+                    this.deviceState = ECCoState.undef;
+                    this.connectionState = EConnectionState.none;
                 }
 
-                if (this.mediaDeviceEvent._eventType == EGenericMediaDeviceEventType.CONFERENCE_EVENT && this.mediaDeviceEvent._confEvent == EGenericConferenceEvent.E_CONFERENCE_M_SILENCE_FRIENDLY_MONITOR)
+                if (this.mediaDeviceEvent._eventType == EGenericMediaDeviceEventType.conferenceEvent && this.mediaDeviceEvent._confEvent == EGenericConferenceEvent.conferenceActiveTalker)
                 {
                     this.isTheActiveTalker = true;
                 }
@@ -156,8 +156,8 @@ namespace Telvirex.TWS.GenericClass
             }
             else
             {
-                this.deviceState = ECCoState.PS_IDLE;
-                this.connectionState = EConnectionState.CS_NONE;
+                this.deviceState = ECCoState.free;
+                this.connectionState = EConnectionState.none;
                 this.isTheActiveTalker = false;
             }
 
@@ -196,20 +196,20 @@ namespace Telvirex.TWS.GenericClass
             }
             else
             {
-                this.deviceState = ECCoState.PS_IDLE;
-                this.connectionState = EConnectionState.CS_NONE;
+                this.deviceState = ECCoState.free;
+                this.connectionState = EConnectionState.none;
             }
 
             // The outcome depends on the conference event kind. Silence-friendly-monitor sets only
             // the talker flag and leaves isInConference at false. M_ADD sets isInConference to
             // true. Any other conference event forces it to false.
-            if (this.mediaDeviceEvent != null && this.mediaDeviceEvent._eventType == EGenericMediaDeviceEventType.CONFERENCE_EVENT)
+            if (this.mediaDeviceEvent != null && this.mediaDeviceEvent._eventType == EGenericMediaDeviceEventType.conferenceEvent)
             {
-                if (this.mediaDeviceEvent._confEvent == EGenericConferenceEvent.E_CONFERENCE_M_SILENCE_FRIENDLY_MONITOR)
+                if (this.mediaDeviceEvent._confEvent == EGenericConferenceEvent.conferenceActiveTalker)
                 {
                     this.isTheActiveTalker = true;
                 }
-                else if (this.mediaDeviceEvent._confEvent == EGenericConferenceEvent.E_CONFERENCE_M_ADD)
+                else if (this.mediaDeviceEvent._confEvent == EGenericConferenceEvent.confereeAdded)
                 {
                     this.isInConference = true;
                 }

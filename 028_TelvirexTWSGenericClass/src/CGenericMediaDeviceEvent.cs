@@ -171,7 +171,7 @@ namespace Telvirex.TWS.GenericClass
 
             switch (this._eventType)
             {
-                case EGenericMediaDeviceEventType.DTMF_Event:
+                case EGenericMediaDeviceEventType.dtmfEvent:
                     this._dtmfEvent = pdtmfEvent;
                     break;
             }
@@ -194,7 +194,7 @@ namespace Telvirex.TWS.GenericClass
                 this._deviceState = genericCCo.m_ccoState;
 
                 // With no usable first connection, _connectionState keeps its default enum value
-                // instead of CS_NONE.
+                // instead of none.
                 if (genericCCo.m_Connections != null && genericCCo.m_Connections.Length > 0 && genericCCo.m_Connections[0] != null)
                 {
                     this._connectionState = genericCCo.m_Connections[0].m_currentState;
@@ -202,8 +202,8 @@ namespace Telvirex.TWS.GenericClass
             }
             else
             {
-                this._deviceState = ECCoState.PS_IDLE;
-                this._connectionState = EConnectionState.CS_NONE;
+                this._deviceState = ECCoState.free;
+                this._connectionState = EConnectionState.none;
             }
         }
 
@@ -214,7 +214,7 @@ namespace Telvirex.TWS.GenericClass
         {
             _numberOfFreeChannels = 0;
             this._success = true;
-            this._eventType = EGenericMediaDeviceEventType.VOICE_EVENT;
+            this._eventType = EGenericMediaDeviceEventType.voiceEvent;
             this._voiceEvent = pvoiceEvent;
             this._fileName = pfileName;
         }
@@ -231,14 +231,14 @@ namespace Telvirex.TWS.GenericClass
             this._numberOfReservedChannels = numberOfChannelReserved;
             this._numberOfAllChannels = numberOfAllChannel;
             this._success = true;
-            this._eventType = EGenericMediaDeviceEventType.PORT_USAGE;
+            this._eventType = EGenericMediaDeviceEventType.countEvent;
         }
 
         public CGenericMediaDeviceEvent(EGenericConferenceEvent pconfEvent, string conferenceId, bool isConferenceIdPrivate = false)
         {
             _numberOfFreeChannels = 0;
             this._success = true;
-            this._eventType = EGenericMediaDeviceEventType.CONFERENCE_EVENT;
+            this._eventType = EGenericMediaDeviceEventType.conferenceEvent;
             this._confEvent = pconfEvent;
             this._conferenceId = conferenceId;
             this._isConferencePrivate = isConferenceIdPrivate;
@@ -252,8 +252,8 @@ namespace Telvirex.TWS.GenericClass
         {
             _numberOfFreeChannels = 0;
             this._success = false;
-            this._eventType = EGenericMediaDeviceEventType.NONE;
-            this._voiceEvent = EGenericVoiceEvent.NONE;
+            this._eventType = EGenericMediaDeviceEventType.nil;
+            this._voiceEvent = EGenericVoiceEvent.nil;
         }
 
     }

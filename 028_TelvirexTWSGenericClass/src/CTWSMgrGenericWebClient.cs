@@ -86,16 +86,16 @@ namespace Telvirex.TWS.GenericClass
             // Names not in the list below leave m_ClientType at its default enum value.
             m_App = szApp;
 			m_New = true;
-			if(m_App == "TWS-CAL"){m_ClientType = EClientType.E_TCAL;}
-			else if(m_App == "TWS-ALT"){m_ClientType = EClientType.E_TALT;}
-			else if(m_App == "TWS-REC"){m_ClientType = EClientType.E_TREC;}
-			else if(m_App == "TWS-PHS"){m_ClientType = EClientType.E_TSAPI;}
-			else if(m_App == "TWS-TLK"){m_ClientType = EClientType.E_TSAPIOCX;}
-			else if(m_App == "TWS-PHP"){m_ClientType = EClientType.E_TAPI;}
-            else if (m_App == "TWS-PHQ"){ m_ClientType = EClientType.E_TAPIENTERPRISE; }
-            else if (m_App == "TWS-PHV"){ m_ClientType = EClientType.E_TAPITHIN;}
-			else if(m_App == "TWS-SIP"){m_ClientType = EClientType.E_TSIP;}
-			else if(m_App == "TWS-MSR"){m_ClientType = EClientType.E_TWSMANAGER;}
+			if(m_App == "TWS-CAL"){m_ClientType = EClientType.caller;}
+			else if(m_App == "TWS-ALT"){m_ClientType = EClientType.alerter;}
+			else if(m_App == "TWS-REC"){m_ClientType = EClientType.recorder;}
+			else if(m_App == "TWS-PHS"){m_ClientType = EClientType.supervisor;}
+			else if(m_App == "TWS-TLK"){m_ClientType = EClientType.toolkit;}
+			else if(m_App == "TWS-PHP"){m_ClientType = EClientType.phone;}
+            else if (m_App == "TWS-PHQ"){ m_ClientType = EClientType.phonequeue; }
+            else if (m_App == "TWS-PHV"){ m_ClientType = EClientType.voicephone;}
+			else if(m_App == "TWS-SIP"){m_ClientType = EClientType.sip;}
+			else if(m_App == "TWS-MSR"){m_ClientType = EClientType.msr;}
 			m_IPKey = m_App + ":"+ szIP + ":" + iPort.ToString();
 			// IPAddress.Parse throws on a null or malformed address, so the client is never built.
 			m_IP = IPAddress.Parse(szIP);
@@ -119,16 +119,16 @@ namespace Telvirex.TWS.GenericClass
             m_App = szApp;
             m_Device =  szDevice;
             m_New = true;
-            if (m_App == "TWS-CAL") { m_ClientType = EClientType.E_TCAL; }
-            else if (m_App == "TWS-ALT") { m_ClientType = EClientType.E_TALT; }
-            else if (m_App == "TWS-REC") { m_ClientType = EClientType.E_TREC; }
-            else if (m_App == "TWS-PHS") { m_ClientType = EClientType.E_TSAPI; }
-            else if (m_App == "TWS-TLK") { m_ClientType = EClientType.E_TSAPIOCX; }
-            else if (m_App == "TWS-PHP") { m_ClientType = EClientType.E_TAPI; }
-            else if (m_App == "TWS-PHQ") { m_ClientType = EClientType.E_TAPIENTERPRISE; }
-            else if (m_App == "TWS-PHV") { m_ClientType = EClientType.E_TAPITHIN; }
-            else if (m_App == "TWS-SIP") { m_ClientType = EClientType.E_TSIP; }
-            else if (m_App == "TWS-MSR") { m_ClientType = EClientType.E_TWSMANAGER; }
+            if (m_App == "TWS-CAL") { m_ClientType = EClientType.caller; }
+            else if (m_App == "TWS-ALT") { m_ClientType = EClientType.alerter; }
+            else if (m_App == "TWS-REC") { m_ClientType = EClientType.recorder; }
+            else if (m_App == "TWS-PHS") { m_ClientType = EClientType.supervisor; }
+            else if (m_App == "TWS-TLK") { m_ClientType = EClientType.toolkit; }
+            else if (m_App == "TWS-PHP") { m_ClientType = EClientType.phone; }
+            else if (m_App == "TWS-PHQ") { m_ClientType = EClientType.phonequeue; }
+            else if (m_App == "TWS-PHV") { m_ClientType = EClientType.voicephone; }
+            else if (m_App == "TWS-SIP") { m_ClientType = EClientType.sip; }
+            else if (m_App == "TWS-MSR") { m_ClientType = EClientType.msr; }
             m_IPKey = m_App + ":" + szIP + ":" + iPort.ToString();
             m_IP = IPAddress.Parse(szIP);
             m_Port = iPort;
@@ -159,16 +159,16 @@ namespace Telvirex.TWS.GenericClass
             m_App= szApp;
             m_Device = szDevice;
             m_New = true;
-            if (m_App == "TWS-CAL") { m_ClientType = EClientType.E_TCAL; }
-            else if (m_App == "TWS-ALT") { m_ClientType = EClientType.E_TALT; }
-            else if (m_App == "TWS-REC") { m_ClientType = EClientType.E_TREC; }
-            else if (m_App == "TWS-PHS") { m_ClientType = EClientType.E_TSAPI; }
-            else if (m_App == "TWS-TLK") { m_ClientType = EClientType.E_TSAPIOCX; }
-            else if (m_App == "TWS-PHP") { m_ClientType = EClientType.E_TAPI; }
-            else if (m_App == "TWS-PHQ") { m_ClientType = EClientType.E_TAPIENTERPRISE; }
-            else if (m_App == "TWS-PHV") { m_ClientType = EClientType.E_TAPITHIN; }
-            else if (m_App == "TWS-SIP") { m_ClientType = EClientType.E_TSIP; }
-            else if (m_App == "TWS-MSR") { m_ClientType = EClientType.E_TWSMANAGER; }
+            if (m_App == "TWS-CAL") { m_ClientType = EClientType.caller; }
+            else if (m_App == "TWS-ALT") { m_ClientType = EClientType.alerter; }
+            else if (m_App == "TWS-REC") { m_ClientType = EClientType.recorder; }
+            else if (m_App == "TWS-PHS") { m_ClientType = EClientType.supervisor; }
+            else if (m_App == "TWS-TLK") { m_ClientType = EClientType.toolkit; }
+            else if (m_App == "TWS-PHP") { m_ClientType = EClientType.phone; }
+            else if (m_App == "TWS-PHQ") { m_ClientType = EClientType.phonequeue; }
+            else if (m_App == "TWS-PHV") { m_ClientType = EClientType.voicephone; }
+            else if (m_App == "TWS-SIP") { m_ClientType = EClientType.sip; }
+            else if (m_App == "TWS-MSR") { m_ClientType = EClientType.msr; }
             m_IPKey = m_App + ":" + szIP + ":" + iPort.ToString();
             m_Port = iPort;
             m_AlertType = iAlertType;

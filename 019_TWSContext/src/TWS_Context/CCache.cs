@@ -178,7 +178,7 @@ namespace TWS_Context
     {
         public CCompanyCache()
         {
-            subscribeToUpdate(EUpdateWhat.companies, EUpdateWhat.Users);
+            subscribeToUpdate(EUpdateWhat.Company, EUpdateWhat.User_UPDATE);
         }
 
 
@@ -195,7 +195,7 @@ namespace TWS_Context
     {
         public CCompanyDomainCache()
         {
-            subscribeToUpdate(EUpdateWhat.domains, EUpdateWhat.domaines, EUpdateWhat.companies, EUpdateWhat.Users);
+            subscribeToUpdate(EUpdateWhat.Domain, EUpdateWhat.Domains, EUpdateWhat.Company, EUpdateWhat.User_UPDATE);
         }
 
 
@@ -214,7 +214,7 @@ namespace TWS_Context
     {
         public CDirectoryCache()
         {
-            subscribeToUpdate(EUpdateWhat.LDAP, EUpdateWhat.Directories);
+            subscribeToUpdate(EUpdateWhat.DirectoryUpdate, EUpdateWhat.DirectoryDelete);
         }
 
 
@@ -231,7 +231,7 @@ namespace TWS_Context
     {
         public CDomainCache()
         {
-            subscribeToUpdate(EUpdateWhat.domains, EUpdateWhat.domaines);
+            subscribeToUpdate(EUpdateWhat.Domain, EUpdateWhat.Domains);
         }
 
 

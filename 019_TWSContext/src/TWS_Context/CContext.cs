@@ -3,6 +3,7 @@ using System.IO;
 using RaldaNo;
 using TWS_Database;
 using TWS_Interfaces;
+using Telvirex.TWS.GenericClass;
 
 
 namespace TWS_Context
@@ -22,6 +23,15 @@ namespace TWS_Context
         private static string _dataURL = null;
         private static ETwsVariant? _variant = null;
         private static string _version = null;
+
+
+        static CContext()
+        {
+            // The generic classes can't reference this assembly: they reach the context through these.
+            CGenericContext.GetDatabase = () => Database;
+            CGenericContext.GetDialingPlan = () => Controllers.DialingPlan;
+            CGenericContext.GetContacts = () => Controllers.Contacts;
+        }
 
 
         public static IFactory Factory

@@ -5,7 +5,7 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using RaldaNo;
-using TWS_GenericClass;
+using Telvirex.TWS.GenericClass;
 using DaldaTor;
 
 namespace TWS_Context
