@@ -14,6 +14,9 @@ namespace Unigone.Asn1RT.Type
 		public Asn1ObjectIdentifierType(int[] val) { SetValue(val); }
 
 		public int[] IntArrayValue { get { return _value; } }
+
+		/// <summary>Sets the value from its encoded content octets.</summary>
+		public void SetValue(byte[] encoded) { __setBerContent(encoded); }
 		public void SetValue(int[] val)
 		{
 			if (val == null) throw new Asn1ValueException("No OBJECT IDENTIFIER value");

@@ -93,6 +93,7 @@ namespace Unigone.Asn1RT.Type
 	public abstract class Asn1TimeType : Asn1StringType
 	{
 		protected Asn1TimeType() {}
+		protected Asn1TimeType(string val) : base(val) {}
 		protected Asn1TimeType(DateTime val) { SetValue(val); }
 
 		internal abstract string __format { get; }
@@ -120,6 +121,7 @@ namespace Unigone.Asn1RT.Type
 	public class Asn1UTCTimeType : Asn1TimeType
 	{
 		public Asn1UTCTimeType() {}
+		public Asn1UTCTimeType(string val) : base(val) {}
 		public Asn1UTCTimeType(DateTime val) : base(val) {}
 		public override string TypeName { get { return "UTCTime"; } }
 		internal override int __universalTag { get { return 23; } }
@@ -131,6 +133,7 @@ namespace Unigone.Asn1RT.Type
 	public class Asn1GeneralizedTimeType : Asn1TimeType
 	{
 		public Asn1GeneralizedTimeType() {}
+		public Asn1GeneralizedTimeType(string val) : base(val) {}
 		public Asn1GeneralizedTimeType(DateTime val) : base(val) {}
 		public override string TypeName { get { return "GeneralizedTime"; } }
 		internal override int __universalTag { get { return 24; } }
