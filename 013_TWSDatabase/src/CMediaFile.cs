@@ -20,6 +20,7 @@ namespace TWS_Database
         private DateTime _dateEnd;
         private DateTime _dateStart;
         private string _directory;
+        private string _directoryTemp;
         /// <summary>
         /// Duration and Size are 64-bit so large values do not overflow. This class never checks
         /// their unit or sign.
@@ -89,6 +90,16 @@ namespace TWS_Database
             {
                 _directory = value;
                 RaisePropertyChanged("Directory");
+            }
+        }
+
+        public string DirectoryTemp
+        {
+            get { return _directoryTemp; }
+            set
+            {
+                _directoryTemp = value;
+                RaisePropertyChanged("DirectoryTemp");
             }
         }
 

@@ -158,7 +158,9 @@ namespace TWS_Database
             for (int i = 0; i < values.Length && result.Ok; i += limit)
             {
                 BsonArray part = new BsonArray(values.Skip(i).Take(limit));
+                long removed = result.AffectedDocuments;
                 result = write<T>(c => c.Remove(Query.In(propertyName, part)), false);
+                result.AffectedDocuments += removed;
             }
             return result;
         }
@@ -321,6 +323,7 @@ namespace TWS_Database
             try
             {
                 SafeModeResult written = operation(getCollection<T>());
+                result.AffectedDocuments = written.DocumentsAffected;
                 if (!written.Ok)
                     result.ErrorMessage = written.ErrorMessage;
                 else if (oneRecord && written.DocumentsAffected == 0)

@@ -16,6 +16,12 @@ namespace TWS_Database
         [DataMember]
         public string InfoMessage { get; set; }
 
+        /// <summary>
+        /// Number of records a database write changed.
+        /// </summary>
+        [DataMember]
+        public long AffectedDocuments { get; set; }
+
         public bool Ok
         {
             get { return string.IsNullOrEmpty(ErrorMessage); }
