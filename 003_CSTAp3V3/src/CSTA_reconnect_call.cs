@@ -5,7 +5,6 @@ using Unigone.Asn1RT.IO;
 namespace CSTAp3V3 {
 	using CSTAp3V3.CSTA_call_connection_identifiers;
 	using CSTAp3V3.CSTA_extension_types;
-	using CSTAp3V3.Remote_operations_APDUs;
 	using CSTAp3V3.Remote_Operations_Information_Objects;
 	
 	namespace CSTA_reconnect_call {

@@ -1,29 +1,15 @@
 using System;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT;
-using CSTAp3V3.Global_definitions;
-using CSTAp3V3.CSTA_common_definitions;
 using CSTAp3V3.CSTA_connection_states;
-using CSTAp3V3.Supplementary_services;
-using CSTAp3V3.Switching_function;
 using CSTAp3V3.CSTA_call_control;
-using CSTAp3V3.Hardware_Monitoring_services;
-using CSTAp3V3.Physical_device_feature;
-using CSTAp3V3.Physical_device_services;
-using CSTAp3V3.CSTA_device_monitoring;
 using CSTAp3V3.CSTA_call_connection_identifiers;
 using CSTAp3V3.CSTA_device_identifiers;
 using CSTAp3V3.CSTA_device_feature_types;
-using CSTAp3V3.CSTA_domain_models;
-using CSTAp3V3.CSTA_event_reports;
 using CSTAp3V3.CSTA_event_causes;
 using CSTAp3V3.CSTA_media_services;
-using CSTAp3V3.CSTA_for_routing;
-using CSTAp3V3.CSTA_service_errors;
 using CSTAp3V3.CSTA_extension_types;
-using CSTAp3V3.CSTA_session_management;
-using CSTAp3V3.CSTA_re_admin_services;
-using CSTAp3V3.CSTA_media;namespace CSTAp3V3.CSTA_failed_event
+namespace CSTAp3V3.CSTA_failed_event
 {
 	[System.Serializable]
 	public class FailedEvent : Asn1SequenceType

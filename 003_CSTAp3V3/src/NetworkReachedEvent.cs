@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exception;
 namespace  CSTAp3V3
 {
   namespace CSTA_network_reached_event

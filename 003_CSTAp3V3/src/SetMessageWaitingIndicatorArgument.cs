@@ -21,16 +21,16 @@ namespace CSTAp3V3
 				// switch in __instantiateTypeByIndex.
 				__initializeComponents (4);
 				// Universal 16 is SEQUENCE, the outer tag of device.
-				__setComponentTag(0, 16, (int)TagTypes.Universal);
+				__setComponentTag(0, 16, (int)1);
 				// Universal 1 is BOOLEAN, matching the bool exposed by MessageWaitingOn.
-				__setComponentTag(1, 1, (int)TagTypes.Universal);
+				__setComponentTag(1, 1, (int)1);
 				// deviceForMessage is optional and shares tag 16 with device; its position after
 				// the boolean is what tells the two apart when decoding.
 				__setComponentIsOptional(2);
-				__setComponentTag(2, 16, (int)TagTypes.Universal);
+				__setComponentTag(2, 16, (int)1);
 				// extensions is optional too; device and messageWaitingOn must always be present.
 				__setComponentIsOptional(3);
-				__setComponentTag(3, 30, (int)TagTypes.Application);
+				__setComponentTag(3, 30, (int)2);
 			}
 
 

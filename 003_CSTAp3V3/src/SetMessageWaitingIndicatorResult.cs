@@ -19,9 +19,9 @@ namespace CSTAp3V3
 				// Two alternatives, one chosen per value and identified by its tag.
 				__initializeComponents (2);
 				// Application 30 marks extensions, matching the extensions tag in the argument.
-				__setComponentTag(0, 30, (int)TagTypes.Application);
+				__setComponentTag(0, 30, (int)2);
 				// Universal 5 is NULL; noData carries only its tag.
-				__setComponentTag(1, 5, (int)TagTypes.Universal);
+				__setComponentTag(1, 5, (int)1);
 			}
 
 

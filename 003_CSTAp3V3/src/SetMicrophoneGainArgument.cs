@@ -22,17 +22,17 @@ namespace CSTAp3V3
 				// __instantiateTypeByIndex below, so reordering here must be mirrored there.
 				__initializeComponents (4);
 				// Universal 16 is SEQUENCE, the outer tag of the device identifier.
-				__setComponentTag(0, 16, (int)TagTypes.Universal);
+				__setComponentTag(0, 16, (int)1);
 				// Universal 4 is OCTET STRING, matching the byte array exposed by
 				// AuditoryApparatus.
-				__setComponentTag(1, 4, (int)TagTypes.Universal);
+				__setComponentTag(1, 4, (int)1);
 				// No tag of its own, so microphoneGain is recognised by the tags of its own type
 				// when decoding.
-				__setComponentTag(2, -1, (int) TagTypes.NoTag);
+				__setComponentTag(2, -1, (int) -1);
 				// Only extensions is optional; device, auditoryApparatus and microphoneGain must
 				// all be present to encode.
 				__setComponentIsOptional(3);
-				__setComponentTag(3, 30, (int)TagTypes.Application);
+				__setComponentTag(3, 30, (int)2);
 			}
 
 

@@ -21,9 +21,9 @@ namespace CSTAp3V3
 				__initializeComponents (2);
 				// Application 30 marks the extensions alternative, the same tag used for
 				// extensions in the argument.
-				__setComponentTag(0, 30, (int)TagTypes.Application);
+				__setComponentTag(0, 30, (int)2);
 				// Universal 5 is NULL, so noData carries no content beyond its tag.
-				__setComponentTag(1, 5, (int)TagTypes.Universal);
+				__setComponentTag(1, 5, (int)1);
 			}
 
 

@@ -599,7 +599,7 @@ namespace CSTAp3V3.ACSE_1
 		{
 			// The whole message is encoded under APPLICATION tag 1. __write and __read below must
 			// use the same class and number.
-			return BerType.APPLICATION;
+			return 2;
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -612,7 +612,7 @@ namespace CSTAp3V3.ACSE_1
 		protected override void __write(Asn1TypeBerWriter writer)
 		{
 			// Writes the sequence under its own APPLICATION 1 tag.
-			__write(writer, 1, BerType.APPLICATION);
+			__write(writer, 1, 2);
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -647,7 +647,7 @@ namespace CSTAp3V3.ACSE_1
 			// contents are then decoded as if untagged, which is why false is passed on.
 			if (isExplicit)
 			{
-				bool primitiveInExplicitEncoding = reader.__decodeTag(this, 1, BerType.APPLICATION);
+				bool primitiveInExplicitEncoding = reader.__decodeTag(this, 1, 2);
 				long explicitLength = reader.__decodeLength(null);
 				base.__read(reader, false, primitiveInExplicitEncoding, explicitLength);
 				// A negative length marks the indefinite form. The end-of-contents marker must
@@ -775,7 +775,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return BerType.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -787,7 +787,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
-				__write(writer, 0, BerType.CONTEXT_SPECIFIC);
+				__write(writer, 0, 4);
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -803,7 +803,7 @@ namespace CSTAp3V3.ACSE_1
 				// itself is then decoded with false, as implicitly tagged.
 				if (isExplicit)
 				{
-					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 0, BerType.CONTEXT_SPECIFIC);
+					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 0, 4);
 					long explicitLength = reader.__decodeLength(null);
 					base.__read(reader, false, primitiveInExplicitEncoding, explicitLength);
 					if (explicitLength < 0)
@@ -844,7 +844,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return BerType.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -859,7 +859,7 @@ namespace CSTAp3V3.ACSE_1
 				// The outer tag goes out first and the base value follows it. Only after that is
 				// the wrapper's length completed from encodedLength, which covers the indefinite
 				// form as well. Reordering these three calls would break the framing.
-				int encodedLength = writer.__encodeTaggedTypeTag(this, 1, BerType.CONTEXT_SPECIFIC, IsIndefiniteLengthForm());
+				int encodedLength = writer.__encodeTaggedTypeTag(this, 1, 4, IsIndefiniteLengthForm());
 				base.__write(writer);
 				writer.__encodeTaggedValueLength(this, IsIndefiniteLengthForm(), encodedLength);
 			}
@@ -878,7 +878,7 @@ namespace CSTAp3V3.ACSE_1
 			{
 				if (isExplicit)
 				{
-					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 1, BerType.CONTEXT_SPECIFIC);
+					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 1, 4);
 					long explicitLength = reader.__decodeLength(null);
 					// true tells the base reader that the inner value still carries its own tag
 					// inside this wrapper.
@@ -919,7 +919,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return BerType.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -933,7 +933,7 @@ namespace CSTAp3V3.ACSE_1
 			{
 				// Context tag 2 wraps the result value explicitly: the tag first, then the value,
 				// then the length is completed.
-				int encodedLength = writer.__encodeTaggedTypeTag(this, 2, BerType.CONTEXT_SPECIFIC, IsIndefiniteLengthForm());
+				int encodedLength = writer.__encodeTaggedTypeTag(this, 2, 4, IsIndefiniteLengthForm());
 				base.__write(writer);
 				writer.__encodeTaggedValueLength(this, IsIndefiniteLengthForm(), encodedLength);
 			}
@@ -953,7 +953,7 @@ namespace CSTAp3V3.ACSE_1
 				{
 					// The explicit wrapper tag is read here. The inner value is then decoded with
 					// its own tag, hence true.
-					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 2, BerType.CONTEXT_SPECIFIC);
+					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 2, 4);
 					long explicitLength = reader.__decodeLength(null);
 					base.__read(reader, true, primitiveInExplicitEncoding, explicitLength);
 					if (explicitLength < 0)
@@ -990,7 +990,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return BerType.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1004,7 +1004,7 @@ namespace CSTAp3V3.ACSE_1
 			{
 				// Context tag 3 wraps the diagnostic explicitly, in the same three-step order as
 				// the other explicit wrappers.
-				int encodedLength = writer.__encodeTaggedTypeTag(this, 3, BerType.CONTEXT_SPECIFIC, IsIndefiniteLengthForm());
+				int encodedLength = writer.__encodeTaggedTypeTag(this, 3, 4, IsIndefiniteLengthForm());
 				base.__write(writer);
 				writer.__encodeTaggedValueLength(this, IsIndefiniteLengthForm(), encodedLength);
 			}
@@ -1022,7 +1022,7 @@ namespace CSTAp3V3.ACSE_1
 			{
 				if (isExplicit)
 				{
-					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 3, BerType.CONTEXT_SPECIFIC);
+					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 3, 4);
 					long explicitLength = reader.__decodeLength(null);
 					base.__read(reader, true, primitiveInExplicitEncoding, explicitLength);
 					if (explicitLength < 0)
@@ -1059,7 +1059,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return BerType.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1072,7 +1072,7 @@ namespace CSTAp3V3.ACSE_1
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
 				// Context tag 4 wraps the responding title explicitly.
-				int encodedLength = writer.__encodeTaggedTypeTag(this, 4, BerType.CONTEXT_SPECIFIC, IsIndefiniteLengthForm());
+				int encodedLength = writer.__encodeTaggedTypeTag(this, 4, 4, IsIndefiniteLengthForm());
 				base.__write(writer);
 				writer.__encodeTaggedValueLength(this, IsIndefiniteLengthForm(), encodedLength);
 			}
@@ -1090,7 +1090,7 @@ namespace CSTAp3V3.ACSE_1
 			{
 				if (isExplicit)
 				{
-					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 4, BerType.CONTEXT_SPECIFIC);
+					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 4, 4);
 					long explicitLength = reader.__decodeLength(null);
 					base.__read(reader, true, primitiveInExplicitEncoding, explicitLength);
 					if (explicitLength < 0)
@@ -1127,7 +1127,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return BerType.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1140,7 +1140,7 @@ namespace CSTAp3V3.ACSE_1
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
 				// Context tag 5 wraps the qualifier explicitly.
-				int encodedLength = writer.__encodeTaggedTypeTag(this, 5, BerType.CONTEXT_SPECIFIC, IsIndefiniteLengthForm());
+				int encodedLength = writer.__encodeTaggedTypeTag(this, 5, 4, IsIndefiniteLengthForm());
 				base.__write(writer);
 				writer.__encodeTaggedValueLength(this, IsIndefiniteLengthForm(), encodedLength);
 			}
@@ -1158,7 +1158,7 @@ namespace CSTAp3V3.ACSE_1
 			{
 				if (isExplicit)
 				{
-					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 5, BerType.CONTEXT_SPECIFIC);
+					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 5, 4);
 					long explicitLength = reader.__decodeLength(null);
 					base.__read(reader, true, primitiveInExplicitEncoding, explicitLength);
 					if (explicitLength < 0)
@@ -1195,7 +1195,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return BerType.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1208,7 +1208,7 @@ namespace CSTAp3V3.ACSE_1
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
 				// Context tag 6 wraps the invocation identifier explicitly.
-				int encodedLength = writer.__encodeTaggedTypeTag(this, 6, BerType.CONTEXT_SPECIFIC, IsIndefiniteLengthForm());
+				int encodedLength = writer.__encodeTaggedTypeTag(this, 6, 4, IsIndefiniteLengthForm());
 				base.__write(writer);
 				writer.__encodeTaggedValueLength(this, IsIndefiniteLengthForm(), encodedLength);
 			}
@@ -1226,7 +1226,7 @@ namespace CSTAp3V3.ACSE_1
 			{
 				if (isExplicit)
 				{
-					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 6, BerType.CONTEXT_SPECIFIC);
+					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 6, 4);
 					long explicitLength = reader.__decodeLength(null);
 					base.__read(reader, true, primitiveInExplicitEncoding, explicitLength);
 					if (explicitLength < 0)
@@ -1263,7 +1263,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return BerType.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1276,7 +1276,7 @@ namespace CSTAp3V3.ACSE_1
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
 				// Context tag 7 wraps the invocation identifier explicitly.
-				int encodedLength = writer.__encodeTaggedTypeTag(this, 7, BerType.CONTEXT_SPECIFIC, IsIndefiniteLengthForm());
+				int encodedLength = writer.__encodeTaggedTypeTag(this, 7, 4, IsIndefiniteLengthForm());
 				base.__write(writer);
 				writer.__encodeTaggedValueLength(this, IsIndefiniteLengthForm(), encodedLength);
 			}
@@ -1294,7 +1294,7 @@ namespace CSTAp3V3.ACSE_1
 			{
 				if (isExplicit)
 				{
-					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 7, BerType.CONTEXT_SPECIFIC);
+					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 7, 4);
 					long explicitLength = reader.__decodeLength(null);
 					base.__read(reader, true, primitiveInExplicitEncoding, explicitLength);
 					if (explicitLength < 0)
@@ -1335,7 +1335,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return BerType.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1347,7 +1347,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, 8, BerType.CONTEXT_SPECIFIC);
+				base.__write(writer, 8, 4);
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1361,7 +1361,7 @@ namespace CSTAp3V3.ACSE_1
 			{
 				if (isExplicit)
 				{
-					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 8, BerType.CONTEXT_SPECIFIC);
+					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 8, 4);
 					long explicitLength = reader.__decodeLength(null);
 					// With implicit tagging no inner tag follows, so false is passed to the base
 					// reader.
@@ -1404,7 +1404,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return BerType.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1416,7 +1416,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, 9, BerType.CONTEXT_SPECIFIC);
+				base.__write(writer, 9, 4);
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1430,7 +1430,7 @@ namespace CSTAp3V3.ACSE_1
 			{
 				if (isExplicit)
 				{
-					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 9, BerType.CONTEXT_SPECIFIC);
+					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 9, 4);
 					long explicitLength = reader.__decodeLength(null);
 					// No inner tag exists under implicit tagging, so false is passed here.
 					base.__read(reader, false, primitiveInExplicitEncoding, explicitLength);
@@ -1472,7 +1472,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return BerType.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1484,7 +1484,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
-				int encodedLength = writer.__encodeTaggedTypeTag(this, 10, BerType.CONTEXT_SPECIFIC, IsIndefiniteLengthForm());
+				int encodedLength = writer.__encodeTaggedTypeTag(this, 10, 4, IsIndefiniteLengthForm());
 				base.__write(writer);
 				writer.__encodeTaggedValueLength(this, IsIndefiniteLengthForm(), encodedLength);
 			}
@@ -1502,7 +1502,7 @@ namespace CSTAp3V3.ACSE_1
 			{
 				if (isExplicit)
 				{
-					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 10, BerType.CONTEXT_SPECIFIC);
+					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 10, 4);
 					long explicitLength = reader.__decodeLength(null);
 					base.__read(reader, true, primitiveInExplicitEncoding, explicitLength);
 					if (explicitLength < 0)
@@ -1542,7 +1542,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return BerType.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1554,7 +1554,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, 11, BerType.CONTEXT_SPECIFIC);
+				base.__write(writer, 11, 4);
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1568,7 +1568,7 @@ namespace CSTAp3V3.ACSE_1
 			{
 				if (isExplicit)
 				{
-					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 11, BerType.CONTEXT_SPECIFIC);
+					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 11, 4);
 					long explicitLength = reader.__decodeLength(null);
 					base.__read(reader, false, primitiveInExplicitEncoding, explicitLength);
 					if (explicitLength < 0)
@@ -1609,7 +1609,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return BerType.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1621,7 +1621,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, 29, BerType.CONTEXT_SPECIFIC);
+				base.__write(writer, 29, 4);
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1635,7 +1635,7 @@ namespace CSTAp3V3.ACSE_1
 			{
 				if (isExplicit)
 				{
-					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 29, BerType.CONTEXT_SPECIFIC);
+					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 29, 4);
 					long explicitLength = reader.__decodeLength(null);
 					base.__read(reader, false, primitiveInExplicitEncoding, explicitLength);
 					if (explicitLength < 0)
@@ -1676,7 +1676,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return BerType.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1688,7 +1688,7 @@ namespace CSTAp3V3.ACSE_1
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, 30, BerType.CONTEXT_SPECIFIC);
+				base.__write(writer, 30, 4);
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1702,7 +1702,7 @@ namespace CSTAp3V3.ACSE_1
 			{
 				if (isExplicit)
 				{
-					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 30, BerType.CONTEXT_SPECIFIC);
+					bool primitiveInExplicitEncoding = reader.__decodeTag(this, 30, 4);
 					long explicitLength = reader.__decodeLength(null);
 					// Under implicit tagging the contents follow directly after the length. A
 					// negative length means the indefinite form and is closed by the end marker

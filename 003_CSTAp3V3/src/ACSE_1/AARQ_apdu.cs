@@ -1,7 +1,6 @@
 namespace CSTAp3V3.ACSE_1 {
   using System;
   using System.ComponentModel;
-  using Unigone.Asn1RT.Except;
   using Unigone.Asn1RT.IO;
   using Unigone.Asn1RT.Type;
   
@@ -81,7 +80,7 @@ namespace CSTAp3V3.ACSE_1 {
       // The defined flag is set before the instance is fetched, so even a read-only call leaves
       // the field marked present. The same holds for every accessor and property getter below.
       this.__setComponentIsDefined(0);
-      return (AARQ_apdu._protocol_version) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(0);
+      return (AARQ_apdu._protocol_version) this.__instantiateTypeByIndex(0);
     }
     
     /// <summary>
@@ -112,7 +111,7 @@ namespace CSTAp3V3.ACSE_1 {
     /// </summary>
     public AARQ_apdu._application_context_name application_context_name() {
       this.__setComponentIsDefined(1);
-      return (AARQ_apdu._application_context_name) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(1);
+      return (AARQ_apdu._application_context_name) this.__instantiateTypeByIndex(1);
     }
     
     /// <summary>
@@ -136,7 +135,7 @@ namespace CSTAp3V3.ACSE_1 {
     /// </summary>
     public AARQ_apdu._called_AP_title called_AP_title() {
       this.__setComponentIsDefined(2);
-      return (AARQ_apdu._called_AP_title) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(2);
+      return (AARQ_apdu._called_AP_title) this.__instantiateTypeByIndex(2);
     }
     
     /// <summary>
@@ -165,7 +164,7 @@ namespace CSTAp3V3.ACSE_1 {
     /// </summary>
     public AARQ_apdu._called_AE_qualifier called_AE_qualifier() {
       this.__setComponentIsDefined(3);
-      return (AARQ_apdu._called_AE_qualifier) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(3);
+      return (AARQ_apdu._called_AE_qualifier) this.__instantiateTypeByIndex(3);
     }
     
     /// <summary>
@@ -191,7 +190,7 @@ namespace CSTAp3V3.ACSE_1 {
     /// </summary>
     public AARQ_apdu._called_AP_invocation_identifier called_AP_invocation_identifier() {
       this.__setComponentIsDefined(4);
-      return (AARQ_apdu._called_AP_invocation_identifier) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(4);
+      return (AARQ_apdu._called_AP_invocation_identifier) this.__instantiateTypeByIndex(4);
     }
     
     /// <summary>
@@ -221,7 +220,7 @@ namespace CSTAp3V3.ACSE_1 {
     /// </summary>
     public AARQ_apdu._called_AE_invocation_identifier called_AE_invocation_identifier() {
       this.__setComponentIsDefined(5);
-      return (AARQ_apdu._called_AE_invocation_identifier) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(5);
+      return (AARQ_apdu._called_AE_invocation_identifier) this.__instantiateTypeByIndex(5);
     }
     
     /// <summary>
@@ -249,7 +248,7 @@ namespace CSTAp3V3.ACSE_1 {
     /// </summary>
     public AARQ_apdu._calling_AP_title calling_AP_title() {
       this.__setComponentIsDefined(6);
-      return (AARQ_apdu._calling_AP_title) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(6);
+      return (AARQ_apdu._calling_AP_title) this.__instantiateTypeByIndex(6);
     }
     
     /// <summary>
@@ -274,7 +273,7 @@ namespace CSTAp3V3.ACSE_1 {
     /// </summary>
     public AARQ_apdu._calling_AE_qualifier calling_AE_qualifier() {
       this.__setComponentIsDefined(7);
-      return (AARQ_apdu._calling_AE_qualifier) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(7);
+      return (AARQ_apdu._calling_AE_qualifier) this.__instantiateTypeByIndex(7);
     }
     
     /// <summary>
@@ -299,7 +298,7 @@ namespace CSTAp3V3.ACSE_1 {
     /// </summary>
     public AARQ_apdu._calling_AP_invocation_identifier calling_AP_invocation_identifier() {
       this.__setComponentIsDefined(8);
-      return (AARQ_apdu._calling_AP_invocation_identifier) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(8);
+      return (AARQ_apdu._calling_AP_invocation_identifier) this.__instantiateTypeByIndex(8);
     }
     
     /// <summary>
@@ -327,7 +326,7 @@ namespace CSTAp3V3.ACSE_1 {
     /// </summary>
     public AARQ_apdu._calling_AE_invocation_identifier calling_AE_invocation_identifier() {
       this.__setComponentIsDefined(9);
-      return (AARQ_apdu._calling_AE_invocation_identifier) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(9);
+      return (AARQ_apdu._calling_AE_invocation_identifier) this.__instantiateTypeByIndex(9);
     }
     
     /// <summary>
@@ -355,7 +354,7 @@ namespace CSTAp3V3.ACSE_1 {
     /// </summary>
     public AARQ_apdu._sender_acse_requirements sender_acse_requirements() {
       this.__setComponentIsDefined(10);
-      return (AARQ_apdu._sender_acse_requirements) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(10);
+      return (AARQ_apdu._sender_acse_requirements) this.__instantiateTypeByIndex(10);
     }
     
     /// <summary>
@@ -380,7 +379,7 @@ namespace CSTAp3V3.ACSE_1 {
     /// </summary>
     public AARQ_apdu._mechanism_name mechanism_name() {
       this.__setComponentIsDefined(11);
-      return (AARQ_apdu._mechanism_name) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(11);
+      return (AARQ_apdu._mechanism_name) this.__instantiateTypeByIndex(11);
     }
     
     /// <summary>
@@ -409,7 +408,7 @@ namespace CSTAp3V3.ACSE_1 {
     /// </summary>
     public AARQ_apdu._calling_authentication_value calling_authentication_value() {
       this.__setComponentIsDefined(12);
-      return (AARQ_apdu._calling_authentication_value) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(12);
+      return (AARQ_apdu._calling_authentication_value) this.__instantiateTypeByIndex(12);
     }
     
     /// <summary>
@@ -434,7 +433,7 @@ namespace CSTAp3V3.ACSE_1 {
     /// </summary>
     public AARQ_apdu._application_context_name_list application_context_name_list() {
       this.__setComponentIsDefined(13);
-      return (AARQ_apdu._application_context_name_list) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(13);
+      return (AARQ_apdu._application_context_name_list) this.__instantiateTypeByIndex(13);
     }
     
     /// <summary>
@@ -459,7 +458,7 @@ namespace CSTAp3V3.ACSE_1 {
     /// </summary>
     public AARQ_apdu._implementation_information implementation_information() {
       this.__setComponentIsDefined(14);
-      return (AARQ_apdu._implementation_information) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(14);
+      return (AARQ_apdu._implementation_information) this.__instantiateTypeByIndex(14);
     }
     
     /// <summary>
@@ -488,7 +487,7 @@ namespace CSTAp3V3.ACSE_1 {
     /// </summary>
     public AARQ_apdu._user_information user_information() {
       this.__setComponentIsDefined(15);
-      return (AARQ_apdu._user_information) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(15);
+      return (AARQ_apdu._user_information) this.__instantiateTypeByIndex(15);
     }
     
     /// <summary>

@@ -23,15 +23,15 @@ namespace CSTAp3V3.ACSE_1
 			// accessors and by __instantiateTypeByIndex.
 			__initializeComponents(3);
 			// abort-source
-			base.__setComponentTag(0, 0, Asn1Tag.CLASS_CONTEXTSPECIFIC);
+			base.__setComponentTag(0, 0, 4);
 			// abort-diagnostic
 			base.__setComponentIsOptional(1);
-			base.__setComponentTag(1, 1, Asn1Tag.CLASS_CONTEXTSPECIFIC);
+			base.__setComponentTag(1, 1, 4);
 			// user-information
 			base.__setComponentIsOptional(2);
 			// User information uses context tag 30 rather than tag 2, so its index and its tag
 			// number differ.
-			base.__setComponentTag(2, 30, Asn1Tag.CLASS_CONTEXTSPECIFIC);
+			base.__setComponentTag(2, 30, 4);
 		}
 		#endregion
 
@@ -184,7 +184,7 @@ namespace CSTAp3V3.ACSE_1
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override int __getTagClass()
 		{
-			return Asn1Tag.CLASS_APPLICATION;
+			return 2;
 		}
 		#endregion
 		#region __getTagNumber
@@ -202,7 +202,7 @@ namespace CSTAp3V3.ACSE_1
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override void __write(Asn1TypeBerWriter writer)
 		{
-			__write(writer, 0x4, Asn1Tag.CLASS_APPLICATION);
+			__write(writer, 0x4, 2);
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -221,7 +221,7 @@ namespace CSTAp3V3.ACSE_1
 			// caller has already consumed them and passes primitive and len in.
 			if (isExplicit)
 			{
-				bool _primitive = reader.__decodeTag(this, 0x4, Asn1Tag.CLASS_APPLICATION);
+				bool _primitive = reader.__decodeTag(this, 0x4, 2);
 				long _len = reader.__decodeLength(null);
 				base.__read(reader, false, _primitive, _len);
 				// A negative length means indefinite-length encoding, so the end-of-contents
@@ -290,7 +290,7 @@ namespace CSTAp3V3.ACSE_1
 		    [EditorBrowsable(EditorBrowsableState.Never)]
 		    protected override int __getTagClass()
 		    {
-			    return Asn1Tag.CLASS_CONTEXTSPECIFIC;
+			    return 4;
 		    }
 		    #endregion
 		    #region __getTagNumber
@@ -306,7 +306,7 @@ namespace CSTAp3V3.ACSE_1
 		    [EditorBrowsable(EditorBrowsableState.Never)]
 		    protected override void __write(Asn1TypeBerWriter writer)
 		    {
-			    __write(writer, 0x0, Asn1Tag.CLASS_CONTEXTSPECIFIC);
+			    __write(writer, 0x0, 4);
 		    }
 		    
 		    [EditorBrowsable(EditorBrowsableState.Never)]
@@ -324,7 +324,7 @@ namespace CSTAp3V3.ACSE_1
 			    if (isExplicit)
 			    {
 				    // The tag checked here must match component index 0 set in __initialize.
-				    bool _primitive = reader.__decodeTag(this, 0x0, Asn1Tag.CLASS_CONTEXTSPECIFIC);
+				    bool _primitive = reader.__decodeTag(this, 0x0, 4);
 				    long _len = reader.__decodeLength(null);
 				    base.__read(reader, false, _primitive, _len);
 				    if (_len < 0)
@@ -371,7 +371,7 @@ namespace CSTAp3V3.ACSE_1
 		    [EditorBrowsable(EditorBrowsableState.Never)]
 		    protected override int __getTagClass()
 		    {
-			    return Asn1Tag.CLASS_CONTEXTSPECIFIC;
+			    return 4;
 		    }
 		    #endregion
 		    #region __getTagNumber
@@ -387,7 +387,7 @@ namespace CSTAp3V3.ACSE_1
 		    [EditorBrowsable(EditorBrowsableState.Never)]
 		    protected override void __write(Asn1TypeBerWriter writer)
 		    {
-			    __write(writer, 0x1, Asn1Tag.CLASS_CONTEXTSPECIFIC);
+			    __write(writer, 0x1, 4);
 		    }
 		    
 		    [EditorBrowsable(EditorBrowsableState.Never)]
@@ -404,7 +404,7 @@ namespace CSTAp3V3.ACSE_1
 		    {
 			    if (isExplicit)
 			    {
-				    bool _primitive = reader.__decodeTag(this, 0x1, Asn1Tag.CLASS_CONTEXTSPECIFIC);
+				    bool _primitive = reader.__decodeTag(this, 0x1, 4);
 				    long _len = reader.__decodeLength(null);
 				    base.__read(reader, false, _primitive, _len);
 				    if (_len < 0)
@@ -451,7 +451,7 @@ namespace CSTAp3V3.ACSE_1
 		    [EditorBrowsable(EditorBrowsableState.Never)]
 		    protected override int __getTagClass()
 		    {
-			    return Asn1Tag.CLASS_CONTEXTSPECIFIC;
+			    return 4;
 		    }
 		    #endregion
 		    #region __getTagNumber
@@ -467,7 +467,7 @@ namespace CSTAp3V3.ACSE_1
 		    [EditorBrowsable(EditorBrowsableState.Never)]
 		    protected override void __write(Asn1TypeBerWriter writer)
 		    {
-			    __write(writer, 0x1e, Asn1Tag.CLASS_CONTEXTSPECIFIC);
+			    __write(writer, 0x1e, 4);
 		    }
 		    
 		    [EditorBrowsable(EditorBrowsableState.Never)]
@@ -486,7 +486,7 @@ namespace CSTAp3V3.ACSE_1
 			    {
 				    // The value 0x1e is 30 and has to stay equal to the tag for index 2 in
 				    // __initialize.
-				    bool _primitive = reader.__decodeTag(this, 0x1e, Asn1Tag.CLASS_CONTEXTSPECIFIC);
+				    bool _primitive = reader.__decodeTag(this, 0x1e, 4);
 				    long _len = reader.__decodeLength(null);
 				    base.__read(reader, false, _primitive, _len);
 				    if (_len < 0)

@@ -23,15 +23,15 @@ namespace CSTAp3V3.ACSE_1
 			// meant to be defined at a time.
 			__initializeComponents(5);
 			// aarq
-			base.__setComponentTag(0, 0, Asn1Tag.CLASS_APPLICATION);
+			base.__setComponentTag(0, 0, 2);
 			// aare
-			base.__setComponentTag(1, 1, Asn1Tag.CLASS_APPLICATION);
+			base.__setComponentTag(1, 1, 2);
 			// rlrq
-			base.__setComponentTag(2, 2, Asn1Tag.CLASS_APPLICATION);
+			base.__setComponentTag(2, 2, 2);
 			// rlre
-			base.__setComponentTag(3, 3, Asn1Tag.CLASS_APPLICATION);
+			base.__setComponentTag(3, 3, 2);
 			// abrt
-			base.__setComponentTag(4, 4, Asn1Tag.CLASS_APPLICATION);
+			base.__setComponentTag(4, 4, 2);
 		}
 		#endregion
 

@@ -1,6 +1,4 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Encoding;
-using Unigone.Asn1RT.Encdec;
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT;

@@ -1,5 +1,4 @@
 using System;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 using System.ComponentModel;
 using CSTAp3V3.CSTA_call_connection_identifiers;

@@ -1,4 +1,3 @@
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 namespace CSTAp3V3.CSTA_application_context_information
 {

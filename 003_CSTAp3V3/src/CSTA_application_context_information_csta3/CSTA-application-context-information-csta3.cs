@@ -3,7 +3,6 @@ using System.Collections;
 using System.ComponentModel;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exceptions;
 namespace CSTAp3V3.CSTA_application_context_information_csta3 {
 	[System.Serializable]
 	public class CallAssociatedServices : Unigone.Asn1RT.Type.Asn1BitStringType {

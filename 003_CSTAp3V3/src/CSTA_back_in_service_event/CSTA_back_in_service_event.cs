@@ -1,7 +1,5 @@
 using System;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.CER;
-using Unigone.Asn1RT.Coding;
 using System.ComponentModel;
 
 namespace CSTAp3V3.CSTA_back_in_service_event {

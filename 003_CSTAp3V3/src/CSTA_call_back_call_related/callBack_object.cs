@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Utils;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
 

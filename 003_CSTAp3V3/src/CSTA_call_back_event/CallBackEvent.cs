@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
-using Unigone.Utils;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Encoding.XML;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3V3.CSTA_call_back_event

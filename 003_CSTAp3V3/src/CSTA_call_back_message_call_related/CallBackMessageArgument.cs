@@ -6,8 +6,6 @@ namespace CSTAp3V3.CSTA_call_back_message_call_related
 
     using System;
     using System.ComponentModel;
-    using Unigone.Asn1RT.Coder;
-    using Unigone.Asn1RT.Coder.Ber;
     using Unigone.Asn1RT.Type;
 
     using CSTAp3V3.CSTA_call_connection_identifiers;
@@ -107,7 +105,7 @@ namespace CSTAp3V3.CSTA_call_back_message_call_related
         public _callbackMessageConnection callbackMessageConnection()
         {
             __setComponentIsDefined(0);
-            return (_callbackMessageConnection) ((Asn1ConstructedType) this).__instantiateTypeByIndex(0);
+            return (_callbackMessageConnection) this.__instantiateTypeByIndex(0);
         }
 
         // Alternative accessor.
@@ -125,7 +123,7 @@ namespace CSTAp3V3.CSTA_call_back_message_call_related
         public _extensions extensions()
         {
             __setComponentIsDefined(1);
-            return (_extensions) ((Asn1ConstructedType) this).__instantiateTypeByIndex(1);
+            return (_extensions) this.__instantiateTypeByIndex(1);
         }
 
         // Alternative accessor.

@@ -6,8 +6,6 @@ namespace CSTAp3V3.CSTA_call_back_message_event
 
     using System;
     using System.ComponentModel;
-    using Unigone.Asn1RT.Coder;
-    using Unigone.Asn1RT.Coder.Ber;
     using Unigone.Asn1RT.Type;
 
     using CSTAp3V3.CSTA_call_connection_identifiers;
@@ -181,7 +179,7 @@ namespace CSTAp3V3.CSTA_call_back_message_event
         public _originatingDevice originatingDevice()
         {
             __setComponentIsDefined(0);
-            return (_originatingDevice) ((Asn1ConstructedType) this).__instantiateTypeByIndex(0);
+            return (_originatingDevice) this.__instantiateTypeByIndex(0);
         }
 
         // Alternative accessor.
@@ -195,7 +193,7 @@ namespace CSTAp3V3.CSTA_call_back_message_event
         public _targetDevice targetDevice()
         {
             __setComponentIsDefined(1);
-            return (_targetDevice) ((Asn1ConstructedType) this).__instantiateTypeByIndex(1);
+            return (_targetDevice) this.__instantiateTypeByIndex(1);
         }
 
         // Alternative accessor.
@@ -212,7 +210,7 @@ namespace CSTAp3V3.CSTA_call_back_message_event
         public _callBackMsgSetCanceled callBackMsgSetCanceled()
         {
             __setComponentIsDefined(2);
-            return (_callBackMsgSetCanceled) ((Asn1ConstructedType) this).__instantiateTypeByIndex(2);
+            return (_callBackMsgSetCanceled) this.__instantiateTypeByIndex(2);
         }
 
         // Simple Type Alternative accessor.
@@ -231,7 +229,7 @@ namespace CSTAp3V3.CSTA_call_back_message_event
         public _extensions extensions()
         {
             __setComponentIsDefined(3);
-            return (_extensions) ((Asn1ConstructedType) this).__instantiateTypeByIndex(3);
+            return (_extensions) this.__instantiateTypeByIndex(3);
         }
 
         // Alternative accessor.

@@ -6,8 +6,6 @@ namespace CSTAp3V3.CSTA_call_back_message_non_call_related
 
     using System;
     using System.ComponentModel;
-    using Unigone.Asn1RT.Coder;
-    using Unigone.Asn1RT.Coder.Ber;
     using Unigone.Asn1RT.Type;
 
     using CSTAp3V3.CSTA_device_identifiers;
@@ -137,7 +135,7 @@ namespace CSTAp3V3.CSTA_call_back_message_non_call_related
         public _originatingDevice originatingDevice()
         {
             __setComponentIsDefined(0);
-            return (_originatingDevice) ((Asn1ConstructedType) this).__instantiateTypeByIndex(0);
+            return (_originatingDevice) this.__instantiateTypeByIndex(0);
         }
 
         // Alternative accessor.
@@ -151,7 +149,7 @@ namespace CSTAp3V3.CSTA_call_back_message_non_call_related
         public _targetDevice targetDevice()
         {
             __setComponentIsDefined(1);
-            return (_targetDevice) ((Asn1ConstructedType) this).__instantiateTypeByIndex(1);
+            return (_targetDevice) this.__instantiateTypeByIndex(1);
         }
 
         // Alternative accessor.
@@ -169,7 +167,7 @@ namespace CSTAp3V3.CSTA_call_back_message_non_call_related
         public _extensions extensions()
         {
             __setComponentIsDefined(2);
-            return (_extensions) ((Asn1ConstructedType) this).__instantiateTypeByIndex(2);
+            return (_extensions) this.__instantiateTypeByIndex(2);
         }
 
         // Alternative accessor.
@@ -368,7 +366,7 @@ namespace CSTAp3V3.CSTA_call_back_message_non_call_related
         public _extensions extensions()
         {
             __setComponentIsDefined(0);
-            return (_extensions) ((Asn1ConstructedType) this).__instantiateTypeByIndex(0);
+            return (_extensions) this.__instantiateTypeByIndex(0);
         }
 
         // Alternative accessor.
@@ -391,7 +389,7 @@ namespace CSTAp3V3.CSTA_call_back_message_non_call_related
         public _noData noData()
         {
             __setComponentIsDefined(1);
-            return (_noData) ((Asn1ConstructedType) this).__instantiateTypeByIndex(1);
+            return (_noData) this.__instantiateTypeByIndex(1);
         }
 
         // Alternative accessor.

@@ -5,8 +5,6 @@ namespace CSTAp3V3.CSTA_call_back_message_non_call_related
 
     using System;
     using System.ComponentModel;
-    using Unigone.Asn1RT.Coder;
-    using Unigone.Asn1RT.Coder.Ber;
     using Unigone.Asn1RT.Type;
 
     using CSTAp3V3.CSTA_device_identifiers;

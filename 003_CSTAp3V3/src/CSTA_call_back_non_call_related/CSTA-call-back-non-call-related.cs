@@ -6,8 +6,6 @@ namespace CSTAp3V3.CSTA_call_back_non_call_related
 
     using System;
     using System.ComponentModel;
-    using Unigone.Asn1RT.Coder;
-    using Unigone.Asn1RT.Coder.Ber;
     using Unigone.Asn1RT.Type;
 
     using CSTAp3V3.CSTA_extension_types;
@@ -117,7 +115,7 @@ namespace CSTAp3V3.CSTA_call_back_non_call_related
         public _extensions extensions()
         {
             __setComponentIsDefined(0);
-            return (_extensions) ((Asn1ConstructedType) this).__instantiateTypeByIndex(0);
+            return (_extensions) this.__instantiateTypeByIndex(0);
         }
 
         // Alternative accessor.
@@ -140,7 +138,7 @@ namespace CSTAp3V3.CSTA_call_back_non_call_related
         public _noData noData()
         {
             __setComponentIsDefined(1);
-            return (_noData) ((Asn1ConstructedType) this).__instantiateTypeByIndex(1);
+            return (_noData) this.__instantiateTypeByIndex(1);
         }
 
         // Alternative accessor.

@@ -1,7 +1,5 @@
 using System;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Attributes;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.IO;
 

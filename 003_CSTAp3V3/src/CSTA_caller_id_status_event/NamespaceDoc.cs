@@ -1,9 +1,3 @@
-using Unigone.Asn1RT.Encoding;
-using Unigone.Asn1RT.Encoding.CER;
-using Unigone.Asn1RT.Encoding.DER;
-using Unigone.Asn1RT.Encoding.BER;
-using Unigone.Asn1RT.Encoding.PER;
-using Unigone.Asn1RT.Encoding.XML;
 
 namespace CSTAp3V3.CSTA_caller_id_status_event
 {

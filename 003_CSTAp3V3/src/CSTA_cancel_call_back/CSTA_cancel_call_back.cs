@@ -1,9 +1,6 @@
 using System;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.CodecInterface;
-using Unigone.Asn1RT.Codec.Attribute;
-using Unigone.Asn1RT.Codec.Aligned;
 using CSTAp3V3.CSTA_call_connection_identifiers;
 namespace CSTAp3V3.CSTA_cancel_call_back {
 [System.Serializable] public class cancelCallBack_object

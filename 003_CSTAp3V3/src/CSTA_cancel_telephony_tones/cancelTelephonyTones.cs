@@ -1,9 +1,5 @@
 using System;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Error;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
-using Unigone.Utility;
 using System.ComponentModel;
 using CSTAp3V3.CSTA_extension_types;
 using CSTAp3V3.CSTA_call_connection_identifiers;

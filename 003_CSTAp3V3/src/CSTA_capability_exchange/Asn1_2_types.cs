@@ -1,7 +1,6 @@
 namespace CSTAp3V3.CSTA_capability_exchange
 {
 	using System;
-	using Unigone.Asn1RT.Coding.PER;
 	using ASN1 = Unigone.Asn1RT.Type;
 
 	/// <summary>

@@ -1,9 +1,6 @@
 using System;
 
-using Unigone.Asn1RT.Codec;
-using Unigone.Asn1RT.Value;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exception;
 
 using Unigone.Asn1RT.IO;
 

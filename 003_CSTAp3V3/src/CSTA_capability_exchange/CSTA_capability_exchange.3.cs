@@ -2,11 +2,9 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 	using System;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Unigone.Asn1RT.Runtime;
 	using Unigone.Asn1RT.Type;
 
 	using CSTAp3V3;
-	using CSTAp3V3.ClassesAndAttributes;
 	/// <summary>
 	/// Set of optional features a switch supports for the set-speaker-volume service, held as an
 	/// ASN.1 BIT STRING with named bits. Each constant below is a bit position, not a mask. Bit 0
@@ -159,11 +157,9 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 	using System;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Unigone.Asn1RT.Runtime;
 	using Unigone.Asn1RT.Type;
 
 	using CSTAp3V3;
-	using CSTAp3V3.ClassesAndAttributes;
 	/// <summary>
 	/// Optional parameters and features for setting voice message attributes, one bit each.
 	/// privateData is bit 7 here but bit 2 in SetSpeakerVolume, so use the constants of the class
@@ -306,11 +302,9 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 	using System;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Unigone.Asn1RT.Runtime;
 	using Unigone.Asn1RT.Type;
 
 	using CSTAp3V3;
-	using CSTAp3V3.ClassesAndAttributes;
 	/// <summary>
 	/// Single-step conference capability flags. participationTypeActive and participationTypeSilent
 	/// are separate bits, so either, both or neither may be set.
@@ -454,11 +448,9 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 	using System;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Unigone.Asn1RT.Runtime;
 	using Unigone.Asn1RT.Type;
 
 	using CSTAp3V3;
-	using CSTAp3V3.ClassesAndAttributes;
 	/// <summary>
 	/// Single-step transfer capability flags, 13 bits at positions 0 to 12.
 	/// </summary>
@@ -606,11 +598,9 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 	using System;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Unigone.Asn1RT.Runtime;
 	using Unigone.Asn1RT.Type;
 
 	using CSTAp3V3;
-	using CSTAp3V3.ClassesAndAttributes;
 	/// <summary>
 	/// Call snapshot capability flags, 14 bits at positions 0 to 13. privateData is bit 0 here.
 	/// </summary>
@@ -754,11 +744,9 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 	using System;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Unigone.Asn1RT.Runtime;
 	using Unigone.Asn1RT.Type;
 
 	using CSTAp3V3;
-	using CSTAp3V3.ClassesAndAttributes;
 	/// <summary>
 	/// Flags for which items the call snapshot data carries, 8 bits, so a full set fits in one
 	/// octet, 0xFF.
@@ -897,11 +885,9 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 	using System;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Unigone.Asn1RT.Runtime;
 	using Unigone.Asn1RT.Type;
 
 	using CSTAp3V3;
-	using CSTAp3V3.ClassesAndAttributes;
 	/// <summary>
 	/// Device snapshot capability flags, 12 bits at positions 0 to 11.
 	/// </summary>
@@ -1043,11 +1029,9 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 	using System;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Unigone.Asn1RT.Runtime;
 	using Unigone.Asn1RT.Type;
 
 	using CSTAp3V3;
-	using CSTAp3V3.ClassesAndAttributes;
 	/// <summary>
 	/// Flags for which items the device snapshot data carries, 11 bits at positions 0 to 10.
 	/// </summary>

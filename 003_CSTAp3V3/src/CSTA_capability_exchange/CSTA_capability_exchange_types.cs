@@ -1,8 +1,6 @@
 namespace CSTAp3V3.CSTA_capability_exchange {
   using System;
   using System.ComponentModel;
-  using Unigone.Utils;
-  using Unigone.Asn1RT.Coder;
   using Unigone.Asn1RT.Type;
 
   /// <summary>

@@ -3,16 +3,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
     using System.ComponentModel;
     using Unigone.Asn1RT;
     using Unigone.Asn1RT.IO;
-    using Unigone.Asn1RT.Coding;
-    using Unigone.Asn1RT.Codec;
-    using Unigone.Asn1RT.Coding.Ber;
-    using Unigone.Asn1RT.Coding.Per;
-    using Unigone.Asn1RT.Coding.Uper;
-    using Unigone.Asn1RT.Coding.Aper;
-    using Unigone.Asn1RT.Coding.Xer;
-    using Unigone.Asn1RT.Coding.Coder;
     using Unigone.Asn1RT.Type;
-    using Unigone.Asn1RT.Exception;
     
     
     

@@ -1,11 +1,6 @@
 namespace CSTAp3V3.CSTA_capability_exchange {
 	using System;
 	using System.ComponentModel;
-	using Unigone.Asn1RT.CoderContext;
-	using Unigone.Asn1RT.DecoderContext;
-	using Unigone.Asn1RT.EncoderContext;
-	using Unigone.Asn1RT.Exception;
-	using Unigone.Asn1RT.Tag;
 	using Unigone.Asn1RT.Type;
 
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Meta;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
 namespace CSTAp3V3.CSTA_capability_exchange {

@@ -1,11 +1,7 @@
 using System;
 using System.ComponentModel;
-using Unigone.IO;
-using Unigone.Encoding;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Codec;
 
-using Unigone.Asn1RT.Meta;
 using Unigone.Asn1RT.IO;
 
 namespace CSTAp3V3.CSTA_capability_exchange

@@ -2,7 +2,6 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 	using System;
 	using System.ComponentModel;
 	using Unigone.Asn1RT;
-	using Unigone.Asn1RT.Codec;
 	using Unigone.Asn1RT.Type;
 
 

@@ -1,7 +1,6 @@
 	using Unigone.Asn1RT;
 	using Unigone.Asn1RT.Type;
 
-	using CSTAp3V3.CSTAPhase3; 
 namespace CSTAp3V3.CSTA_capability_exchange { 
 	public partial class FilterThreshold : 
 		Asn1SequenceType{ 

@@ -1,6 +1,4 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exception;
-using Unigone.Org.BouncyCastle.Asn1;
 
 namespace CSTAp3V3.CSTA_capability_exchange
 {

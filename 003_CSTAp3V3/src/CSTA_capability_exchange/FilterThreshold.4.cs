@@ -1,11 +1,9 @@
 using System; 
 using Unigone.Asn1RT.Type; 
-using CSTAp3V3.CSTA_object_model;
 using System.ComponentModel;
 
 namespace CSTAp3V3.CSTA_capability_exchange 
 { 
-	[Serializable]
 	public partial class FilterThreshold : Asn1SequenceType {
 		/// <summary>
 		/// Maps a component position to its type instance, creating it on first request. Each case

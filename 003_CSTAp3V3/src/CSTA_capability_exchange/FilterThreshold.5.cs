@@ -1,5 +1,4 @@
 using System;
-using Unigone.Utils;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
 using System.ComponentModel;

@@ -3,19 +3,10 @@ namespace CSTAp3V3.CSTA_capability_exchange
     #region Imports
 
     using System;
-    using global::Unigone.Utils;
     using System.Xml.Serialization;
-    using global::Unigone.Asn1RT.Error;
-    using global::Unigone.Asn1RT.Utils;
-    using global::Unigone.Asn1RT.Value;
-    using global::Unigone.Asn1RT.Coding;
     using global::Unigone.Asn1RT.Type;
-    using global::Unigone.Asn1RT.Coding.Ber;
-    using global::Unigone.Asn1RT.Coding.JPer;
     // Required for XER coding rule
-    using global::Unigone.Asn1RT.Coding.Xer;
     // Required for PER coding rule
-    using global::Unigone.Asn1RT.Coding.Per;
     using System.ComponentModel;
 
     #endregion

@@ -1,5 +1,4 @@
 namespace CSTAp3V3.CSTA_capability_exchange {
-    using Unigone.Asn1RT.Bit.Channel;
     using Unigone.Asn1RT.Type;
     using System;
     using System.ComponentModel;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3V3.CSTA_capability_exchange {
-	[Serializable()]
 	public partial class FilterThreshold : Asn1SequenceType {
 		[Serializable()]
 		public partial class _backInService : Asn1IntegerType {
@@ -660,7 +659,6 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 				}
 			}
 		}
-		[Serializable()]
 		public partial class _getRouteingMode : Asn1IntegerType {
 			public void SetValue(Asn1IntegerType typeInstance) {
 				base.__setTypeValue(typeInstance);

@@ -1,8 +1,5 @@
 using System;
-using Unigone.Utils;
 using System.ComponentModel;
-using Unigone.Asn1RT.Error;
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Type;
 namespace CSTAp3V3.CSTA_capability_exchange {
 #region Module Type FilterThreshold

@@ -1,7 +1,5 @@
 using System;
-using Unigone.Asn1RT.Exception;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Utility;
 
 namespace CSTAp3V3.CSTA_capability_exchange {
 [System.Serializable]

@@ -1,10 +1,8 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Attribute;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Exception;
 
 
 namespace CSTAp3V3.CSTA_capability_exchange{

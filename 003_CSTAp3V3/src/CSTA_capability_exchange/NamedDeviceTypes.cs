@@ -3,11 +3,7 @@
 namespace CSTAp3V3.CSTA_capability_exchange{
 	using System;
 	using System.ComponentModel;
-	using Unigone.Asn1RT.Runtime;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.PER;
-	using Unigone.Asn1RT.BER;
-	using Unigone.Asn1RT.CTypes;
 
 
 

@@ -3,19 +3,8 @@ using System.ComponentModel;
 
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.IO;
-using Unigone.Asn1RT.Utility;
 
-using CSTAp3V3.CSTA_common;
-using CSTAp3V3.CSTA_event_report;
 using CSTAp3V3.CSTA_physical_device_feature;
-using CSTAp3V3.CSTA_physical_device_service;
-using CSTAp3V3.CSTA_query;
-using CSTAp3V3.CSTA_ros;
-using CSTAp3V3.CSTA_snapshot;
-using CSTAp3V3.CSTA_switching_function;
-using CSTAp3V3.CSTA_universal;
-using CSTAp3V3.CSTA_value;
-using CSTAp3V3.CSTA_error;
 
 namespace CSTAp3V3.CSTA_capability_exchange
 {

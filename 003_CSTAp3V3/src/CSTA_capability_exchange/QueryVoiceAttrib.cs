@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3V3.CSTA_capability_exchange

@@ -5,15 +5,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 
 	using Unigone.Asn1RT;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.ACN;
-	using Unigone.Asn1RT.ACN.SimpleType;
-	using Unigone.Asn1RT.ACN.EncodingAttributes.ValueAssignment;
-	using Unigone.Asn1RT.ACN.EncodingAttributes;
-	using Unigone.Asn1RT.XER;
-	using Unigone.Asn1RT.XER.SimpleType;
-	using Unigone.Asn1RT.BER;
 	using System.ComponentModel;
-	using Unigone.Asn1RT.Encoding.BCD;
 
 
 	#endregion

@@ -16,23 +16,23 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 		protected override void __initialize() {
 			__initializeComponents(9);
 			__setComponentIsOptional(0);
-			__setComponentTag(0, 0, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(0, 0, 4);
 			__setComponentIsOptional(1);
-			__setComponentTag(1, 1, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(1, 1, 4);
 			__setComponentIsOptional(2);
-			__setComponentTag(2, 2, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(2, 2, 4);
 			__setComponentIsOptional(3);
-			__setComponentTag(3, 3, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(3, 3, 4);
 			__setComponentIsOptional(4);
-			__setComponentTag(4, 4, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(4, 4, 4);
 			__setComponentIsOptional(5);
-			__setComponentTag(5, 5, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(5, 5, 4);
 			__setComponentIsOptional(6);
-			__setComponentTag(6, 6, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(6, 6, 4);
 			__setComponentIsOptional(7);
-			__setComponentTag(7, 7, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(7, 7, 4);
 			__setComponentIsOptional(8);
-			__setComponentTag(8, 8, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(8, 8, 4);
 		}
 
 		public void SetValue(RouteingServList typeInstance)
@@ -296,7 +296,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 		public class _routeRegister : RouteRegister {
 
 			protected override int __getTagClass() {
-				return CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 			protected override int __getTagNumber() {
@@ -309,7 +309,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 			/// __getTagNumber.
 			/// </summary>
 			protected override void __write(Asn1TypeBerWriter writer) {
-				base.__write(writer, 0, CONTEXT_SPECIFIC);
+				base.__write(writer, 0, 4);
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -321,7 +321,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 			/// </summary>
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if(isExplicit) {
-					bool primitive2 = reader.__decodeTag(this, 0, CONTEXT_SPECIFIC);
+					bool primitive2 = reader.__decodeTag(this, 0, 4);
 					long length = reader.__decodeLength(null);
 					base.__read(reader, false, primitive2, length);
 					// A negative length marks the indefinite form, so the end-of-contents octets
@@ -355,7 +355,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 		public class _routeRegisterCancel : RouteRegisterCancel {
 
 			protected override int __getTagClass() {
-				return CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 			protected override int __getTagNumber() {
@@ -363,7 +363,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer) {
-				base.__write(writer, 1, CONTEXT_SPECIFIC);
+				base.__write(writer, 1, 4);
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -371,7 +371,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if(isExplicit) {
-					bool primitive2 = reader.__decodeTag(this, 1, CONTEXT_SPECIFIC);
+					bool primitive2 = reader.__decodeTag(this, 1, 4);
 					long length = reader.__decodeLength(null);
 					base.__read(reader, false, primitive2, length);
 					if(length < 0) {
@@ -396,7 +396,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 		public class _routeRegisterAbort : RouteRegisterAbort {
 
 			protected override int __getTagClass() {
-				return CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 			protected override int __getTagNumber() {
@@ -404,7 +404,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer) {
-				base.__write(writer, 2, CONTEXT_SPECIFIC);
+				base.__write(writer, 2, 4);
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -412,7 +412,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if(isExplicit) {
-					bool primitive2 = reader.__decodeTag(this, 2, CONTEXT_SPECIFIC);
+					bool primitive2 = reader.__decodeTag(this, 2, 4);
 					long length = reader.__decodeLength(null);
 					base.__read(reader, false, primitive2, length);
 					if(length < 0) {
@@ -437,7 +437,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 		public class _reRoute : ReRoute {
 
 			protected override int __getTagClass() {
-				return CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 			protected override int __getTagNumber() {
@@ -445,7 +445,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer) {
-				base.__write(writer, 3, CONTEXT_SPECIFIC);
+				base.__write(writer, 3, 4);
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -453,7 +453,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if(isExplicit) {
-					bool primitive2 = reader.__decodeTag(this, 3, CONTEXT_SPECIFIC);
+					bool primitive2 = reader.__decodeTag(this, 3, 4);
 					long length = reader.__decodeLength(null);
 					base.__read(reader, false, primitive2, length);
 					if(length < 0) {
@@ -478,7 +478,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 		public class _routeEnd : RouteEnd {
 
 			protected override int __getTagClass() {
-				return CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 			protected override int __getTagNumber() {
@@ -486,7 +486,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer) {
-				base.__write(writer, 4, CONTEXT_SPECIFIC);
+				base.__write(writer, 4, 4);
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -494,7 +494,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if(isExplicit) {
-					bool primitive2 = reader.__decodeTag(this, 4, CONTEXT_SPECIFIC);
+					bool primitive2 = reader.__decodeTag(this, 4, 4);
 					long length = reader.__decodeLength(null);
 					base.__read(reader, false, primitive2, length);
 					if(length < 0) {
@@ -519,7 +519,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 		public class _routeReject : RouteReject {
 
 			protected override int __getTagClass() {
-				return CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 			protected override int __getTagNumber() {
@@ -527,7 +527,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer) {
-				base.__write(writer, 5, CONTEXT_SPECIFIC);
+				base.__write(writer, 5, 4);
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -535,7 +535,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if(isExplicit) {
-					bool primitive2 = reader.__decodeTag(this, 5, CONTEXT_SPECIFIC);
+					bool primitive2 = reader.__decodeTag(this, 5, 4);
 					long length = reader.__decodeLength(null);
 					base.__read(reader, false, primitive2, length);
 					if(length < 0) {
@@ -560,7 +560,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 		public class _routeRequest : RouteRequest {
 
 			protected override int __getTagClass() {
-				return CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 			protected override int __getTagNumber() {
@@ -568,7 +568,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer) {
-				base.__write(writer, 6, CONTEXT_SPECIFIC);
+				base.__write(writer, 6, 4);
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -576,7 +576,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if(isExplicit) {
-					bool primitive2 = reader.__decodeTag(this, 6, CONTEXT_SPECIFIC);
+					bool primitive2 = reader.__decodeTag(this, 6, 4);
 					long length = reader.__decodeLength(null);
 					base.__read(reader, false, primitive2, length);
 					if(length < 0) {
@@ -601,7 +601,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 		public class _routeSelect : RouteSelect {
 
 			protected override int __getTagClass() {
-				return CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 			protected override int __getTagNumber() {
@@ -609,7 +609,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer) {
-				base.__write(writer, 7, CONTEXT_SPECIFIC);
+				base.__write(writer, 7, 4);
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -617,7 +617,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if(isExplicit) {
-					bool primitive2 = reader.__decodeTag(this, 7, CONTEXT_SPECIFIC);
+					bool primitive2 = reader.__decodeTag(this, 7, 4);
 					long length = reader.__decodeLength(null);
 					base.__read(reader, false, primitive2, length);
 					if(length < 0) {
@@ -642,7 +642,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 		public class _routeUsed : RouteUsed {
 
 			protected override int __getTagClass() {
-				return CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 			protected override int __getTagNumber() {
@@ -650,7 +650,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer) {
-				base.__write(writer, 8, CONTEXT_SPECIFIC);
+				base.__write(writer, 8, 4);
 			}
 
 			protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -658,7 +658,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
 
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if(isExplicit) {
-					bool primitive2 = reader.__decodeTag(this, 8, CONTEXT_SPECIFIC);
+					bool primitive2 = reader.__decodeTag(this, 8, 4);
 					long length = reader.__decodeLength(null);
 					base.__read(reader, false, primitive2, length);
 					if(length < 0) {

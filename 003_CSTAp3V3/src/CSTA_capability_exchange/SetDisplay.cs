@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Utils;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3V3.CSTA_capability_exchange

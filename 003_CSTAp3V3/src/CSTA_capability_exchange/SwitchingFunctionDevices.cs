@@ -1,5 +1,4 @@
 using System;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System.ComponentModel;

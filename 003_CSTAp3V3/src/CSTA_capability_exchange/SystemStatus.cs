@@ -2,11 +2,8 @@ namespace CSTAp3V3.CSTA_capability_exchange
 {
 	using System;
 	using System.ComponentModel;
-	using Unigone.Utility;
 	using Unigone.Asn1RT;
-	using Unigone.Asn1RT.Coding;
 	using Unigone.Asn1RT.Type;
-	using CSTAp3V3.@common;
 
 
 	/// <summary>

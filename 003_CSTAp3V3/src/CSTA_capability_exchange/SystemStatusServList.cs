@@ -2,7 +2,6 @@ namespace CSTAp3V3.CSTA_capability_exchange {
     using System;
     using System.ComponentModel;
     using Unigone.Asn1RT.Type;
-    using Unigone.Asn1RT.Error;
     
     /// <summary>
     /// Sequence whose eight members are all optional and context-tagged [0] to [7]. The member
@@ -21,21 +20,21 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             // legitimately contain none of them.
             this.__setComponentIsOptional(0);
             // The context tag number equals the member index, so the tags run 0 to 7 with no gaps.
-            this.__setComponentTag(0, 0, (int)(TagClassType.CONTEXT));
+            this.__setComponentTag(0, 0, (int)(4));
             this.__setComponentIsOptional(1);
-            this.__setComponentTag(1, 1, (int)(TagClassType.CONTEXT));
+            this.__setComponentTag(1, 1, (int)(4));
             this.__setComponentIsOptional(2);
-            this.__setComponentTag(2, 2, (int)(TagClassType.CONTEXT));
+            this.__setComponentTag(2, 2, (int)(4));
             this.__setComponentIsOptional(3);
-            this.__setComponentTag(3, 3, (int)(TagClassType.CONTEXT));
+            this.__setComponentTag(3, 3, (int)(4));
             this.__setComponentIsOptional(4);
-            this.__setComponentTag(4, 4, (int)(TagClassType.CONTEXT));
+            this.__setComponentTag(4, 4, (int)(4));
             this.__setComponentIsOptional(5);
-            this.__setComponentTag(5, 5, (int)(TagClassType.CONTEXT));
+            this.__setComponentTag(5, 5, (int)(4));
             this.__setComponentIsOptional(6);
-            this.__setComponentTag(6, 6, (int)(TagClassType.CONTEXT));
+            this.__setComponentTag(6, 6, (int)(4));
             this.__setComponentIsOptional(7);
-            this.__setComponentTag(7, 7, (int)(TagClassType.CONTEXT));
+            this.__setComponentTag(7, 7, (int)(4));
         }
         
         /// <summary>
@@ -347,7 +346,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return ((int)(TagClassType.CONTEXT));
+                return ((int)(4));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -359,7 +358,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             protected override void __write(Asn1TypeBerWriter writer) {
                 // Without arguments the member writes itself with its own tag, [0] context,
                 // instead of the base type's tag.
-                this.__write(writer, 0, ((int)(TagClassType.CONTEXT)));
+                this.__write(writer, 0, ((int)(4)));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -370,7 +369,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
                 if (isExplicit) {
-                    bool tmpPrimitive = reader.__decodeTag(this, 0, ((int)(TagClassType.CONTEXT)));
+                    bool tmpPrimitive = reader.__decodeTag(this, 0, ((int)(4)));
                     long tmpLen = reader.__decodeLength(null);
                     // The content is read with isExplicit false because the tag was consumed just
                     // above.
@@ -407,7 +406,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return ((int)(TagClassType.CONTEXT));
+                return ((int)(4));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -417,7 +416,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) {
-                this.__write(writer, 1, ((int)(TagClassType.CONTEXT)));
+                this.__write(writer, 1, ((int)(4)));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -428,7 +427,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
                 if (isExplicit) {
-                    bool tmpPrimitive = reader.__decodeTag(this, 1, ((int)(TagClassType.CONTEXT)));
+                    bool tmpPrimitive = reader.__decodeTag(this, 1, ((int)(4)));
                     long tmpLen = reader.__decodeLength(null);
                     base.__read(reader, false, tmpPrimitive, tmpLen);
                     if ((tmpLen < 0)) {
@@ -460,7 +459,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return ((int)(TagClassType.CONTEXT));
+                return ((int)(4));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -470,7 +469,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) {
-                this.__write(writer, 2, ((int)(TagClassType.CONTEXT)));
+                this.__write(writer, 2, ((int)(4)));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -481,7 +480,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
                 if (isExplicit) {
-                    bool tmpPrimitive = reader.__decodeTag(this, 2, ((int)(TagClassType.CONTEXT)));
+                    bool tmpPrimitive = reader.__decodeTag(this, 2, ((int)(4)));
                     long tmpLen = reader.__decodeLength(null);
                     base.__read(reader, false, tmpPrimitive, tmpLen);
                     if ((tmpLen < 0)) {
@@ -513,7 +512,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return ((int)(TagClassType.CONTEXT));
+                return ((int)(4));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -523,7 +522,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) {
-                this.__write(writer, 3, ((int)(TagClassType.CONTEXT)));
+                this.__write(writer, 3, ((int)(4)));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -534,7 +533,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
                 if (isExplicit) {
-                    bool tmpPrimitive = reader.__decodeTag(this, 3, ((int)(TagClassType.CONTEXT)));
+                    bool tmpPrimitive = reader.__decodeTag(this, 3, ((int)(4)));
                     long tmpLen = reader.__decodeLength(null);
                     base.__read(reader, false, tmpPrimitive, tmpLen);
                     if ((tmpLen < 0)) {
@@ -566,7 +565,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return ((int)(TagClassType.CONTEXT));
+                return ((int)(4));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -576,7 +575,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) {
-                this.__write(writer, 4, ((int)(TagClassType.CONTEXT)));
+                this.__write(writer, 4, ((int)(4)));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -587,7 +586,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
                 if (isExplicit) {
-                    bool tmpPrimitive = reader.__decodeTag(this, 4, ((int)(TagClassType.CONTEXT)));
+                    bool tmpPrimitive = reader.__decodeTag(this, 4, ((int)(4)));
                     long tmpLen = reader.__decodeLength(null);
                     base.__read(reader, false, tmpPrimitive, tmpLen);
                     if ((tmpLen < 0)) {
@@ -619,7 +618,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return ((int)(TagClassType.CONTEXT));
+                return ((int)(4));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -629,7 +628,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) {
-                this.__write(writer, 5, ((int)(TagClassType.CONTEXT)));
+                this.__write(writer, 5, ((int)(4)));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -640,7 +639,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
                 if (isExplicit) {
-                    bool tmpPrimitive = reader.__decodeTag(this, 5, ((int)(TagClassType.CONTEXT)));
+                    bool tmpPrimitive = reader.__decodeTag(this, 5, ((int)(4)));
                     long tmpLen = reader.__decodeLength(null);
                     base.__read(reader, false, tmpPrimitive, tmpLen);
                     if ((tmpLen < 0)) {
@@ -672,7 +671,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return ((int)(TagClassType.CONTEXT));
+                return ((int)(4));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -682,7 +681,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) {
-                this.__write(writer, 6, ((int)(TagClassType.CONTEXT)));
+                this.__write(writer, 6, ((int)(4)));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -693,7 +692,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
                 if (isExplicit) {
-                    bool tmpPrimitive = reader.__decodeTag(this, 6, ((int)(TagClassType.CONTEXT)));
+                    bool tmpPrimitive = reader.__decodeTag(this, 6, ((int)(4)));
                     long tmpLen = reader.__decodeLength(null);
                     base.__read(reader, false, tmpPrimitive, tmpLen);
                     if ((tmpLen < 0)) {
@@ -725,7 +724,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return ((int)(TagClassType.CONTEXT));
+                return ((int)(4));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -735,7 +734,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) {
-                this.__write(writer, 7, ((int)(TagClassType.CONTEXT)));
+                this.__write(writer, 7, ((int)(4)));
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -746,7 +745,7 @@ namespace CSTAp3V3.CSTA_capability_exchange {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
                 if (isExplicit) {
-                    bool tmpPrimitive = reader.__decodeTag(this, 7, ((int)(TagClassType.CONTEXT)));
+                    bool tmpPrimitive = reader.__decodeTag(this, 7, ((int)(4)));
                     long tmpLen = reader.__decodeLength(null);
                     base.__read(reader, false, tmpPrimitive, tmpLen);
                     if ((tmpLen < 0)) {

@@ -23,15 +23,15 @@ namespace CSTAp3V3.CSTA_capability_exchange
 			// Every component is optional, so an empty sequence with none of the five present is a
 			// valid value.
 			__setComponentIsOptional(0);
-			__setComponentTag(0, 0, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(0, 0, 4);
 			__setComponentIsOptional(1);
-			__setComponentTag(1, 1, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(1, 1, 4);
 			__setComponentIsOptional(2);
-			__setComponentTag(2, 2, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(2, 2, 4);
 			__setComponentIsOptional(3);
-			__setComponentTag(3, 3, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(3, 3, 4);
 			__setComponentIsOptional(4);
-			__setComponentTag(4, 4, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(4, 4, 4);
 
 		}
 		
@@ -51,7 +51,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 			protected override int __getTagClass()
 			{
 				
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 				
 			
 			}
@@ -69,7 +69,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 				
 				// Writing without an explicit tag always applies tag 0 in the context-specific
 				// class, overriding whatever tag the base type would use on its own.
-				base.__write(writer, 0, Asn1Type.CONTEXT_SPECIFIC);
+				base.__write(writer, 0, 4);
 				
 			
 			}
@@ -92,7 +92,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 				if(isExplicit)
 				{
 				
-					bool haveTag = reader.__decodeTag(this, 0, Asn1Type.CONTEXT_SPECIFIC);
+					bool haveTag = reader.__decodeTag(this, 0, 4);
 
 					long len1 = reader.__decodeLength();
 
@@ -135,7 +135,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 			protected override int __getTagClass()
 			{
 				
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 				
 			
 			}
@@ -151,7 +151,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
 				
-				base.__write(writer, 1, Asn1Type.CONTEXT_SPECIFIC);
+				base.__write(writer, 1, 4);
 				
 			
 			}
@@ -172,7 +172,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 				if(isExplicit)
 				{
 				
-					bool haveTag = reader.__decodeTag(this, 1, Asn1Type.CONTEXT_SPECIFIC);
+					bool haveTag = reader.__decodeTag(this, 1, 4);
 
 					long len1 = reader.__decodeLength();
 
@@ -208,7 +208,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 			protected override int __getTagClass()
 			{
 				
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 				
 			
 			}
@@ -224,7 +224,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
 				
-				base.__write(writer, 2, Asn1Type.CONTEXT_SPECIFIC);
+				base.__write(writer, 2, 4);
 				
 			
 			}
@@ -245,7 +245,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 				if(isExplicit)
 				{
 				
-					bool haveTag = reader.__decodeTag(this, 2, Asn1Type.CONTEXT_SPECIFIC);
+					bool haveTag = reader.__decodeTag(this, 2, 4);
 
 					long len1 = reader.__decodeLength();
 
@@ -281,7 +281,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 			protected override int __getTagClass()
 			{
 				
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 				
 			
 			}
@@ -297,7 +297,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
 				
-				base.__write(writer, 3, Asn1Type.CONTEXT_SPECIFIC);
+				base.__write(writer, 3, 4);
 				
 			
 			}
@@ -318,7 +318,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 				if(isExplicit)
 				{
 				
-					bool haveTag = reader.__decodeTag(this, 3, Asn1Type.CONTEXT_SPECIFIC);
+					bool haveTag = reader.__decodeTag(this, 3, 4);
 
 					long len1 = reader.__decodeLength();
 
@@ -354,7 +354,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 			protected override int __getTagClass()
 			{
 				
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 				
 			
 			}
@@ -370,7 +370,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
 				
-				base.__write(writer, 4, Asn1Type.CONTEXT_SPECIFIC);
+				base.__write(writer, 4, 4);
 				
 			
 			}
@@ -391,7 +391,7 @@ namespace CSTAp3V3.CSTA_capability_exchange
 				if(isExplicit)
 				{
 				
-					bool haveTag = reader.__decodeTag(this, 4, Asn1Type.CONTEXT_SPECIFIC);
+					bool haveTag = reader.__decodeTag(this, 4, 4);
 
 					long len1 = reader.__decodeLength();
 

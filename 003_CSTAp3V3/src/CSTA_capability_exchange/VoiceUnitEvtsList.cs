@@ -1,6 +1,4 @@
 using System;
-using Unigone.Utility;
-using Unigone.Asn1RT.Compiler;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT;

@@ -30,42 +30,42 @@ public class ConferencedEvent : Asn1SequenceType {
         // Components 0 and 1 both carry application tag 11, and component 1 is optional. A decoder
         // can only tell them apart by position: the first tag 11 is the primary old call and a
         // second one is the secondary. Do not reorder them.
-        __setComponentTag(0, 11, Asn1Identifier.APP_CLASS);
+        __setComponentTag(0, 11, 2);
         // Each optional flag is set just before that component's tag. Components without a flag
         // (0, 2, 3, 4 and 8) are mandatory.
         __setComponentIsOptional(1);
-        __setComponentTag(1, 11, Asn1Identifier.APP_CLASS);
+        __setComponentTag(1, 11, 2);
         // Components 2 and 3 both use application tag 3 and are both mandatory, so again only
         // their order separates the conferencing device from the added party.
-        __setComponentTag(2, 3, Asn1Identifier.APP_CLASS);
-        __setComponentTag(3, 3, Asn1Identifier.APP_CLASS);
+        __setComponentTag(2, 3, 2);
+        __setComponentTag(3, 3, 2);
         // Universal 16 is the SEQUENCE tag. It matches the list type that component 4 derives
         // from.
-        __setComponentTag(4, 16, Asn1Identifier.UNIVERSAL_CLASS);
+        __setComponentTag(4, 16, 1);
         __setComponentIsOptional(5);
         // This application-class tag is the only thing that separates the optional local
         // connection state from its neighbours when decoding.
-        __setComponentTag(5, 14, Asn1Identifier.APP_CLASS);
+        __setComponentTag(5, 14, 2);
         __setComponentIsOptional(6);
         // Private tags 1 to 6 mark the optional trailing components. Each number must match the
         // __getTagNumber override in the nested class of the same component.
-        __setComponentTag(6, 1, Asn1Identifier.PRIVATE_CLASS);
+        __setComponentTag(6, 1, 3);
         __setComponentIsOptional(7);
-        __setComponentTag(7, 29, Asn1Identifier.APP_CLASS);
+        __setComponentTag(7, 29, 2);
         // Universal 10 is the ENUMERATED tag, used for the mandatory cause.
-        __setComponentTag(8, 10, Asn1Identifier.UNIVERSAL_CLASS);
+        __setComponentTag(8, 10, 1);
         __setComponentIsOptional(9);
-        __setComponentTag(9, 2, Asn1Identifier.PRIVATE_CLASS);
+        __setComponentTag(9, 2, 3);
         __setComponentIsOptional(10);
-        __setComponentTag(10, 3, Asn1Identifier.PRIVATE_CLASS);
+        __setComponentTag(10, 3, 3);
         __setComponentIsOptional(11);
-        __setComponentTag(11, 4, Asn1Identifier.PRIVATE_CLASS);
+        __setComponentTag(11, 4, 3);
         __setComponentIsOptional(12);
         // Index 12 carries private tag 6 and index 13 carries private tag 5, so tag numbers do not
         // rise with position. This matches _callLinkageDataList and _extensions below.
-        __setComponentTag(12, 6, Asn1Identifier.PRIVATE_CLASS);
+        __setComponentTag(12, 6, 3);
         __setComponentIsOptional(13);
-        __setComponentTag(13, 5, Asn1Identifier.PRIVATE_CLASS);
+        __setComponentTag(13, 5, 3);
     }
 
     public void SetValue(ConferencedEvent typeInstance) {
@@ -560,7 +560,7 @@ public class ConferencedEvent : Asn1SequenceType {
     public class _correlatorData : CSTAp3V3.CSTA_device_feature_types.CorrelatorData {
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected int __getTagClass() {
-            return Asn1Identifier.PRIVATE_CLASS;
+            return 3;
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -573,7 +573,7 @@ public class ConferencedEvent : Asn1SequenceType {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected void __write(Asn1TypeBerWriter writer) {
-            base.__write(writer, 1, Asn1Identifier.PRIVATE_CLASS);
+            base.__write(writer, 1, 3);
         }
         
         /// <summary>
@@ -593,7 +593,7 @@ public class ConferencedEvent : Asn1SequenceType {
             if (isExplicit) {
                 // Decodes and checks the outer tag against private 1. The returned flag says
                 // whether the inner value is primitive.
-                bool explicitPrimitive = reader.__decodeTag(this, 1, Asn1Identifier.PRIVATE_CLASS);            
+                bool explicitPrimitive = reader.__decodeTag(this, 1, 3);            
                 long explicitLen = reader.__decodeLength(null);            
                 base.__read(reader, false, explicitPrimitive, explicitLen);
                 // A negative length means the indefinite form. In BER that is a length byte of
@@ -659,7 +659,7 @@ public class ConferencedEvent : Asn1SequenceType {
     public class _servicesPermitted : CSTAp3V3.CSTA_call_control.ServicesPermitted {
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected int __getTagClass() {
-            return Asn1Identifier.PRIVATE_CLASS;
+            return 3;
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -669,7 +669,7 @@ public class ConferencedEvent : Asn1SequenceType {
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected void __write(Asn1TypeBerWriter writer) {
-            base.__write(writer, 2, Asn1Identifier.PRIVATE_CLASS);
+            base.__write(writer, 2, 3);
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -684,7 +684,7 @@ public class ConferencedEvent : Asn1SequenceType {
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
             if (isExplicit) {
-                bool explicitPrimitive = reader.__decodeTag(this, 2, Asn1Identifier.PRIVATE_CLASS);            
+                bool explicitPrimitive = reader.__decodeTag(this, 2, 3);            
                 long explicitLen = reader.__decodeLength(null);            
                 base.__read(reader, false, explicitPrimitive, explicitLen);
                 if (explicitLen < 0) {
@@ -713,7 +713,7 @@ public class ConferencedEvent : Asn1SequenceType {
     public class _mediaCallCharacteristics : CSTAp3V3.CSTA_media_services.MediaCallCharacteristics {
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected int __getTagClass() {
-            return Asn1Identifier.PRIVATE_CLASS;
+            return 3;
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -723,7 +723,7 @@ public class ConferencedEvent : Asn1SequenceType {
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected void __write(Asn1TypeBerWriter writer) {
-            base.__write(writer, 3, Asn1Identifier.PRIVATE_CLASS);
+            base.__write(writer, 3, 3);
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -738,7 +738,7 @@ public class ConferencedEvent : Asn1SequenceType {
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
             if (isExplicit) {
-                bool explicitPrimitive = reader.__decodeTag(this, 3, Asn1Identifier.PRIVATE_CLASS);            
+                bool explicitPrimitive = reader.__decodeTag(this, 3, 3);            
                 long explicitLen = reader.__decodeLength(null);            
                 base.__read(reader, false, explicitPrimitive, explicitLen);
                 if (explicitLen < 0) {
@@ -767,7 +767,7 @@ public class ConferencedEvent : Asn1SequenceType {
     public class _callCharacteristics : CSTAp3V3.CSTA_call_control.CallCharacteristics {
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected int __getTagClass() {
-            return Asn1Identifier.PRIVATE_CLASS;
+            return 3;
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -777,7 +777,7 @@ public class ConferencedEvent : Asn1SequenceType {
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected void __write(Asn1TypeBerWriter writer) {
-            base.__write(writer, 4, Asn1Identifier.PRIVATE_CLASS);
+            base.__write(writer, 4, 3);
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -792,7 +792,7 @@ public class ConferencedEvent : Asn1SequenceType {
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
             if (isExplicit) {
-                bool explicitPrimitive = reader.__decodeTag(this, 4, Asn1Identifier.PRIVATE_CLASS);            
+                bool explicitPrimitive = reader.__decodeTag(this, 4, 3);            
                 long explicitLen = reader.__decodeLength(null);            
                 base.__read(reader, false, explicitPrimitive, explicitLen);
                 if (explicitLen < 0) {
@@ -822,7 +822,7 @@ public class ConferencedEvent : Asn1SequenceType {
     public class _callLinkageDataList : CSTAp3V3.CSTA_call_control.CallLinkageDataList {
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected int __getTagClass() {
-            return Asn1Identifier.PRIVATE_CLASS;
+            return 3;
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -832,7 +832,7 @@ public class ConferencedEvent : Asn1SequenceType {
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected void __write(Asn1TypeBerWriter writer) {
-            base.__write(writer, 6, Asn1Identifier.PRIVATE_CLASS);
+            base.__write(writer, 6, 3);
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -847,7 +847,7 @@ public class ConferencedEvent : Asn1SequenceType {
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
             if (isExplicit) {
-                bool explicitPrimitive = reader.__decodeTag(this, 6, Asn1Identifier.PRIVATE_CLASS);            
+                bool explicitPrimitive = reader.__decodeTag(this, 6, 3);            
                 long explicitLen = reader.__decodeLength(null);            
                 base.__read(reader, false, explicitPrimitive, explicitLen);
                 if (explicitLen < 0) {
@@ -876,7 +876,7 @@ public class ConferencedEvent : Asn1SequenceType {
     public class _extensions : CSTAp3V3.CSTA_extension_types.CSTACommonArguments {
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected int __getTagClass() {
-            return Asn1Identifier.PRIVATE_CLASS;
+            return 3;
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -886,7 +886,7 @@ public class ConferencedEvent : Asn1SequenceType {
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected void __write(Asn1TypeBerWriter writer) {
-            base.__write(writer, 5, Asn1Identifier.PRIVATE_CLASS);
+            base.__write(writer, 5, 3);
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -901,7 +901,7 @@ public class ConferencedEvent : Asn1SequenceType {
         [EditorBrowsable(EditorBrowsableState.Never)]
         override protected void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
             if (isExplicit) {
-                bool explicitPrimitive = reader.__decodeTag(this, 5, Asn1Identifier.PRIVATE_CLASS);            
+                bool explicitPrimitive = reader.__decodeTag(this, 5, 3);            
                 long explicitLen = reader.__decodeLength(null);            
                 base.__read(reader, false, explicitPrimitive, explicitLen);
                 if (explicitLen < 0) {

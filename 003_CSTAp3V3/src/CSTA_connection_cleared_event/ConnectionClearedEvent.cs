@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.IO;
-using Unigone.Asn1RT.Utility;
-using Unigone.Asn1RT.Exceptions;
 namespace CSTAp3V3.CSTA_connection_cleared_event
 {
 /// <summary>

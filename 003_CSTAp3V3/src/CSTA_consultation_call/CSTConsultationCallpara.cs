@@ -2,7 +2,6 @@ namespace CSTAp3V3.CSTA_consultation_call {
 
 	using System;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Exception;
 	using Unigone.Asn1RT.IO;
 	using CSTAp3V3.Remote_Operations_Generic_ROS_PDUs;
 	using CSTAp3V3.Remote_Operations_Information_Objects;
@@ -10,7 +9,6 @@ namespace CSTAp3V3.CSTA_consultation_call {
 
 	using CSTAp3V3.CSTA_call_connection_identifiers; 
 	using CSTAp3V3.CSTA_media_services;
-	using CSTAp3V3.CSTA_base_types;
 	using CSTAp3V3.CSTA_extension_types;
 
 

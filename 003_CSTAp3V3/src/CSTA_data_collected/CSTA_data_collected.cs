@@ -2,15 +2,10 @@ using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.IO;
-using CSTAp3V3.Generic_Operations_Information_Objects;
-using CSTAp3V3.CSTA_duration_timestamp_sequence_number;
 using CSTAp3V3.CSTA_media_services;
 using CSTAp3V3.CSTA_data_collection;
 using CSTAp3V3.CSTA_extension_types;
 using CSTAp3V3.Remote_Operations_Information_Objects;
-using CSTAp3V3.Remote_Operations_Generic_Arguments;
-using CSTAp3V3.ROSE_OPERATIONS;
-using CSTAp3V3.ROS_APDUs;
 
 namespace CSTAp3V3.CSTA_data_collected
 {

@@ -1,6 +1,4 @@
 using System;
-using Unigone.Asn1RT.BinaryData;
-using Unigone.Asn1RT.Coder;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System.ComponentModel;

@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.BER;
-using Unigone.Asn1RT.Coding.PER;
 using Unigone.Asn1RT.Type;
 namespace CSTAp3V3.CSTA_data_path_suspended {
 	/// <summary>
@@ -17,12 +14,12 @@ namespace CSTAp3V3.CSTA_data_path_suspended {
 			__initializeComponents(3);
 			// A tag of -1 with class UNKNOWN leaves the tag to the component's own type, so no
 			// fixed tag is set here.
-			__setComponentTag(0, -1, TagClass.UNKNOWN);
+			__setComponentTag(0, -1, -1);
 			__setComponentIsOptional(1);
 			// The register request identifier is an OCTET STRING exposed as a byte array.
-			__setComponentTag(1, 4, TagClass.UNIVERSAL);
+			__setComponentTag(1, 4, 1);
 			__setComponentIsOptional(2);
-			__setComponentTag(2, 30, TagClass.APPLICATION);
+			__setComponentTag(2, 30, 2);
 		}
 		public void SetValue(DataPathSuspendedArgument typeInstance) {
 			__setTypeValue(typeInstance);

@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.BER;
-using Unigone.Asn1RT.Coding.PER;
 using Unigone.Asn1RT.Type;
 namespace CSTAp3V3.CSTA_deflect_call {
 	/// <summary>
@@ -15,19 +12,19 @@ namespace CSTAp3V3.CSTA_deflect_call {
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		protected override void __initialize() {
 			__initializeComponents(5);
-			__setComponentTag(0, 11, TagClass.APPLICATION);
+			__setComponentTag(0, 11, 2);
 			// Universal tag 16 is SEQUENCE, which is the outer tag the destination device
 			// identifier carries.
-			__setComponentTag(1, 16, TagClass.UNIVERSAL);
+			__setComponentTag(1, 16, 1);
 			// Components 2 to 4 are optional, so an encoder omits each one unless it is marked
 			// defined.
 			__setComponentIsOptional(2);
 			// Correlator data is an OCTET STRING and is exposed as a byte array.
-			__setComponentTag(2, 4, TagClass.UNIVERSAL);
+			__setComponentTag(2, 4, 1);
 			__setComponentIsOptional(3);
-			__setComponentTag(3, 29, TagClass.APPLICATION);
+			__setComponentTag(3, 29, 2);
 			__setComponentIsOptional(4);
-			__setComponentTag(4, 30, TagClass.APPLICATION);
+			__setComponentTag(4, 30, 2);
 		}
 		public void SetValue(DeflectCallArgument typeInstance) {
 			__setTypeValue(typeInstance);

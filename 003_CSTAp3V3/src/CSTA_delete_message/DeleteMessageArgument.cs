@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.BER;
-using Unigone.Asn1RT.Coding.PER;
 using Unigone.Asn1RT.Type;
 namespace CSTAp3V3.CSTA_delete_message {
 	/// <summary>
@@ -16,10 +13,10 @@ namespace CSTAp3V3.CSTA_delete_message {
 		protected override void __initialize() {
 			__initializeComponents(2);
 			// Universal tag 4 is OCTET STRING, so the message identifier travels as raw bytes.
-			__setComponentTag(0, 4, TagClass.UNIVERSAL);
+			__setComponentTag(0, 4, 1);
 			// Only the extensions component may be absent; component 0 is always encoded.
 			__setComponentIsOptional(1);
-			__setComponentTag(1, 30, TagClass.APPLICATION);
+			__setComponentTag(1, 30, 2);
 		}
 		public void SetValue(DeleteMessageArgument typeInstance) {
 			__setTypeValue(typeInstance);

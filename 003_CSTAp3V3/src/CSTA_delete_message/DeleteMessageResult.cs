@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.BER;
-using Unigone.Asn1RT.Coding.PER;
 using Unigone.Asn1RT.Type;
 namespace CSTAp3V3.CSTA_delete_message {
 	/// <summary>
@@ -15,9 +12,9 @@ namespace CSTAp3V3.CSTA_delete_message {
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		protected override void __initialize() {
 			__initializeComponents(2);
-			__setComponentTag(0, 30, TagClass.APPLICATION);
+			__setComponentTag(0, 30, 2);
 			// Universal tag 5 is NULL, which carries no content octets.
-			__setComponentTag(1, 5, TagClass.UNIVERSAL);
+			__setComponentTag(1, 5, 1);
 		}
 		public void SetValue(Asn1Type typeInstance) {
 			__setTypeValue(typeInstance);

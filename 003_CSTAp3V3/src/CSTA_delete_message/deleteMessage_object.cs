@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.BER;
-using Unigone.Asn1RT.Coding.PER;
 using Unigone.Asn1RT.Type;
 namespace CSTAp3V3.CSTA_delete_message {
 	/// <summary>

@@ -1,16 +1,8 @@
 using System;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Type;
 
-using CSTAp3V3.CSTA_DefinedTypes;       // import of already defined types
-using CSTAp3V3.CSTA_common_arguments;       // import of already defined types
-using CSTAp3V3.CSTA_acse_2008;       // import of already defined types
-using CSTAp3V3.CSTA_Messages;       // import of already defined types
 using CSTAp3V3.Remote_Operations_Information_Objects;       // import of already defined types
-using CSTAp3V3.Remote_Operations_Generic_PDUs;       // import of already defined types
-using CSTAp3V3.CSTA_Phase_III;       // import of already defined types
 
 namespace CSTAp3V3.CSTA_detach_media_service {
 	/// <summary>

@@ -1,12 +1,7 @@
 using System;
 using System.Text;
 using Unigone.Asn1RT.IO;
-using Unigone.Asn1RT.Coding.Ber;
 
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.Per;
-using Unigone.Asn1RT.Coding.Ber;
-using Unigone.Asn1RT.Helpers;
 using Unigone.Asn1RT.Type;
 
 using ASN1 = Unigone.Asn1RT.Type;

@@ -4,7 +4,6 @@ namespace CSTAp3V3.CSTA_device_feature_types
   using System.ComponentModel;
 
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Location;
 using Unigone.Asn1RT.IO;
   
   /// <summary>

@@ -57,7 +57,7 @@ namespace CSTAp3V3.CSTA_device_feature_types
 			// reading, so a read through NoListAvailable selects this alternative.
 			__setComponentIsDefined(0);
 
-			return (_noListAvailable)((Asn1ConstructedType)this).__instantiateTypeByIndex((int)0L);
+			return (_noListAvailable)this.__instantiateTypeByIndex((int)0L);
 		}
 
 		/// <summary>
@@ -101,7 +101,7 @@ namespace CSTAp3V3.CSTA_device_feature_types
 			// returning it.
 			__setComponentIsDefined(1);
 
-			return (_noCountAvailable)((Asn1ConstructedType)this).__instantiateTypeByIndex((int)1L);
+			return (_noCountAvailable)this.__instantiateTypeByIndex((int)1L);
 		}
 
 		public bool NoCountAvailable
@@ -139,7 +139,7 @@ namespace CSTAp3V3.CSTA_device_feature_types
 			// alternative.
 			__setComponentIsDefined(2);
 
-			return (_retryCount)((Asn1ConstructedType)this).__instantiateTypeByIndex((int)2L);
+			return (_retryCount)this.__instantiateTypeByIndex((int)2L);
 		}
 
 		/// <summary>

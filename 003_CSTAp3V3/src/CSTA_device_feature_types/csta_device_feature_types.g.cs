@@ -2,21 +2,9 @@ using System;
 using System.Collections;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Utility;
 
-using CSTAp3V3.ACSE;
-using CSTAp3V3.CSTA_common_services;
-using CSTAp3V3.CSTA_global_services;
-using CSTAp3V3.CSTA_backwards_compatibility;
-using CSTAp3V3.CSTA_connection_services;
 using CSTAp3V3.CSTA_device_identifiers;
 using CSTAp3V3.CSTA_device_feature_types;
-using CSTAp3V3.CSTA_logical_feature_types;
-using CSTAp3V3.ASN1_operationdefinition_and_superclass;
-using CSTAp3V3.CSTA_basic;
-using CSTAp3V3.PPAsn1Module;
-using CSTAp3V3.Inap_autoconnect;
-using CSTAp3V3.Inap_interworking;
 
 namespace CSTAp3V3.CSTA_device_feature_types
 {

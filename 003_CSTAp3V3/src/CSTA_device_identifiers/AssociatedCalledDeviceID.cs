@@ -2,7 +2,6 @@ namespace CSTAp3V3.CSTA_device_identifiers {
 
 
   using Unigone.Asn1RT.Type;
-  using Unigone.Asn1RT.Exceptions;
   using System.ComponentModel;
   /// <summary>
   /// A choice between a device identifier and a notKnown marker, wrapped in its own outer tag,

@@ -2,7 +2,6 @@ namespace CSTAp3V3.CSTA_device_identifiers {
 
 
   using Unigone.Asn1RT.Type;
-  using Unigone.Asn1RT.Exceptions;
   using System.ComponentModel;
   /// <summary>
   /// The same layout as AssociatedCalledDeviceID, but the outer tag is class 2 number 5, and that

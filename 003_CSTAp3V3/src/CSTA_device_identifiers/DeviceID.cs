@@ -1,17 +1,11 @@
 namespace CSTAp3V3.CSTA_device_identifiers {
 	using System;
-	using Unigone.TcapTypes;
-	using Unigone.CsNames;
-	using Unigone.Args;
-	using Unigone.RspTypes;
 
 	using Unigone.Asn1RT;
 	using Unigone.Asn1RT.IO;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Error;
 	using Unigone.Asn1RT.Util;
 	using System.ComponentModel;
-	using Unigone.Asn1RT.Coder.Ber;
 	using CSTAp3V3.CSTA_media_services;
 ///<summary>
 /// <protocol>

@@ -35,7 +35,7 @@ namespace CSTAp3V3.CSTA_device_identifiers {
     /// </summary>
     public _numberdialed numberdialed() {
       this.__setComponentIsDefined(0);
-      return (_numberdialed) ((Asn1ConstructedType) this).__instantiateTypeByIndex(0);
+      return (_numberdialed) this.__instantiateTypeByIndex(0);
     }
     /// <summary>
     /// The getter has the same side effect as numberdialed(): it selects this alternative.
@@ -55,7 +55,7 @@ namespace CSTAp3V3.CSTA_device_identifiers {
     
     public _notKnown notKnown() {
       this.__setComponentIsDefined(1);
-      return (_notKnown) ((Asn1ConstructedType) this).__instantiateTypeByIndex(1);
+      return (_notKnown) this.__instantiateTypeByIndex(1);
     }
     /// <summary>
     /// The marker carries no value, so the setter ignores the assigned value and only selects this
@@ -76,7 +76,7 @@ namespace CSTAp3V3.CSTA_device_identifiers {
     
     public _notRequired notRequired() {
       this.__setComponentIsDefined(2);
-      return (_notRequired) ((Asn1ConstructedType) this).__instantiateTypeByIndex(2);
+      return (_notRequired) this.__instantiateTypeByIndex(2);
     }
     /// <summary>
     /// Same as NotKnown: both getting and setting select the notRequired alternative.
@@ -96,7 +96,7 @@ namespace CSTAp3V3.CSTA_device_identifiers {
     
     public _notSpecified notSpecified() {
       this.__setComponentIsDefined(3);
-      return (_notSpecified) ((Asn1ConstructedType) this).__instantiateTypeByIndex(3);
+      return (_notSpecified) this.__instantiateTypeByIndex(3);
     }
     /// <summary>
     /// Same as NotKnown: both getting and setting select the notSpecified alternative.

@@ -31,7 +31,7 @@ namespace CSTAp3V3.CSTA_device_identifiers {
     /// </summary>
     public _deviceIdentifier deviceIdentifier() {
       this.__setComponentIsDefined(0);
-      return (_deviceIdentifier) ((Asn1ConstructedType) this).__instantiateTypeByIndex(0);
+      return (_deviceIdentifier) this.__instantiateTypeByIndex(0);
     }
     public _deviceIdentifier DeviceIdentifier {
       get {
@@ -45,7 +45,7 @@ namespace CSTAp3V3.CSTA_device_identifiers {
     
     public _notKnown notKnown() {
       this.__setComponentIsDefined(1);
-      return (_notKnown) ((Asn1ConstructedType) this).__instantiateTypeByIndex(1);
+      return (_notKnown) this.__instantiateTypeByIndex(1);
     }
     /// <summary>
     /// The setter ignores its value and only selects the marker; the getter selects it as well.

@@ -2,7 +2,6 @@ namespace CSTAp3V3.CSTA_dial_digits {
 
 
   using Unigone.Asn1RT.Type;
-  using Unigone.Asn1RT.Exceptions;
   using System.ComponentModel;
   /// <summary>
   /// A sequence of four components: the dialling connection and the digit sequence are required,

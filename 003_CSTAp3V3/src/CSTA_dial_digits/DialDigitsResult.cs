@@ -2,7 +2,6 @@ namespace CSTAp3V3.CSTA_dial_digits {
 
 
   using Unigone.Asn1RT.Type;
-  using Unigone.Asn1RT.Exceptions;
   using System.ComponentModel;
   /// <summary>
   /// A choice between two alternatives: common extensions at index 0 or an empty noData marker at

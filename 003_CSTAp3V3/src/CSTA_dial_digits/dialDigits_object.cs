@@ -2,7 +2,6 @@ namespace CSTAp3V3.CSTA_dial_digits {
 
 
   using Unigone.Asn1RT.Type;
-  using Unigone.Asn1RT.Exceptions;
   using CSTAp3V3.Remote_Operations_Information_Objects;
   using System.ComponentModel;
   /// <summary>

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.IO;
-using Unigone.Asn1RT.Utility;
-using Unigone.Asn1RT.Coder.Bit.Ber;
 namespace CSTAp3V3.CSTA_digits_generated_event{
   /// <summary>
   /// Generated sequence of six components, held by index 0 to 5. Components 0 and 1 are mandatory

@@ -1,8 +1,6 @@
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Utility;
-using Unigone.Asn1RT.Coder.Bit.Ber;
 
 
 namespace CSTAp3V3.CSTA_digits_generated_event{

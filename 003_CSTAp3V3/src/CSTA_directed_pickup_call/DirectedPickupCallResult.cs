@@ -1,5 +1,4 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Value;
 
 namespace CSTAp3V3.CSTA_directed_pickup_call
 {

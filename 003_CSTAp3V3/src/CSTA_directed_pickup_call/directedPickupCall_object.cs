@@ -1,6 +1,5 @@
 using CSTAp3V3.Remote_Operations_Information_Objects;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Value;
 
 namespace CSTAp3V3.CSTA_directed_pickup_call
 {

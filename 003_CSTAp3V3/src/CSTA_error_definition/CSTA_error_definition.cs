@@ -108,6 +108,92 @@ namespace CSTAp3V3.CSTA_error_definition
 		#endregion
 	}
 	/// <summary>
+	/// Operation errors of UniversalFailure, values 1 to 27 as in the phase II module.
+	/// </summary>
+	[Serializable]
+	public class OperationErrors : Asn1EnumeratedType
+	{
+		public const int generic = 1;
+		public const int requestIncompatibleWithObject = 2;
+		public const int valueOutOfRange = 3;
+		public const int objectNotKnown = 4;
+		public const int invalidCallingDevice = 5;
+		public const int invalidCalledDevice = 6;
+		public const int invalidForwardingDestination = 7;
+		public const int privilegeViolationOnSpecifiedDevice = 8;
+		public const int privilegeViolationOnCalledDevice = 9;
+		public const int privilegeViolationOnCallingDevice = 10;
+		public const int invalidCSTACallIdentifier = 11;
+		public const int invalidCSTADeviceIdentifier = 12;
+		public const int invalidCSTAConnectionIdentifier = 13;
+		public const int invalidDestination = 14;
+		public const int invalidFeature = 15;
+		public const int invalidAllocationState = 16;
+		public const int invalidCrossRefID = 17;
+		public const int invalidObjectType = 18;
+		public const int securityViolation = 19;
+		public const int invalidCSTAApplicationCorrelator = 20;
+		public const int invalidAccountCode = 21;
+		public const int invalidAuthorisationCode = 22;
+		public const int requestIncompatibleWithCallingDevice = 23;
+		public const int requestIncompatibleWithCalledDevice = 24;
+		public const int invalidMessageIdentifier = 25;
+		public const int messageIdentifierRequired = 26;
+		public const int mediaIncompatible = 27;
+
+		private static long[] __rootValueSet = { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23, 24, 25, 26, 27 };
+		private static string[] __rootIdentifierSet = { "generic", "requestIncompatibleWithObject", "valueOutOfRange", "objectNotKnown", "invalidCallingDevice", "invalidCalledDevice", "invalidForwardingDestination", "privilegeViolationOnSpecifiedDevice", "privilegeViolationOnCalledDevice", "privilegeViolationOnCallingDevice", "invalidCSTACallIdentifier", "invalidCSTADeviceIdentifier", "invalidCSTAConnectionIdentifier", "invalidDestination", "invalidFeature", "invalidAllocationState", "invalidCrossRefID", "invalidObjectType", "securityViolation", "invalidCSTAApplicationCorrelator", "invalidAccountCode", "invalidAuthorisationCode", "requestIncompatibleWithCallingDevice", "requestIncompatibleWithCalledDevice", "invalidMessageIdentifier", "messageIdentifierRequired", "mediaIncompatible" };
+
+		public OperationErrors() {}
+		public OperationErrors(long val) : base(val) { }
+
+		public void SetValue(Asn1EnumeratedType typeInstance) {
+			this.__setTypeValue((Asn1Type)typeInstance);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected override long[] __getRootValueSet()
+		{
+			return __rootValueSet;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected override string[] __getRootIdentifierSet()
+		{
+			return __rootIdentifierSet;
+		}
+
+		public override bool Equals(Object anObject)
+		{
+			if (!(anObject is OperationErrors))
+				return false;
+			return base.Equals(anObject);
+		}
+
+		public override int GetHashCode()
+		{
+			return base.GetHashCode();
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override string TypeName
+		{
+			get
+			{
+				return "OperationErrors";
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override string ReferenceTypeName
+		{
+			get
+			{
+				return base.TypeName;
+			}
+		}
+	}
+	/// <summary>
 	/// Adds no fields to UniversalFailure. It differs only in its type name and in the stricter
 	/// type check in Equals.
 	/// </summary>

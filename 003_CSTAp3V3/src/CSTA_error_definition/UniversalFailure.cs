@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.IO;using Unigone.Asn1RT.Type;
-using CSTAp3V3.Attribute_Common_Definition;
-using CSTAp3V3.Private_Data_definition;
 using CSTAp3V3;
 using CSTAp3V3.CSTA_error_definition;
 namespace CSTAp3V3.CSTA_error_definition

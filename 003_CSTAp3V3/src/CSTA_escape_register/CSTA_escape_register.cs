@@ -1,6 +1,5 @@
 using System;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coder;
 using System.Text;
 using CSTAp3V3.CSTA_escape_types;
 using CSTAp3V3.CSTA_extension_types;

@@ -73,7 +73,7 @@ namespace CSTAp3V3.CSTA_escape_types
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		protected override System.Int32 __getTagClass()
 		{
-			return (int) Asn1Type.CONTEXT;
+			return (int) 4;
 		}
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -88,7 +88,7 @@ namespace CSTAp3V3.CSTA_escape_types
 			// The tag goes out first and the returned position marks where the length belongs. The
 			// length is filled in only after the content is written, because its size is not known
 			// until then.
-			int tagLengthPoint = writer.__encodeTaggedTypeTag (this, 0, (int) Asn1Type.CONTEXT, this.IsIndefiniteLengthForm());
+			int tagLengthPoint = writer.__encodeTaggedTypeTag (this, 0, (int) 4, this.IsIndefiniteLengthForm());
 			base.__write(writer);
 			writer.__encodeTaggedValueLength(this, this.IsIndefiniteLengthForm(), tagLengthPoint);
 		}
@@ -110,7 +110,7 @@ namespace CSTAp3V3.CSTA_escape_types
 			// caller has already consumed them and passes them in.
 			if (isExplicit)
 			{
-				bool p = reader.__decodeTag(this, 0, (int) Asn1Type.CONTEXT);
+				bool p = reader.__decodeTag(this, 0, (int) 4);
 				long l = reader.__decodeLength(null);
 				base.__read(reader, true, p, l);
 				// A negative length stands for the indefinite form, so the end-of-contents marker
@@ -182,7 +182,7 @@ namespace CSTAp3V3.CSTA_escape_service
 			// __instantiateTypeByIndex below, so their order must not change.
 			this.__initializeComponents(3);
 			this.__setComponentIsOptional(0);
-			this.__setComponentTag(0, 0, (int) Asn1Type.CONTEXT);
+			this.__setComponentTag(0, 0, (int) 4);
 			this.__setComponentIsOptional(1);
 			this.__setComponentTag(1, 16, 1);
 			// Component 2 is given -1 for both tag number and class, and it is not marked optional
@@ -758,7 +758,7 @@ namespace CSTAp3V3.CSTA_escape_register_cancel
 			this.__initializeComponents(2);
 			// Component 0 is not marked optional, so a value for it is expected whenever this
 			// argument is encoded.
-			this.__setComponentTag(0, 0, (int) Asn1Type.CONTEXT);
+			this.__setComponentTag(0, 0, (int) 4);
 			this.__setComponentIsOptional(1);
 			// Extensions use tag 30 in class 2, the same tag used for extensions in the result
 			// choices.
@@ -1253,7 +1253,7 @@ namespace CSTAp3V3.CSTA_escape_register_abort
 		protected override void __initialize()
 		{
 			this.__initializeComponents(2);
-			this.__setComponentTag(0, 0, (int) Asn1Type.CONTEXT);
+			this.__setComponentTag(0, 0, (int) 4);
 			this.__setComponentIsOptional(1);
 			this.__setComponentTag(1, 30, 2);
 		}

@@ -20,7 +20,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _bridged : CSTAp3V3.CSTA_bridged_event.BridgedEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 0; }
@@ -32,7 +32,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 0, CONTEXT); // choice tag
+				__write(writer, 0, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -50,7 +50,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 				if (isExplicit) {
 					// Expects context tag 0 at this position; the returned flag tells whether the
 					// encoding is primitive or constructed and is passed on to the base reader.
-					bool _primitive = reader.__decodeTag(this, 0, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 0, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					// The base reader is always told the tag is already consumed, so it does not
 					// try to read the base type's own tag a second time.
@@ -88,14 +88,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _callCleared : CSTAp3V3.CSTA_call_cleared_event.CallClearedEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 1; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 1, CONTEXT); // choice tag
+				__write(writer, 1, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -106,7 +106,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 1, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 1, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -135,14 +135,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _conferenced : CSTAp3V3.CSTA_conferenced_event.ConferencedEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 2; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 2, CONTEXT); // choice tag
+				__write(writer, 2, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -153,7 +153,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 2, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 2, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -182,14 +182,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _connectionCleared : CSTAp3V3.CSTA_connection_cleared_event.ConnectionClearedEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 3; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 3, CONTEXT); // choice tag
+				__write(writer, 3, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -200,7 +200,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 3, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 3, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -229,14 +229,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _delivered : CSTAp3V3.CSTA_delivered_event.DeliveredEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 4, CONTEXT); // choice tag
+				__write(writer, 4, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -247,7 +247,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 4, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 4, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -276,14 +276,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _digitsDialed : CSTAp3V3.CSTA_digits_dialed_event.DigitsDialedEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 5; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 5, CONTEXT); // choice tag
+				__write(writer, 5, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -294,7 +294,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 5, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 5, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -323,14 +323,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _diverted : CSTAp3V3.CSTA_diverted_event.DivertedEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 6; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 6, CONTEXT); // choice tag
+				__write(writer, 6, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -341,7 +341,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 6, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 6, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -370,14 +370,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _established : CSTAp3V3.CSTA_established_event.EstablishedEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 7; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 7, CONTEXT); // choice tag
+				__write(writer, 7, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -388,7 +388,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 7, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 7, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -417,14 +417,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _failed : CSTAp3V3.CSTA_failed_event.FailedEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 8; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 8, CONTEXT); // choice tag
+				__write(writer, 8, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -435,7 +435,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 8, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 8, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -464,14 +464,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _held : CSTAp3V3.CSTA_held_event.HeldEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 9; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 9, CONTEXT); // choice tag
+				__write(writer, 9, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -482,7 +482,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 9, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 9, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -511,14 +511,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _networkCapabilitiesChanged : CSTAp3V3.CSTA_network_capabilities_changed_event.NetworkCapabilitiesChangedEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 10; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 10, CONTEXT); // choice tag
+				__write(writer, 10, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -529,7 +529,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 10, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 10, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -558,14 +558,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _networkReached : CSTAp3V3.CSTA_network_reached_event.NetworkReachedEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 11; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 11, CONTEXT); // choice tag
+				__write(writer, 11, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -576,7 +576,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 11, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 11, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -605,14 +605,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _offered : CSTAp3V3.CSTA_offered_event.OfferedEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 12; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 12, CONTEXT); // choice tag
+				__write(writer, 12, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -623,7 +623,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 12, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 12, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -652,14 +652,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _originated : CSTAp3V3.CSTA_originated_event.OriginatedEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 13; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 13, CONTEXT); // choice tag
+				__write(writer, 13, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -670,7 +670,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 13, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 13, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -699,14 +699,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _queued : CSTAp3V3.CSTA_queued_event.QueuedEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 14; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 14, CONTEXT); // choice tag
+				__write(writer, 14, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -717,7 +717,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 14, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 14, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -746,14 +746,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _retrieved : CSTAp3V3.CSTA_retrieved_event.RetrievedEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 15; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 15, CONTEXT); // choice tag
+				__write(writer, 15, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -764,7 +764,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 15, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 15, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -793,14 +793,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _serviceInitiated : CSTAp3V3.CSTA_service_initiated_event.ServiceInitiatedEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 16; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 16, CONTEXT); // choice tag
+				__write(writer, 16, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -811,7 +811,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 16, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 16, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -840,14 +840,14 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 		[Serializable]
 		public class _transferred : CSTAp3V3.CSTA_transferred_event.TransferredEvent {
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected override int __getTagClass() { return CONTEXT; }
+			protected override int __getTagClass() { return 4; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber() { return 17; }
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer) {
-				__write(writer, 17, CONTEXT); // choice tag
+				__write(writer, 17, 4); // choice tag
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -858,7 +858,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool _primitive = reader.__decodeTag(this, 17, CONTEXT); // decode choice tag
+					bool _primitive = reader.__decodeTag(this, 17, 4); // decode choice tag
 					long _len = reader.__decodeLength(null);
 					base.__read(reader, false, _primitive, _len);
 					if (_len < 0) {
@@ -898,24 +898,24 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 			__initializeComponents(18);
 			// Tag numbers run from 0 to 17 with no gaps and no duplicates; a duplicate tag would
 			// make two alternatives indistinguishable when decoding.
-			__setComponentTag(0,  0,  Asn1Type.CONTEXT);
-			__setComponentTag(1,  1,  Asn1Type.CONTEXT);
-			__setComponentTag(2,  2,  Asn1Type.CONTEXT);
-			__setComponentTag(3,  3,  Asn1Type.CONTEXT);
-			__setComponentTag(4,  4,  Asn1Type.CONTEXT);
-			__setComponentTag(5,  5,  Asn1Type.CONTEXT);
-			__setComponentTag(6,  6,  Asn1Type.CONTEXT);
-			__setComponentTag(7,  7,  Asn1Type.CONTEXT);
-			__setComponentTag(8,  8,  Asn1Type.CONTEXT);
-			__setComponentTag(9,  9,  Asn1Type.CONTEXT);
-			__setComponentTag(10, 10, Asn1Type.CONTEXT);
-			__setComponentTag(11, 11, Asn1Type.CONTEXT);
-			__setComponentTag(12, 12, Asn1Type.CONTEXT);
-			__setComponentTag(13, 13, Asn1Type.CONTEXT);
-			__setComponentTag(14, 14, Asn1Type.CONTEXT);
-			__setComponentTag(15, 15, Asn1Type.CONTEXT);
-			__setComponentTag(16, 16, Asn1Type.CONTEXT);
-			__setComponentTag(17, 17, Asn1Type.CONTEXT);
+			__setComponentTag(0,  0,  4);
+			__setComponentTag(1,  1,  4);
+			__setComponentTag(2,  2,  4);
+			__setComponentTag(3,  3,  4);
+			__setComponentTag(4,  4,  4);
+			__setComponentTag(5,  5,  4);
+			__setComponentTag(6,  6,  4);
+			__setComponentTag(7,  7,  4);
+			__setComponentTag(8,  8,  4);
+			__setComponentTag(9,  9,  4);
+			__setComponentTag(10, 10, 4);
+			__setComponentTag(11, 11, 4);
+			__setComponentTag(12, 12, 4);
+			__setComponentTag(13, 13, 4);
+			__setComponentTag(14, 14, 4);
+			__setComponentTag(15, 15, 4);
+			__setComponentTag(16, 16, 4);
+			__setComponentTag(17, 17, 4);
 		}
 
 		/// <summary>

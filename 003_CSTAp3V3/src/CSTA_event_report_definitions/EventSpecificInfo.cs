@@ -3,7 +3,6 @@ using System.ComponentModel;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.IO;
-using Unigone.Asn1RT.IO.AsnBerDecode;
 using Unigone.Asn1RT.Util;
 
 namespace CSTAp3V3.CSTA_event_report_definitions

@@ -50,7 +50,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
           // A negative length marks the indefinite form, so the end-of-contents marker after the
           // inner value must be consumed here as well.
           if (l < 0) {
-            ((IAsn1TypeBerCoder)reader).__decodeEndValue(this);
+            reader.__decodeEndValue(this);
           }
           return ;
         }
@@ -109,7 +109,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
           // closes it.
           base.__read(reader, false, prim, l);
           if (l < 0) {
-            ((IAsn1TypeBerCoder)reader).__decodeEndValue(this);
+            reader.__decodeEndValue(this);
           }
           return ;
         }
@@ -151,7 +151,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
       // Calling this marks mediaAttached as the chosen alternative, so even a read through the
       // property changes which variant is set.
       __setComponentIsDefined(0);
-      return (_mediaAttached)(((Asn1ConstructedType)this).__instantiateTypeByIndex(0));
+      return (_mediaAttached)(this.__instantiateTypeByIndex(0));
     }
     public _mediaAttached MediaAttached {
       get {
@@ -165,7 +165,7 @@ namespace CSTAp3V3.CSTA_event_report_definitions {
 
     public _mediaDetached mediaDetached() {
       __setComponentIsDefined(1);
-      return (_mediaDetached)(((Asn1ConstructedType)this).__instantiateTypeByIndex(1));
+      return (_mediaDetached)(this.__instantiateTypeByIndex(1));
     }
     /// <summary>
     /// Like mediaDetached(), reading this property selects the detached alternative as a side

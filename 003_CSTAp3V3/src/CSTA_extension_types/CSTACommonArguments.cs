@@ -24,9 +24,9 @@ namespace CSTAp3V3.CSTA_extension_types
             // Both components are optional and carry context-specific tags [0] and [1], so a
             // decoder tells them apart by tag alone; changing a tag number here breaks wire
             // compatibility.
-            this.__setComponentTag(0, 0, Asn1Type.CONTEXT_SPECIFIC);
+            this.__setComponentTag(0, 0, 4);
             this.__setComponentIsOptional(1);
-            this.__setComponentTag(1, 1, Asn1Type.CONTEXT_SPECIFIC);
+            this.__setComponentTag(1, 1, 4);
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace CSTAp3V3.CSTA_extension_types
         {
             // The whole sequence is tagged [APPLICATION 30]; this must match the tag number given
             // in __write and __read below.
-            return APPLICATION;
+            return 2;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -176,7 +176,7 @@ namespace CSTAp3V3.CSTA_extension_types
         {
             // Without explicit tag arguments the value is written under its own [APPLICATION 30]
             // tag.
-            base.__write(writer, 30, Asn1Type.APPLICATION);
+            base.__write(writer, 30, 2);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -192,7 +192,7 @@ namespace CSTAp3V3.CSTA_extension_types
             // the contents; otherwise the caller has already read them and passes the length in.
             if (isExplicit)
             {
-                bool primitiveEncoding = reader.__decodeTag(this, 30, Asn1Type.APPLICATION);
+                bool primitiveEncoding = reader.__decodeTag(this, 30, 2);
                 long nonDefLength;
                 nonDefLength = reader.__decodeLength(null);
                 base.__read(reader, false, primitiveEncoding, nonDefLength);
@@ -266,7 +266,7 @@ namespace CSTAp3V3.CSTA_extension_types
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass()
             {
-                return CONTEXT_SPECIFIC;
+                return 4;
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -278,7 +278,7 @@ namespace CSTAp3V3.CSTA_extension_types
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer)
             {
-                base.__write(writer, 0, Asn1Type.CONTEXT_SPECIFIC);
+                base.__write(writer, 0, 4);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -293,7 +293,7 @@ namespace CSTAp3V3.CSTA_extension_types
                 // Same explicit-tag handling as the outer type, here for the [0] tag.
                 if (isExplicit)
                 {
-                    bool primitiveEncoding = reader.__decodeTag(this, 0, Asn1Type.CONTEXT_SPECIFIC);
+                    bool primitiveEncoding = reader.__decodeTag(this, 0, 4);
                     long nonDefLength;
                     nonDefLength = reader.__decodeLength(null);
                     base.__read(reader, false, primitiveEncoding, nonDefLength);
@@ -497,7 +497,7 @@ namespace CSTAp3V3.CSTA_extension_types
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass()
             {
-                return CONTEXT_SPECIFIC;
+                return 4;
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -509,7 +509,7 @@ namespace CSTAp3V3.CSTA_extension_types
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer)
             {
-                base.__write(writer, 1, Asn1Type.CONTEXT_SPECIFIC);
+                base.__write(writer, 1, 4);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -525,7 +525,7 @@ namespace CSTAp3V3.CSTA_extension_types
                 // end-of-contents octets follow.
                 if (isExplicit)
                 {
-                    bool primitiveEncoding = reader.__decodeTag(this, 1, Asn1Type.CONTEXT_SPECIFIC);
+                    bool primitiveEncoding = reader.__decodeTag(this, 1, 4);
                     long nonDefLength;
                     nonDefLength = reader.__decodeLength(null);
                     base.__read(reader, false, primitiveEncoding, nonDefLength);

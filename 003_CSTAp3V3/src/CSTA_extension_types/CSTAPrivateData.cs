@@ -17,7 +17,7 @@ namespace CSTAp3V3.CSTA_extension_types
             // A CHOICE of two alternatives: index 0 'string' and index 1 'private'.
             this.__initializeComponents(2);
             // initialize information of components
-            this.__setComponentTag(0, 4, UNIVERSAL);
+            this.__setComponentTag(0, 4, 1);
             // The 'private' alternative has no fixed tag (-1, -1) because it is an open type whose
             // tag comes from whatever value it holds; 'string' uses the universal OCTET STRING tag
             // 4.

@@ -1,9 +1,5 @@
 using System;
 
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.Ber.Tag;
-using Unigone.Asn1RT.Coding.Per.Buffers;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3V3.CSTA_fast_data

@@ -1,7 +1,4 @@
-using Unigone.Asn1RT.All;
-using Unigone.Asn1RT.Convert;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Utility;
 using System.ComponentModel;
 
 namespace CSTAp3V3.CSTA_generate_digits

@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 
-using Unigone.Asn1RT.Codec;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Meta;
 
 
 

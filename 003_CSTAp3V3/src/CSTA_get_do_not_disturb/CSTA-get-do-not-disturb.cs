@@ -283,7 +283,7 @@ namespace CSTAp3V3.CSTA_get_do_not_disturb {
       }
   
       public void  Set(int index, _element_ element) {
-        this[index] = (Unigone.Asn1RT.Type.Asn1Type)element;
+        base[index] = (Unigone.Asn1RT.Type.Asn1Type)element;
       }
   
       public new _element_ this[int index] {

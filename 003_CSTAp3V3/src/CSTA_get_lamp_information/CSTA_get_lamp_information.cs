@@ -27,7 +27,7 @@ namespace CSTAp3V3.CSTA_get_lamp_information
 	        __initializeComponents(3);
             __setComponentTag(0, 16, 1);	                
             __setComponentIsOptional(1);
-            __setComponentTag(1, Asn1Type.OCTET_STRING_TYPE, 1);	                
+            __setComponentTag(1, 4, 1);	                
             __setComponentIsOptional(2);
             __setComponentTag(2, 30, 2);	                
 	    }

@@ -171,8 +171,8 @@ public class _element_ : Asn1SequenceType
 			protected override void __initialize()
 			{
 	            __initializeComponents(5);
-                __setComponentTag(0, Asn1Type.OCTET_STRING_TYPE, 1);	                
-                __setComponentTag(1, Asn1Type.INTEGER_TYPE, 1);	                
+                __setComponentTag(0, 4, 1);	                
+                __setComponentTag(1, 2, 1);	                
                 __setComponentIsOptional(2);
                 __setComponentTag(2, 0, 4);	                
                 __setComponentIsOptional(3);

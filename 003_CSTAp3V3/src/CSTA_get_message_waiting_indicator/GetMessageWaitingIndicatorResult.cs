@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.Ber;
-using Unigone.Asn1RT.Coding.Per;
 
 using Unigone.Asn1RT.Type;
 
@@ -18,6 +15,9 @@ namespace CSTAp3V3.CSTA_get_message_waiting_indicator
 	[Serializable()]
 	public partial class GetMessageWaitingIndicatorResult : Asn1SequenceType
 	{
+		/// <summary>Component indexes, in the order of __initialize.</summary>
+		private enum componentIndex { messageWaitingOn, deviceForMessage, lampIsPresent, extensions }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override void __initialize()
 		{

@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.Ber;
-using Unigone.Asn1RT.Coding.Per;
 
 using Unigone.Asn1RT.Type;
 

@@ -2,9 +2,6 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Coding.Ber;
-using Unigone.Asn1RT.Coding.Per;
 
 using Unigone.Asn1RT.Type;
 
@@ -71,6 +68,9 @@ namespace CSTAp3V3.CSTA_get_microphone_gain
 		[Serializable()]
 		public partial class _element_ : Asn1SequenceType
 		{
+			/// <summary>Component indexes, in the order of __initialize.</summary>
+			private enum componentIndex { auditoryApparatus, micGainAbs }
+
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __initialize()
 			{

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.CompilerSrv;
 
 using CSTAp3V3.Remote_Operations_Generic_ROS_PDUs;
 using CSTAp3V3.Remote_Operations_Information_Objects;

@@ -20,40 +20,40 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			// Component 0 has a default value, so it may be absent on the wire. _deviceCategory
 			// supplies the value 5 for that case.
 			__setComponentIsDefault(0);
-			__setComponentTag(0, 0, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(0, 0, 4);
 			__setComponentIsOptional(1);
-			__setComponentTag(1, 1, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(1, 1, 4);
 			__setComponentIsOptional(2);
-			__setComponentTag(2, 2, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(2, 2, 4);
 			// Component 3 is the only one that is neither optional nor defaulted, so an encoded
 			// result must always carry it. It keeps the universal BOOLEAN tag rather than a
 			// context tag. That is why the context tag numbers of later components run one below
 			// their index, for example index 4 is tagged [3].
-			__setComponentTag(3, 1, Asn1Type.UNIVERSAL);
+			__setComponentTag(3, 1, 1);
 			__setComponentIsOptional(4);
-			__setComponentTag(4, 3, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(4, 3, 4);
 			__setComponentIsOptional(5);
-			__setComponentTag(5, 4, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(5, 4, 4);
 			__setComponentIsOptional(6);
-			__setComponentTag(6, 5, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(6, 5, 4);
 			__setComponentIsOptional(7);
-			__setComponentTag(7, 6, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(7, 6, 4);
 			__setComponentIsOptional(8);
-			__setComponentTag(8, 7, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(8, 7, 4);
 			__setComponentIsOptional(9);
-			__setComponentTag(9, 8, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(9, 8, 4);
 			__setComponentIsOptional(10);
-			__setComponentTag(10, 9, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(10, 9, 4);
 			__setComponentIsOptional(11);
-			__setComponentTag(11, 10, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(11, 10, 4);
 			__setComponentIsOptional(12);
-			__setComponentTag(12, 11, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(12, 11, 4);
 			__setComponentIsOptional(13);
-			__setComponentTag(13, 12, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(13, 12, 4);
 			__setComponentIsOptional(14);
-			__setComponentTag(14, 13, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(14, 13, 4);
 			__setComponentIsOptional(15);
-			__setComponentTag(15, 14, Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(15, 14, 4);
 			__setComponentIsOptional(16);
 			// The extensions component uses tag 30 with a class given as the literal 2, not a
 			// named constant like the others. _extensions declares no tag of its own, so this
@@ -662,7 +662,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 
@@ -676,7 +676,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			protected override void  __write(Asn1TypeBerWriter writer) {
 				// Writes with context tag [0], matching the entry for index 0 in __initialize.
 				// Changing one without the other breaks decoding.
-				__write(writer, 0, CONTEXT_SPECIFIC);	
+				__write(writer, 0, 4);	
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -687,7 +687,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool prim = reader.__decodeTag(this, 0, CONTEXT_SPECIFIC);
+					bool prim = reader.__decodeTag(this, 0, 4);
 					long sublen = reader.__decodeLength(null);
 					base.__read(reader, false, prim, sublen);
 					// A negative length means the BER indefinite-length form, so the
@@ -720,7 +720,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 
@@ -733,7 +733,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void  __write(Asn1TypeBerWriter writer) {
 				// Context tag [1], which must match index 1 in __initialize.
-				__write(writer, 1, CONTEXT_SPECIFIC);	
+				__write(writer, 1, 4);	
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -747,7 +747,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 					// The explicit branch mirrors _deviceCategory: it reads the tag, then the
 					// length, then the body, and reads end-of-contents only for the indefinite
 					// length form.
-					bool prim = reader.__decodeTag(this, 1, CONTEXT_SPECIFIC);
+					bool prim = reader.__decodeTag(this, 1, 4);
 					long sublen = reader.__decodeLength(null);
 					base.__read(reader, false, prim, sublen);
 					if (sublen < 0) {
@@ -777,7 +777,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 
@@ -790,7 +790,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void  __write(Asn1TypeBerWriter writer) {
 				// Context tag [2], matching index 2.
-				__write(writer, 2, CONTEXT_SPECIFIC);	
+				__write(writer, 2, 4);	
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -801,7 +801,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool prim = reader.__decodeTag(this, 2, CONTEXT_SPECIFIC);
+					bool prim = reader.__decodeTag(this, 2, 4);
 					long sublen = reader.__decodeLength(null);
 					base.__read(reader, false, prim, sublen);
 					if (sublen < 0) {
@@ -965,7 +965,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 
@@ -979,7 +979,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void  __write(Asn1TypeBerWriter writer) {
-				__write(writer, 3, CONTEXT_SPECIFIC);	
+				__write(writer, 3, 4);	
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -990,7 +990,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool prim = reader.__decodeTag(this, 3, CONTEXT_SPECIFIC);
+					bool prim = reader.__decodeTag(this, 3, 4);
 					long sublen = reader.__decodeLength(null);
 					base.__read(reader, false, prim, sublen);
 					if (sublen < 0) {
@@ -1070,7 +1070,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 
@@ -1083,7 +1083,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void  __write(Asn1TypeBerWriter writer) {
-				__write(writer, 4, CONTEXT_SPECIFIC);	
+				__write(writer, 4, 4);	
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1094,7 +1094,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool prim = reader.__decodeTag(this, 4, CONTEXT_SPECIFIC);
+					bool prim = reader.__decodeTag(this, 4, 4);
 					long sublen = reader.__decodeLength(null);
 					base.__read(reader, false, prim, sublen);
 					if (sublen < 0) {
@@ -1124,7 +1124,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 
@@ -1138,7 +1138,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void  __write(Asn1TypeBerWriter writer) {
-				__write(writer, 5, CONTEXT_SPECIFIC);	
+				__write(writer, 5, 4);	
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1149,7 +1149,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool prim = reader.__decodeTag(this, 5, CONTEXT_SPECIFIC);
+					bool prim = reader.__decodeTag(this, 5, 4);
 					long sublen = reader.__decodeLength(null);
 					base.__read(reader, false, prim, sublen);
 					if (sublen < 0) {
@@ -1179,7 +1179,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 
@@ -1191,7 +1191,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void  __write(Asn1TypeBerWriter writer) {
-				__write(writer, 6, CONTEXT_SPECIFIC);	
+				__write(writer, 6, 4);	
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1202,7 +1202,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool prim = reader.__decodeTag(this, 6, CONTEXT_SPECIFIC);
+					bool prim = reader.__decodeTag(this, 6, 4);
 					long sublen = reader.__decodeLength(null);
 					base.__read(reader, false, prim, sublen);
 					if (sublen < 0) {
@@ -1232,7 +1232,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 
@@ -1244,7 +1244,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void  __write(Asn1TypeBerWriter writer) {
-				__write(writer, 7, CONTEXT_SPECIFIC);	
+				__write(writer, 7, 4);	
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1255,7 +1255,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool prim = reader.__decodeTag(this, 7, CONTEXT_SPECIFIC);
+					bool prim = reader.__decodeTag(this, 7, 4);
 					long sublen = reader.__decodeLength(null);
 					base.__read(reader, false, prim, sublen);
 					if (sublen < 0) {
@@ -1285,7 +1285,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 
@@ -1297,7 +1297,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void  __write(Asn1TypeBerWriter writer) {
-				__write(writer, 8, CONTEXT_SPECIFIC);	
+				__write(writer, 8, 4);	
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1308,7 +1308,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool prim = reader.__decodeTag(this, 8, CONTEXT_SPECIFIC);
+					bool prim = reader.__decodeTag(this, 8, 4);
 					long sublen = reader.__decodeLength(null);
 					base.__read(reader, false, prim, sublen);
 					if (sublen < 0) {
@@ -1352,7 +1352,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 
@@ -1366,7 +1366,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void  __write(Asn1TypeBerWriter writer) {
-				__write(writer, 9, CONTEXT_SPECIFIC);	
+				__write(writer, 9, 4);	
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1377,7 +1377,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool prim = reader.__decodeTag(this, 9, CONTEXT_SPECIFIC);
+					bool prim = reader.__decodeTag(this, 9, 4);
 					long sublen = reader.__decodeLength(null);
 					base.__read(reader, false, prim, sublen);
 					if (sublen < 0) {
@@ -1421,7 +1421,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 
@@ -1433,7 +1433,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void  __write(Asn1TypeBerWriter writer) {
-				__write(writer, 10, CONTEXT_SPECIFIC);	
+				__write(writer, 10, 4);	
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1444,7 +1444,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool prim = reader.__decodeTag(this, 10, CONTEXT_SPECIFIC);
+					bool prim = reader.__decodeTag(this, 10, 4);
 					long sublen = reader.__decodeLength(null);
 					base.__read(reader, false, prim, sublen);
 					if (sublen < 0) {
@@ -1488,7 +1488,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 
@@ -1500,7 +1500,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void  __write(Asn1TypeBerWriter writer) {
-				__write(writer, 11, CONTEXT_SPECIFIC);	
+				__write(writer, 11, 4);	
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1511,7 +1511,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool prim = reader.__decodeTag(this, 11, CONTEXT_SPECIFIC);
+					bool prim = reader.__decodeTag(this, 11, 4);
 					long sublen = reader.__decodeLength(null);
 					base.__read(reader, false, prim, sublen);
 					if (sublen < 0) {
@@ -1555,7 +1555,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 
@@ -1567,7 +1567,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void  __write(Asn1TypeBerWriter writer) {
-				__write(writer, 12, CONTEXT_SPECIFIC);	
+				__write(writer, 12, 4);	
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1578,7 +1578,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool prim = reader.__decodeTag(this, 12, CONTEXT_SPECIFIC);
+					bool prim = reader.__decodeTag(this, 12, 4);
 					long sublen = reader.__decodeLength(null);
 					base.__read(reader, false, prim, sublen);
 					if (sublen < 0) {
@@ -1608,7 +1608,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 
@@ -1621,7 +1621,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void  __write(Asn1TypeBerWriter writer) {
-				__write(writer, 13, CONTEXT_SPECIFIC);	
+				__write(writer, 13, 4);	
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1632,7 +1632,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool prim = reader.__decodeTag(this, 13, CONTEXT_SPECIFIC);
+					bool prim = reader.__decodeTag(this, 13, 4);
 					long sublen = reader.__decodeLength(null);
 					base.__read(reader, false, prim, sublen);
 					if (sublen < 0) {
@@ -1662,7 +1662,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 
 
@@ -1674,7 +1674,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void  __write(Asn1TypeBerWriter writer) {
-				__write(writer, 14, CONTEXT_SPECIFIC);	
+				__write(writer, 14, 4);	
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1685,7 +1685,7 @@ namespace CSTAp3V3.CSTA_get_physical_device_information{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool prim = reader.__decodeTag(this, 14, CONTEXT_SPECIFIC);
+					bool prim = reader.__decodeTag(this, 14, 4);
 					long sublen = reader.__decodeLength(null);
 					base.__read(reader, false, prim, sublen);
 					if (sublen < 0) {

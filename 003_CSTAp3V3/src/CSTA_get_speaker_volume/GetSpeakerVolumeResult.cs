@@ -4,12 +4,10 @@ namespace CSTAp3V3.CSTA_get_speaker_volume
 {
 	using System;
 	using System.ComponentModel;
-	using Unigone.Asn1RT.Utility;
 	
 	using Unigone.Asn1RT.IO;
 	
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Runtime;
 	
 	// GetSpeakerVolumeResult
 	[Serializable]

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 namespace CSTAp3V3.CSTA_get_switching_function_capabilities

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using CSTAp3V3.CSTA_extension_types;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 namespace CSTAp3V3.CSTA_get_switching_function_capabilities

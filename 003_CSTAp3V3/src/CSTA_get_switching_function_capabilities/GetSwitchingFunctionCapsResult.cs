@@ -1,6 +1,5 @@
 using System;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.IO;
 
 namespace CSTAp3V3.CSTA_get_switching_function_capabilities
@@ -1812,7 +1811,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1828,7 +1827,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 0, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 0, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1847,7 +1846,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp3 = reader.__decodeTag(this, 0, Asn1BerTypeTag.CONTEXT);
+        bool tmp3 = reader.__decodeTag(this, 0, 4);
         long tmp4 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp3, tmp4);
@@ -1889,7 +1888,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1904,7 +1903,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 1, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 1, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1918,7 +1917,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp12 = reader.__decodeTag(this, 1, Asn1BerTypeTag.CONTEXT);
+        bool tmp12 = reader.__decodeTag(this, 1, 4);
         long tmp13 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp12, tmp13);
@@ -1958,7 +1957,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1973,7 +1972,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 2, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 2, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1987,7 +1986,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp21 = reader.__decodeTag(this, 2, Asn1BerTypeTag.CONTEXT);
+        bool tmp21 = reader.__decodeTag(this, 2, 4);
         long tmp22 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp21, tmp22);
@@ -2027,7 +2026,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2042,7 +2041,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 3, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 3, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2056,7 +2055,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp30 = reader.__decodeTag(this, 3, Asn1BerTypeTag.CONTEXT);
+        bool tmp30 = reader.__decodeTag(this, 3, 4);
         long tmp31 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp30, tmp31);
@@ -2096,7 +2095,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2111,7 +2110,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 4, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 4, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2125,7 +2124,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp39 = reader.__decodeTag(this, 4, Asn1BerTypeTag.CONTEXT);
+        bool tmp39 = reader.__decodeTag(this, 4, 4);
         long tmp40 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp39, tmp40);
@@ -2165,7 +2164,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2180,7 +2179,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 5, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 5, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2194,7 +2193,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp48 = reader.__decodeTag(this, 5, Asn1BerTypeTag.CONTEXT);
+        bool tmp48 = reader.__decodeTag(this, 5, 4);
         long tmp49 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp48, tmp49);
@@ -2234,7 +2233,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2249,7 +2248,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 6, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 6, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2263,7 +2262,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp57 = reader.__decodeTag(this, 6, Asn1BerTypeTag.CONTEXT);
+        bool tmp57 = reader.__decodeTag(this, 6, 4);
         long tmp58 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp57, tmp58);
@@ -2303,7 +2302,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2318,7 +2317,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 7, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 7, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2332,7 +2331,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp66 = reader.__decodeTag(this, 7, Asn1BerTypeTag.CONTEXT);
+        bool tmp66 = reader.__decodeTag(this, 7, 4);
         long tmp67 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp66, tmp67);
@@ -2372,7 +2371,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2387,7 +2386,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 8, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 8, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2401,7 +2400,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp75 = reader.__decodeTag(this, 8, Asn1BerTypeTag.CONTEXT);
+        bool tmp75 = reader.__decodeTag(this, 8, 4);
         long tmp76 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp75, tmp76);
@@ -2441,7 +2440,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2456,7 +2455,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 9, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 9, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2470,7 +2469,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp84 = reader.__decodeTag(this, 9, Asn1BerTypeTag.CONTEXT);
+        bool tmp84 = reader.__decodeTag(this, 9, 4);
         long tmp85 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp84, tmp85);
@@ -2510,7 +2509,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2525,7 +2524,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 10, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 10, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2539,7 +2538,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp93 = reader.__decodeTag(this, 10, Asn1BerTypeTag.CONTEXT);
+        bool tmp93 = reader.__decodeTag(this, 10, 4);
         long tmp94 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp93, tmp94);
@@ -2579,7 +2578,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2594,7 +2593,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 11, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 11, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2608,7 +2607,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp102 = reader.__decodeTag(this, 11, Asn1BerTypeTag.CONTEXT);
+        bool tmp102 = reader.__decodeTag(this, 11, 4);
         long tmp103 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp102, tmp103);
@@ -2648,7 +2647,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2663,7 +2662,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 12, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 12, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2677,7 +2676,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp111 = reader.__decodeTag(this, 12, Asn1BerTypeTag.CONTEXT);
+        bool tmp111 = reader.__decodeTag(this, 12, 4);
         long tmp112 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp111, tmp112);
@@ -2721,7 +2720,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2736,7 +2735,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 13, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 13, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2750,7 +2749,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp120 = reader.__decodeTag(this, 13, Asn1BerTypeTag.CONTEXT);
+        bool tmp120 = reader.__decodeTag(this, 13, 4);
         long tmp121 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp120, tmp121);
@@ -2790,7 +2789,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2805,7 +2804,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 14, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 14, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2819,7 +2818,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp129 = reader.__decodeTag(this, 14, Asn1BerTypeTag.CONTEXT);
+        bool tmp129 = reader.__decodeTag(this, 14, 4);
         long tmp130 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp129, tmp130);
@@ -2859,7 +2858,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2874,7 +2873,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 15, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 15, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2888,7 +2887,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp138 = reader.__decodeTag(this, 15, Asn1BerTypeTag.CONTEXT);
+        bool tmp138 = reader.__decodeTag(this, 15, 4);
         long tmp139 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp138, tmp139);
@@ -2928,7 +2927,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2943,7 +2942,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 16, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 16, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2957,7 +2956,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp147 = reader.__decodeTag(this, 16, Asn1BerTypeTag.CONTEXT);
+        bool tmp147 = reader.__decodeTag(this, 16, 4);
         long tmp148 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp147, tmp148);
@@ -3015,7 +3014,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3030,7 +3029,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 17, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 17, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3044,7 +3043,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp156 = reader.__decodeTag(this, 17, Asn1BerTypeTag.CONTEXT);
+        bool tmp156 = reader.__decodeTag(this, 17, 4);
         long tmp157 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp156, tmp157);
@@ -3084,7 +3083,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3099,7 +3098,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 18, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 18, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3113,7 +3112,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp165 = reader.__decodeTag(this, 18, Asn1BerTypeTag.CONTEXT);
+        bool tmp165 = reader.__decodeTag(this, 18, 4);
         long tmp166 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp165, tmp166);
@@ -3153,7 +3152,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3169,7 +3168,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 28, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 28, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3183,7 +3182,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp174 = reader.__decodeTag(this, 28, Asn1BerTypeTag.CONTEXT);
+        bool tmp174 = reader.__decodeTag(this, 28, 4);
         long tmp175 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp174, tmp175);
@@ -3223,7 +3222,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3238,7 +3237,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 19, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 19, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3252,7 +3251,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp183 = reader.__decodeTag(this, 19, Asn1BerTypeTag.CONTEXT);
+        bool tmp183 = reader.__decodeTag(this, 19, 4);
         long tmp184 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp183, tmp184);
@@ -3292,7 +3291,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3307,7 +3306,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 20, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 20, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3321,7 +3320,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp192 = reader.__decodeTag(this, 20, Asn1BerTypeTag.CONTEXT);
+        bool tmp192 = reader.__decodeTag(this, 20, 4);
         long tmp193 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp192, tmp193);
@@ -3361,7 +3360,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3376,7 +3375,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 21, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 21, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3390,7 +3389,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp201 = reader.__decodeTag(this, 21, Asn1BerTypeTag.CONTEXT);
+        bool tmp201 = reader.__decodeTag(this, 21, 4);
         long tmp202 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp201, tmp202);
@@ -3475,7 +3474,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3490,7 +3489,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 22, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 22, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3504,7 +3503,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp219 = reader.__decodeTag(this, 22, Asn1BerTypeTag.CONTEXT);
+        bool tmp219 = reader.__decodeTag(this, 22, 4);
         long tmp220 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp219, tmp220);
@@ -3544,7 +3543,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3559,7 +3558,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 23, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 23, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3573,7 +3572,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp228 = reader.__decodeTag(this, 23, Asn1BerTypeTag.CONTEXT);
+        bool tmp228 = reader.__decodeTag(this, 23, 4);
         long tmp229 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp228, tmp229);
@@ -3674,7 +3673,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3689,7 +3688,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 24, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 24, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3703,7 +3702,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp237 = reader.__decodeTag(this, 24, Asn1BerTypeTag.CONTEXT);
+        bool tmp237 = reader.__decodeTag(this, 24, 4);
         long tmp238 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp237, tmp238);
@@ -3764,7 +3763,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3779,7 +3778,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 25, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 25, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3793,7 +3792,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp246 = reader.__decodeTag(this, 25, Asn1BerTypeTag.CONTEXT);
+        bool tmp246 = reader.__decodeTag(this, 25, 4);
         long tmp247 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp246, tmp247);
@@ -3833,7 +3832,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3848,7 +3847,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 26, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 26, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3862,7 +3861,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp255 = reader.__decodeTag(this, 26, Asn1BerTypeTag.CONTEXT);
+        bool tmp255 = reader.__decodeTag(this, 26, 4);
         long tmp256 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp255, tmp256);
@@ -3902,7 +3901,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1BerTypeTag.CONTEXT;
+        return 4;
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3917,7 +3916,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 27, Asn1BerTypeTag.CONTEXT);
+        base.__write(writer, 27, 4);
       }
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -3931,7 +3930,7 @@ namespace CSTAp3V3.CSTA_get_switching_function_capabilities
       {
         if (isExplicit)
         {
-        bool tmp264 = reader.__decodeTag(this, 27, Asn1BerTypeTag.CONTEXT);
+        bool tmp264 = reader.__decodeTag(this, 27, 4);
         long tmp265 = reader.__decodeLength(null);
 
         base.__read(reader, false, tmp264, tmp265);

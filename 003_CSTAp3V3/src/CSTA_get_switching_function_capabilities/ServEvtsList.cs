@@ -1,27 +1,11 @@
 using System;
 using System.Collections.Concurrent;
 using CSTAp3V3.CSTA_capability_exchange;
-using CSTAp3V3.CSTA_voice_unit;
-using CSTAp3V3.CSTA_cdr;
 using CSTAp3V3.CSTA_status_reporting;
-using CSTAp3V3.CSTA_services;
 using CSTAp3V3.CSTA_physical_device_feature;
-using CSTAp3V3.CSTA_media;
 using CSTAp3V3.CSTA_call_control;
-using CSTAp3V3.CSTA_logical_device_feature;
-using CSTAp3V3.CSTA_routeing;
-using CSTAp3V3.CSTA_device_maint;
 using CSTAp3V3.CSTA_data_collection;
-using CSTAp3V3.CSTA_call_associated;
-using CSTAp3V3.CSTA_path_replacement;
-using CSTAp3V3.CSTA_non_call_assoc_events;
-using CSTAp3V3.CSTA_escape_services;
-using CSTAp3V3.CSTA_escape_special_info;
-using CSTAp3V3.CSTA_vendor_specific_feature;
 using Unigone.Asn1RT.Type;
-using CSTAp3V3.CSTA_universal_failure;
-using CSTAp3V3.CSTA_snapshot_service;
-using CSTAp3V3.CSTA_monitoring;
 
 
 
@@ -1242,11 +1226,10 @@ public class ServEvtsList : Unigone.Asn1RT.Type.Asn1SequenceType {
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public override System.String ReferenceTypeName { get { return base.TypeName; }}
   }
   /// <summary>
-  /// Slot 23 wrapper with tag number 23. Unlike the other 23 wrappers, its base type comes from the
-  /// status reporting module rather than from capability exchange.
+  /// Slot 23 wrapper with tag number 23.
   /// </summary>
   [Serializable()]
-  public class _statusReportingServList : CSTAp3V3.CSTA_status_reporting.StatusReportingServList {
+  public class _statusReportingServList : CSTAp3V3.CSTA_get_switching_function_capabilities.StatusReportingServList {
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] protected override System.Int32 __getTagClass() { return 4; }
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] protected override System.Int32 __getTagNumber() { return 23; }
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] protected override void __write( Unigone.Asn1RT.Type.Asn1TypeBerWriter writer) { __write(writer, 23, 4); }

@@ -2,7 +2,6 @@ namespace CSTAp3V3.CSTA_group_pickup_call
 {
 	using System;
 	using System.ComponentModel;
-	using Unigone.Asn1RT.Codec.Ber;
 
 	// Asn1Integer class
 	using Unigone.Asn1RT.Type;
@@ -10,21 +9,9 @@ namespace CSTAp3V3.CSTA_group_pickup_call
 	using CSTAp3V3;
 	using CSTAp3V3.CSTA_capability_exchange;
 	using CSTAp3V3.CSTA_media_services;
-	using CSTAp3V3.CSTA_criticality_types;
-	using CSTAp3V3.EULER.ASN1Open;
-	using CSTAp3V3.EULER.ASN1Open.Tests;
-	using CSTAp3V3.CSTA_common_parameters;
-	using CSTAp3V3.CSTA_common_parameters.LevelID;
 	using CSTAp3V3.CSTA_device_identifiers;
-	using CSTAp3V3.CSTA_connection_state_types;
 	using CSTAp3V3.CSTA_call_connection_identifiers;
 	using CSTAp3V3.CSTA_device_feature_types;
-	using CSTAp3V3.CSTA_private_data_types;
-	using CSTAp3V3.CTSPp3_calling_party_number;
-	using CSTAp3V3.CSTA_query_callback_statuses;
-	using CSTAp3V3.CSTA_service_finished_reasons;
-	using CSTAp3V3.CSTA_cause_values;
-	using CSTAp3V3.CSTA_switching_function_device_identifiers;
 	using CSTAp3V3.Remote_Operations_Information_Objects;
 	using CSTAp3V3.CSTA_extension_types;
 

@@ -1,6 +1,5 @@
 namespace CSTAp3V3.CSTA_group_pickup_call
 {
-	using Unigone.Asn1RT.Codec.Ber;
 
 	// Asn1Integer class
 	using Unigone.Asn1RT.Type;
@@ -14,7 +13,6 @@ namespace CSTAp3V3.CSTA_group_pickup_call
 
 namespace CSTAp3V3.CSTA_get_switching_function_devices
 {
-	using Unigone.Asn1RT.Codec.Ber;
 
 	// Asn1Integer class
 	using Unigone.Asn1RT.Type;

@@ -18,37 +18,37 @@ namespace CSTAp3V3.CSTA_held_event
             // meaning.
             __initializeComponents(11);
             // Initialize components properties
-            __setComponentTag(0, 11, ASN1.APPLICATION);
+            __setComponentTag(0, 11, 2);
             // Components 0 and 1 carry no optional flag, so they are the required members: the
             // held connection and the holding device.
-            __setComponentTag(1, 3, ASN1.APPLICATION);
+            __setComponentTag(1, 3, 2);
             // A component is marked optional before its tag is set; indexes 2, 3 and 5 to 10
             // follow this pattern, leaving 4 as the only other required member.
             __setComponentIsOptional(2);
-            __setComponentTag(2, 14, ASN1.APPLICATION);
+            __setComponentTag(2, 14, 2);
             __setComponentIsOptional(3);
             // The context tag number here must match what _correlatorData returns from
             // __getTagNumber and passes to its reader and writer, or reading and writing disagree.
-            __setComponentTag(3, 0, ASN1.CONTEXT);
+            __setComponentTag(3, 0, 4);
             // The cause slot uses a universal tag rather than a context tag, and it has no
             // optional flag and no Has methods, so it is always treated as present.
-            __setComponentTag(4, 10, ASN1.UNIVERSAL);
+            __setComponentTag(4, 10, 1);
             __setComponentIsOptional(5);
             // Context tags 1 to 5 on slots 5 to 9 must stay in step with the tag number hard-coded
             // in the matching embedded class.
-            __setComponentTag(5, 1, ASN1.CONTEXT);
+            __setComponentTag(5, 1, 4);
             __setComponentIsOptional(6);
-            __setComponentTag(6, 2, ASN1.CONTEXT);
+            __setComponentTag(6, 2, 4);
             __setComponentIsOptional(7);
-            __setComponentTag(7, 3, ASN1.CONTEXT);
+            __setComponentTag(7, 3, 4);
             __setComponentIsOptional(8);
-            __setComponentTag(8, 4, ASN1.CONTEXT);
+            __setComponentTag(8, 4, 4);
             __setComponentIsOptional(9);
-            __setComponentTag(9, 5, ASN1.CONTEXT);
+            __setComponentTag(9, 5, 4);
             __setComponentIsOptional(10);
             // Extensions take an application tag, like slots 0 to 2, and do not override tagging
             // in their embedded class.
-            __setComponentTag(10, 30, ASN1.APPLICATION);
+            __setComponentTag(10, 30, 2);
 
         }
         #endregion
@@ -484,7 +484,7 @@ namespace CSTAp3V3.CSTA_held_event
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass()
             {
-                return ASN1.CONTEXT;
+                return 4;
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -498,7 +498,7 @@ namespace CSTAp3V3.CSTA_held_event
             {
                 // Always writes with context tag 0, whatever tag the base type would use on its
                 // own.
-                __write(writer, 0, ASN1.CONTEXT);
+                __write(writer, 0, 4);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass) 
@@ -513,7 +513,7 @@ namespace CSTAp3V3.CSTA_held_event
                 // and the inner value is then read as implicit.
                 if (isExplicit)
                 {
-                    bool noFixed = reader.__decodeTag(this, 0, ASN1.CONTEXT);
+                    bool noFixed = reader.__decodeTag(this, 0, 4);
                     long length = reader.__decodeLength();
                     base.__read(reader, false, noFixed, length);
                     // A negative length marks the indefinite form, so the end-of-contents marker
@@ -569,7 +569,7 @@ namespace CSTAp3V3.CSTA_held_event
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass()
             {
-                return ASN1.CONTEXT;
+                return 4;
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -581,7 +581,7 @@ namespace CSTAp3V3.CSTA_held_event
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) 
             {
-                __write(writer, 1, ASN1.CONTEXT);
+                __write(writer, 1, 4);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass) 
@@ -594,7 +594,7 @@ namespace CSTAp3V3.CSTA_held_event
             {
                 if (isExplicit)
                 {
-                    bool noFixed = reader.__decodeTag(this, 1, ASN1.CONTEXT);
+                    bool noFixed = reader.__decodeTag(this, 1, 4);
                     long length = reader.__decodeLength();
                     base.__read(reader, false, noFixed, length);
                     if (length < 0)
@@ -630,7 +630,7 @@ namespace CSTAp3V3.CSTA_held_event
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass()
             {
-                return ASN1.CONTEXT;
+                return 4;
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -642,7 +642,7 @@ namespace CSTAp3V3.CSTA_held_event
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) 
             {
-                __write(writer, 2, ASN1.CONTEXT);
+                __write(writer, 2, 4);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass) 
@@ -655,7 +655,7 @@ namespace CSTAp3V3.CSTA_held_event
             {
                 if (isExplicit)
                 {
-                    bool noFixed = reader.__decodeTag(this, 2, ASN1.CONTEXT);
+                    bool noFixed = reader.__decodeTag(this, 2, 4);
                     long length = reader.__decodeLength();
                     base.__read(reader, false, noFixed, length);
                     if (length < 0)
@@ -691,7 +691,7 @@ namespace CSTAp3V3.CSTA_held_event
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass()
             {
-                return ASN1.CONTEXT;
+                return 4;
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -703,7 +703,7 @@ namespace CSTAp3V3.CSTA_held_event
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) 
             {
-                __write(writer, 3, ASN1.CONTEXT);
+                __write(writer, 3, 4);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass) 
@@ -716,7 +716,7 @@ namespace CSTAp3V3.CSTA_held_event
             {
                 if (isExplicit)
                 {
-                    bool noFixed = reader.__decodeTag(this, 3, ASN1.CONTEXT);
+                    bool noFixed = reader.__decodeTag(this, 3, 4);
                     long length = reader.__decodeLength();
                     base.__read(reader, false, noFixed, length);
                     if (length < 0)
@@ -752,7 +752,7 @@ namespace CSTAp3V3.CSTA_held_event
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass()
             {
-                return ASN1.CONTEXT;
+                return 4;
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -764,7 +764,7 @@ namespace CSTAp3V3.CSTA_held_event
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) 
             {
-                __write(writer, 4, ASN1.CONTEXT);
+                __write(writer, 4, 4);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass) 
@@ -777,7 +777,7 @@ namespace CSTAp3V3.CSTA_held_event
             {
                 if (isExplicit)
                 {
-                    bool noFixed = reader.__decodeTag(this, 4, ASN1.CONTEXT);
+                    bool noFixed = reader.__decodeTag(this, 4, 4);
                     long length = reader.__decodeLength();
                     base.__read(reader, false, noFixed, length);
                     if (length < 0)
@@ -813,7 +813,7 @@ namespace CSTAp3V3.CSTA_held_event
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass()
             {
-                return ASN1.CONTEXT;
+                return 4;
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -825,7 +825,7 @@ namespace CSTAp3V3.CSTA_held_event
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) 
             {
-                __write(writer, 5, ASN1.CONTEXT);
+                __write(writer, 5, 4);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass) 
@@ -838,7 +838,7 @@ namespace CSTAp3V3.CSTA_held_event
             {
                 if (isExplicit)
                 {
-                    bool noFixed = reader.__decodeTag(this, 5, ASN1.CONTEXT);
+                    bool noFixed = reader.__decodeTag(this, 5, 4);
                     long length = reader.__decodeLength();
                     base.__read(reader, false, noFixed, length);
                     if (length < 0)

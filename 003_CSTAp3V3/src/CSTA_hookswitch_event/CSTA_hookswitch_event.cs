@@ -5,7 +5,6 @@ using CSTAp3V3.CSTA_device_identifiers;
 using CSTAp3V3.CSTA_extension_types;
 using CSTAp3V3.CSTA_physical_device_feature;
 
-using Unigone.Asn1RT.Exception;
 namespace CSTAp3V3.CSTA_hookswitch_event{
     [Serializable]
     public class HookswitchEvent : Unigone.Asn1RT.Type.Asn1SequenceType

@@ -2,7 +2,6 @@ namespace CSTAp3V3.CSTA_make_call
 {
 	using System;
 	using System.ComponentModel;
-	using Unigone.Utils;
 	using Unigone.Asn1RT;
 	using Unigone.Asn1RT.IO;
 	using Unigone.Asn1RT.Type;

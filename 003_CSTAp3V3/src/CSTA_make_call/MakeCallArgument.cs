@@ -1,8 +1,6 @@
 using System;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Values;
 using Unigone.Asn1RT.Util;
 using Unigone.Asn1RT;
 using CSTAp3V3.CSTA_device_identifiers;

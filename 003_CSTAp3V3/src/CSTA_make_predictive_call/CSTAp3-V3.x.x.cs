@@ -2,10 +2,6 @@ namespace CSTAp3V3.CSTA_make_predictive_call {
 	using System;
 	using System.ComponentModel;
 	using Unigone.Asn1RT;
-	using Unigone.Asn1RT.Attribute;
-	using Unigone.Asn1RT.Coding.Ber;
-	using Unigone.Asn1RT.Coding.Per;
-	using Unigone.Asn1RT.Streaming;
 	using Unigone.Asn1RT.Type;
 	
 	
@@ -224,10 +220,6 @@ namespace CSTAp3V3.CSTA_make_predictive_call {
 	using System;
 	using System.ComponentModel;
 	using Unigone.Asn1RT;
-	using Unigone.Asn1RT.Attribute;
-	using Unigone.Asn1RT.Coding.Ber;
-	using Unigone.Asn1RT.Coding.Per;
-	using Unigone.Asn1RT.Streaming;
 	using Unigone.Asn1RT.Type;
 	
 	
@@ -291,10 +283,6 @@ namespace CSTAp3V3.CSTA_make_predictive_call {
 	
 	using System;
 	using Unigone.Asn1RT;
-	using Unigone.Asn1RT.Attribute;
-	using Unigone.Asn1RT.Coding.Ber;
-	using Unigone.Asn1RT.Coding.Per;
-	using Unigone.Asn1RT.Streaming;
 	
 	
 	public class NamespaceDoc {
@@ -306,10 +294,6 @@ namespace CSTAp3V3.CSTA_make_predictive_call {
 	using System;
 	using System.ComponentModel;
 	using Unigone.Asn1RT;
-	using Unigone.Asn1RT.Attribute;
-	using Unigone.Asn1RT.Coding.Ber;
-	using Unigone.Asn1RT.Coding.Per;
-	using Unigone.Asn1RT.Streaming;
 	using Unigone.Asn1RT.Type;
 	
 	
@@ -391,10 +375,6 @@ namespace CSTAp3V3.CSTA_make_predictive_call {
 	using System;
 	using System.ComponentModel;
 	using Unigone.Asn1RT;
-	using Unigone.Asn1RT.Attribute;
-	using Unigone.Asn1RT.Coding.Ber;
-	using Unigone.Asn1RT.Coding.Per;
-	using Unigone.Asn1RT.Streaming;
 	using Unigone.Asn1RT.Type;
 	
 	
@@ -475,10 +455,6 @@ namespace CSTAp3V3.CSTA_make_predictive_call {
 	using System;
 	using System.ComponentModel;
 	using Unigone.Asn1RT;
-	using Unigone.Asn1RT.Attribute;
-	using Unigone.Asn1RT.Coding.Ber;
-	using Unigone.Asn1RT.Coding.Per;
-	using Unigone.Asn1RT.Streaming;
 	using Unigone.Asn1RT.Type;
 	
 	

@@ -6,9 +6,7 @@ namespace CSTAp3V3.CSTA_make_predictive_call
 
    using Unigone.Asn1RT;
    using Unigone.Asn1RT.Type;
-   using Unigone.Asn1RT.Statement;
 
-   using CSTAp3V3.CSTA_telephony;
    
    /// <summary>
    /// Represents ASN.1 type: DestinationDetection

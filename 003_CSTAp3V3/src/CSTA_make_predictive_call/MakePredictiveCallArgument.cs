@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.CoderDecoderExceptions;
 
 namespace CSTAp3V3.CSTA_make_predictive_call
 {

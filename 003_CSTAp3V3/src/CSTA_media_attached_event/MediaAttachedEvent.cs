@@ -46,35 +46,35 @@ namespace CSTAp3V3.CSTA_media_attached_event {
             __initializeComponents(11);
             // Components 0 to 2 are never marked optional, so they are mandatory and must be set
             // before encoding.
-            __setComponentTag(0, 11, Asn1Type.APPLICATION);
-            __setComponentTag(1, 3, Asn1Type.APPLICATION);
+            __setComponentTag(0, 11, 2);
+            __setComponentTag(1, 3, 2);
             // Universal tag 10 is the ENUMERATED tag.
-            __setComponentTag(2, 10, Asn1Type.UNIVERSAL);
+            __setComponentTag(2, 10, 1);
             // The optional flag is set before the tag for each optional component; the same
             // pattern repeats for indexes 3 to 10.
             __setComponentIsOptional(3);
             // Universal tag 2 is the INTEGER tag.
-            __setComponentTag(3, 2, Asn1Type.UNIVERSAL);
+            __setComponentTag(3, 2, 1);
             __setComponentIsOptional(4);
             // Context-specific tags 0 to 3 at indexes 4, 5, 6 and 9 must match the tag numbers
             // that the nested classes return from __getTagNumber and pass to their readers and
             // writers.
-            __setComponentTag(4, 0, Asn1Type.CONTEXT_SPECIFIC);
+            __setComponentTag(4, 0, 4);
             __setComponentIsOptional(5);
-            __setComponentTag(5, 1, Asn1Type.CONTEXT_SPECIFIC);
+            __setComponentTag(5, 1, 4);
             __setComponentIsOptional(6);
-            __setComponentTag(6, 2, Asn1Type.CONTEXT_SPECIFIC);
+            __setComponentTag(6, 2, 4);
             __setComponentIsOptional(7);
             // Universal tag 3 is the BIT STRING tag.
-            __setComponentTag(7, 3, Asn1Type.UNIVERSAL);
+            __setComponentTag(7, 3, 1);
             __setComponentIsOptional(8);
-            __setComponentTag(8, 14, Asn1Type.APPLICATION);
+            __setComponentTag(8, 14, 2);
             __setComponentIsOptional(9);
-            __setComponentTag(9, 3, Asn1Type.CONTEXT_SPECIFIC);
+            __setComponentTag(9, 3, 4);
             __setComponentIsOptional(10);
             // The extension addition lies after the ellipsis in the definition but still takes its
             // own index, 10.
-            __setComponentTag(10, 30, Asn1Type.APPLICATION);
+            __setComponentTag(10, 30, 2);
         }
         
         /// <summary>
@@ -505,7 +505,7 @@ namespace CSTAp3V3.CSTA_media_attached_event {
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return CONTEXT_SPECIFIC;
+                return 4;
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -517,7 +517,7 @@ namespace CSTAp3V3.CSTA_media_attached_event {
             protected override void __write(Asn1TypeBerWriter writer) {
                 // The inherited value is written under context-specific tag 0 in place of its own
                 // tag.
-                base.__write(writer, 0, CONTEXT_SPECIFIC);
+                base.__write(writer, 0, 4);
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -535,7 +535,7 @@ namespace CSTAp3V3.CSTA_media_attached_event {
                 if (isExplicit) {
                     // The returned flag says whether the encoding is constructed. It is passed on
                     // as "primitive" exactly as received.
-                    bool pc = reader.__decodeTag(this, 0, CONTEXT_SPECIFIC);
+                    bool pc = reader.__decodeTag(this, 0, 4);
                     long len2 = reader.__decodeLength(null);
                     base.__read(reader, false, pc, len2);
                     // A negative length means the indefinite form, so the end-of-contents marker
@@ -574,7 +574,7 @@ namespace CSTAp3V3.CSTA_media_attached_event {
         public class _mediaStreamID : CSTAp3V3.CSTA_media_services.MediaStreamID {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return CONTEXT_SPECIFIC;
+                return 4;
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -585,7 +585,7 @@ namespace CSTAp3V3.CSTA_media_attached_event {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) {
                 // Writes the inherited value under context-specific tag 1, matching index 5.
-                base.__write(writer, 1, CONTEXT_SPECIFIC);
+                base.__write(writer, 1, 4);
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -599,7 +599,7 @@ namespace CSTAp3V3.CSTA_media_attached_event {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
                 if (isExplicit) {
-                    bool pc = reader.__decodeTag(this, 1, CONTEXT_SPECIFIC);
+                    bool pc = reader.__decodeTag(this, 1, 4);
                     long len2 = reader.__decodeLength(null);
                     base.__read(reader, false, pc, len2);
                     if (len2 < 0) {
@@ -636,7 +636,7 @@ namespace CSTAp3V3.CSTA_media_attached_event {
         public class _mediaCallCharacteristics : CSTAp3V3.CSTA_media_services.MediaCallCharacteristics {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return CONTEXT_SPECIFIC;
+                return 4;
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -647,7 +647,7 @@ namespace CSTAp3V3.CSTA_media_attached_event {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) {
                 // Writes under context-specific tag 2, matching index 6.
-                base.__write(writer, 2, CONTEXT_SPECIFIC);
+                base.__write(writer, 2, 4);
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -662,7 +662,7 @@ namespace CSTAp3V3.CSTA_media_attached_event {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
                 if (isExplicit) {
-                    bool pc = reader.__decodeTag(this, 2, CONTEXT_SPECIFIC);
+                    bool pc = reader.__decodeTag(this, 2, 4);
                     long len2 = reader.__decodeLength(null);
                     base.__read(reader, false, pc, len2);
                     if (len2 < 0) {
@@ -745,7 +745,7 @@ namespace CSTAp3V3.CSTA_media_attached_event {
         public class _mediaConnectionInfo : CSTAp3V3.CSTA_media_services.ConnectionInformation {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass() {
-                return CONTEXT_SPECIFIC;
+                return 4;
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -756,7 +756,7 @@ namespace CSTAp3V3.CSTA_media_attached_event {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __write(Asn1TypeBerWriter writer) {
                 // Writes under context-specific tag 3, matching index 9.
-                base.__write(writer, 3, CONTEXT_SPECIFIC);
+                base.__write(writer, 3, 4);
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -770,7 +770,7 @@ namespace CSTAp3V3.CSTA_media_attached_event {
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
                 if (isExplicit) {
-                    bool pc = reader.__decodeTag(this, 3, CONTEXT_SPECIFIC);
+                    bool pc = reader.__decodeTag(this, 3, 4);
                     long len2 = reader.__decodeLength(null);
                     base.__read(reader, false, pc, len2);
                     if (len2 < 0) {

@@ -1,5 +1,4 @@
 using System;
-using Unigone.Asn1RT.Rtl;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.IO;
 using System.ComponentModel;

@@ -1,4 +1,3 @@
-using Unigone.Asn1RT.Rtl;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
 

@@ -85,7 +85,7 @@ namespace CSTAp3V3.CSTA_monitor_start
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass()
             {
-                return (Asn1Type.CONTEXT_SPECIFIC);
+                return (4);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -99,7 +99,7 @@ namespace CSTAp3V3.CSTA_monitor_start
             {
                 // Writes the filter under context-specific tag 0, which replaces the tag the base
                 // MonitorFilter type would use.
-                base.__write(writer, 0, Asn1Type.CONTEXT_SPECIFIC);
+                base.__write(writer, 0, 4);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -115,7 +115,7 @@ namespace CSTAp3V3.CSTA_monitor_start
                 // means indefinite form, so an end-of-contents marker is consumed after the value.
                 if (isExplicit)
                 {
-                    bool constructed = reader.__decodeTag(this, 0, Asn1Type.CONTEXT_SPECIFIC);
+                    bool constructed = reader.__decodeTag(this, 0, 4);
 
                     long initialPosition = reader.__decodeLength(null);
                     base.__read(reader, false, constructed, initialPosition);
@@ -185,7 +185,7 @@ namespace CSTAp3V3.CSTA_monitor_start
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected override int __getTagClass()
             {
-                return (Asn1Type.CONTEXT_SPECIFIC);
+                return (4);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -198,7 +198,7 @@ namespace CSTAp3V3.CSTA_monitor_start
             protected override void __write(Asn1TypeBerWriter writer)
             {
                 // Writes the media class under context-specific tag 1.
-                base.__write(writer, 1, Asn1Type.CONTEXT_SPECIFIC);
+                base.__write(writer, 1, 4);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -212,7 +212,7 @@ namespace CSTAp3V3.CSTA_monitor_start
             {
                 if (isExplicit)
                 {
-                    bool constructed = reader.__decodeTag(this, 1, Asn1Type.CONTEXT_SPECIFIC);
+                    bool constructed = reader.__decodeTag(this, 1, 4);
 
                     long initialPosition = reader.__decodeLength(null);
                     base.__read(reader, false, constructed, initialPosition);

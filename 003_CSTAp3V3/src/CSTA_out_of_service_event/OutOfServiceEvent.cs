@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Text;
 using CSTAp3V3.CSTA_device_identifiers;
 using CSTAp3V3.CSTA_event_causes;
 using CSTAp3V3.CSTA_extension_types;

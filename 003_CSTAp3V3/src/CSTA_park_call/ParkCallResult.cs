@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Text;
 using CSTAp3V3.CSTA_call_connection_identifiers;
 using CSTAp3V3.CSTA_extension_types;
 

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Codec;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
 

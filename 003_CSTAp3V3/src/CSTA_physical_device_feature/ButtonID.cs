@@ -1,10 +1,7 @@
 using System;
 using System.ComponentModel;
-using Unigone.Utility;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
-using CSTAp3V3.CSTA_common_definitions;
 
 namespace CSTAp3V3.CSTA_physical_device_feature {
 /// <summary>

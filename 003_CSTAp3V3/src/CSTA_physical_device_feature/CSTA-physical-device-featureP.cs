@@ -3,9 +3,6 @@ namespace CSTAp3V3.CSTA_physical_device_feature {
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Error;
-using Unigone.Asn1RT.BER.Codec;
-using Unigone.Asn1RT.PER.Codec;
 
 	/// <summary>
 	/// LampMode is a constrained integer, not an enumeration: the named constants are labels for

@@ -4,7 +4,6 @@ namespace CSTAp3V3.CSTA_play_event
     using CSTAp3V3.CSTA_play_message;
     using CSTAp3V3.CSTA_extension_types;
                 using CSTAp3V3.CSTA_call_connection_identifiers;
-    using Unigone.Asn1RT.Common;
     using CSTAp3V3.Remote_Operations_Information_Objects;
     using CSTAp3V3.CSTA_device_feature_types;
 

@@ -7,7 +7,6 @@ namespace CSTAp3V3.CSTA_play_message
 	using System.ComponentModel;
 	using System;
 	using System.Linq;
-	using Unigone.Asn1RT.Common;
 	using Unigone.Asn1RT.Type;
 	using CSTAp3V3.CSTA_play_event;
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 
-using Unigone.Asn1RT.Type.CF ;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3V3.CSTA_re_route_request
@@ -324,7 +323,7 @@ namespace CSTAp3V3.CSTA_re_route_request
 		{
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override int __getTagNumber() {
@@ -337,7 +336,7 @@ namespace CSTAp3V3.CSTA_re_route_request
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override void __write(Unigone.Asn1RT.Type.Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, 0, Asn1Type.CONTEXT_SPECIFIC);
+				base.__write(writer, 0, 4);
 			}
 			
 			
@@ -355,7 +354,7 @@ namespace CSTAp3V3.CSTA_re_route_request
 				// value is read as implicit so the tag is not consumed twice.
 				if (isExplicit)
 				{
-					bool __pc = reader.__decodeTag(this, 0, Asn1Type.CONTEXT_SPECIFIC);
+					bool __pc = reader.__decodeTag(this, 0, 4);
 					
 					long len2=reader.__decodeLength();
 					
@@ -415,7 +414,7 @@ namespace CSTAp3V3.CSTA_re_route_request
 
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override int __getTagNumber() {
@@ -426,7 +425,7 @@ namespace CSTAp3V3.CSTA_re_route_request
 			{
 				// Writes with context-specific tag 1 in place of the universal integer tag; the
 				// timeout is encoded as a plain integer.
-				this.__write(writer, 1, Asn1Type.CONTEXT_SPECIFIC);
+				this.__write(writer, 1, 4);
 			}
 			
 			
@@ -443,7 +442,7 @@ namespace CSTAp3V3.CSTA_re_route_request
 				if (isExplicit)
 				{
 					// Same explicit-tag handling as routeRegisterReqID, but for context tag 1.
-					bool __pc = reader.__decodeTag(this, 1, Asn1Type.CONTEXT_SPECIFIC);
+					bool __pc = reader.__decodeTag(this, 1, 4);
 					
 					long len2=reader.__decodeLength();
 					
@@ -482,7 +481,7 @@ namespace CSTAp3V3.CSTA_re_route_request
 		{
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override int __getTagNumber() {
@@ -491,7 +490,7 @@ namespace CSTAp3V3.CSTA_re_route_request
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override void __write(Unigone.Asn1RT.Type.Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, 2, Asn1Type.CONTEXT_SPECIFIC);
+				base.__write(writer, 2, 4);
 			}
 			
 			
@@ -508,7 +507,7 @@ namespace CSTAp3V3.CSTA_re_route_request
 				if (isExplicit)
 				{
 					// Same explicit-tag handling, for context tag 2.
-					bool __pc = reader.__decodeTag(this, 2, Asn1Type.CONTEXT_SPECIFIC);
+					bool __pc = reader.__decodeTag(this, 2, 4);
 					
 					long len2=reader.__decodeLength();
 					
@@ -548,7 +547,7 @@ namespace CSTAp3V3.CSTA_re_route_request
 		{
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override int __getTagClass() {
-				return Asn1Type.CONTEXT_SPECIFIC;
+				return 4;
 			}
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override int __getTagNumber() {
@@ -557,7 +556,7 @@ namespace CSTAp3V3.CSTA_re_route_request
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override void __write(Unigone.Asn1RT.Type.Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, 3, Asn1Type.CONTEXT_SPECIFIC);
+				base.__write(writer, 3, 4);
 			}
 			
 			
@@ -574,7 +573,7 @@ namespace CSTAp3V3.CSTA_re_route_request
 				if (isExplicit)
 				{
 					// Same explicit-tag handling, for context tag 3.
-					bool __pc = reader.__decodeTag(this, 3, Asn1Type.CONTEXT_SPECIFIC);
+					bool __pc = reader.__decodeTag(this, 3, 4);
 					
 					long len2=reader.__decodeLength();
 					

@@ -1,6 +1,5 @@
 using System;
 
-using Unigone.Asn1RT.Type.CF ;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3V3.CSTA_re_route_request

@@ -1,9 +1,6 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exception;
 using Unigone.Asn1RT.IO;
 
-using Unigone.Asn1RT.Type.RestrictedString;
-using Unigone.Asn1RT.Type.Time;
 
 
 namespace CSTAp3V3.CSTA_resume_data_path{

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.BER;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3V3.CSTA_retrieve_call
@@ -25,12 +24,12 @@ namespace CSTAp3V3.CSTA_retrieve_call
 			__initializeComponents(2);
 			// callToBeRetrieved is encoded with context-specific tag 11; it is not marked
 			// optional, so it is expected in every encoded argument.
-			__setComponentTag(0, 11, (int)BerTag.ClassContextSpecific);
+			__setComponentTag(0, 11, (int)4);
 			// Only extensions is optional; HasExtensions reads and changes this flag.
 			__setComponentIsOptional(1);
 			// Context-specific tag 30 for extensions matches the tag given to the extensions
 			// alternative of RetrieveCallResult.
-			__setComponentTag(1, 30, (int)BerTag.ClassContextSpecific);
+			__setComponentTag(1, 30, (int)4);
 		}
 
 		/// <summary>
@@ -263,9 +262,9 @@ namespace CSTAp3V3.CSTA_retrieve_call
 			// must stay in step with __instantiateTypeByIndex, IsExtensions and IsNoData.
 			__initializeComponents(2);
 			// Context-specific tag 30 for extensions, as in RetrieveCallArgument.
-			__setComponentTag(0, 30, (int)BerTag.ClassContextSpecific);
+			__setComponentTag(0, 30, (int)4);
 			// Universal tag 5 is the ASN.1 NULL tag, carried by the noData alternative.
-			__setComponentTag(1, 5, (int)BerTag.ClassUniversal);
+			__setComponentTag(1, 5, (int)1);
 		}
 
 		/// <summary>

@@ -1,11 +1,8 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exception;
 using Unigone.Asn1RT.IO;
 
-using Unigone.Asn1RT.Type.RestrictedString;
-using Unigone.Asn1RT.Type.Time;
 
 
 namespace CSTAp3V3.CSTA_retrieved_event{

@@ -1,4 +1,3 @@
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.IO;
 using CSTAp3V3;

@@ -1,10 +1,8 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.IO;
 using CSTAp3V3;
-using CSTAp3V3.Remote_Operations_Generic_ASN1_Definitions;
 using CSTAp3V3.CSTA_device_feature_types;
 using CSTAp3V3.CSTA_error_definition;
 using CSTAp3V3.CSTA_extension_types;

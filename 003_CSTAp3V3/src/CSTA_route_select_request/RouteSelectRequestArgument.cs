@@ -75,7 +75,7 @@ namespace CSTAp3V3.CSTA_route_select_request
 		public _crossRefIdentifier crossRefIdentifier()
 		{
 			__setComponentIsDefined(0);
-			return (_crossRefIdentifier)(((Asn1ConstructedType)this).__instantiateTypeByIndex(0));
+			return (_crossRefIdentifier)(this.__instantiateTypeByIndex(0));
 		}
 		
 		/// <summary>
@@ -102,7 +102,7 @@ namespace CSTAp3V3.CSTA_route_select_request
 		public _routeRegisterReqID routeRegisterReqID()
 		{
 			__setComponentIsDefined(1);
-			return (_routeRegisterReqID)(((Asn1ConstructedType)this).__instantiateTypeByIndex(1));
+			return (_routeRegisterReqID)(this.__instantiateTypeByIndex(1));
 		}
 		
 		public byte[] RouteRegisterReqID
@@ -138,7 +138,7 @@ namespace CSTAp3V3.CSTA_route_select_request
 		public _routeSelected routeSelected()
 		{
 			__setComponentIsDefined(2);
-			return (_routeSelected)(((Asn1ConstructedType)this).__instantiateTypeByIndex(2));
+			return (_routeSelected)(this.__instantiateTypeByIndex(2));
 		}
 		
 		public _routeSelected RouteSelected
@@ -156,7 +156,7 @@ namespace CSTAp3V3.CSTA_route_select_request
 		public _alternateRoutes alternateRoutes()
 		{
 			__setComponentIsDefined(3);
-			return (_alternateRoutes)(((Asn1ConstructedType)this).__instantiateTypeByIndex(3));
+			return (_alternateRoutes)(this.__instantiateTypeByIndex(3));
 		}
 		
 		public _alternateRoutes AlternateRoutes
@@ -180,7 +180,7 @@ namespace CSTAp3V3.CSTA_route_select_request
 		public _remainRetries remainRetries()
 		{
 			__setComponentIsDefined(4);
-			return (_remainRetries)(((Asn1ConstructedType)this).__instantiateTypeByIndex(4));
+			return (_remainRetries)(this.__instantiateTypeByIndex(4));
 		}
 		
 		public _remainRetries RemainRetries
@@ -208,7 +208,7 @@ namespace CSTAp3V3.CSTA_route_select_request
 		public _routeUsedReq routeUsedReq()
 		{
 			__setComponentIsDefined(5);
-			return (_routeUsedReq)(((Asn1ConstructedType)this).__instantiateTypeByIndex(5));
+			return (_routeUsedReq)(this.__instantiateTypeByIndex(5));
 		}
 		
 		public bool RouteUsedReq
@@ -236,7 +236,7 @@ namespace CSTAp3V3.CSTA_route_select_request
 		public _correlatorData correlatorData()
 		{
 			__setComponentIsDefined(6);
-			return (_correlatorData)(((Asn1ConstructedType)this).__instantiateTypeByIndex(6));
+			return (_correlatorData)(this.__instantiateTypeByIndex(6));
 		}
 		
 		public byte[] CorrelatorData
@@ -268,7 +268,7 @@ namespace CSTAp3V3.CSTA_route_select_request
 		public _extensions extensions()
 		{
 			__setComponentIsDefined(7);
-			return (_extensions)(((Asn1ConstructedType)this).__instantiateTypeByIndex(7));
+			return (_extensions)(this.__instantiateTypeByIndex(7));
 		}
 		
 		public _extensions Extensions

@@ -6,17 +6,10 @@ using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
 
 using CSTAp3V3;
-using CSTAp3V3.CSTA_universals;
 using CSTAp3V3.CSTA_device_identifiers;
 using CSTAp3V3.Remote_Operations_Information_Objects;
 using CSTAp3V3.Remote_Operations_Generic_ROS_PDUs;
-using CSTAp3V3.Remote_Operations_Notation;
-using CSTAp3V3.Abstract_Service_Primitives;
-using CSTAp3V3.CSTA_features_and_states;
-using CSTAp3V3.CSTA_association;
-using CSTAp3V3.CSTA_device_classification;
 using CSTAp3V3.CSTA_call_control;
-using CSTAp3V3.CSTA_capabilities;
 using CSTAp3V3.CSTA_device_feature_types;
 using CSTAp3V3.CSTA_extension_types;
 using CSTAp3V3.CSTA_route_used_request;

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.IO;
 using CSTAp3V3;

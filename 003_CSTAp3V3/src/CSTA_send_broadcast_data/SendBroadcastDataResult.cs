@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Runtime;
-using Unigone.Asn1RT.Codec;
 using Unigone.Asn1RT.IO;
 
 namespace CSTAp3V3.CSTA_send_broadcast_data {

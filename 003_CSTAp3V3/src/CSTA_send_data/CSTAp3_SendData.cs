@@ -1,8 +1,6 @@
 namespace CSTAp3V3.CSTA_send_data {
     using System;
     using System.ComponentModel;
-    using Unigone.Utility;
-    using Unigone.Asn1RT.Codec;
     using Unigone.Asn1RT.IO;
     using Unigone.Asn1RT.Type;
     using CSTAp3V3;

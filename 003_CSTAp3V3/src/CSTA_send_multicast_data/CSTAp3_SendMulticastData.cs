@@ -3,8 +3,7 @@ namespace CSTAp3V3.CSTA_send_multicast_data {
     using System.ComponentModel;
     using System.Collections;
     using System.Collections.Generic;
-    using Unigone.Utility;
-    using Unigone.Asn1RT.Codec;
+    using Unigone.Asn1RT;
     using Unigone.Asn1RT.IO;
     using Unigone.Asn1RT.Type;
     using CSTAp3V3;

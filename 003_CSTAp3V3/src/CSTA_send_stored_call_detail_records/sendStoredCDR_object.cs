@@ -2,35 +2,11 @@ using System;
 using System.ComponentModel;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exception;
-using Unigone.Asn1RT.Coding.Ber;
-using CSTAp3V3.CSTA_multiple_calls;
-using CSTAp3V3.CSTA_link_management;
 using CSTAp3V3.CSTA_device_feature_types;
-using CSTAp3V3.CSTA_switching_function;
-using CSTAp3V3.CSTA_line_treatment;
-using CSTAp3V3.CSTA_device_management;
 using CSTAp3V3.CSTA_extension_types;
-using CSTAp3V3.CSTA_voice_integration;
-using CSTAp3V3.CSTA_administration;
-using CSTAp3V3.CSTA_resource_status;
-using CSTAp3V3.CSTA_event_types;
-using CSTAp3V3.CSTA_routing;
-using CSTAp3V3.CSTA_physical_device_security;
-using CSTAp3V3.CSTA_domain_management;
-using CSTAp3V3.CSTA_advice_of_charge;
-using CSTAp3V3.CSTA_text_messaging;
-using CSTAp3V3.CSTA_logical_agent_services;
-using CSTAp3V3.CSTA_call_center_configuration;
-using CSTAp3V3.CSTA_compare;
-using CSTAp3V3.CSTA_user_interaction_services;
-using CSTAp3V3.CSTA_generic;
-using CSTAp3V3.CSTA_medianeutral_device;
 using CSTAp3V3.CSTA_call_connection_identifiers;
 using CSTAp3V3.CSTA_call_detail_record;
 using CSTAp3V3.Remote_Operations_Information_Objects;
-using CSTAp3V3.Support;
-using CSTAp3V3.Common;
 
 namespace CSTAp3V3.CSTA_send_stored_call_detail_records
 {

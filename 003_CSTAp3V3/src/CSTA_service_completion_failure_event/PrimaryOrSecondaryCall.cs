@@ -1,9 +1,5 @@
 using System;
-using Unigone.Asn1RT.ErrorHandling;
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.IO;
-using Unigone.Asn1RT.IO.BER;
-using Unigone.Asn1RT.Tools;
 using Unigone.Asn1RT.Type;
 using CSTAp3V3.CSTA_device_identifiers;
 using CSTAp3V3.CSTA_call_connection_identifiers;

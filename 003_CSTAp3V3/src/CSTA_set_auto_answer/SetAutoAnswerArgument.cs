@@ -1,6 +1,4 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Type.Tag;
-using Unigone.Asn1RT.Runtime;
 
 namespace CSTAp3V3.CSTA_set_auto_answer
 {
@@ -17,17 +15,17 @@ namespace CSTAp3V3.CSTA_set_auto_answer
 			// Four components in declaration order: device, autoAnswerOn, numberOfRings and
 			// extensions.
 			__initializeComponents(4);
-			this.__setComponentTag(0, 16, TagClass.UNIVERSAL);
+			this.__setComponentTag(0, 16, 1);
 			// Universal tag 1 is BOOLEAN; autoAnswerOn is mandatory.
-			this.__setComponentTag(1, 1, TagClass.UNIVERSAL);
+			this.__setComponentTag(1, 1, 1);
 			// numberOfRings may be left out, so it is marked optional before its tag is set.
 			this.__setComponentIsOptional(2);
 			// Universal tag 2 is INTEGER; this class adds no range constraint, unlike
 			// autoWorkInterval.
-			this.__setComponentTag(2, 2, TagClass.UNIVERSAL);
+			this.__setComponentTag(2, 2, 1);
 			this.__setComponentIsOptional(3);
 			// Application tag 30 identifies the common extensions.
-			this.__setComponentTag(3, 30, TagClass.APPLICATION);
+			this.__setComponentTag(3, 30, 2);
 		}
 
 		public void SetValue(SetAutoAnswerArgument typeInstance)

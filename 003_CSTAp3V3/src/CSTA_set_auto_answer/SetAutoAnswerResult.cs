@@ -1,6 +1,4 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Type.Tag;
-using Unigone.Asn1RT.Runtime;
 	
 namespace CSTAp3V3.CSTA_set_auto_answer
 {
@@ -17,8 +15,8 @@ namespace CSTAp3V3.CSTA_set_auto_answer
 			// Two choice alternatives: extensions (application tag 30) and noData (universal tag
 			// 5, NULL).
 			__initializeComponents(2);
-			this.__setComponentTag(0, 30, TagClass.APPLICATION);
-			this.__setComponentTag(1, 5, TagClass.UNIVERSAL);
+			this.__setComponentTag(0, 30, 2);
+			this.__setComponentTag(1, 5, 1);
 		}
 
 		/// <summary>

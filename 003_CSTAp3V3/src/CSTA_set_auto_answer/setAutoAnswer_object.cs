@@ -1,5 +1,4 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Runtime;
 	
 namespace CSTAp3V3.CSTA_set_auto_answer
 {

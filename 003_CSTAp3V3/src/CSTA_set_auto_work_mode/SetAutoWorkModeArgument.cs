@@ -1,6 +1,4 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Type.Tag;
-using Unigone.Asn1RT.Runtime;
 
 namespace CSTAp3V3.CSTA_set_auto_work_mode
 {
@@ -19,19 +17,19 @@ namespace CSTAp3V3.CSTA_set_auto_work_mode
 			__initializeComponents(4);
 			// Universal tag 16 is the ASN.1 SEQUENCE tag, which is how the device identifier is
 			// tagged here.
-			this.__setComponentTag(0, 16, TagClass.UNIVERSAL);
+			this.__setComponentTag(0, 16, 1);
 			// Universal tag 1 is BOOLEAN; autoWorkOn is mandatory, so it must be set before
 			// encoding.
-			this.__setComponentTag(1, 1, TagClass.UNIVERSAL);
+			this.__setComponentTag(1, 1, 1);
 			// The interval may be left out of the encoding, so it must be marked optional before
 			// its tag is set.
 			this.__setComponentIsOptional(2);
 			// Universal tag 2 is INTEGER.
-			this.__setComponentTag(2, 2, TagClass.UNIVERSAL);
+			this.__setComponentTag(2, 2, 1);
 			this.__setComponentIsOptional(3);
 			// Application tag 30 identifies the common extensions; the result type uses the same
 			// tag for its extensions alternative.
-			this.__setComponentTag(3, 30, TagClass.APPLICATION);
+			this.__setComponentTag(3, 30, 2);
 		}
 
 		public void SetValue(SetAutoWorkModeArgument typeInstance)

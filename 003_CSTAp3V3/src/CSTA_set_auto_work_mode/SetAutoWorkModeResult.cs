@@ -1,6 +1,4 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Type.Tag;
-using Unigone.Asn1RT.Runtime;
 	
 namespace CSTAp3V3.CSTA_set_auto_work_mode
 {
@@ -18,10 +16,10 @@ namespace CSTAp3V3.CSTA_set_auto_work_mode
 			__initializeComponents(2);
 			// Application tag 30 carries the common extensions, the same tag used in the argument
 			// types.
-			this.__setComponentTag(0, 30, TagClass.APPLICATION);
+			this.__setComponentTag(0, 30, 2);
 			// Universal tag 5 is ASN.1 NULL; this alternative stands for a reply that carries no
 			// data.
-			this.__setComponentTag(1, 5, TagClass.UNIVERSAL);
+			this.__setComponentTag(1, 5, 1);
 		}
 
 		/// <summary>

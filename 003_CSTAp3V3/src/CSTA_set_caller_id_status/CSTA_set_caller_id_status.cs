@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
-using Unigone.Asn1RT.CoDec.BER;
 using Unigone.Asn1RT.Type;
 
-using CSTAp3V3.CSTA_common_definitions;
 using CSTAp3V3.CSTA_device_identifiers;
 using CSTAp3V3.CSTA_extension_types;
 using CSTAp3V3.Remote_Operations_Information_Objects;

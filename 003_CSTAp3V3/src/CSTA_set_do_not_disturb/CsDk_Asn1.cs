@@ -415,7 +415,7 @@ namespace CSTAp3V3.CSTA_set_display
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override void __write(Unigone.Asn1RT.Type.Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, 0, CLASS_CONTEXT_SPECIFIC);
+				base.__write(writer, 0, 4);
 			}
 
 			/// <summary>
@@ -438,7 +438,7 @@ namespace CSTAp3V3.CSTA_set_display
 			{
 				if (isExplicit) 
 				{
-					bool primitive_true = reader.__decodeTag(this, 0, Unigone.Asn1RT.Type.Asn1Type.CLASS_CONTEXT_SPECIFIC);
+					bool primitive_true = reader.__decodeTag(this, 0, 4);
 					long ilen = reader.__decodeLength(null);
 					base.__read(reader, false, primitive_true, ilen);
 					if (ilen < 0) 
@@ -526,7 +526,7 @@ namespace CSTAp3V3.CSTA_set_display
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override void __write(Unigone.Asn1RT.Type.Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, 1, CLASS_CONTEXT_SPECIFIC);
+				base.__write(writer, 1, 4);
 			}
 
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -544,7 +544,7 @@ namespace CSTAp3V3.CSTA_set_display
 			{
 				if (isExplicit) 
 				{
-					bool primitive_true = reader.__decodeTag(this, 1, Unigone.Asn1RT.Type.Asn1Type.CLASS_CONTEXT_SPECIFIC);
+					bool primitive_true = reader.__decodeTag(this, 1, 4);
 					long ilen = reader.__decodeLength(null);
 					base.__read(reader, false, primitive_true, ilen);
 					if (ilen < 0) 
@@ -705,7 +705,7 @@ namespace CSTAp3V3.CSTA_set_display
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override void __write(Unigone.Asn1RT.Type.Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, 2, CLASS_CONTEXT_SPECIFIC);
+				base.__write(writer, 2, 4);
 			}
 
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -723,7 +723,7 @@ namespace CSTAp3V3.CSTA_set_display
 			{
 				if (isExplicit) 
 				{
-					bool primitive_true = reader.__decodeTag(this, 2, Unigone.Asn1RT.Type.Asn1Type.CLASS_CONTEXT_SPECIFIC);
+					bool primitive_true = reader.__decodeTag(this, 2, 4);
 					long ilen = reader.__decodeLength(null);
 					base.__read(reader, false, primitive_true, ilen);
 					if (ilen < 0) 

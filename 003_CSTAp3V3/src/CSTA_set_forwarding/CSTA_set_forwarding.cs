@@ -1,21 +1,9 @@
 using System.ComponentModel;
 using System;
-using Unigone.Asn1RT.Rtl;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.Type;
-using CSTAp3V3.CSTA_common_unspecified_parameters;
 using CSTAp3V3.CSTA_device_feature_types;
 using CSTAp3V3.CSTA_device_identifiers;
-using CSTAp3V3.CSTA_device_involve_feature_types;
-using CSTAp3V3.CSTA_whisper_announce;
-using CSTAp3V3.CSTA_recording;
-using CSTAp3V3.CSTAP3_recording;
-using CSTAp3V3.CSTA_ROSE_generic_procedure_types;
-using CSTAp3V3.CSTA_private_data;
-using CSTAp3V3.CSTA_call_data_types;
 using CSTAp3V3.CSTA_extension_types;
-using CSTAp3V3.CSTA_duration_time_and_cost_types;
-using CSTAp3V3.CSTA_incoming_call_indication_types;
 using CSTAp3V3.Remote_Operations_Information_Objects;
 
 namespace CSTAp3V3.CSTA_set_forwarding {

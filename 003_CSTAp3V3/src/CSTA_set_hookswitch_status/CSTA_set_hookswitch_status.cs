@@ -40,7 +40,7 @@ namespace CSTAp3V3.CSTA_set_hookswitch_status
 		public _device device()
 		{
 			__setComponentIsDefined(0);
-			return (_device) ((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(0);
+			return (_device) this.__instantiateTypeByIndex(0);
 		}
 		public _device Device
 		{
@@ -53,7 +53,7 @@ namespace CSTAp3V3.CSTA_set_hookswitch_status
 		public _hookswitch hookswitch()
 		{
 			__setComponentIsDefined(1);
-			return (_hookswitch) ((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(1);
+			return (_hookswitch) this.__instantiateTypeByIndex(1);
 		}
 		/// <summary>
 		/// Any read or write marks the hookswitch identifier as present.
@@ -76,7 +76,7 @@ namespace CSTAp3V3.CSTA_set_hookswitch_status
 		public _hookswitchOnHook hookswitchOnHook()
 		{
 			__setComponentIsDefined(2);
-			return (_hookswitchOnHook) ((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(2);
+			return (_hookswitchOnHook) this.__instantiateTypeByIndex(2);
 		}
 		/// <summary>
 		/// True means the handset or headset sits in its cradle, false means it is lifted.
@@ -100,7 +100,7 @@ namespace CSTAp3V3.CSTA_set_hookswitch_status
 		public _extensions extensions()
 		{
 			__setComponentIsDefined(3);
-			return (_extensions) ((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(3);
+			return (_extensions) this.__instantiateTypeByIndex(3);
 		}
 		public _extensions Extensions
 		{
@@ -347,7 +347,7 @@ namespace CSTAp3V3.CSTA_set_hookswitch_status
 		public _extensions extensions()
 		{
 			__setComponentIsDefined(0);
-			return (_extensions) ((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(0);
+			return (_extensions) this.__instantiateTypeByIndex(0);
 		}
 		public _extensions Extensions
 		{
@@ -364,7 +364,7 @@ namespace CSTAp3V3.CSTA_set_hookswitch_status
 		public _noData noData()
 		{
 			__setComponentIsDefined(1);
-			return (_noData) ((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(1);
+			return (_noData) this.__instantiateTypeByIndex(1);
 		}
 		public Unigone.Asn1RT.Type.Asn1NullType NoData
 		{

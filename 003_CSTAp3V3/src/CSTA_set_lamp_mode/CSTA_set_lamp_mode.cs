@@ -44,7 +44,7 @@ namespace CSTAp3V3.CSTA_set_lamp_mode
 		public _device device()
 		{
 			__setComponentIsDefined(0);
-			return (_device) ((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(0);
+			return (_device) this.__instantiateTypeByIndex(0);
 		}
 		public _device Device
 		{
@@ -57,7 +57,7 @@ namespace CSTAp3V3.CSTA_set_lamp_mode
 		public _lamp lamp()
 		{
 			__setComponentIsDefined(1);
-			return (_lamp) ((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(1);
+			return (_lamp) this.__instantiateTypeByIndex(1);
 		}
 		/// <summary>
 		/// Reading Lamp creates and marks the lamp component as a side effect, so a read alone is
@@ -79,7 +79,7 @@ namespace CSTAp3V3.CSTA_set_lamp_mode
 		public _lampMode lampMode()
 		{
 			__setComponentIsDefined(2);
-			return (_lampMode) ((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(2);
+			return (_lampMode) this.__instantiateTypeByIndex(2);
 		}
 		/// <summary>
 		/// Stored as an INTEGER component, so any long is accepted here; range rules live in the
@@ -102,7 +102,7 @@ namespace CSTAp3V3.CSTA_set_lamp_mode
 		public _lampBrightness lampBrightness()
 		{
 			__setComponentIsDefined(3);
-			return (_lampBrightness) ((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(3);
+			return (_lampBrightness) this.__instantiateTypeByIndex(3);
 		}
 		/// <summary>
 		/// Brightness is an ENUMERATED component; the int is widened to long when it is set.
@@ -134,7 +134,7 @@ namespace CSTAp3V3.CSTA_set_lamp_mode
 		public _lampColor lampColor()
 		{
 			__setComponentIsDefined(4);
-			return (_lampColor) ((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(4);
+			return (_lampColor) this.__instantiateTypeByIndex(4);
 		}
 		public long LampColor
 		{
@@ -163,7 +163,7 @@ namespace CSTAp3V3.CSTA_set_lamp_mode
 		public _extensions extensions()
 		{
 			__setComponentIsDefined(5);
-			return (_extensions) ((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(5);
+			return (_extensions) this.__instantiateTypeByIndex(5);
 		}
 		public _extensions Extensions
 		{
@@ -454,7 +454,7 @@ namespace CSTAp3V3.CSTA_set_lamp_mode
 		public _extensions extensions()
 		{
 			__setComponentIsDefined(0);
-			return (_extensions) ((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(0);
+			return (_extensions) this.__instantiateTypeByIndex(0);
 		}
 		public _extensions Extensions
 		{
@@ -474,7 +474,7 @@ namespace CSTAp3V3.CSTA_set_lamp_mode
 		public _noData noData()
 		{
 			__setComponentIsDefined(1);
-			return (_noData) ((Unigone.Asn1RT.Type.Asn1ConstructedType)this).__instantiateTypeByIndex(1);
+			return (_noData) this.__instantiateTypeByIndex(1);
 		}
 		public Unigone.Asn1RT.Type.Asn1NullType NoData
 		{

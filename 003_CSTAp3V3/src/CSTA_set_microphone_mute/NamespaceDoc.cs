@@ -1,5 +1,4 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.IO;
 
 namespace CSTAp3V3.CSTA_set_microphone_mute

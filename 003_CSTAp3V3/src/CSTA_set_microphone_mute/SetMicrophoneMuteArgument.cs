@@ -1,14 +1,10 @@
 using System;
 
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.IO;
-using Unigone.Asn1RT.Error;
 
-using Unigone.Asn1RT.Coding.BER.Exception;
 using CSTAp3V3.Remote_Operations_Generic_ROS_PDUs;
 using CSTAp3V3.Remote_Operations_Information_Objects;
-using CSTAp3V3.Remote_Operations_Integration_Information_Objects;
 
 // for access to ASN.1 types referenced in this class
 using CSTAp3V3.CSTA_device_identifiers;

@@ -1,6 +1,5 @@
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Meta;
 
 namespace CSTAp3V3.CSTA_set_ringer_status 
 {

@@ -1,13 +1,9 @@
 using System;
 
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Runtime;
 using Unigone.Asn1RT.IO;
-using Unigone.Asn1RT.Error;
-using Unigone.Asn1RT.Coding.BER.Exception;
 using CSTAp3V3.Remote_Operations_Generic_ROS_PDUs;
 using CSTAp3V3.Remote_Operations_Information_Objects;
-using CSTAp3V3.Remote_Operations_Integration_Information_Objects;
 
 // for access to ASN.1 types referenced in this class
 using CSTAp3V3.CSTA_physical_device_feature;
@@ -79,7 +75,7 @@ namespace CSTAp3V3.CSTA_set_ringer_status
 					// On the explicit path the outer tag and length are read here first, then the
 					// integer content. A negative length marks indefinite form, which needs the
 					// end-of-contents octets consumed afterwards.
-					bool isPrimitive__15 = reader.__decodeTag(this, __getTagClass(), __getTagNumber());
+					bool isPrimitive__15 = reader.__decodeTag(this, __getTagNumber(), __getTagClass());
 					long len__16 = reader.__decodeLength();
 					base.__read(reader,false,isPrimitive__15,len__16);
 					if (len__16 < 0) { reader.__decodeEndValue(this); }
@@ -125,7 +121,7 @@ namespace CSTAp3V3.CSTA_set_ringer_status
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len) {
 				if (isExplicit) {
-					bool isPrimitive__30 = reader.__decodeTag(this, __getTagClass(), __getTagNumber());
+					bool isPrimitive__30 = reader.__decodeTag(this, __getTagNumber(), __getTagClass());
 					long len__31 = reader.__decodeLength();
 					// Passes true so the inner Volume is read with its own tag, matching the
 					// wrapping done in __write.

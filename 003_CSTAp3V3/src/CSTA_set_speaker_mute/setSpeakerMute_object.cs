@@ -3,7 +3,6 @@ using System.ComponentModel;
 
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Meta;
 
 namespace CSTAp3V3.CSTA_set_speaker_mute 
 {

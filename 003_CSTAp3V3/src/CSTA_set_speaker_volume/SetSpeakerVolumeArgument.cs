@@ -17,13 +17,13 @@ namespace CSTAp3V3.CSTA_set_speaker_volume
     {
       __initializeComponents(4);
       // Universal tag 16 is SEQUENCE, the encoding of DeviceID.
-      __setComponentTag(0, 16, Asn1Type.UNIVERSAL);
+      __setComponentTag(0, 16, 1);
       // Universal tag 4 is OCTET STRING, which holds the apparatus identifier bytes.
-      __setComponentTag(1, 4, Asn1Type.UNIVERSAL);
+      __setComponentTag(1, 4, 1);
       // A tag of -1 means no fixed outer tag, so the shared Volume type keeps its own tags.
       __setComponentTag(2, -1, -1);
       __setComponentIsOptional(3);
-      __setComponentTag(3, 30, Asn1Type.APPLICATION);
+      __setComponentTag(3, 30, 2);
     }
     
     

@@ -18,9 +18,9 @@ namespace CSTAp3V3.CSTA_set_voice_attribute
       // Component indexes 0 to 2 must match the cases in __instantiateTypeByIndex and the tag
       // numbers the nested classes report.
       __initializeComponents(3);
-      __setComponentTag(0, 0, Asn1Type.CONTEXT_SPECIFIC);
-      __setComponentTag(1, 1, Asn1Type.CONTEXT_SPECIFIC);
-      __setComponentTag(2, 2, Asn1Type.CONTEXT_SPECIFIC);
+      __setComponentTag(0, 0, 4);
+      __setComponentTag(1, 1, 4);
+      __setComponentTag(2, 2, 4);
     }
     
     
@@ -166,7 +166,7 @@ namespace CSTAp3V3.CSTA_set_voice_attribute
       [EditorBrowsableAttribute(EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1Type.CONTEXT_SPECIFIC;
+        return 4;
       }
       [EditorBrowsableAttribute(EditorBrowsableState.Never)]
       protected override int __getTagNumber()
@@ -178,7 +178,7 @@ namespace CSTAp3V3.CSTA_set_voice_attribute
       {
         // Writes the value under its own tag [0] in context-specific class, replacing the
         // universal INTEGER tag.
-        base.__write(writer, 0, Asn1Type.CONTEXT_SPECIFIC);
+        base.__write(writer, 0, 4);
       }
       [EditorBrowsableAttribute(EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -191,7 +191,7 @@ namespace CSTAp3V3.CSTA_set_voice_attribute
          // When explicit, reads the [0] tag and length first. A negative length means indefinite
          // form, so the end-of-contents marker must be consumed after the value.
          if (isExplicit) {
-            bool inPrimitive = reader.__decodeTag((Asn1Type) this, 0, Asn1Type.CONTEXT_SPECIFIC);
+            bool inPrimitive = reader.__decodeTag((Asn1Type) this, 0, 4);
             long it2 = 0;
             it2 = reader.__decodeLength(null);
             base.__read(reader, false, inPrimitive, it2);
@@ -228,7 +228,7 @@ namespace CSTAp3V3.CSTA_set_voice_attribute
       [EditorBrowsableAttribute(EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1Type.CONTEXT_SPECIFIC;
+        return 4;
       }
       [EditorBrowsableAttribute(EditorBrowsableState.Never)]
       protected override int __getTagNumber()
@@ -240,7 +240,7 @@ namespace CSTAp3V3.CSTA_set_voice_attribute
       {
         // The length position comes from the tag write and is needed afterwards to back-fill the
         // length once the Volume content size is known.
-        int lengthPosition = writer.__encodeTaggedTypeTag((Asn1Type) this, 1, Asn1Type.CONTEXT_SPECIFIC, IsIndefiniteLengthForm());
+        int lengthPosition = writer.__encodeTaggedTypeTag((Asn1Type) this, 1, 4, IsIndefiniteLengthForm());
         base.__write(writer);
         writer.__encodeTaggedValueLength((Asn1Type) this, IsIndefiniteLengthForm(), lengthPosition);
       }
@@ -255,7 +255,7 @@ namespace CSTAp3V3.CSTA_set_voice_attribute
       protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
       {
          if (isExplicit) {
-            bool inPrimitive = reader.__decodeTag((Asn1Type) this, 1, Asn1Type.CONTEXT_SPECIFIC);
+            bool inPrimitive = reader.__decodeTag((Asn1Type) this, 1, 4);
             long it2 = 0;
             it2 = reader.__decodeLength(null);
             // Passes true so the base reads its own inner tag inside the [1] wrapper, matching how
@@ -334,7 +334,7 @@ namespace CSTAp3V3.CSTA_set_voice_attribute
       [EditorBrowsableAttribute(EditorBrowsableState.Never)]
       protected override int __getTagClass()
       {
-        return Asn1Type.CONTEXT_SPECIFIC;
+        return 4;
       }
       [EditorBrowsableAttribute(EditorBrowsableState.Never)]
       protected override int __getTagNumber()
@@ -344,7 +344,7 @@ namespace CSTAp3V3.CSTA_set_voice_attribute
       [EditorBrowsableAttribute(EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer)
       {
-        base.__write(writer, 2, Asn1Type.CONTEXT_SPECIFIC);
+        base.__write(writer, 2, 4);
       }
       [EditorBrowsableAttribute(EditorBrowsableState.Never)]
       protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -355,7 +355,7 @@ namespace CSTAp3V3.CSTA_set_voice_attribute
       protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
       {
          if (isExplicit) {
-            bool inPrimitive = reader.__decodeTag((Asn1Type) this, 2, Asn1Type.CONTEXT_SPECIFIC);
+            bool inPrimitive = reader.__decodeTag((Asn1Type) this, 2, 4);
             long it2 = 0;
             it2 = reader.__decodeLength(null);
             base.__read(reader, false, inPrimitive, it2);

@@ -16,16 +16,16 @@ namespace CSTAp3V3.CSTA_set_voice_attribute
     protected override void __initialize()
     {
       __initializeComponents(4);
-      __setComponentTag(0, 11, Asn1Type.APPLICATION);
+      __setComponentTag(0, 11, 2);
       // A tag of -1 means no fixed outer tag; attributeToSet is an untagged CHOICE, so its chosen
       // alternative's tag identifies it.
       __setComponentTag(1, -1, -1);
       // Only message and extensions are optional; connection and attributeToSet must always be
       // present.
       __setComponentIsOptional(2);
-      __setComponentTag(2, 4, Asn1Type.UNIVERSAL);
+      __setComponentTag(2, 4, 1);
       __setComponentIsOptional(3);
-      __setComponentTag(3, 30, Asn1Type.APPLICATION);
+      __setComponentTag(3, 30, 2);
     }
     
     

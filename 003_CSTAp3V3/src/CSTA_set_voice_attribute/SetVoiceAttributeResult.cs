@@ -15,8 +15,8 @@ namespace CSTAp3V3.CSTA_set_voice_attribute
     protected override void __initialize()
     {
       __initializeComponents(2);
-      __setComponentTag(0, 30, Asn1Type.APPLICATION);
-      __setComponentTag(1, 5, Asn1Type.UNIVERSAL);
+      __setComponentTag(0, 30, 2);
+      __setComponentTag(1, 5, 1);
     }
     
     

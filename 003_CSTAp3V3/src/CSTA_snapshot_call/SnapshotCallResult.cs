@@ -1,8 +1,5 @@
 namespace CSTAp3V3.CSTA_snapshot_call {
   using System.ComponentModel;
-  using Unigone.Utf8;
-  using Unigone.Utf16;
-  using Unigone.TimeRT;
   using System;
   using Unigone.Asn1RT;
   using Unigone.Asn1RT.IO;

@@ -1,6 +1,5 @@
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Util;
 using CSTAp3V3;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Coding;
 using Unigone.Asn1RT.Util;
 using CSTAp3V3;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exception;
 
 
 namespace CSTAp3V3.CSTA_start_data_collection

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Exception;
 
 
 namespace CSTAp3V3.CSTA_start_data_path
@@ -62,12 +61,12 @@ namespace CSTAp3V3.CSTA_start_data_path
 		public void SetValue(Asn1IntegerType typeInstance) { __setTypeValue( typeInstance); }
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected override int __getTagClass()	{ return (int) Asn1Tag.CONTEXT_SPECIFIC; }
+		protected override int __getTagClass()	{ return (int) 4; }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override int __getTagNumber()	{ return 0; }
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected override void __write(Asn1TypeBerWriter writer)	{  __write(writer, 0, (int) Asn1Tag.CONTEXT_SPECIFIC); }
+		protected override void __write(Asn1TypeBerWriter writer)	{  __write(writer, 0, (int) 4); }
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)  { 	base.__write(writer, tagNumber, tagClass); }
@@ -79,7 +78,7 @@ namespace CSTAp3V3.CSTA_start_data_path
 			// itself is read.
 			if (isExplicit)
 			{
-				bool isIndefinite = reader.__decodeTag(this, 0, (int) Asn1Tag.CONTEXT_SPECIFIC);
+				bool isIndefinite = reader.__decodeTag(this, 0, (int) 4);
 				long L = reader.__decodeLength(null); // null == ignore frag
 				base.__read(reader, false, isIndefinite, L);
 				// A negative length means the indefinite form, so an end-of-value marker has to be
@@ -151,12 +150,12 @@ namespace CSTAp3V3.CSTA_start_data_path
 		public void SetValue(Asn1IntegerType typeInstance) { __setTypeValue( typeInstance); }
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected override int __getTagClass()	{ return (int) Asn1Tag.CONTEXT_SPECIFIC; }
+		protected override int __getTagClass()	{ return (int) 4; }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override int __getTagNumber()	{ return 1; }
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected override void __write(Asn1TypeBerWriter writer)	{  __write(writer, 1, (int) Asn1Tag.CONTEXT_SPECIFIC); }
+		protected override void __write(Asn1TypeBerWriter writer)	{  __write(writer, 1, (int) 4); }
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)  { 	base.__write(writer, tagNumber, tagClass); }
@@ -166,7 +165,7 @@ namespace CSTAp3V3.CSTA_start_data_path
 		{
 			if (isExplicit)
 			{
-				bool isIndefinite = reader.__decodeTag(this, 1, (int) Asn1Tag.CONTEXT_SPECIFIC);
+				bool isIndefinite = reader.__decodeTag(this, 1, (int) 4);
 				long L = reader.__decodeLength(null); // null == ignore frag
 				base.__read(reader, false, isIndefinite, L);
 				if (L < 0)

@@ -284,9 +284,9 @@ namespace CSTAp3V3.CSTA_status_reporting {
 			// tag alone.
 			__initializeComponents(2);
 			__setComponentIsOptional(0);
-			__setComponentTag(0, 4, Asn1Tag.CLASS_UNIVERSAL);
+			__setComponentTag(0, 4, 1);
 			__setComponentIsOptional(1);
-			__setComponentTag(1, 16, Asn1Tag.CLASS_UNIVERSAL);
+			__setComponentTag(1, 16, 1);
 		}
 
 		#region Value manipulating methods
@@ -543,7 +543,7 @@ namespace CSTAp3V3.CSTA_status_reporting {
 	  #region Encoding methods
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override int __getTagClass() {
-			return Asn1Tag.CLASS_APPLICATION;
+			return 2;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -558,7 +558,7 @@ namespace CSTAp3V3.CSTA_status_reporting {
 	    /// </summary>
 	    [EditorBrowsable(EditorBrowsableState.Never)]
 		protected override void __write(Asn1TypeBerWriter writer) {
-			__write(writer, 21,  Asn1Tag.CLASS_APPLICATION);
+			__write(writer, 21,  2);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -574,7 +574,7 @@ namespace CSTAp3V3.CSTA_status_reporting {
 			// read means the caller has already consumed them and passes primitive and len
 			// through.
 			if (isExplicit) {
-		          bool tagIsPrimitive = reader.__decodeTag(this, 21, Asn1Tag.CLASS_APPLICATION);
+		          bool tagIsPrimitive = reader.__decodeTag(this, 21, 2);
 		          long valLen = reader.__decodeLength(null);
 		          base.__read(reader, false, tagIsPrimitive, valLen);
 			  // An indefinite length is reported as a negative valLen; only then does an

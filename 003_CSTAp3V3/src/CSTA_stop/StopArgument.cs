@@ -5,7 +5,6 @@ namespace CSTAp3V3.CSTA_stop
 
 	using Unigone.Asn1RT;
 	using Unigone.Asn1RT.Type;
-	using Unigone.Asn1RT.Coder;
 	
 	
 	/// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Unigone.Base;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Type;
 using System.ComponentModel;

@@ -1,7 +1,6 @@
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.IO;
 using System;
-using Unigone.Base;
 
 namespace CSTAp3V3.CSTA_switching_function_capabilities_changed
 {

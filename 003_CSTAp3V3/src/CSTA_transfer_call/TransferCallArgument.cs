@@ -3,7 +3,6 @@ using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 using Unigone;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.CoDec;
 using Unigone.Asn1RT.IO;
 
 namespace CSTAp3V3.CSTA_transfer_call

@@ -5,7 +5,6 @@ using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using CSTAp3V3.CSTA_connection_states;
 using CSTAp3V3.CSTA_call_connection_identifiers;
-using CSTAp3V3.CSTA_recovery_services;
 using CSTAp3V3.CSTA_extension_types;
 using CSTAp3V3.CSTA_media_services;
 

@@ -1,8 +1,6 @@
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
-using CSTAp3V3.Remote_Operations_Generic_Types;
 using CSTAp3V3.Remote_Operations_Information_Objects;
-using CSTAp3V3.Remote_Operations_Protocol_Specification;
 
 namespace CSTAp3V3.CSTA_transferred_event
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 using Unigone;
 using Unigone.Asn1RT;
-using Unigone.Asn1RT.CoDec;
 using Unigone.Asn1RT.IO;
 
 namespace CSTAp3V3.CSTA_voice_attributes_change_event
@@ -26,13 +25,13 @@ namespace CSTAp3V3.CSTA_voice_attributes_change_event
 			__setComponentIsOptional(2);
 			// Components 2 to 5 use context-specific tags 0 to 3. Each nested class returns the
 			// same number from __getTagNumber, and these pairs must stay in step.
-			__setComponentTag(2, 0, (int)Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(2, 0, (int)4);
 			__setComponentIsOptional(3);
-			__setComponentTag(3, 1, (int)Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(3, 1, (int)4);
 			__setComponentIsOptional(4);
-			__setComponentTag(4, 2, (int)Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(4, 2, (int)4);
 			__setComponentIsOptional(5);
-			__setComponentTag(5, 3, (int)Asn1Type.CONTEXT_SPECIFIC);
+			__setComponentTag(5, 3, (int)4);
 			__setComponentIsOptional(6);
 			// Cause, servicesPermitted and extensions keep the tags of their referenced types
 			// rather than context-specific ones.
@@ -167,7 +166,7 @@ namespace CSTAp3V3.CSTA_voice_attributes_change_event
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return (int)Asn1Type.CONTEXT_SPECIFIC;
+				return (int)4;
 			}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber()
@@ -180,7 +179,7 @@ namespace CSTAp3V3.CSTA_voice_attributes_change_event
 				// The outer context tag and its length are written around the base encoding.
 				// _clength is the reference for patching the length once the inner value is
 				// written.
-				int _clength = writer.__encodeTaggedTypeTag(this, 0, (int)Asn1Type.CONTEXT_SPECIFIC, IsIndefiniteLengthForm());
+				int _clength = writer.__encodeTaggedTypeTag(this, 0, (int)4, IsIndefiniteLengthForm());
 				base.__write(writer);
 				// Closes the outer tag. In indefinite-length form this emits the end marker
 				// instead of a definite length.
@@ -200,7 +199,7 @@ namespace CSTAp3V3.CSTA_voice_attributes_change_event
 				// before the inner Volume value is read.
 				if (isExplicit)
 				{
-					bool _cprimitive = reader.__decodeTag(this, 0, (int)Asn1Type.CONTEXT_SPECIFIC);
+					bool _cprimitive = reader.__decodeTag(this, 0, (int)4);
 					long _clength = reader.__decodeLength(null);
 					// A negative length from the reader means indefinite form. In that case the
 					// end-of-contents marker must be consumed after the inner value.
@@ -331,7 +330,7 @@ namespace CSTAp3V3.CSTA_voice_attributes_change_event
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return (int)Asn1Type.CONTEXT_SPECIFIC;
+				return (int)4;
 			}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber()
@@ -343,7 +342,7 @@ namespace CSTAp3V3.CSTA_voice_attributes_change_event
 			{
 				// The integer is written with context tag 1 in place of its universal tag. This is
 				// the implicit tagging that matches __setComponentTag(3, 1, ...).
-				base.__write(writer, (int)1, (int)Asn1Type.CONTEXT_SPECIFIC);
+				base.__write(writer, (int)1, (int)4);
 			}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -355,7 +354,7 @@ namespace CSTAp3V3.CSTA_voice_attributes_change_event
 			{
 				if (isExplicit)
 				{
-					bool _cprimitive = reader.__decodeTag(this, 1, (int)Asn1Type.CONTEXT_SPECIFIC);
+					bool _cprimitive = reader.__decodeTag(this, 1, (int)4);
 					long _clength = reader.__decodeLength(null);
 					bool _cIndefiniteLength = _clength < 0;
 					// This passes false, so the integer body is read directly under the context
@@ -453,7 +452,7 @@ namespace CSTAp3V3.CSTA_voice_attributes_change_event
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return (int)Asn1Type.CONTEXT_SPECIFIC;
+				return (int)4;
 			}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber()
@@ -463,7 +462,7 @@ namespace CSTAp3V3.CSTA_voice_attributes_change_event
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, (int)2, (int)Asn1Type.CONTEXT_SPECIFIC);
+				base.__write(writer, (int)2, (int)4);
 			}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -475,7 +474,7 @@ namespace CSTAp3V3.CSTA_voice_attributes_change_event
 			{
 				if (isExplicit)
 				{
-					bool _cprimitive = reader.__decodeTag(this, 2, (int)Asn1Type.CONTEXT_SPECIFIC);
+					bool _cprimitive = reader.__decodeTag(this, 2, (int)4);
 					long _clength = reader.__decodeLength(null);
 					bool _cIndefiniteLength = _clength < 0;
 					base.__read(reader, false, _cprimitive, _clength);
@@ -570,7 +569,7 @@ namespace CSTAp3V3.CSTA_voice_attributes_change_event
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagClass()
 			{
-				return (int)Asn1Type.CONTEXT_SPECIFIC;
+				return (int)4;
 			}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override int __getTagNumber()
@@ -580,7 +579,7 @@ namespace CSTAp3V3.CSTA_voice_attributes_change_event
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer)
 			{
-				base.__write(writer, (int)3, (int)Asn1Type.CONTEXT_SPECIFIC);
+				base.__write(writer, (int)3, (int)4);
 			}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -592,7 +591,7 @@ namespace CSTAp3V3.CSTA_voice_attributes_change_event
 			{
 				if (isExplicit)
 				{
-					bool _cprimitive = reader.__decodeTag(this, 3, (int)Asn1Type.CONTEXT_SPECIFIC);
+					bool _cprimitive = reader.__decodeTag(this, 3, (int)4);
 					long _clength = reader.__decodeLength(null);
 					bool _cIndefiniteLength = _clength < 0;
 					base.__read(reader, false, _cprimitive, _clength);

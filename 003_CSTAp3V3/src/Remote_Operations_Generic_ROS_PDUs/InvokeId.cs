@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 
-using Unigone.Asn1RT.Exceptions;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.IO;
 using Unigone.Asn1RT.Util;

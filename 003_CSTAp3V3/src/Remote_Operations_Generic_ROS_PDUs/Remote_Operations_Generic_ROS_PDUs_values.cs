@@ -1,5 +1,4 @@
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Ex;
 using Unigone.Asn1RT.IO;
 using CSTAp3V3.Remote_Operations_Generic_ROS_PDUs;
 namespace CSTAp3V3.Remote_Operations_Generic_ROS_PDUs

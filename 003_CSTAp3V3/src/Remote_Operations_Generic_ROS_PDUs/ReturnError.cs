@@ -1,6 +1,5 @@
 using System;
 using Unigone.Asn1RT.Type;
-using Unigone.Asn1RT.Ex;
 using Unigone.Asn1RT.IO;
 using CSTAp3V3.Remote_Operations_Information_Objects;
 using CSTAp3V3.Remote_Operations_Generic_ROS_PDUs;

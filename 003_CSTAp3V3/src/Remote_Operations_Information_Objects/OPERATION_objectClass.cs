@@ -1,6 +1,4 @@
 using System;
-using Unigone.Asn1RT.Coding;
-using Unigone.Asn1RT.Generic;
 using Unigone.Asn1RT.Type;
 
 

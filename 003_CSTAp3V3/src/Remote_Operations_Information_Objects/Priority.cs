@@ -7,10 +7,6 @@ using Unigone.Asn1RT.Util;
 using CSTAp3V3;
 using CSTAp3V3.Remote_Operations_Information_Objects;
 using CSTAp3V3.Remote_Operations_Generic_ROS_PDUs;
-using CSTAp3V3.Common_Information_PDUs;
-using CSTAp3V3.CSTA_Stage_3_PDU;
-using CSTAp3V3.Messages;
-using CSTAp3V3.Messages.Doc;
 
 namespace CSTAp3V3.Remote_Operations_Information_Objects
 {

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Unigone.Asn1RT.Error;
 using Unigone.Asn1RT.Type;
 using System;
 
@@ -13,8 +12,8 @@ namespace CSTAp3V3.Remote_Operations_Information_Objects {
             // IDENTIFIER) for global; the tags are what a decoder uses to tell which alternative
             // arrived.
             this.__initializeComponents(2);
-            this.__setComponentTag(0, ((uint)(2)), 1);
-            this.__setComponentTag(1, ((uint)(6)), 1);
+            this.__setComponentTag(0, 2, 1);
+            this.__setComponentTag(1, 6, 1);
         }
         
         public void SetValue(Asn1Type typeInstance) {

@@ -26,7 +26,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 		/// </summary>
 		public _invoke invoke() {
 			this.__setComponentIsDefined(0);
-			return (_invoke) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(0);
+			return (_invoke) this.__instantiateTypeByIndex(0);
 		}
 		/// <summary>
 		/// Reading this property selects the invoke alternative, so it is not a neutral getter.
@@ -47,7 +47,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 		/// </summary>
 		public _returnResult returnResult() {
 			this.__setComponentIsDefined(1);
-			return (_returnResult) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(1);
+			return (_returnResult) this.__instantiateTypeByIndex(1);
 		}
 		/// <summary>
 		/// Reading this property selects returnResult as a side effect.
@@ -67,7 +67,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 		/// </summary>
 		public _returnError returnError() {
 			this.__setComponentIsDefined(2);
-			return (_returnError) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(2);
+			return (_returnError) this.__instantiateTypeByIndex(2);
 		}
 		/// <summary>
 		/// Reading this property selects returnError as a side effect.
@@ -87,7 +87,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 		/// </summary>
 		public _reject reject() {
 			this.__setComponentIsDefined(3);
-			return (_reject) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(3);
+			return (_reject) this.__instantiateTypeByIndex(3);
 		}
 		/// <summary>
 		/// Reading this property selects reject as a side effect.
@@ -202,7 +202,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 			/// </summary>
 			public _invokeId invokeId() {
 				this.__setComponentIsDefined(0);
-				return (_invokeId) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(0);
+				return (_invokeId) this.__instantiateTypeByIndex(0);
 			}
 			public _invokeId InvokeId
 			{
@@ -217,7 +217,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 			/// </summary>
 			public _linkedId linkedId() {
 				this.__setComponentIsDefined(1);
-				return (_linkedId) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(1);
+				return (_linkedId) this.__instantiateTypeByIndex(1);
 			}
 			public _linkedId LinkedId
 			{
@@ -238,7 +238,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 			}
 			public _opcode opcode() {
 				this.__setComponentIsDefined(2);
-				return (_opcode) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(2);
+				return (_opcode) this.__instantiateTypeByIndex(2);
 			}
 			public _opcode Opcode
 			{
@@ -253,7 +253,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 			/// </summary>
 			public _argument argument() {
 				this.__setComponentIsDefined(3);
-				return (_argument) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(3);
+				return (_argument) this.__instantiateTypeByIndex(3);
 			}
 			/// <summary>
 			/// Get and set both act on the inner value of the argument wrapper rather than on the
@@ -419,7 +419,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 				/// </summary>
 				public _present present() {
 					this.__setComponentIsDefined(0);
-					return (_present) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(0);
+					return (_present) this.__instantiateTypeByIndex(0);
 				}
 				/// <summary>
 				/// Reading Present selects the present alternative and returns its long value, so a
@@ -444,7 +444,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 				/// </summary>
 				public _absent absent() {
 					this.__setComponentIsDefined(1);
-					return (_absent) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(1);
+					return (_absent) this.__instantiateTypeByIndex(1);
 				}
 				/// <summary>
 				/// The setter ignores the value it is given. Assigning anything, including null,
@@ -720,7 +720,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 			}
 			public _invokeId invokeId() {
 				this.__setComponentIsDefined(0);
-				return (_invokeId) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(0);
+				return (_invokeId) this.__instantiateTypeByIndex(0);
 			}
 			public _invokeId InvokeId
 			{
@@ -735,7 +735,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 			/// </summary>
 			public _result result() {
 				this.__setComponentIsDefined(1);
-				return (_result) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(1);
+				return (_result) this.__instantiateTypeByIndex(1);
 			}
 			public _result Result
 			{
@@ -867,7 +867,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 				}
 				public _opcode opcode() {
 					this.__setComponentIsDefined(0);
-					return (_opcode) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(0);
+					return (_opcode) this.__instantiateTypeByIndex(0);
 				}
 				public _opcode Opcode
 				{
@@ -878,7 +878,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 				}
 				public _result_1 result() {
 					this.__setComponentIsDefined(1);
-					return (_result_1) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(1);
+					return (_result_1) this.__instantiateTypeByIndex(1);
 				}
 				/// <summary>
 				/// Get and set act on the value held inside _result_1. Reading it also marks result
@@ -1021,7 +1021,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 			}
 			public _invokeId invokeId() {
 				this.__setComponentIsDefined(0);
-				return (_invokeId) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(0);
+				return (_invokeId) this.__instantiateTypeByIndex(0);
 			}
 			public _invokeId InvokeId
 			{
@@ -1032,7 +1032,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 			}
 			public _errcode errcode() {
 				this.__setComponentIsDefined(1);
-				return (_errcode) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(1);
+				return (_errcode) this.__instantiateTypeByIndex(1);
 			}
 			public _errcode Errcode
 			{
@@ -1047,7 +1047,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions {
 			/// </summary>
 			public _parameter parameter() {
 				this.__setComponentIsDefined(2);
-				return (_parameter) ((Unigone.Asn1RT.Type.Asn1ConstructedType) this).__instantiateTypeByIndex(2);
+				return (_parameter) this.__instantiateTypeByIndex(2);
 			}
 			public Unigone.Asn1RT.Type.Asn1Type Parameter
 			{

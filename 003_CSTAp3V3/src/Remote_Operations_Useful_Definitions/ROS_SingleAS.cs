@@ -22,10 +22,10 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 			__initializeComponents(4);
 			// Branch index 0 (invoke) gets context tag 1, so the index and the tag differ by one.
 			// Index 3 (reject) gets tag 4.
-			__setComponentTag(0, 1, Asn1Type.CONTEXT_CLASS);
-			__setComponentTag(1, 2, Asn1Type.CONTEXT_CLASS);
-			__setComponentTag(2, 3, Asn1Type.CONTEXT_CLASS);
-			__setComponentTag(3, 4, Asn1Type.CONTEXT_CLASS);
+			__setComponentTag(0, 1, 4);
+			__setComponentTag(1, 2, 4);
+			__setComponentTag(2, 3, 4);
+			__setComponentTag(3, 4, 4);
 		}
 /// <summary>
 /// setValue
@@ -440,7 +440,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		override protected int __getTagClass()  { return Asn1Type.CONTEXT_CLASS; }
+		override protected int __getTagClass()  { return 4; }
 		[EditorBrowsable(EditorBrowsableState.Never)] 
 		override protected int __getTagNumber() {  return 1 ; }
 		[EditorBrowsable(EditorBrowsableState.Never)] 
@@ -448,7 +448,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 		{
 			// The default write always uses [1] CONTEXT. The overload below lets the caller pass a
 			// tag instead.
-			base.__write(writer, 1, Asn1Type.CONTEXT_CLASS);
+			base.__write(writer, 1, 4);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)] 
 		override protected void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -462,7 +462,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 			// choice has already consumed the tag.
 			if (isExplicit) 
 			{	
-				bool primitiveType_1 = reader.__decodeTag(this,1,Asn1Type.CONTEXT_CLASS);
+				bool primitiveType_1 = reader.__decodeTag(this,1,4);
 				long lim_1 = reader.__decodeLength(null);
 				base.__read(reader, false, primitiveType_1,lim_1);
 				// A negative length means indefinite-length encoding, so the end-of-contents
@@ -554,8 +554,8 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 					__initializeComponents(2);
 					// The linkedId alternatives are distinguished by the context tags [0] present
 					// and [1] absent.
-					__setComponentTag(0, 0, Asn1Type.CONTEXT_CLASS);
-					__setComponentTag(1, 1, Asn1Type.CONTEXT_CLASS);
+					__setComponentTag(0, 0, 4);
+					__setComponentTag(1, 1, 4);
 				} 
 		
 
@@ -712,13 +712,13 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 					__setTypeValue((Asn1Type)typeInstance);
 				}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		override protected int __getTagClass()  { return Asn1Type.CONTEXT_CLASS; }
+		override protected int __getTagClass()  { return 4; }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		override protected int __getTagNumber() {  return 0 ; }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		override protected void __write(Asn1TypeBerWriter writer)
 		{
-			base.__write(writer, 0, Asn1Type.CONTEXT_CLASS);
+			base.__write(writer, 0, 4);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		override protected void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -730,7 +730,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 		{
 			if (isExplicit) 
 			{	
-				bool primitiveType_1 = reader.__decodeTag(this,0,Asn1Type.CONTEXT_CLASS);
+				bool primitiveType_1 = reader.__decodeTag(this,0,4);
 				long lim_1 = reader.__decodeLength(null);
 				base.__read(reader, false, primitiveType_1,lim_1);
 				if (lim_1 < 0)
@@ -793,13 +793,13 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 					__setTypeValue((Asn1Type)typeInstance);
 				}
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		override protected int __getTagClass()  { return Asn1Type.CONTEXT_CLASS; }
+		override protected int __getTagClass()  { return 4; }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		override protected int __getTagNumber() {  return 1 ; }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		override protected void __write(Asn1TypeBerWriter writer)
 		{
-			base.__write(writer, 1, Asn1Type.CONTEXT_CLASS);
+			base.__write(writer, 1, 4);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		override protected void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -811,7 +811,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 		{
 			if (isExplicit) 
 			{	
-				bool primitiveType_1 = reader.__decodeTag(this,1,Asn1Type.CONTEXT_CLASS);
+				bool primitiveType_1 = reader.__decodeTag(this,1,4);
 				long lim_1 = reader.__decodeLength(null);
 				base.__read(reader, false, primitiveType_1,lim_1);
 				if (lim_1 < 0)
@@ -975,7 +975,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 					__setComponentIsOptional(1		);
 					// The optional result keeps the universal SEQUENCE tag 16, so when it is
 					// decoded it is recognised by that tag following invokeId.
-					__setComponentTag(1, 16, Asn1Type.UNIVERSAL_CLASS);
+					__setComponentTag(1, 16, 1);
 				} 
 
 		/// <summary>
@@ -1067,13 +1067,13 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		override protected int __getTagClass()  { return Asn1Type.CONTEXT_CLASS; }
+		override protected int __getTagClass()  { return 4; }
 		[EditorBrowsable(EditorBrowsableState.Never)] 
 		override protected int __getTagNumber() {  return 2 ; }
 		[EditorBrowsable(EditorBrowsableState.Never)] 
 		override protected void __write(Asn1TypeBerWriter writer)
 		{
-			base.__write(writer, 2, Asn1Type.CONTEXT_CLASS);
+			base.__write(writer, 2, 4);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)] 
 		override protected void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -1085,7 +1085,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 		{
 			if (isExplicit) 
 			{	
-				bool primitiveType_1 = reader.__decodeTag(this,2,Asn1Type.CONTEXT_CLASS);
+				bool primitiveType_1 = reader.__decodeTag(this,2,4);
 				long lim_1 = reader.__decodeLength(null);
 				base.__read(reader, false, primitiveType_1,lim_1);
 				// A negative length marks indefinite form, so the closing end-of-contents octets
@@ -1526,13 +1526,13 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		override protected int __getTagClass()  { return Asn1Type.CONTEXT_CLASS; }
+		override protected int __getTagClass()  { return 4; }
 		[EditorBrowsable(EditorBrowsableState.Never)] 
 		override protected int __getTagNumber() {  return 3 ; }
 		[EditorBrowsable(EditorBrowsableState.Never)] 
 		override protected void __write(Asn1TypeBerWriter writer)
 		{
-			base.__write(writer, 3, Asn1Type.CONTEXT_CLASS);
+			base.__write(writer, 3, 4);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)] 
 		override protected void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -1544,7 +1544,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 		{
 			if (isExplicit) 
 			{	
-				bool primitiveType_1 = reader.__decodeTag(this,3,Asn1Type.CONTEXT_CLASS);
+				bool primitiveType_1 = reader.__decodeTag(this,3,4);
 				long lim_1 = reader.__decodeLength(null);
 				base.__read(reader, false, primitiveType_1,lim_1);
 				// Indefinite length is signalled by a negative value, and requires the end marker
@@ -1724,13 +1724,13 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 		public class _reject:Remote_Operations_Generic_ROS_PDUs.Reject
         {
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		override protected int __getTagClass()  { return Asn1Type.CONTEXT_CLASS; }
+		override protected int __getTagClass()  { return 4; }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		override protected int __getTagNumber() {  return 4 ; }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		override protected void __write(Asn1TypeBerWriter writer)
 		{
-			base.__write(writer, 4, Asn1Type.CONTEXT_CLASS);
+			base.__write(writer, 4, 4);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		override protected void __write(Asn1TypeBerWriter writer, int tagNumber, int tagClass)
@@ -1742,7 +1742,7 @@ namespace CSTAp3V3.Remote_Operations_Useful_Definitions
 		{
 			if (isExplicit) 
 			{	
-				bool primitiveType_1 = reader.__decodeTag(this,4,Asn1Type.CONTEXT_CLASS);
+				bool primitiveType_1 = reader.__decodeTag(this,4,4);
 				long lim_1 = reader.__decodeLength(null);
 				base.__read(reader, false, primitiveType_1,lim_1);
 				// With indefinite length, the end-of-contents marker follows the Reject body.
