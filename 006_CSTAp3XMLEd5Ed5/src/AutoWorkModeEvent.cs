@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using CSTAp3XMLEd5.XSD;
+using String = System.String;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Unigone.Asn1RT;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 

@@ -8,7 +8,6 @@ using Unigone.Asn1RT.Util;
 #pragma warning disable 0219 // The variable 'xxx' is assigned but its value is never used.
 namespace CSTAp3XMLEd5.Ed5
 {
-	[Serializable]
 	public partial class GenerateTelephonyTonesCaps : Unigone.Asn1RT.Type.Asn1SequenceType
 	{
 		/// <summary>

@@ -80,7 +80,6 @@ namespace CSTAp3XMLEd5.Ed5
 	/// }
 	/// </code>	
 	/// </summary>
-	[System.Serializable]
 	public partial class CdrReportCaps : Asn1SequenceType
 	{
 		#region >> CdrReportCaps

@@ -4,6 +4,7 @@ namespace CSTAp3XMLEd5.Ed5
 	using System.Collections.Generic;
 	using System.ComponentModel;
 
+	using Unigone.Asn1RT;
 	using Unigone.Asn1RT.Type;
 	using Unigone.Asn1RT.Util;
 

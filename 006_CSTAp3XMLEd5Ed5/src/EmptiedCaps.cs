@@ -40,7 +40,7 @@ namespace CSTAp3XMLEd5.Ed5
         #endregion
                 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
         protected override void __initialize() {
             // Reserves exactly four component slots. The indices used below and in every accessor
             // must stay within 0 to 3.
@@ -373,7 +373,7 @@ namespace CSTAp3XMLEd5.Ed5
 		/// <param name="index"></param>
 		/// <returns></returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
         protected override Asn1Type __instantiateTypeByIndex(int index) {
             Asn1Type ah;
             // Lazily creates the component for an index and caches it in the base. An index
@@ -426,7 +426,7 @@ namespace CSTAp3XMLEd5.Ed5
         
         #region コメント準備   
         
-        [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
         protected override void __resetCommons() {
             // Discards all attached processing instructions and comments. PiOrCommentList returns
             // null afterwards until one is added again.
@@ -466,7 +466,7 @@ namespace CSTAp3XMLEd5.Ed5
 
         #region __getXerControlNamespaceUriメソッド
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
         protected override string __getXerControlNamespaceUri() {
             // Namespace used for the XML control attributes, bound to the xsi prefix below.
             return "http://www.w3.org/2001/XMLSchema-instance";
@@ -475,7 +475,7 @@ namespace CSTAp3XMLEd5.Ed5
 
         #region __getXerControlNamespacePrefixメソッド
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
         protected override string __getXerControlNamespacePrefix() {
             return "xsi";
         }
@@ -483,7 +483,7 @@ namespace CSTAp3XMLEd5.Ed5
 
         #region __getXerNamespaceUriメソッド
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
         protected override string __getXerNamespaceUri() {
             // Namespace under which this message and its components are written and read in XML.
             return "http://www.ecma-international.org/standards/ecma-323/csta/ed5";
@@ -492,7 +492,7 @@ namespace CSTAp3XMLEd5.Ed5
 
         #region __getXerNamespacePrefixメソッド
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
         protected override string __getXerNamespacePrefix() {
             return "";
         }
@@ -500,7 +500,7 @@ namespace CSTAp3XMLEd5.Ed5
 
         #region __getXerTagメソッド
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
         protected override string __getXerTag() {
             // Element name of this message. It must match the name the codec expects when reading.
             return "EmptiedCaps";
@@ -604,7 +604,7 @@ namespace CSTAp3XMLEd5.Ed5
             #endregion
                     
             #region コメント準備   
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override void __resetCommons() {
                 // Clears this component's attached comments. PiOrCommentList is null afterwards.
                 __piOrCommentList = null;
@@ -644,7 +644,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// 制御用名前空間URIを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerControlNamespaceUri() {
                 return "http://www.w3.org/2001/XMLSchema-instance";
             }
@@ -653,7 +653,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// 制御用名前空間プリフィックスを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerControlNamespacePrefix() {
                 return "xsi";
             }
@@ -662,7 +662,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// XER名前空間Urlを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerNamespaceUri() {
                 return "http://www.ecma-international.org/standards/ecma-323/csta/ed5";
             }
@@ -671,7 +671,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// XER名前空間プリフィックスを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerNamespacePrefix() {
                 return "";
             }
@@ -681,7 +681,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// XERテキストとして扱うかどうかを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override bool __isXerText() {
                 // The boolean is handled as XER text content of its element.
                 return true;
@@ -692,7 +692,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// </summary>
             /// <returns></returns>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerTag() {
                 // Must equal the tag registered for index 0 in EmptiedCaps.__initialize.
                 return "resource";
@@ -773,7 +773,7 @@ namespace CSTAp3XMLEd5.Ed5
             #endregion
                     
             #region コメント準備   
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override void __resetCommons() {
                 // Clears attached comments. The list reads as null afterwards.
                 __piOrCommentList = null;
@@ -813,7 +813,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// 制御用名前空間URIを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerControlNamespaceUri() {
                 return "http://www.w3.org/2001/XMLSchema-instance";
             }
@@ -822,7 +822,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// 制御用名前空間プリフィックスを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerControlNamespacePrefix() {
                 return "xsi";
             }
@@ -831,7 +831,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// XER名前空間Urlを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerNamespaceUri() {
                 return "http://www.ecma-international.org/standards/ecma-323/csta/ed5";
             }
@@ -840,7 +840,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// XER名前空間プリフィックスを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerNamespacePrefix() {
                 return "";
             }
@@ -850,7 +850,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// XERテキストとして扱うかどうかを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override bool __isXerText() {
                 // The boolean is handled as XER text content.
                 return true;
@@ -861,7 +861,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// </summary>
             /// <returns></returns>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerTag() {
                 // Must equal the tag registered for index 1 in EmptiedCaps.__initialize.
                 return "cause";
@@ -942,7 +942,7 @@ namespace CSTAp3XMLEd5.Ed5
             #endregion
                     
             #region コメント準備   
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override void __resetCommons() {
                 // Clears attached comments. The list reads as null afterwards.
                 __piOrCommentList = null;
@@ -982,7 +982,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// 制御用名前空間URIを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerControlNamespaceUri() {
                 return "http://www.w3.org/2001/XMLSchema-instance";
             }
@@ -991,7 +991,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// 制御用名前空間プリフィックスを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerControlNamespacePrefix() {
                 return "xsi";
             }
@@ -1000,7 +1000,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// XER名前空間Urlを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerNamespaceUri() {
                 return "http://www.ecma-international.org/standards/ecma-323/csta/ed5";
             }
@@ -1009,7 +1009,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// XER名前空間プリフィックスを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerNamespacePrefix() {
                 return "";
             }
@@ -1019,7 +1019,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// XERテキストとして扱うかどうかを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override bool __isXerText() {
                 // The boolean is handled as XER text content.
                 return true;
@@ -1030,7 +1030,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// </summary>
             /// <returns></returns>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerTag() {
                 // Must equal the tag registered for index 2 in EmptiedCaps.__initialize.
                 return "servicesPermitted";
@@ -1111,7 +1111,7 @@ namespace CSTAp3XMLEd5.Ed5
             #endregion
                     
             #region コメント準備   
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override void __resetCommons() {
                 // Clears attached comments. The list reads as null afterwards.
                 __piOrCommentList = null;
@@ -1151,7 +1151,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// 制御用名前空間URIを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerControlNamespaceUri() {
                 return "http://www.w3.org/2001/XMLSchema-instance";
             }
@@ -1160,7 +1160,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// 制御用名前空間プリフィックスを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerControlNamespacePrefix() {
                 return "xsi";
             }
@@ -1169,7 +1169,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// XER名前空間Urlを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerNamespaceUri() {
                 return "http://www.ecma-international.org/standards/ecma-323/csta/ed5";
             }
@@ -1178,7 +1178,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// XER名前空間プリフィックスを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerNamespacePrefix() {
                 return "";
             }
@@ -1188,7 +1188,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// XERテキストとして扱うかどうかを返す
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override bool __isXerText() {
                 // The boolean is handled as XER text content.
                 return true;
@@ -1199,7 +1199,7 @@ namespace CSTAp3XMLEd5.Ed5
             /// </summary>
             /// <returns></returns>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [global::System.Runtime.CompilerServices.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA1811:AvoidUncalledPrivateCode")]
             protected override string __getXerTag() {
                 // Must equal the tag registered for index 3 in EmptiedCaps.__initialize.
                 return "privateData";

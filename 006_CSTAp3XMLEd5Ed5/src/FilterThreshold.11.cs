@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 using CSTAp3XMLEd5.XSD;
+using String = System.String;
 
 namespace CSTAp3XMLEd5.Ed5
 {

@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace CSTAp3XMLEd5.Ed5
 {
 public partial class FilterThreshold : Unigone.Asn1RT.Type.Asn1SequenceType {
-	[Serializable] public partial class _stopTelephonyTonesCollection : CSTAp3XMLEd5.XSD.Long {
+	public partial class _stopTelephonyTonesCollection : CSTAp3XMLEd5.XSD.Long {
 	#region Hide inherited members unrelated to this actual ASN.1/XSD Type
 		/// <summary>
 		/// This class overrides only ReferenceTypeName. Its tag, namespaces and sign setting are

@@ -26,7 +26,6 @@ namespace CSTAp3XMLEd5.Ed5
 	///</PRE>
     ///</P>
     /// </summary>
-    [Serializable]
     public partial class GenerateTelephonyTonesCaps : Asn1SequenceType
     {
         

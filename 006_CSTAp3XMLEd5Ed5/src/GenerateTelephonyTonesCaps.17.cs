@@ -5,7 +5,6 @@ using Unigone.Asn1RT.Util;
 using System.ComponentModel;
 
 namespace CSTAp3XMLEd5.Ed5 {
-	[Serializable]
 	public partial class GenerateTelephonyTonesCaps : Asn1SequenceType {
 		/// <summary>
 		/// Boolean flag for the toneToSendSf59 element of GenerateTelephonyTonesCaps. All twelve

@@ -4,12 +4,10 @@ using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 namespace CSTAp3XMLEd5.Ed5{
-[global::System.SerializableAttribute()]
 public partial class GenerateTelephonyTonesCaps : Asn1SequenceType{
 #region Nested types
 
 /* toneToSendSf81 */ 
-[System.SerializableAttribute()]
 public partial class _toneToSendSf81 : Asn1BooleanType{
 		/* XER information. */
 		[EditorBrowsable(EditorBrowsableState.Never)]

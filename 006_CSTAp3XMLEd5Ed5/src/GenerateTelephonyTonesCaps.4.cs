@@ -1,6 +1,5 @@
 namespace CSTAp3XMLEd5.Ed5
 {
-  [System.Serializable]
   public partial class GenerateTelephonyTonesCaps : Unigone.Asn1RT.Type.Asn1SequenceType
   {
     /// <summary>

@@ -10,7 +10,6 @@ namespace CSTAp3XMLEd5.Ed5
 	/// <summary>
 	/// ECMA-323: Services : 17.32.4 generateTelephonyTonesCaps (20.4.18)
 	/// </summary>
-	[Serializable]
 	public partial class GenerateTelephonyTonesCaps : Asn1SequenceType
 	{
 		/// <summary>

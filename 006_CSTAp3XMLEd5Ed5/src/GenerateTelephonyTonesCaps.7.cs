@@ -7,7 +7,6 @@ namespace CSTAp3XMLEd5.Ed5
     using Rt = Unigone.Asn1RT;
     using Type = Unigone.Asn1RT.Type;
     using Util = Unigone.Asn1RT.Util;
-    [System.Serializable()]
     public partial class GenerateTelephonyTonesCaps : Type.Asn1SequenceType
     {
         public partial class _toneToSendPark : Type.Asn1BooleanType

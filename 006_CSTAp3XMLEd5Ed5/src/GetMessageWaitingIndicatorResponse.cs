@@ -43,7 +43,7 @@ namespace CSTAp3XMLEd5.Ed5
 
 		#region Getters/Setters
 		public void SetValue(GetMessageWaitingIndicatorResponse typeInstance) {
-			((Asn1Type) this).__setTypeValue(typeInstance);
+			this.__setTypeValue(typeInstance);
 		}
 
 		#region _messageWaitingOn
@@ -310,7 +310,7 @@ namespace CSTAp3XMLEd5.Ed5
 			#endregion
 			#region Getters/Setters
 			public void SetValue(Asn1BooleanType typeInstance) {
-				((Asn1Type) this).__setTypeValue(typeInstance);
+				this.__setTypeValue(typeInstance);
 			}
 			#endregion
 
@@ -475,7 +475,7 @@ namespace CSTAp3XMLEd5.Ed5
 			#endregion
 			#region Getters/Setters
 			public void SetValue(Asn1BooleanType typeInstance) {
-				((Asn1Type) this).__setTypeValue(typeInstance);
+				this.__setTypeValue(typeInstance);
 			}
 			#endregion
 

@@ -31,7 +31,7 @@ namespace CSTAp3XMLEd5.Ed5
 
 		#region Getters/Setters
 		public void SetValue(GetMicrophoneGain typeInstance) {
-			((Asn1Type) this).__setTypeValue(typeInstance);
+			this.__setTypeValue(typeInstance);
 		}
 
 		#region _device

@@ -8,7 +8,6 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace CSTAp3XMLEd5.Ed5
 {
-    [Serializable]
     public partial class LampModeCaps : Asn1SequenceType
     {
         public partial class _lampModeSf61 : Asn1BooleanType

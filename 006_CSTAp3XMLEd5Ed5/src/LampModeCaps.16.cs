@@ -12,9 +12,7 @@ using System.Collections.Generic;
 
 namespace CSTAp3XMLEd5.Ed5
 {
-[global::System.Serializable]
 public partial class LampModeCaps: Asn1SequenceType{
-    [global::System.Serializable]
     public partial class _lampModeSf84: Asn1BooleanType{
         /// <summary>
         /// The list is created only on the first call, so PiOrCommentList stays null, not empty,

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Unigone.Asn1RT.Type;
 
 namespace CSTAp3XMLEd5.Ed5 {
-	[Serializable]
 	public partial class LampModeCaps : Asn1SequenceType {
 
 		#region EmbededClasses

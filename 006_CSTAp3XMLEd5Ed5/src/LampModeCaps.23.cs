@@ -10,11 +10,9 @@ namespace CSTAp3XMLEd5.Ed5
     /// <summary>
     /// Represents the embedded ASN.1 SEQUENCE type 'LampModeCaps'.
     /// </summary>
-    [Serializable()]
     public partial class LampModeCaps : Unigone.Asn1RT.Type.Asn1SequenceType
     {
 
-        [Serializable()]
         public partial class _lampColorSf71 : Unigone.Asn1RT.Type.Asn1BooleanType
         {
 

@@ -34,10 +34,8 @@ namespace CSTAp3XMLEd5.Ed5
     /// 	}
     ///</pre>
     /// </summary>
-    [Serializable]
     public partial class LampModeCaps : Asn1SequenceType 
     {
-        [Serializable()]
         public partial class _lampColorSf82 : Asn1BooleanType 
         {
             #region _lampColorSf82 XER methods generator

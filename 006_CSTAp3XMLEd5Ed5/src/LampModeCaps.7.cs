@@ -105,7 +105,6 @@ namespace CSTAp3XMLEd5.Ed5
     ///   &lt;/complexContent>
     /// &lt;/complexType>
     /// </pre></summary>
-    [System.Serializable()]
     public partial class LampModeCaps : Asn1SequenceType
     {
         /// <summary>
@@ -1941,6 +1940,149 @@ namespace CSTAp3XMLEd5.Ed5
             //*****************************************************************
             //      END  XER ('control' namespace)
             //*****************************************************************
+        }
+
+        [Serializable]
+        public class _lampModeSf5 : Asn1BooleanType
+        {
+            public _lampModeSf5() { }
+            public _lampModeSf5(bool val) : base(val) { }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "lampModeSf5"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "lampModeSf5"; } }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+        }
+
+        [Serializable]
+        public class _lampModeSf6 : Asn1BooleanType
+        {
+            public _lampModeSf6() { }
+            public _lampModeSf6(bool val) : base(val) { }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "lampModeSf6"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "lampModeSf6"; } }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+        }
+
+        [Serializable]
+        public class _lampModeSf7 : Asn1BooleanType
+        {
+            public _lampModeSf7() { }
+            public _lampModeSf7(bool val) : base(val) { }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "lampModeSf7"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "lampModeSf7"; } }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+        }
+
+        [Serializable]
+        public class _lampModeSf8 : Asn1BooleanType
+        {
+            public _lampModeSf8() { }
+            public _lampModeSf8(bool val) : base(val) { }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "lampModeSf8"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "lampModeSf8"; } }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+        }
+
+        [Serializable]
+        public class _lampModeSf9 : Asn1BooleanType
+        {
+            public _lampModeSf9() { }
+            public _lampModeSf9(bool val) : base(val) { }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "lampModeSf9"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "lampModeSf9"; } }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+        }
+
+        [Serializable]
+        public class _lampModeSf10 : Asn1BooleanType
+        {
+            public _lampModeSf10() { }
+            public _lampModeSf10(bool val) : base(val) { }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "lampModeSf10"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "lampModeSf10"; } }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+        }
+
+        [Serializable]
+        public class _lampModeSf11 : Asn1BooleanType
+        {
+            public _lampModeSf11() { }
+            public _lampModeSf11(bool val) : base(val) { }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "lampModeSf11"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "lampModeSf11"; } }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+        }
+
+        [Serializable]
+        public class _lampModeSf12 : Asn1BooleanType
+        {
+            public _lampModeSf12() { }
+            public _lampModeSf12(bool val) : base(val) { }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "lampModeSf12"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "lampModeSf12"; } }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+        }
+
+        [Serializable]
+        public class _lampModeSf13 : Asn1BooleanType
+        {
+            public _lampModeSf13() { }
+            public _lampModeSf13(bool val) : base(val) { }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "lampModeSf13"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "lampModeSf13"; } }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+        }
+
+        [Serializable]
+        public class _lampModeSf14 : Asn1BooleanType
+        {
+            public _lampModeSf14() { }
+            public _lampModeSf14(bool val) : base(val) { }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "lampModeSf14"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "lampModeSf14"; } }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+        }
+
+        [Serializable]
+        public class _lampModeSf15 : Asn1BooleanType
+        {
+            public _lampModeSf15() { }
+            public _lampModeSf15(bool val) : base(val) { }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+            [EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "lampModeSf15"; }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "lampModeSf15"; } }
+            [EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
         }
     }
 }

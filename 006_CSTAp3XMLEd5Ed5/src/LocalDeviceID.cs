@@ -6,6 +6,7 @@ using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 
 using CSTAp3XMLEd5.XSD;
+using String = System.String;
 
 namespace CSTAp3XMLEd5.Ed5{
 	/// <include file='ed5_doc.xml' path='docs/type[@name="LocalDeviceID"]/*' />

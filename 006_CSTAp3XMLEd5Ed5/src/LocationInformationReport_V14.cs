@@ -31,7 +31,7 @@ public _locCrossRefId locCrossRefId() {
 	// changing one without the other throws here at runtime.
 	return (_locCrossRefId) __instantiateTypeByIndex(0);	//request instantiation via overriden method __instantiateTypeByIndex
 }
-[System.Diagnostics.DebuggerStepThrough] public string LocCrossRefId {
+ public string LocCrossRefId {
 	// Reading this property goes through locCrossRefId(), so it creates the component and marks it
 	// defined as a side effect.
 	get { return locCrossRefId().StringValue; }
@@ -223,11 +223,11 @@ public override IList<PiOrComment> PiOrCommentList
 {
 	return "locCrossRefId";
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string TypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName
 {
 	get { return "locCrossRefId"; }
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string ReferenceTypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName
 {
 	// TypeName gives the element name while this returns the name of the wrapped type.
 	get { return base.TypeName; }
@@ -257,11 +257,11 @@ public override IList<PiOrComment> PiOrCommentList
 {
 	return "device";
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string TypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName
 {
 	get { return "device"; }
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string ReferenceTypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName
 {
 	get { return base.TypeName; }
 }
@@ -290,11 +290,11 @@ public override IList<PiOrComment> PiOrCommentList
 {
 	return "locationInfoList";
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string TypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName
 {
 	get { return "locationInfoList"; }
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string ReferenceTypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName
 {
 	get { return base.TypeName; }
 }
@@ -323,20 +323,20 @@ public override IList<PiOrComment> PiOrCommentList
 {
 	return "extensions";
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string TypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName
 {
 	get { return "extensions"; }
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string ReferenceTypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName
 {
 	get { return base.TypeName; }
 }
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string TypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName
 {
 	get { return "LocationInformationReport"; }
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string ReferenceTypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName
 {
 	get { return base.TypeName; }
 }
@@ -368,7 +368,7 @@ public _locationInfoList locationInfoList() {
 	__setComponentIsDefined(0);	//mark component as defined
 	return (_locationInfoList) __instantiateTypeByIndex(0);	//request instantiation via overriden method __instantiateTypeByIndex
 }
-[System.Diagnostics.DebuggerStepThrough] public bool LocationInfoList {
+ public bool LocationInfoList {
 	// Reading this creates the flag, and marks it present, when it was absent; check
 	// HasLocationInfoList() first to tell absent from false.
 	get { return locationInfoList().BoolValue; }
@@ -385,7 +385,7 @@ public _privateData privateData() {
 	__setComponentIsDefined(1);	//mark component as defined
 	return (_privateData) __instantiateTypeByIndex(1);	//request instantiation via overriden method __instantiateTypeByIndex
 }
-[System.Diagnostics.DebuggerStepThrough] public bool PrivateData {
+ public bool PrivateData {
 	// Reading an absent flag creates it and marks it present; use HasPrivateData() to tell absent
 	// from false.
 	get { return privateData().BoolValue; }
@@ -402,7 +402,7 @@ public _privateDataInAck privateDataInAck() {
 	__setComponentIsDefined(2);	//mark component as defined
 	return (_privateDataInAck) __instantiateTypeByIndex(2);	//request instantiation via overriden method __instantiateTypeByIndex
 }
-[System.Diagnostics.DebuggerStepThrough] public bool PrivateDataInAck {
+ public bool PrivateDataInAck {
 	// Reading an absent flag creates it and marks it present; use HasPrivateDataInAck() to tell
 	// absent from false.
 	get { return privateDataInAck().BoolValue; }
@@ -567,11 +567,11 @@ public override IList<PiOrComment> PiOrCommentList
 {
 	return "locationInfoList";
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string TypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName
 {
 	get { return "locationInfoList"; }
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string ReferenceTypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName
 {
 	get { return base.TypeName; }
 }
@@ -638,11 +638,11 @@ public override IList<PiOrComment> PiOrCommentList
 {
 	return "privateData";
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string TypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName
 {
 	get { return "privateData"; }
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string ReferenceTypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName
 {
 	get { return base.TypeName; }
 }
@@ -703,20 +703,20 @@ public override IList<PiOrComment> PiOrCommentList
 {
 	return "privateDataInAck";
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string TypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName
 {
 	get { return "privateDataInAck"; }
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string ReferenceTypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName
 {
 	get { return base.TypeName; }
 }
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string TypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName
 {
 	get { return "LocationInformationReportCaps"; }
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string ReferenceTypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName
 {
 	get { return base.TypeName; }
 }
@@ -843,20 +843,20 @@ public override IList<PiOrComment> PiOrCommentList
 {
 	return "extensions";
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string TypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName
 {
 	get { return "extensions"; }
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string ReferenceTypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName
 {
 	get { return base.TypeName; }
 }
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string TypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName
 {
 	get { return "LocationInformationReportResponse"; }
 }
-[EditorBrowsable(EditorBrowsableState.Never)][System.Diagnostics.DebuggerStepThrough] public override string ReferenceTypeName
+[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName
 {
 	get { return base.TypeName; }
 }

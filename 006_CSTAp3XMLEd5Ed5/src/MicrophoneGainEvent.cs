@@ -139,13 +139,13 @@ namespace CSTAp3XMLEd5.Ed5
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override string __getXerControlNamespaceUri()
 			{
-				return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_URI;
+				return "http://www.w3.org/2001/XMLSchema-instance";
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override string __getXerControlNamespacePrefix()
 			{
-				return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_PREFIX;
+				return "xsi";
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -194,13 +194,13 @@ namespace CSTAp3XMLEd5.Ed5
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override string __getXerControlNamespaceUri()
 			{
-				return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_URI;
+				return "http://www.w3.org/2001/XMLSchema-instance";
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override string __getXerControlNamespacePrefix()
 			{
-				return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_PREFIX;
+				return "xsi";
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -245,13 +245,13 @@ namespace CSTAp3XMLEd5.Ed5
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override string __getXerControlNamespaceUri()
 			{
-				return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_URI;
+				return "http://www.w3.org/2001/XMLSchema-instance";
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override string __getXerControlNamespacePrefix()
 			{
-				return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_PREFIX;
+				return "xsi";
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -296,13 +296,13 @@ namespace CSTAp3XMLEd5.Ed5
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override string __getXerControlNamespaceUri()
 			{
-				return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_URI;
+				return "http://www.w3.org/2001/XMLSchema-instance";
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override string __getXerControlNamespacePrefix()
 			{
-				return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_PREFIX;
+				return "xsi";
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -347,13 +347,13 @@ namespace CSTAp3XMLEd5.Ed5
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override string __getXerControlNamespaceUri()
 			{
-				return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_URI;
+				return "http://www.w3.org/2001/XMLSchema-instance";
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override string __getXerControlNamespacePrefix()
 			{
-				return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_PREFIX;
+				return "xsi";
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -483,13 +483,13 @@ namespace CSTAp3XMLEd5.Ed5
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override string __getXerControlNamespaceUri()
 		{
-			return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_URI;
+			return "http://www.w3.org/2001/XMLSchema-instance";
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override string __getXerControlNamespacePrefix()
 		{
-			return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_PREFIX;
+			return "xsi";
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

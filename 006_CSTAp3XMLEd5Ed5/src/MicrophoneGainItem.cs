@@ -96,13 +96,13 @@ namespace CSTAp3XMLEd5.Ed5
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override string __getXerControlNamespaceUri()
 			{
-				return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_URI;
+				return "http://www.w3.org/2001/XMLSchema-instance";
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override string __getXerControlNamespacePrefix()
 			{
-				return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_PREFIX;
+				return "xsi";
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -147,13 +147,13 @@ namespace CSTAp3XMLEd5.Ed5
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override string __getXerControlNamespaceUri()
 			{
-				return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_URI;
+				return "http://www.w3.org/2001/XMLSchema-instance";
 			}
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			protected override string __getXerControlNamespacePrefix()
 			{
-				return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_PREFIX;
+				return "xsi";
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -261,13 +261,13 @@ namespace CSTAp3XMLEd5.Ed5
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override string __getXerControlNamespaceUri()
 		{
-			return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_URI;
+			return "http://www.w3.org/2001/XMLSchema-instance";
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override string __getXerControlNamespacePrefix()
 		{
-			return Unigone.Asn1RT.Util.Asn1XerCodecConfiguration.XSI_NS_PREFIX;
+			return "xsi";
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -1,6 +1,7 @@
 namespace CSTAp3XMLEd5.Ed5 {
 
 using CSTAp3XMLEd5.XSD;
+using String = System.String;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using System;

@@ -16,12 +16,10 @@ namespace CSTAp3XMLEd5.Ed5 {
 ///<summary>
 ///<para>Syntax tree of type QueryVoiceAttribCaps</para>
 ///</summary>
-	[Serializable]
 	public partial class QueryVoiceAttribCaps : Asn1SequenceType {
 
 		// --- attribToQueryLanguage ---
 		//
-		[Serializable]
 		public partial class _attribToQueryLanguage : Asn1BooleanType {
 
 			#region Xer support

@@ -1116,5 +1116,135 @@ namespace CSTAp3XMLEd5.Ed5 {
 			#endregion
 
 		}
+
+		[Serializable]
+		public class _attribInAckCurrentVolumeAbs : Asn1BooleanType
+		{
+			public _attribInAckCurrentVolumeAbs() { }
+			public _attribInAckCurrentVolumeAbs(bool val) : base(val) { }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "attribInAckCurrentVolumeAbs"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "attribInAckCurrentVolumeAbs"; } }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+		}
+
+		[Serializable]
+		public class _attribInAckCurrentGain : Asn1BooleanType
+		{
+			public _attribInAckCurrentGain() { }
+			public _attribInAckCurrentGain(bool val) : base(val) { }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "attribInAckCurrentGain"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "attribInAckCurrentGain"; } }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+		}
+
+		[Serializable]
+		public class _attribInAckCurrentState : Asn1BooleanType
+		{
+			public _attribInAckCurrentState() { }
+			public _attribInAckCurrentState(bool val) : base(val) { }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "attribInAckCurrentState"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "attribInAckCurrentState"; } }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+		}
+
+		[Serializable]
+		public class _attribInAckGrammars : Asn1BooleanType
+		{
+			public _attribInAckGrammars() { }
+			public _attribInAckGrammars(bool val) : base(val) { }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "attribInAckGrammars"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "attribInAckGrammars"; } }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+		}
+
+		[Serializable]
+		public class _attribInAckLanguage : Asn1BooleanType
+		{
+			public _attribInAckLanguage() { }
+			public _attribInAckLanguage(bool val) : base(val) { }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "attribInAckLanguage"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "attribInAckLanguage"; } }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+		}
+
+		[Serializable]
+		public class _attribInAckMode : Asn1BooleanType
+		{
+			public _attribInAckMode() { }
+			public _attribInAckMode(bool val) : base(val) { }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "attribInAckMode"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "attribInAckMode"; } }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+		}
+
+		[Serializable]
+		public class _attribInAckRetainAudio : Asn1BooleanType
+		{
+			public _attribInAckRetainAudio() { }
+			public _attribInAckRetainAudio(bool val) : base(val) { }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "attribInAckRetainAudio"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "attribInAckRetainAudio"; } }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+		}
+
+		[Serializable]
+		public class _attribInAckSilenceTimeout : Asn1BooleanType
+		{
+			public _attribInAckSilenceTimeout() { }
+			public _attribInAckSilenceTimeout(bool val) : base(val) { }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "attribInAckSilenceTimeout"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "attribInAckSilenceTimeout"; } }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+		}
+
+		[Serializable]
+		public class _attribInAckMaxTimeout : Asn1BooleanType
+		{
+			public _attribInAckMaxTimeout() { }
+			public _attribInAckMaxTimeout(bool val) : base(val) { }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "attribInAckMaxTimeout"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "attribInAckMaxTimeout"; } }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+		}
+
+		[Serializable]
+		public class _attribInAckBabbleTimeout : Asn1BooleanType
+		{
+			public _attribInAckBabbleTimeout() { }
+			public _attribInAckBabbleTimeout(bool val) : base(val) { }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "attribInAckBabbleTimeout"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "attribInAckBabbleTimeout"; } }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+		}
 	}
 } // end of namespace

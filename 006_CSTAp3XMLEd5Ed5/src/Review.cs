@@ -4,6 +4,7 @@ using System.ComponentModel;
 using Unigone.Asn1RT.Type;
 using Unigone.Asn1RT.Util;
 using CSTAp3XMLEd5.XSD;
+using String = System.String;
 namespace CSTAp3XMLEd5.Ed5
 {
 	/// <summary>

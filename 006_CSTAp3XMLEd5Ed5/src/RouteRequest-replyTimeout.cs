@@ -19,7 +19,7 @@ namespace CSTAp3XMLEd5.Ed5
 			        [EditorBrowsable(EditorBrowsableState.Never)]
 			        protected override string __getXerControlNamespaceUri()
 			        {
-			            return XerHelper.I_XML_SCHEMA_INSTANCE_NS_URI;
+			            return "http://www.w3.org/2001/XMLSchema-instance";
 			        }
 			        [EditorBrowsable(EditorBrowsableState.Never)]
 			        protected override string __getXerControlNamespacePrefix()

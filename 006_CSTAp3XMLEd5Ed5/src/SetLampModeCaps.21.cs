@@ -45,8 +45,6 @@ namespace CSTAp3XMLEd5.Ed5
 		/// device can show this lamp colour.
 		/// </summary>
 		[System.Serializable]
-		[Unigone.Asn1RT.Attribute.ASN1BooleanAttribute(Name="lampColorSf60")]
-		[Unigone.Asn1RT.Attribute.SizeConstraint(NumBits=1)]
 		public class _lampColorSf60 : Asn1BooleanType {
 			
 			/// <summary>
@@ -183,8 +181,6 @@ namespace CSTAp3XMLEd5.Ed5
 		/// and all three must match.
 		/// </summary>
 		[System.Serializable]
-		[Unigone.Asn1RT.Attribute.ASN1BooleanAttribute(Name="lampColorSf61")]
-		[Unigone.Asn1RT.Attribute.SizeConstraint(NumBits=1)]
 		public class _lampColorSf61 : Asn1BooleanType {
 			
 			/// <summary>
@@ -289,8 +285,6 @@ namespace CSTAp3XMLEd5.Ed5
 		/// Same layout as _lampColorSf60. The attribute Name, tag and TypeName must match.
 		/// </summary>
 		[System.Serializable]
-		[Unigone.Asn1RT.Attribute.ASN1BooleanAttribute(Name="lampColorSf62")]
-		[Unigone.Asn1RT.Attribute.SizeConstraint(NumBits=1)]
 		public class _lampColorSf62 : Asn1BooleanType {
 			
 			protected IList<PiOrComment> __piOrCommentList;
@@ -392,8 +386,6 @@ namespace CSTAp3XMLEd5.Ed5
 		/// Same layout as _lampColorSf60. The attribute Name, tag and TypeName must match.
 		/// </summary>
 		[System.Serializable]
-		[Unigone.Asn1RT.Attribute.ASN1BooleanAttribute(Name="lampColorSf63")]
-		[Unigone.Asn1RT.Attribute.SizeConstraint(NumBits=1)]
 		public class _lampColorSf63 : Asn1BooleanType {
 			
 			protected IList<PiOrComment> __piOrCommentList;
@@ -495,8 +487,6 @@ namespace CSTAp3XMLEd5.Ed5
 		/// Same layout as _lampColorSf60. The attribute Name, tag and TypeName must match.
 		/// </summary>
 		[System.Serializable]
-		[Unigone.Asn1RT.Attribute.ASN1BooleanAttribute(Name="lampColorSf64")]
-		[Unigone.Asn1RT.Attribute.SizeConstraint(NumBits=1)]
 		public class _lampColorSf64 : Asn1BooleanType {
 			
 			protected IList<PiOrComment> __piOrCommentList;
@@ -598,8 +588,6 @@ namespace CSTAp3XMLEd5.Ed5
 		/// Same layout as _lampColorSf60. The attribute Name, tag and TypeName must match.
 		/// </summary>
 		[System.Serializable]
-		[Unigone.Asn1RT.Attribute.ASN1BooleanAttribute(Name="lampColorSf65")]
-		[Unigone.Asn1RT.Attribute.SizeConstraint(NumBits=1)]
 		public class _lampColorSf65 : Asn1BooleanType {
 			
 			protected IList<PiOrComment> __piOrCommentList;
@@ -701,8 +689,6 @@ namespace CSTAp3XMLEd5.Ed5
 		/// Same layout as _lampColorSf60. The attribute Name, tag and TypeName must match.
 		/// </summary>
 		[System.Serializable]
-		[Unigone.Asn1RT.Attribute.ASN1BooleanAttribute(Name="lampColorSf66")]
-		[Unigone.Asn1RT.Attribute.SizeConstraint(NumBits=1)]
 		public class _lampColorSf66 : Asn1BooleanType {
 			
 			protected IList<PiOrComment> __piOrCommentList;
@@ -804,8 +790,6 @@ namespace CSTAp3XMLEd5.Ed5
 		/// Same layout as _lampColorSf60. The attribute Name, tag and TypeName must match.
 		/// </summary>
 		[System.Serializable]
-		[Unigone.Asn1RT.Attribute.ASN1BooleanAttribute(Name="lampColorSf67")]
-		[Unigone.Asn1RT.Attribute.SizeConstraint(NumBits=1)]
 		public class _lampColorSf67 : Asn1BooleanType {
 			
 			protected IList<PiOrComment> __piOrCommentList;
@@ -907,8 +891,6 @@ namespace CSTAp3XMLEd5.Ed5
 		/// Same layout as _lampColorSf60. The attribute Name, tag and TypeName must match.
 		/// </summary>
 		[System.Serializable]
-		[Unigone.Asn1RT.Attribute.ASN1BooleanAttribute(Name="lampColorSf68")]
-		[Unigone.Asn1RT.Attribute.SizeConstraint(NumBits=1)]
 		public class _lampColorSf68 : Asn1BooleanType {
 			
 			protected IList<PiOrComment> __piOrCommentList;
@@ -1010,8 +992,6 @@ namespace CSTAp3XMLEd5.Ed5
 		/// Same layout as _lampColorSf60. The attribute Name, tag and TypeName must match.
 		/// </summary>
 		[System.Serializable]
-		[Unigone.Asn1RT.Attribute.ASN1BooleanAttribute(Name="lampColorSf69")]
-		[Unigone.Asn1RT.Attribute.SizeConstraint(NumBits=1)]
 		public class _lampColorSf69 : Asn1BooleanType {
 			
 			protected IList<PiOrComment> __piOrCommentList;
@@ -1113,8 +1093,6 @@ namespace CSTAp3XMLEd5.Ed5
 		/// Same layout as _lampColorSf60. The attribute Name, tag and TypeName must match.
 		/// </summary>
 		[System.Serializable]
-		[Unigone.Asn1RT.Attribute.ASN1BooleanAttribute(Name="lampColorSf70")]
-		[Unigone.Asn1RT.Attribute.SizeConstraint(NumBits=1)]
 		public class _lampColorSf70 : Asn1BooleanType {
 			
 			protected IList<PiOrComment> __piOrCommentList;
@@ -1213,8 +1191,6 @@ namespace CSTAp3XMLEd5.Ed5
 	}// lampColorSf70
 		
 		[System.Serializable]
-		[Unigone.Asn1RT.Attribute.ASN1BooleanAttribute(Name="lampColorSf71")]
-		[Unigone.Asn1RT.Attribute.SizeConstraint(NumBits=1)]
 		public partial class _lampColorSf71 : Asn1BooleanType {
 			
 			/// <summary>

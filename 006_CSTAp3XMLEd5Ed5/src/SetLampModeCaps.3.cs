@@ -6,7 +6,6 @@ namespace CSTAp3XMLEd5.Ed5
 	///<summary>
 	///SetLampModeCaps
 	///</summary>
-	[Serializable]
 	public partial class SetLampModeCaps : Unigone.Asn1RT.Type.Asn1SequenceType
 	{
 	

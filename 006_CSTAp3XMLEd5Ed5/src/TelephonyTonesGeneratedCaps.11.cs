@@ -11,7 +11,6 @@ namespace CSTAp3XMLEd5.Ed5 {
 /// Source Asn1 Module: CSTAp3XMLEd5-V3
 /// - Version: 3.4.5.0
 /// </remarks>
-[Serializable]
 public partial class TelephonyTonesGeneratedCaps : Asn1SequenceType {
 
         public partial class _toneToSendSf36 : Asn1BooleanType {

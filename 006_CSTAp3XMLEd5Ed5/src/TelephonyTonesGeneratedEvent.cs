@@ -7,6 +7,7 @@ namespace CSTAp3XMLEd5.Ed5 {
 	using Unigone.Asn1RT.Util;
 
 	using CSTAp3XMLEd5.XSD;
+	using String = System.String;
 
 	/// <remarks>
 	///       TelephonyTonesGeneratedEvent ::= SEQUENCE {

@@ -9,6 +9,7 @@ using Unigone.Asn1RT.Util;
 
 
 using CSTAp3XMLEd5.XSD;
+using String = System.String;
 
 namespace CSTAp3XMLEd5
 {

@@ -20,10 +20,8 @@ namespace Ed5
     using Unigone.Asn1RT.Type;
     using Unigone.Asn1RT.Util;
 
-[Serializable]
 public partial class GenerateTelephonyTonesCaps : Asn1SequenceType
 {
-		[Serializable]
 public partial class _toneToSendSf70 : Asn1BooleanType
 {
 		/// <summary>

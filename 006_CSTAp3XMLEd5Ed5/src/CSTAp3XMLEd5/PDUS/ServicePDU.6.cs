@@ -5,7 +5,6 @@ namespace CSTAp3XMLEd5.PDUS
     using Unigone.Asn1RT;
     using Unigone.Asn1RT.Type;
     
-    [Serializable()]
     public partial class ServicePDU : Unigone.Asn1RT.Type.Asn1ChoiceType
     {
         /// <summary>

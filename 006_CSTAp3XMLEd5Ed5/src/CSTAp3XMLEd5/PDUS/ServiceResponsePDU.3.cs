@@ -11,7 +11,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_startDataCollectionResponse)(this.__instantiateTypeByIndex(108)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _startDataCollectionResponse StartDataCollectionResponse {
             get {
@@ -33,7 +32,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_startDataPathResponse)(this.__instantiateTypeByIndex(109)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _startDataPathResponse StartDataPathResponse {
             get {
@@ -55,7 +53,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_stopDataCollectionResponse)(this.__instantiateTypeByIndex(110)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _stopDataCollectionResponse StopDataCollectionResponse {
             get {
@@ -77,7 +74,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_stopDataPathResponse)(this.__instantiateTypeByIndex(111)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _stopDataPathResponse StopDataPathResponse {
             get {
@@ -99,7 +95,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_suspendDataCollectionResponse)(this.__instantiateTypeByIndex(112)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _suspendDataCollectionResponse SuspendDataCollectionResponse {
             get {
@@ -121,7 +116,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_suspendDataPathResponse)(this.__instantiateTypeByIndex(113)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _suspendDataPathResponse SuspendDataPathResponse {
             get {
@@ -143,7 +137,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_iORegisterCancelResponse)(this.__instantiateTypeByIndex(114)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _iORegisterCancelResponse IORegisterCancelResponse {
             get {
@@ -165,7 +158,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_iORegisterResponse)(this.__instantiateTypeByIndex(115)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _iORegisterResponse IORegisterResponse {
             get {
@@ -187,7 +179,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_fastDataResponse)(this.__instantiateTypeByIndex(116)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _fastDataResponse FastDataResponse {
             get {
@@ -209,7 +200,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_sendBroadcastDataResponse)(this.__instantiateTypeByIndex(117)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _sendBroadcastDataResponse SendBroadcastDataResponse {
             get {
@@ -231,7 +221,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_sendDataResponse)(this.__instantiateTypeByIndex(118)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _sendDataResponse SendDataResponse {
             get {
@@ -253,7 +242,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_sendMulticastDataResponse)(this.__instantiateTypeByIndex(119)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _sendMulticastDataResponse SendMulticastDataResponse {
             get {
@@ -275,7 +263,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_activateResponse)(this.__instantiateTypeByIndex(120)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _activateResponse ActivateResponse {
             get {
@@ -297,7 +284,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_clearResponse)(this.__instantiateTypeByIndex(121)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _clearResponse ClearResponse {
             get {
@@ -319,7 +305,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_concatenateMessageResponse)(this.__instantiateTypeByIndex(122)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _concatenateMessageResponse ConcatenateMessageResponse {
             get {
@@ -341,7 +326,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_deactivateResponse)(this.__instantiateTypeByIndex(123)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _deactivateResponse DeactivateResponse {
             get {
@@ -363,7 +347,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_deleteMessageResponse)(this.__instantiateTypeByIndex(124)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _deleteMessageResponse DeleteMessageResponse {
             get {
@@ -385,7 +368,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_enqueueResponse)(this.__instantiateTypeByIndex(125)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _enqueueResponse EnqueueResponse {
             get {
@@ -407,7 +389,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_playMessageResponse)(this.__instantiateTypeByIndex(126)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _playMessageResponse PlayMessageResponse {
             get {
@@ -429,7 +410,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_queryVoiceAttributeResponse)(this.__instantiateTypeByIndex(127)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _queryVoiceAttributeResponse QueryVoiceAttributeResponse {
             get {
@@ -451,7 +431,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_queueServiceResponse)(this.__instantiateTypeByIndex(128)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _queueServiceResponse QueueServiceResponse {
             get {
@@ -473,7 +452,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_recordMessageResponse)(this.__instantiateTypeByIndex(129)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _recordMessageResponse RecordMessageResponse {
             get {
@@ -495,7 +473,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_repositionResponse)(this.__instantiateTypeByIndex(130)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _repositionResponse RepositionResponse {
             get {
@@ -517,7 +494,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_resumeResponse)(this.__instantiateTypeByIndex(131)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _resumeResponse ResumeResponse {
             get {
@@ -539,7 +515,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_reviewResponse)(this.__instantiateTypeByIndex(132)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _reviewResponse ReviewResponse {
             get {
@@ -561,7 +536,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_setVoiceAttributeResponse)(this.__instantiateTypeByIndex(133)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _setVoiceAttributeResponse SetVoiceAttributeResponse {
             get {
@@ -583,7 +557,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_startResponse)(this.__instantiateTypeByIndex(134)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _startResponse StartResponse {
             get {
@@ -605,7 +578,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_stopResponse)(this.__instantiateTypeByIndex(135)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _stopResponse StopResponse {
             get {
@@ -627,7 +599,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_suspendResponse)(this.__instantiateTypeByIndex(136)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _suspendResponse SuspendResponse {
             get {
@@ -649,7 +620,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_synthesizeMessageResponse)(this.__instantiateTypeByIndex(137)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _synthesizeMessageResponse SynthesizeMessageResponse {
             get {
@@ -671,7 +641,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_escapeRegisterCancelResponse)(this.__instantiateTypeByIndex(138)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _escapeRegisterCancelResponse EscapeRegisterCancelResponse {
             get {
@@ -693,7 +662,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_escapeRegisterResponse)(this.__instantiateTypeByIndex(139)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _escapeRegisterResponse EscapeRegisterResponse {
             get {
@@ -715,7 +683,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_escapeResponse)(this.__instantiateTypeByIndex(140)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _escapeResponse EscapeResponse {
             get {
@@ -737,7 +704,6 @@ namespace CSTAp3XMLEd5.PDUS {
             return ((_privateDataVersionSelectionResponse)(this.__instantiateTypeByIndex(141)));
         }
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Unigone.Asn1Rt", "1.0.0.0")]
         public _privateDataVersionSelectionResponse PrivateDataVersionSelectionResponse {
             get {

@@ -7,7 +7,6 @@ using CSTAp3XMLEd5.Ed5;
 
 namespace CSTAp3XMLEd5.PDUS
 {
-    [Serializable]
 	public partial class ServiceResponsePDU : Asn1ChoiceType
     {
         /// <summary>

@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using Unigone.Asn1RT.Type;
+using Unigone.Asn1RT.Util;
+
+namespace CSTAp3XMLEd5.Ed5
+{
+	/// <summary>
+	/// The capabilities of the service: private data. Declared nowhere in the first commit; written
+	/// in the generated form for the files that use it, from ECMA-323 edition 5.
+	/// </summary>
+	[Serializable]
+	public class GetMonitorsCaps : Asn1SequenceType
+	{
+		protected IList<PiOrComment> __piOrCommentList;
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected override void __initialize()
+		{
+			__initializeComponents(2);
+			__setComponentIsOptional(0);
+			__setComponentXerTag(0, "privateData");
+			__setComponentIsOptional(1);
+			__setComponentXerTag(1, "privateDataInAck");
+		}
+
+		public void SetValue(GetMonitorsCaps typeInstance)
+		{
+			__setTypeValue(typeInstance);
+		}
+
+		public _privateData privateData()
+		{
+			__setComponentIsDefined(0);
+			return (_privateData) __instantiateTypeByIndex(0);
+		}
+
+		public bool PrivateData {
+			get { return privateData().BoolValue; }
+			set { privateData().SetValue(value); }
+		}
+
+		public bool HasPrivateData() { return __isComponentDefined(0); }
+		public void HasPrivateData(bool has) { __setComponentIsDefined(0, has); }
+
+		public _privateDataInAck privateDataInAck()
+		{
+			__setComponentIsDefined(1);
+			return (_privateDataInAck) __instantiateTypeByIndex(1);
+		}
+
+		public bool PrivateDataInAck {
+			get { return privateDataInAck().BoolValue; }
+			set { privateDataInAck().SetValue(value); }
+		}
+
+		public bool HasPrivateDataInAck() { return __isComponentDefined(1); }
+		public void HasPrivateDataInAck(bool has) { __setComponentIsDefined(1, has); }
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected override Asn1Type __instantiateTypeByIndex(int index)
+		{
+			Asn1Type componentType = GetAsn1Type(index);
+			if (null == componentType) {
+				switch (index) {
+				case 0: componentType = new _privateData(); break;
+				case 1: componentType = new _privateDataInAck(); break;
+				default: return null;
+				}
+				__setComponentTypeInstance(index, componentType);
+			}
+			return componentType;
+		}
+
+		protected override void __resetCommons() { __piOrCommentList = null; }
+		public override void AddPiOrComment(PiOrComment piOrComment)
+		{
+			if (null == __piOrCommentList) {
+				__piOrCommentList = new List<PiOrComment>();
+			}
+			__piOrCommentList.Add(piOrComment);
+		}
+		public override IList<PiOrComment> PiOrCommentList { get { return __piOrCommentList; } }
+
+		[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerControlNamespaceUri() { return "http://www.w3.org/2001/XMLSchema-instance"; }
+		[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerControlNamespacePrefix() { return "xsi"; }
+		[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+		[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+		[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "GetMonitorsCaps"; }
+
+		public override bool Equals(object anObject)
+		{
+			if (!(anObject is GetMonitorsCaps)) {
+				return false;
+			}
+			return base.Equals(anObject);
+		}
+		public override int GetHashCode() { return base.GetHashCode(); }
+		[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "GetMonitorsCaps"; } }
+		[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+
+		[Serializable]
+		public class _privateData : Asn1BooleanType
+		{
+			public _privateData() { }
+			public _privateData(bool val) : base(val) { }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "privateData"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "privateData"; } }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+		}
+
+		[Serializable]
+		public class _privateDataInAck : Asn1BooleanType
+		{
+			public _privateDataInAck() { }
+			public _privateDataInAck(bool val) : base(val) { }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespaceUri() { return "http://www.ecma-international.org/standards/ecma-323/csta/ed5"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerNamespacePrefix() { return ""; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override bool __isXerText() { return true; }
+			[EditorBrowsable(EditorBrowsableState.Never)] protected override string __getXerTag() { return "privateDataInAck"; }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string TypeName { get { return "privateDataInAck"; } }
+			[EditorBrowsable(EditorBrowsableState.Never)] public override string ReferenceTypeName { get { return base.TypeName; } }
+		}
+	}
+}
