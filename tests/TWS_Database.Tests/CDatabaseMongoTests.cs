@@ -8,9 +8,15 @@ using Xunit;
 
 namespace TWS_Database.Tests
 {
-    public class CDatabaseMongoTests
+    public class CDatabaseMongoTests : IDisposable
     {
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "tws-db-" + Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            if (Directory.Exists(_folder))
+                Directory.Delete(_folder, true);
+        }
 
         private CDatabaseMongo open()
         {
