@@ -42,7 +42,7 @@ namespace TorvoBex
         static string _defaultTelvirexAnnouncementGuid = String.Empty;
         static string _defaultUserTelvirexAnnouncementGuid = String.Empty;
 
-        EMediaFileType _MEDIAFILETYPESTORAGE = EMediaFileType.WAVE;
+        EMediaFileType _MEDIAFILETYPESTORAGE = EMediaFileType.WAV;
         string _urlDirectoryAudioData = "/Audio";
 
         public CAnnoucement()
@@ -164,7 +164,7 @@ namespace TorvoBex
                 {
                     if (_MEDIAFILETYPESTORAGE == EMediaFileType.MP3)
                         result.Result = result.Result  + @"\" + Guid.NewGuid().ToString() + ".mp3";
-                    else if (_MEDIAFILETYPESTORAGE == EMediaFileType.WAVE)
+                    else if (_MEDIAFILETYPESTORAGE == EMediaFileType.WAV)
                         result.Result = result.Result + @"\" + Guid.NewGuid().ToString() + ".wav";
                     else
                         result.Result = result.Result + @"\" + Guid.NewGuid().ToString() + ".spx";
@@ -236,7 +236,7 @@ namespace TorvoBex
         /// the record once. When mediaData is null, it returns an empty result with no error. An
         /// existing file is never overwritten.
         /// </summary>
-        public CResult<CMediaFile> SaveMedia(string domainGuid, string userGuid, string mediaName, byte[] mediaData, EMediaFileType mediaFileType = EMediaFileType.WAVE)
+        public CResult<CMediaFile> SaveMedia(string domainGuid, string userGuid, string mediaName, byte[] mediaData, EMediaFileType mediaFileType = EMediaFileType.WAV)
         {
             CResult<CMediaFile> result = new CResult<CMediaFile>();
 
@@ -443,7 +443,7 @@ namespace TorvoBex
                 {
                     if (CTools.IsExtInFileName(mediaFile.Path, ".wav"))
                     {
-                        ext = @"." + EMediaFileType.WAVE.ToString().ToLower();
+                        ext = @"." + EMediaFileType.WAV.ToString().ToLower();
                     }
 
                     if (CTools.IsExtInFileName(mediaFile.Path, ".mp3"))
@@ -453,7 +453,7 @@ namespace TorvoBex
 
                     if (CTools.IsExtInFileName(mediaFile.Path, ".spx"))
                     {
-                        ext = @"." + EMediaFileType.SPEEX.ToString().ToLower();
+                        ext = @"." + EMediaFileType.SPX.ToString().ToLower();
                     }
 
                     if (mediaFile.MediaType != EMediaTWSType.PRESETANNOUNCEMENT)
@@ -811,7 +811,7 @@ namespace TorvoBex
                     && m.Name == "[IncomingCall]" && m.OwnerGuid == userGuid);// non traductible
                 if (currentIncomingCall != null && currentIncomingCall.Result != null)
                 {
-                    currentIncomingCall = CContext.Controllers.MediaFiles.ConvertMediaFile(currentIncomingCall.Result, EMediaFileType.WAVE);
+                    currentIncomingCall = CContext.Controllers.MediaFiles.ConvertMediaFile(currentIncomingCall.Result, EMediaFileType.WAV);
                 }
 
             }
@@ -844,7 +844,7 @@ namespace TorvoBex
 
                 if (newIncomingCall != null && newIncomingCall.Result != null)
                 {
-                    newIncomingCall = CContext.Controllers.MediaFiles.ConvertMediaFile(newIncomingCall.Result, EMediaFileType.WAVE);
+                    newIncomingCall = CContext.Controllers.MediaFiles.ConvertMediaFile(newIncomingCall.Result, EMediaFileType.WAV);
                 }
 
                 if (newIncomingCall != null && newIncomingCall.Result != null)
@@ -863,7 +863,7 @@ namespace TorvoBex
 
                         if (defaultIncomingCall != null && defaultIncomingCall.Result != null)
                         {
-                            defaultIncomingCall = CContext.Controllers.MediaFiles.ConvertMediaFile(defaultIncomingCall.Result, EMediaFileType.WAVE);
+                            defaultIncomingCall = CContext.Controllers.MediaFiles.ConvertMediaFile(defaultIncomingCall.Result, EMediaFileType.WAV);
                         }
 
                         if (defaultIncomingCall != null && defaultIncomingCall.Result != null)
@@ -922,7 +922,7 @@ namespace TorvoBex
 
                         if (currentIncomingCall != null && currentIncomingCall.Result != null)
                         {
-                            currentIncomingCall = CContext.Controllers.MediaFiles.ConvertMediaFile(currentIncomingCall.Result, EMediaFileType.WAVE);
+                            currentIncomingCall = CContext.Controllers.MediaFiles.ConvertMediaFile(currentIncomingCall.Result, EMediaFileType.WAV);
                         }
 
                     }
