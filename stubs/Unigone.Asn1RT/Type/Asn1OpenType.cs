@@ -39,7 +39,7 @@ namespace Unigone.Asn1RT.Type
 			}
 			else if (_xml != null)
 			{
-				new Xer.Reader().ReadValue(type, _xml);
+				new Xer.Reader().ReadInside(type, _xml);
 			}
 			SetValue(type);
 		}

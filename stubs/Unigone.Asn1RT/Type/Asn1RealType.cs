@@ -13,6 +13,8 @@ namespace Unigone.Asn1RT.Type
 
 		public Asn1RealType() {}
 		public Asn1RealType(double val) { _value = val; }
+		/// <summary>From a decimal text value.</summary>
+		public Asn1RealType(string val) { __xerSetText(val); }
 
 		public double DoubleValue { get { return _value; } }
 		public void SetValue(double val) { _value = val; }

@@ -2,6 +2,7 @@
 using System;
 using System.Globalization;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml.Linq;
 
 namespace Unigone.Asn1RT.Type
@@ -43,7 +44,12 @@ namespace Unigone.Asn1RT.Type
 		internal override void __setBerContent(byte[] content) { __value = __charEncoding.GetString(content); }
 
 		internal override string __xerText() { return __value; }
-		internal override void __xerSetText(string text) { __value = text; }
+		internal override void __xerSetText(string text)
+		{
+			if (__isXerWhiteSpaceCollapse()) text = Regex.Replace(text.Trim(), @"\s+", " ");
+			else if (__isXerWhiteSpaceReplace()) text = Regex.Replace(text, @"[\t\r\n]", " ");
+			__value = text;
+		}
 
 		internal override void __xerWriteContent(Xer.Writer w, XElement e)
 		{
