@@ -2,10 +2,10 @@ using Unigone.Asn1RT.Type;
 namespace CSTAp3XMLEd5.XSD
 {
 	/// <summary>
-	/// The xsd:string value type, an ASN.1 UTF8String; the other XSD string types derive from it.
+	/// The xsd:string value type, a character string; the other XSD string types derive from it.
 	/// </summary>
 	[System.Serializable]
-	public class String: Asn1UTF8StringType
+	public class String: Asn1StringType
 	{
 		#region Constructors
 		/// <summary> Constructor</summary>
