@@ -123,7 +123,7 @@ namespace PopcV3.MODULEPOPC
 						reader.__decodeEndValue(this);
 					}
 				} else {
-					__read(reader, false, primitive, len);
+					base.__read(reader, false, primitive, len);
 				}
 			} // __read
 

@@ -322,7 +322,7 @@ public class QueryDeviceInformation : Asn1ChoiceType {
         }
       }
       else {
-        __read(reader, false, primitive, len);
+        base.__read(reader, false, primitive, len);
       }
     }
 
@@ -397,7 +397,7 @@ public class QueryDeviceInformation : Asn1ChoiceType {
         }
       }
       else {
-        __read(reader, false, primitive, len);
+        base.__read(reader, false, primitive, len);
       }
     }
 
@@ -454,7 +454,7 @@ public class QueryDeviceInformation : Asn1ChoiceType {
         }
       }
       else {
-        __read(reader, false, primitive, len);
+        base.__read(reader, false, primitive, len);
       }
     }
 
@@ -512,7 +512,7 @@ public class QueryDeviceInformation : Asn1ChoiceType {
         }
       }
       else {
-        __read(reader, false, primitive, len);
+        base.__read(reader, false, primitive, len);
       }
     }
 
@@ -570,7 +570,7 @@ public class QueryDeviceInformation : Asn1ChoiceType {
         }
       }
       else {
-        __read(reader, false, primitive, len);
+        base.__read(reader, false, primitive, len);
       }
     }
 
@@ -628,7 +628,7 @@ public class QueryDeviceInformation : Asn1ChoiceType {
         }
       }
       else {
-        __read(reader, false, primitive, len);
+        base.__read(reader, false, primitive, len);
       }
     }
 
