@@ -7,6 +7,7 @@ namespace CSTAp1V3.CSTA_device_feature_types
     /// <summary>
     /// RetryValue ::= CHOICE { noListAvailable [0] IMPLICIT BOOLEAN, noCountAvailable [1] IMPLICIT BOOLEAN,
     ///     retryCount [2] IMPLICIT INTEGER }
+    /// The alternatives are written and read under the tags set in __initialize.
     /// </summary>
     [Serializable]
     public class RetryValue : Asn1ChoiceType
@@ -141,37 +142,6 @@ namespace CSTAp1V3.CSTA_device_feature_types
             public _noListAvailable(bool val) : base(val) { }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 0; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 0, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 0, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "noListAvailable"; } }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -186,37 +156,6 @@ namespace CSTAp1V3.CSTA_device_feature_types
             public _noCountAvailable(bool val) : base(val) { }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 1; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 1, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 1, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "noCountAvailable"; } }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -229,37 +168,6 @@ namespace CSTAp1V3.CSTA_device_feature_types
             public _retryCount() : base() { }
 
             public _retryCount(long val) : base(val) { }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 2; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 2, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 2, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "retryCount"; } }

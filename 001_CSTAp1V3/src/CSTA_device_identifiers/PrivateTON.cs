@@ -9,6 +9,7 @@ namespace CSTAp1V3.CSTA_device_identifiers
     ///     level2RegionalNumber [2] IMPLICIT IA5String, level1RegionalNumber [3] IMPLICIT IA5String,
     ///     pTNSpecificNumber [4] IMPLICIT IA5String, localNumber [5] IMPLICIT IA5String,
     ///     abbreviated [6] IMPLICIT IA5String }
+    /// The alternatives are written and read under the tags set in __initialize.
     /// </summary>
     [Serializable]
     public class PrivateTON : Asn1ChoiceType
@@ -247,37 +248,6 @@ namespace CSTAp1V3.CSTA_device_identifiers
             public _unknown(string val) : base(val) { }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 0; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 0, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 0, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "unknown"; } }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -290,37 +260,6 @@ namespace CSTAp1V3.CSTA_device_identifiers
             public _level3RegionalNumber() : base() { }
 
             public _level3RegionalNumber(string val) : base(val) { }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 1; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 1, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 1, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "level3RegionalNumber"; } }
@@ -337,37 +276,6 @@ namespace CSTAp1V3.CSTA_device_identifiers
             public _level2RegionalNumber(string val) : base(val) { }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 2; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 2, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 2, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "level2RegionalNumber"; } }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -380,37 +288,6 @@ namespace CSTAp1V3.CSTA_device_identifiers
             public _level1RegionalNumber() : base() { }
 
             public _level1RegionalNumber(string val) : base(val) { }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 3; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 3, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 3, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "level1RegionalNumber"; } }
@@ -427,37 +304,6 @@ namespace CSTAp1V3.CSTA_device_identifiers
             public _pTNSpecificNumber(string val) : base(val) { }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 4, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 4, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "pTNSpecificNumber"; } }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -472,37 +318,6 @@ namespace CSTAp1V3.CSTA_device_identifiers
             public _localNumber(string val) : base(val) { }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 5; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 5, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 5, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "localNumber"; } }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -515,37 +330,6 @@ namespace CSTAp1V3.CSTA_device_identifiers
             public _abbreviated() : base() { }
 
             public _abbreviated(string val) : base(val) { }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 6; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 6, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 6, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "abbreviated"; } }

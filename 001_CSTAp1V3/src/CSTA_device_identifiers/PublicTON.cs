@@ -8,6 +8,7 @@ namespace CSTAp1V3.CSTA_device_identifiers
     /// PublicTON ::= CHOICE { unknown [0] IMPLICIT IA5String, international [1] IMPLICIT IA5String,
     ///     national [2] IMPLICIT IA5String, networkspecific [3] IMPLICIT IA5String,
     ///     subscriber [4] IMPLICIT IA5String, abbreviated [5] IMPLICIT IA5String }
+    /// The alternatives are written and read under the tags set in __initialize.
     /// </summary>
     [Serializable]
     public class PublicTON : Asn1ChoiceType
@@ -220,37 +221,6 @@ namespace CSTAp1V3.CSTA_device_identifiers
             public _unknown(string val) : base(val) { }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 0; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 0, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 0, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "unknown"; } }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -263,37 +233,6 @@ namespace CSTAp1V3.CSTA_device_identifiers
             public _international() : base() { }
 
             public _international(string val) : base(val) { }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 1; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 1, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 1, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "international"; } }
@@ -310,37 +249,6 @@ namespace CSTAp1V3.CSTA_device_identifiers
             public _national(string val) : base(val) { }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 2; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 2, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 2, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "national"; } }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -353,37 +261,6 @@ namespace CSTAp1V3.CSTA_device_identifiers
             public _networkspecific() : base() { }
 
             public _networkspecific(string val) : base(val) { }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 3; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 3, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 3, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "networkspecific"; } }
@@ -400,37 +277,6 @@ namespace CSTAp1V3.CSTA_device_identifiers
             public _subscriber(string val) : base(val) { }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 4, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 4, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "subscriber"; } }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -443,37 +289,6 @@ namespace CSTAp1V3.CSTA_device_identifiers
             public _abbreviated() : base() { }
 
             public _abbreviated(string val) : base(val) { }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagClass() { return 4; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override int __getTagNumber() { return 5; }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __write(Asn1TypeBerWriter writer)
-            {
-                base.__write(writer, 5, 4);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            protected override void __read(Asn1TypeBerReader reader, bool isExplicit, bool primitive, long len)
-            {
-                if (isExplicit)
-                {
-                    bool primitiveValue = reader.__decodeTag(this, 5, 4);
-                    long lengthValue = reader.__decodeLength(null);
-                    base.__read(reader, false, primitiveValue, lengthValue);
-                    if (lengthValue < 0L)
-                    {
-                        reader.__decodeEndValue(this);
-                    }
-                }
-                else
-                {
-                    base.__read(reader, false, primitive, len);
-                }
-            }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override string TypeName { get { return "abbreviated"; } }
