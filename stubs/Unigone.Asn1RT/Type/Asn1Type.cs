@@ -11,7 +11,6 @@ namespace Unigone.Asn1RT.Type
 	public abstract class Asn1Type
 	{
 		internal Asn1Type _enclosing;
-		internal bool _indefinite;
 
 		public virtual string TypeName { get { return null; } }
 		public virtual string ReferenceTypeName { get { return null; } }
@@ -19,8 +18,8 @@ namespace Unigone.Asn1RT.Type
 		/// <summary>The type that holds this one as a component or element, or null.</summary>
 		public Asn1Type GetEnclosingAsn1Type() { return _enclosing; }
 
-		/// <summary>True when this value was read in, and is written, with indefinite lengths.</summary>
-		public bool IsIndefiniteLengthForm() { return _indefinite; }
+		/// <summary>Lengths are written in the definite form.</summary>
+		public bool IsIndefiniteLengthForm() { return false; }
 
 		/// <summary>Compares values only, whatever the classes.</summary>
 		public bool HasEqualValue(Asn1Type other)
@@ -138,7 +137,7 @@ namespace Unigone.Asn1RT.Type
 		protected internal virtual void __resetCommons() {}
 		public virtual void AddPiOrComment(PiOrComment piOrComment) {}
 		public virtual IList<PiOrComment> PiOrCommentList { get { return null; } }
-		public virtual IList GetPiOrCommentList() { return (IList) PiOrCommentList; }
+		public virtual IList GetPiOrCommentList() { return PiOrCommentList as IList; }
 
 		// ---- ExtendedXER
 		protected internal virtual string __getXerTag() { return null; }
