@@ -40,17 +40,7 @@ namespace Unigone.Asn1RT.Type
 			}
 		}
 
-		// Without TEXT the value is an empty element: <true/> or <false/>.
-		internal override void __xerWriteContent(Xer.Writer w, XElement e)
-		{
-			if (__isXerText()) e.Add(__xerText());
-			else e.Add(new XElement(__xerText()));
-		}
-
-		internal override void __xerReadContent(Xer.Reader r, XElement e)
-		{
-			XElement child = Xer.FirstChild(e);
-			__xerSetText(child != null ? child.Name.LocalName : Xer.TextOf(e));
-		}
+		internal override void __xerWriteContent(Xer.Writer w, XElement e) { Xer.WriteNamed(this, e); }
+		internal override void __xerReadContent(Xer.Reader r, XElement e) { Xer.ReadNamed(this, e); }
 	}
 }

@@ -18,7 +18,19 @@ namespace Unigone.Asn1RT.Type
 		public const string XsiNamespace = "http://www.w3.org/2001/XMLSchema-instance";
 
 		public static string TextOf(XElement e) { return string.Concat(e.Nodes().OfType<XText>().Select(t => t.Value)); }
-		public static XElement FirstChild(XElement e) { return e.Elements().FirstOrDefault(); }
+
+		/// <summary>BOOLEAN and ENUMERATED: the value as text with TEXT, else as an empty element named by it.</summary>
+		public static void WriteNamed(Asn1Type t, XElement e)
+		{
+			if (t.__isXerText()) e.Add(t.__xerText());
+			else e.Add(new XElement(t.__xerText()));
+		}
+
+		public static void ReadNamed(Asn1Type t, XElement e)
+		{
+			XElement child = e.Elements().FirstOrDefault();
+			t.__xerSetText(child != null ? child.Name.LocalName : TextOf(e));
+		}
 
 		private static string TagOf(Asn1Type t, string tableTag)
 		{
