@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RaldaNo;
-using SELDAREX_Context;
-using SELDAREX_Database;
-using SELDAREX_Interfaces;
+using TWS_Context;
+using TWS_Database;
+using TWS_Interfaces;
 using DaldaTor;
 
-namespace CalvoVia
+namespace TWS_ContactsListsController
 {
     public class CContactsListsController : IContactsListsController
     {
@@ -155,7 +155,7 @@ namespace CalvoVia
                         || publicContactsList.PublicIdentifier == null
                         || publicContactsList.OwnerDomainGuid != user.DomainGuid)
                     {
-                        throw new CSeldarexException("not_a_public_contacts_list");
+                        throw new CTwsException("not_a_public_contacts_list");
                     }
                 }
 
@@ -172,7 +172,7 @@ namespace CalvoVia
                             .Where(pc => pc.ContactsListsGuids.Contains(contactsList.PublicIdentifier) && pc.UserGuid != null)
                             .Select(pc => pc.UserGuid).ToArray();
 
-                        CContext.Controllers.Authorizations.ClearAuthorizedUsersCache(EGuidType.Contact, userGuidsToUpdate);
+                        CContext.Controllers.Authorizations.ClearAuthorizedUsersCache(EGuidType.USER, userGuidsToUpdate);
                     }
 
                     // Nouveau contacts liste
@@ -185,7 +185,7 @@ namespace CalvoVia
                     // Vérification de l'appartenance du contacts liste à l'utilisateur.
                     if (currentContactsList != null && currentContactsList.OwnerGuid != user.Guid)
                     {
-                        throw new CSeldarexException("not_your_contacts_list");
+                        throw new CTwsException("not_your_contacts_list");
                     }
                 }
 
@@ -380,7 +380,7 @@ namespace CalvoVia
                                 || publicContactsList.PublicIdentifier == null
                                 || publicContactsList.OwnerDomainGuid != guidUserDomain)
                             {
-                                throw new CSeldarexException("not_your_contacts_list_nor_public");
+                                throw new CTwsException("not_your_contacts_list_nor_public");
                             }
                         }
 
@@ -396,12 +396,12 @@ namespace CalvoVia
                     }
                     else
                     {
-                        throw new CSeldarexException("not_your_contacts_list_nor_public");
+                        throw new CTwsException("not_your_contacts_list_nor_public");
                     }
                 }
                 else
                 {
-                    throw new CSeldarexException("not_a_user");
+                    throw new CTwsException("not_a_user");
                 }
             }
             catch (Exception e)
@@ -511,7 +511,7 @@ namespace CalvoVia
 
                     if (contactsListUser.OwnerGuid != user.Guid)
                     {
-                        throw new CSeldarexException("not_your_contacts_list");
+                        throw new CTwsException("not_your_contacts_list");
                     }
                 }
 
@@ -551,11 +551,11 @@ namespace CalvoVia
                         // otherwise under the person Guid.
                         if (string.IsNullOrWhiteSpace(personalContact.UserGuid) == false)
                         {
-                            CContext.Controllers.Authorizations.ClearAuthorizedUsersCache(EGuidType.Contact, personalContact.UserGuid);
+                            CContext.Controllers.Authorizations.ClearAuthorizedUsersCache(EGuidType.USER, personalContact.UserGuid);
                         }
                         else if (string.IsNullOrWhiteSpace(personalContact.PersonGuid) == false)
                         {
-                            CContext.Controllers.Authorizations.ClearAuthorizedUsersCache(EGuidType.Contact, personalContact.PersonGuid);
+                            CContext.Controllers.Authorizations.ClearAuthorizedUsersCache(EGuidType.USER, personalContact.PersonGuid);
                         }
                     }
                     else
