@@ -62,12 +62,12 @@ namespace TWS_DialingPlanController
 
         public String NormalizeNumberFromPbxToCaller(String guidDomain, String pbxNumber)
         {
-            return NormalizeNumber(guidDomain, pbxNumber, EDialingPlanRuleType.NORMAL, EDialingPlanRuleDirection.IN, true);
+            return NormalizeNumber(guidDomain, pbxNumber, EDialingPlanRuleType.CALLER, EDialingPlanRuleDirection.IN, true);
         }
 
         public String NormalizeNumberFromCallerToPbx(String guidDomain, String dialedNumber)
         {
-            return NormalizeNumber(guidDomain, dialedNumber, EDialingPlanRuleType.NORMAL, EDialingPlanRuleDirection.OUT, true);
+            return NormalizeNumber(guidDomain, dialedNumber, EDialingPlanRuleType.CALLER, EDialingPlanRuleDirection.OUT, true);
         }
 
         bool IsValidEmail(string strIn)
@@ -167,7 +167,7 @@ namespace TWS_DialingPlanController
 
                 // The voicemail keyword is resolved to a real number first, so the result then
                 // goes through the same cleaning and rules.
-                if (number == ETWSGlobalName.WIKI_VM.ToString())
+                if (number == ETWSGlobalName.VM.ToString())
                 {
                     number = ResolveVmNumber(guidDomain, "", number);
                 }
@@ -246,7 +246,7 @@ namespace TWS_DialingPlanController
                 // Incoming numbers no rule rewrote and longer than an internal extension get the
                 // domain's Remove prefix dropped and its Add prefix put in front, e.g. Remove "0",
                 // Add "+33" turns "0612345678" into "+33612345678".
-                if (type == EDialingPlanRuleType.NORMAL && direction == EDialingPlanRuleDirection.IN && !isTransformed && transformedNumber.Length > dialingPlan.InternalLength)
+                if (type == EDialingPlanRuleType.CALLER && direction == EDialingPlanRuleDirection.IN && !isTransformed && transformedNumber.Length > dialingPlan.InternalLength)
                 {
                     if (!String.IsNullOrWhiteSpace(dialingPlan.Remove) && transformedNumber.StartsWith(dialingPlan.Remove))
                         transformedNumber = transformedNumber.Remove(0, dialingPlan.Remove.Length);
@@ -258,7 +258,7 @@ namespace TWS_DialingPlanController
                 // leading "+" becomes the international prefix, the international plus local
                 // country prefix is dropped, and the external prefix is added. With prefixes "00",
                 // "33", "0", "+33612345678" becomes "00612345678".
-                if (type == EDialingPlanRuleType.NORMAL && direction == EDialingPlanRuleDirection.OUT && !isTransformed && transformedNumber.Length > dialingPlan.InternalLength)
+                if (type == EDialingPlanRuleType.CALLER && direction == EDialingPlanRuleDirection.OUT && !isTransformed && transformedNumber.Length > dialingPlan.InternalLength)
                 {
                     transformedNumber = Regex.Replace(transformedNumber, "^\\+", dialingPlan.InternationalPrefix);
                     // The prefixes are inserted into the pattern unescaped, so they are read as
@@ -323,7 +323,7 @@ namespace TWS_DialingPlanController
         public String ResolveVmNumber(String guidDomain,String guidUserOrDomain, String number)
         {
             String result = number;
-            if (number == ETWSGlobalName.WIKI_VM.ToString())
+            if (number == ETWSGlobalName.VM.ToString())
             {
                 CToken userToken = null;
                 if (!String.IsNullOrWhiteSpace(guidUserOrDomain) && guidDomain != guidUserOrDomain)
@@ -332,13 +332,13 @@ namespace TWS_DialingPlanController
                     if (userToken != null)
                         result = CContext.Services.Toolkit(guidDomain).TWS_NormalizeNumber(userToken.Guid, number);
                     else
-                        result = CContext.Controllers.Parameters.GetValue(ETWSGlobalName.WIKI_VM.ToString(), "", guidUserOrDomain, "TWS-CAL");
+                        result = CContext.Controllers.Parameters.GetValue(ETWSGlobalName.VM.ToString(), "", guidUserOrDomain, "TWS-CAL");
                 }
                 else
                 {
                     guidUserOrDomain = guidDomain;
                    
-                    result = CContext.Controllers.Parameters.GetValue(ETWSGlobalName.WIKI_VM.ToString(), "", guidUserOrDomain, "TWS-CAL");
+                    result = CContext.Controllers.Parameters.GetValue(ETWSGlobalName.VM.ToString(), "", guidUserOrDomain, "TWS-CAL");
                 }
             }
 
@@ -348,7 +348,7 @@ namespace TWS_DialingPlanController
         public String ResolveNumber(String guidDomain, String guidUser, String number)
         {
             String result = number;
-            if (number == ETWSGlobalName.WIKI_VM.ToString())
+            if (number == ETWSGlobalName.VM.ToString())
             {
                 result = ResolveVmNumber(guidDomain, guidUser, number); 
             }
@@ -357,9 +357,9 @@ namespace TWS_DialingPlanController
             if (number == "vmCode")
             {
                 number = CContext.Controllers.Parameters.GetValue("vmCode", "",guidUser);
-                number = String.IsNullOrWhiteSpace(number) ? ResolveVmNumber(guidDomain, guidUser, ETWSGlobalName.WIKI_VM.ToString()) : number;
+                number = String.IsNullOrWhiteSpace(number) ? ResolveVmNumber(guidDomain, guidUser, ETWSGlobalName.VM.ToString()) : number;
             }
-            if (number == ETWSGlobalName.ACTUAL_OUT_NUMBER.ToString())
+            if (number == ETWSGlobalName.OUT.ToString())
             {
                 number = CContext.Controllers.User.GetActualOutNumber(guidUser);
             }
@@ -465,7 +465,7 @@ namespace TWS_DialingPlanController
 
                 CDialingPlan dialingPlan = new CDialingPlan();
 
-                dialingPlan.DialingPlanRules = rulesFromXml(zStrXml, EDialingPlanRuleType.NORMAL);
+                dialingPlan.DialingPlanRules = rulesFromXml(zStrXml, EDialingPlanRuleType.CALLER);
 
                 result.Result = dialingPlan;
 
