@@ -80,6 +80,34 @@ namespace TWS_Controllers.Tests
         }
 
         [Fact]
+        public void CallLogs_CallReceived_ListedAsIncomingOnceAnsweredElseAsMissed()
+        {
+            var callLogs = CContext.Controllers.CallLogs;
+            CContact user = newUser(Guid.NewGuid().ToString());
+            CContact caller = newUser(user.DomainGuid);
+            string answered = Guid.NewGuid().ToString(), missed = Guid.NewGuid().ToString(), made = Guid.NewGuid().ToString();
+
+            callLogs.CreateCall(answered, user, "201", 1, caller, "202");
+            callLogs.PickUpCall(answered);
+            callLogs.CallEnded(answered);
+            callLogs.CreateCall(missed, user.Guid, "201", 1, "0611223344");
+            callLogs.CallEnded(missed);
+            Thread.Sleep(10);
+            callLogs.CreateCall(made, user.Guid, "201", 0, "0611223344");
+
+            CCallLog incoming = Assert.Single(callLogs.GetIncommingCall(user.Guid));
+            Assert.Equal(answered, incoming.Guid);
+            Assert.Equal(caller.Guid, incoming.Speakers[0].UserGuid);
+            Assert.True(incoming.TimeEnd >= incoming.TimeStart1 && incoming.TimeStart1 >= incoming.TimeStart);
+            Assert.Equal(missed, Assert.Single(callLogs.GetMissedCall(user.Guid)).Guid);
+            Assert.Equal(made, Assert.Single(callLogs.GetOutgoingCall(user.Guid)).Guid);
+
+            // The newest call is kept, the older ones are over the limit.
+            callLogs.LimitationCall(user.Guid, 1, 30);
+            Assert.Equal(made, Assert.Single(callLogs.GetAllCall(user.Guid)).Guid);
+        }
+
+        [Fact]
         public void Update_ChangeSignalledInOneProcess_ReachesASubscriberOfAnother()
         {
             CContext.Controllers.Parameters.SetValueForInstall("UpdateCkeckDelay", 100);
