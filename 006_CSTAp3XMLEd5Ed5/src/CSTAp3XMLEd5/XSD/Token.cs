@@ -2,7 +2,8 @@ using Unigone.Asn1RT.Type;
 namespace CSTAp3XMLEd5.XSD
 {
 	/// <summary>
-	/// The xsd:token value type, derived from NormalizedString; Name derives from it.
+	/// The xsd:token value type, derived from NormalizedString, whose XER namespace it keeps; Name
+	/// derives from it.
 	/// </summary>
 	[System.Serializable]
 	public class Token: NormalizedString
@@ -13,26 +14,6 @@ namespace CSTAp3XMLEd5.XSD
 		{
 		}
 		#endregion Constructors
-
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		protected override string __getXerControlNamespaceUri() {
-			return "http://www.w3.org/2001/XMLSchema-instance";
-		}
-
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		protected override string __getXerControlNamespacePrefix() {
-			return "xsi";
-		}
-
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		protected override string __getXerNamespaceUri() {
-			return "http://www.w3.org/2001/XMLSchema";
-		}
-
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		protected override string __getXerNamespacePrefix() {
-			return "xsd";
-		}
 
 		/// <summary>
 		/// Collapse mode turns tabs, carriage returns and line feeds into spaces, drops leading and
