@@ -45,6 +45,8 @@ namespace RaldaNo
 		CSEventConfig,
 		Licences,
 		Lmco,
-		Operators
+		Operators,
+		IntercomGroup_UPDATE,		// an intercom group saved
+		IntercomGroup_DELETE
 	}
 }
