@@ -13,7 +13,7 @@ namespace CSTAp3XMLEd5.Ed5 {
     #region __attributeToneToSendPark---------------------------------------------------
 /// <summary>
 /// [Serializable] is needed here as well as on the outer class. The outer class holds an instance
-/// of this type in a field, and runtime serialization fails on any field whose type is not
+/// of this type as a component, and runtime serialization fails on any field whose type is not
 /// serializable. The class adds no value logic of its own: on top of Asn1BooleanType it fixes the
 /// element name, type name and namespaces for the Park flag.
 /// </summary>
