@@ -4,6 +4,7 @@ namespace RaldaNo
 	{
 		recent = 0,
 		read   = 1,
-		deleted= 2
+		deleted= 2,
+		WAIT   = 3
     }
 }
