@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using TWS_Context;
 using TWS_Database;
+using RaldaNo;
 using DaldaTor;
 
 namespace Telvirex.TWS.Server.TWS_GenericServices.Lib
@@ -60,7 +61,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.Lib
                         DateTime datetraitement = DateTime.UtcNow;
 
                         // Retrieve the call log for a specific user
-                        var callLogs = CContext.Database.Queryable<CDocument>().Where(u => u.OwnerGuid == userGuid && (u.ActionType == (int)CDocument.EActionType.CallLog)).OrderByDescending(u => u.CreateOn).ToArray();
+                        var callLogs = CContext.Database.Queryable<CDocument>().Where(u => u.OwnerGuid == userGuid && (u.ActionType == EActionType.CALL)).OrderByDescending(u => u.CreateOn).ToArray();
 
                         // Keeping the call logs without child documents, beyond the number to keep
                         CDocument[] nonoptimisedcallLog = callLogs.ToArray()
@@ -84,7 +85,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.Lib
                         CDocument[] callLogsInBox = CContext.Database.Queryable<CDocument>()
                             .Where(u =>
                                 u.OwnerGuid == userGuid
-                                && (u.ActionType == (int)CDocument.EActionType.CallLog)
+                                && (u.ActionType == EActionType.CALL)
                                 && u.Call.Success == 1
                                 && u.Call.IncomingCall == 0)
                             .OrderByDescending(u => u.CreateOn)
@@ -93,7 +94,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.Lib
                         // Retrieve the successful incoming call logs for a specific user
                         CDocument[] callLogsInBoxCall = CContext.Database.Queryable<CDocument>().Where(u =>
                             u.OwnerGuid == userGuid
-                            && (u.ActionType == (int)CDocument.EActionType.CallLog)
+                            && (u.ActionType == EActionType.CALL)
                             && u.Call.Success == 1
                             && u.Call.IncomingCall == 1)
                             .OrderByDescending(u => u.CreateOn)
@@ -139,7 +140,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.Lib
                         // Retrieve the missed call logs for a specific user
                         CDocument[] callLogsMissed = CContext.Database.Queryable<CDocument>().Where(u =>
                             u.OwnerGuid == userGuid
-                            && (u.ActionType == (int)CDocument.EActionType.CallLog)
+                            && (u.ActionType == EActionType.CALL)
                             && u.Call.Success == 0
                             && u.Call.IncomingCall == 1)
                             .OrderByDescending(u => u.CreateOn)
