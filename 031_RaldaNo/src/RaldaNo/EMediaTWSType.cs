@@ -7,6 +7,9 @@ namespace RaldaNo
         ANNOUNCEMENT_TELVIREX,
         MEDIA,
 		ANNOUNCEMENT_SIMPLE,
-    ANNOUNCEMENT_PRESET
+    ANNOUNCEMENT_PRESET,
+        INCOMINGCALL,
+        ONLINEUSER,
+        mail
 }
 }
