@@ -20,6 +20,7 @@ namespace RaldaNo
 		CALLOUT		   = 1002,
 		CALLMISSED	   = 1003,
 		ALLWITHOUTCALL = 1004,
-        DIRECTORY = 8
+        DIRECTORY = 8,
+        MAL_CREATE, MAL_ACTIVATION, UPDATE_USER, UPDATE_PICTURE	// notifications about an account
     }
 }
