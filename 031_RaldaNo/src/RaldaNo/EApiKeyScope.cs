@@ -4,6 +4,8 @@ namespace RaldaNo
    {
        UNKNOWN = 0,
        ADMIN = 1,
-       USER = 2 
+       USER = 2,
+       READ = 3,
+       EVERYTHING = 4
    }
 }
