@@ -33,6 +33,11 @@ namespace RaldaNo
         ZIMBRA,
         CARDDAV,
         ADMIN,
-        GENERIC
+        GENERIC,
+        API,
+        PUBLICUSER,             // the public directory of the users
+        VTI_CSTA_PERSONALS,     // the PBX personal directory
+        C2CTI_CSTA_SPEEDS,      // the PBX speed dials
+        SITES
     }
 }

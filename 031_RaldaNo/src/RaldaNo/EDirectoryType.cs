@@ -6,6 +6,7 @@ namespace RaldaNo
 		TWS,
 		PRIVATE,
 		PUBLIC,
-		IMPORT
+		IMPORT,
+		API		// contacts pushed through the API
     }
 }

@@ -52,6 +52,7 @@ namespace RaldaNo
 		serverNotRunning	=  -2,
 		serverException		=  -1,
 		ok					=   0,
-		makeCallMobile		=   20
+		makeCallMobile		=   20,
+		AddingContactIsOwnerOfBoundGroup = 21
     }
 }

@@ -30,6 +30,14 @@ namespace RaldaNo
         SUBSCRIBERS,
         CONTACTSLIST,
         NONE,
-        PARAMETERGROUP
+        PARAMETERGROUP,
+        THIRD_PARTY,
+        ROUTER,
+        CLIENT,         // a user as a client
+        OPERATOR,       // a user as an operator
+        DOMAINUSER,     // a user of one of the company's domains
+        DOMAINGROUP,    // a group of one of the company's domains
+        FILE,
+        GROUPOWNER
     }
 }

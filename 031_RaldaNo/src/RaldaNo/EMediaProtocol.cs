@@ -5,6 +5,7 @@ namespace RaldaNo
 		NONE = 0,
 		TWS, 
 		HMP,
-		FLASH
+		FLASH,
+		RTP
     }
 }

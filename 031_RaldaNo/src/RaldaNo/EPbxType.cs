@@ -36,6 +36,10 @@ namespace RaldaNo
       PROXY_SIP_TWS = 27,
       PROXY_SIP_CUSTOM = 28,
       FREESWITCH = 29,
-      SIEMENS_OSV = 30
+      SIEMENS_OSV = 30,
+      LORMEVAN4200 = 31,
+      VIRTUALPHONE = 32,
+      INTEGRAL = 33,
+      INTELLIGATE = 34
    }
 }

@@ -9,6 +9,9 @@ namespace RaldaNo
 		ATPC3		= 4,
 		uaCSTA		= 5,
 		SIP			= 6,
-		SIPTRUNK    = 7
+		SIPTRUNK    = 7,
+		CPBX		= 8,
+		CMOBILE		= 9,
+		ESL			= 10	// event socket
     }
 }

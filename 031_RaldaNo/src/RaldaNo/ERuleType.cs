@@ -9,5 +9,6 @@ namespace RaldaNo
 		STD	=	0	//standard rules created with managEr plugIn
 		,MODEL	=	1	//rule created and activated automatically when there is a model
 		, ADMIN =	2   //rule created only by administrator of the application . not accessible by caller !
+		, SCHEDULE = 3
     }
 }

@@ -3,7 +3,8 @@ namespace RaldaNo
 	public enum EScriptStartEvent
 	{
 		DELIVERED_IN  ,
-		DELIVERED_OUT
+		DELIVERED_OUT,
+		UNDEFINED
     }
 
 	/// <summary> Enumerates the script types </summary>
@@ -12,6 +13,7 @@ namespace RaldaNo
 		HTTP ,
 		EXE  ,
 		DLL  ,
-		NONE
+		NONE ,
+		SERVER
     }
 }
