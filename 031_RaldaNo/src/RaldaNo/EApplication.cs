@@ -5,6 +5,7 @@ namespace RaldaNo
 		BELVAZO          = 0, 
 		TWS_SMARTATTENDANT,
 		TWS_MOBILE,
-		OTHER
+		OTHER,
+		Undefined	// the application is not known
     }
 }

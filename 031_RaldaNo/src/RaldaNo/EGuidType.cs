@@ -38,6 +38,8 @@ namespace RaldaNo
         DOMAINUSER,     // a user of one of the company's domains
         DOMAINGROUP,    // a group of one of the company's domains
         FILE,
-        GROUPOWNER
+        GROUPOWNER,
+        AccessGroupToManageActivity,    // the users whose calls a user supervises
+        GroupMobilityNotificationList   // the users told of a user's presence changes
     }
 }
