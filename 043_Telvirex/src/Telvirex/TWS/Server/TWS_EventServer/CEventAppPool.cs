@@ -146,25 +146,25 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                     CallSupervisionFilter.TIMERINTERVALL = filterTimeSpan;
                     CallSupervisionSendToFilter.TIMERINTERVALL = filterTimeSpan;
 
-                    _evtClientServerSvc = new CEvtServer(OnEventDelegateMethod, ESocketServerType.STApp);
-                    _evtServer = new SocketServer(_evtClientServerSvc, DelimiterType.Static, CDelimiter.STATICDELIMITER, 
+                    _evtClientServerSvc = new CEvtServer(OnEventDelegateMethod, ESocketServerType.ESST_CLIENTLISTENER);
+                    _evtServer = new SocketServer(_evtClientServerSvc, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, 
                     CDelimiter.AUDITBUFFER, _tcpExternalSocketBufferSize, 65536, _clientIdleCheckInterval, _clientIdleTimeOutValue);
                     CLogger.Info("CEventAppPool -> SocketServer for client created ({0}, {1}, socketSize={2}, msgSize={3}, CheckIntervall={4}, " +
-                    "TimeOut={5})", DelimiterType.Static.ToString(), CDelimiter.STATICDELIMITER.ToString(), 
+                    "TimeOut={5})", DelimiterType.STATICDELIMITER.ToString(), CDelimiter.STATICDELIMITER.ToString(), 
                     _tcpExternalSocketBufferSize, 65536, _clientIdleCheckInterval, _clientIdleTimeOutValue
                     );
 
-                    _evtAllClientServerSvc = new CEvtServer(OnEventDelegateMethod, ESocketServerType.STAll);
-                    _evtAllServer = new SocketServer(_evtAllClientServerSvc, DelimiterType.PacketHeader, CDelimiter.STATICDELIMITER, _tcpExternalSocketBufferSize, 65536, 1200000, -1);
+                    _evtAllClientServerSvc = new CEvtServer(OnEventDelegateMethod, ESocketServerType.ESST_ALLLISTENER);
+                    _evtAllServer = new SocketServer(_evtAllClientServerSvc, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, _tcpExternalSocketBufferSize, 65536, 1200000, -1);
                     CLogger.Info("CEventAppPool -> SocketServer for a receive all client created ({0}, {1}, socketSize={2}, msgSize={3}, CheckIntervall={4}, " +
-                    "TimeOut={5})", DelimiterType.PacketHeader.ToString(), CDelimiter.STATICDELIMITER.ToString(), _tcpExternalSocketBufferSize, 65536, 1200000, -1);
+                    "TimeOut={5})", DelimiterType.STATICDELIMITER.ToString(), CDelimiter.STATICDELIMITER.ToString(), _tcpExternalSocketBufferSize, 65536, 1200000, -1);
 
                     if(_startEvtServerForSharingRmtEvts)
                     {
                         _evtAllRmtClientServerSvc = new CEvtServer(OnEventDelegateMethod, ESocketServerType.STAllRmtC);
-                        _evtAllRmtServer = new SocketServer(_evtAllRmtClientServerSvc, DelimiterType.PacketHeader, CDelimiter.STATICDELIMITER, _tcpExternalSocketBufferSize, 65536, 1200000, -1);
+                        _evtAllRmtServer = new SocketServer(_evtAllRmtClientServerSvc, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, _tcpExternalSocketBufferSize, 65536, 1200000, -1);
                         CLogger.Info("CEventAppPool -> SocketServer for a receive all client created ({0}, {1}, socketSize={2}, msgSize={3}, CheckIntervall={4}, " +
-                        "TimeOut={5})", DelimiterType.PacketHeader.ToString(), CDelimiter.STATICDELIMITER.ToString(), _tcpExternalSocketBufferSize, 65536, 1200000, -1);
+                        "TimeOut={5})", DelimiterType.STATICDELIMITER.ToString(), CDelimiter.STATICDELIMITER.ToString(), _tcpExternalSocketBufferSize, 65536, 1200000, -1);
                     }
 
                     if(_startConnectForSharingRmtEvts)
@@ -174,16 +174,16 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                         for(int i=0; i<_rmtAddressAllEvtsList.Count; i++)
                         {
                             _evtAllRmtClientRecvSvcList.Add(new CEvtClient(OnEventDelegateMethod, ESocketServerType.STAllRmtS, null, GetPolling()));
-                            _evtAllRmtClientRecvList.Add(new SocketClient(_evtAllRmtClientRecvSvcList[i], DelimiterType.PacketHeader, CDelimiter.STATICDELIMITER, _tcpExternalSocketBufferSize, 65536, 1200000, -1));
+                            _evtAllRmtClientRecvList.Add(new SocketClient(_evtAllRmtClientRecvSvcList[i], DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, _tcpExternalSocketBufferSize, 65536, 1200000, -1));
                         }
                         CLogger.Info("CEventAppPool -> {6} SocketClient(s) for sending all evt created ({0}, {1}, socketSize={2}, msgSize={3}, CheckIntervall={4}, " +
-                        "TimeOut={5})", DelimiterType.PacketHeader.ToString(), CDelimiter.STATICDELIMITER.ToString(), _tcpExternalSocketBufferSize, 65536, 1200000, -1, _rmtAddressAllEvtsList.Count);
+                        "TimeOut={5})", DelimiterType.STATICDELIMITER.ToString(), CDelimiter.STATICDELIMITER.ToString(), _tcpExternalSocketBufferSize, 65536, 1200000, -1, _rmtAddressAllEvtsList.Count);
                     }
 
-                    _evtSupServerSvc = new CEvtServer(OnEventDelegateMethod, ESocketServerType.STSup);
-                    _supEvtServer = new SocketServer(_evtSupServerSvc, DelimiterType.PacketHeader, CDelimiter.STATICDELIMITER, _tcpInternalSocketBufferSize, 65536, 1200000, -1);
+                    _evtSupServerSvc = new CEvtServer(OnEventDelegateMethod, ESocketServerType.ESST_SERVICELISTENER);
+                    _supEvtServer = new SocketServer(_evtSupServerSvc, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, _tcpInternalSocketBufferSize, 65536, 1200000, -1);
                     CLogger.Info("SocketServer for Sup. Svc created ({0}, {1}, socketSize={2}, msgSize={3}, CheckIntervall={4}, " +
-                    "TimeOut={5})", DelimiterType.PacketHeader.ToString(), CDelimiter.STATICDELIMITER.ToString(), _tcpInternalSocketBufferSize, 65536, 1200000, -1);
+                    "TimeOut={5})", DelimiterType.STATICDELIMITER.ToString(), CDelimiter.STATICDELIMITER.ToString(), _tcpInternalSocketBufferSize, 65536, 1200000, -1);
 
                     if (_useTCPWebSocketSSL)
                     {
@@ -198,9 +198,9 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                     CLogger.Info("CWebSocketsServer");
 
                     _flashSecurityServer = new CFlashSecurityServer();
-                    _sockFlashSecurityServer = new SocketServer(_flashSecurityServer, DelimiterType.Static, CDelimiter.STATICDELIMITER, 2048, 8192, 1200000, -1);
+                    _sockFlashSecurityServer = new SocketServer(_flashSecurityServer, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, 2048, 8192, 1200000, -1);
                     CLogger.Info("CEventAppPool -> SocketServer for flash security created ({0}, {1}, socketSize={2}, msgSize={3}, CheckIntervall={4}, " +
-                    "TimeOut={5})", DelimiterType.Static.ToString(), CDelimiter.STATICDELIMITER.ToString(), 2048, 8192, 1200000, -1);
+                    "TimeOut={5})", DelimiterType.STATICDELIMITER.ToString(), CDelimiter.STATICDELIMITER.ToString(), 2048, 8192, 1200000, -1);
 
                     _genericEventSerializer = new CGenericEventSerializer();
                     _dicClientList = new Dictionary<string, CItems>();
@@ -380,7 +380,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                             _evtAllRmtClientRecvList[i].AddConnector(
                                 "TWS_AllRemoteEventReceiveSvc", 
                                 new IPEndPoint(_rmtAddressAllEvtsList[i], rmtPort), 
-                                EncryptType.PlainSocket, 
+                                EncryptType.NoEncryption, 
                                 CompressionType.NoCompression, 
                                 null, 65000, 30000);
                             _evtAllRmtClientRecvList[i].Start(); 
@@ -511,7 +511,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                         }
                     }
                 }
-                else if (token == CDelimiter.SCRIPTSERVICE_TOKEN) //Script service
+                else if (token == EToken.SCR_TOKEN) //Script service
                 {
                     lock (_dicConnScriptSvcEvt)
                     {
@@ -588,7 +588,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                     }
                 }
 
-                CEventMessage newEventMessage = new CEventMessage((byte[])eventMessage.EventMessageObject, ESocketServerType.STSup, ESocketEventActionType.Data);
+                CEventMessage newEventMessage = new CEventMessage((byte[])eventMessage.EventMessageObject, ESocketServerType.ESST_SERVICELISTENER, ESocketEventActionType.OnReceived);
                 newEventMessage.EventMessageGeneric = eventMessage.EventMessageGeneric;
                 Thread th = new Thread(new ParameterizedThreadStart(
                 (unused) =>
@@ -607,7 +607,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                     for (int i = 0; connsv != null && userGuids != null && i < userGuids.Length; i++)
                     {
                         CGenericEvent newGenericEvent = new CGenericEvent(eventMessage.EventMessageGeneric.userGuid, userGuids[i], eventMessage.EventMessageGeneric.objectName, new CGenericConnectionSupervision(ref connsv));
-                        CEventMessage newEventMessage2 = new CEventMessage(null, ESocketServerType.STSup, ESocketEventActionType.Data);
+                        CEventMessage newEventMessage2 = new CEventMessage(null, ESocketServerType.ESST_SERVICELISTENER, ESocketEventActionType.OnReceived);
                         newEventMessage2.EventMessageGeneric = newGenericEvent;
                         Thread th2 = new Thread(new ParameterizedThreadStart(
                         (unused) =>
@@ -654,7 +654,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                     if (isMobile)
                     {
                         var cpi = new TWS_Database.CPresenceInfo {
-                            Type = EPresenceType.Mobile,
+                            Type = EPresenceType.MOBILE,
                             UserPresenceGuid = userGuid,
                             StatusBusy = "CONNECTED",
                             Start = DateTime.Now,
@@ -825,8 +825,8 @@ namespace Telvirex.TWS.Server.TWS_EventServer
 
 
                     if (CallSupervisionFilter.Instance.CanISendCallSupervisionEventTo("PO" + conn.ConnectionId, eventMessage.EventMessageGeneric) || (!string.IsNullOrEmpty(userGuid) &&
-                        (eventMessage.EventMessageGeneric.genericCallSupervisionEvent.m_currentState == EConnectionState.Established ||
-                        eventMessage.EventMessageGeneric.genericCallSupervisionEvent.m_currentState == EConnectionState.Failed)))
+                        (eventMessage.EventMessageGeneric.genericCallSupervisionEvent.m_currentState == EConnectionState.established ||
+                        eventMessage.EventMessageGeneric.genericCallSupervisionEvent.m_currentState == EConnectionState.failed)))
                     {
                         if (eventMessage.EventMessageGeneric != null)
                         {
@@ -875,9 +875,9 @@ namespace Telvirex.TWS.Server.TWS_EventServer
             if (!string.IsNullOrEmpty(supervisedUserGuid) && 
                 _dicCallSupervisionUserAuthorizations.ContainsKey(supervisedUserGuid) && _dicCallSupervisionUserAuthorizations[supervisedUserGuid].Count() > 0)
             {
-                if (supEvt.m_currentState == EConnectionState.Busy ||
-                    supEvt.m_currentState == EConnectionState.Failed ||
-                    (supEvt.m_currentState == EConnectionState.Established && isNewDeviceAssociated == true))
+                if (supEvt.m_currentState == EConnectionState.established ||
+                    supEvt.m_currentState == EConnectionState.failed ||
+                    (supEvt.m_currentState == EConnectionState.established && isNewDeviceAssociated == true))
                 {
                     DateTime before22 = DateTime.Now;
                     IEnumerable<string> usersInTheSameGroups = toUserGuidList.Intersect(_dicCallSupervisionUserAuthorizations[supervisedUserGuid].ToArray());
@@ -916,10 +916,10 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                                 IEnumerable<string> first = usersInTheSameGroups;
                                 if (first != null && first.Count() > 0)
                                 {
-                                    CLogger.Info("Enter should send to " + first.Count() + " users - " + intercomGuid + "/" + GetCallSupervisionResolveIdForTrace(refererId, supEvt) + " - toResolve?=" + ((supEvt.m_currentState != EConnectionState.Busy || isNewDeviceAssociated) ? true : false));
+                                    CLogger.Info("Enter should send to " + first.Count() + " users - " + intercomGuid + "/" + GetCallSupervisionResolveIdForTrace(refererId, supEvt) + " - toResolve?=" + ((supEvt.m_currentState != EConnectionState.established || isNewDeviceAssociated) ? true : false));
 
                                     DateTime oldestDatetime = CallSupervisionResolver.Instance.AddCSResolveID(intercomGuid, supEvt, false);
-                                    if (supEvt.m_currentState != EConnectionState.Busy || isNewDeviceAssociated)
+                                    if (supEvt.m_currentState != EConnectionState.established || isNewDeviceAssociated)
                                     {
                                         string[] sendtoWaitListEnter = CallSupervisionSendToFilter.Instance.CanISendCallSupervisionEventTo(eventMessage.EventMessageGeneric, first.ToArray(), false);
                                         if (sendtoWaitListEnter != null && sendtoWaitListEnter.Length > 0)
@@ -1170,7 +1170,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                 try
                 {
                     var cpi = new TWS_Database.CPresenceInfo{
-                        Type = EPresenceType.Phone,
+                        Type = EPresenceType.TELEPHONY,
                         StatusBusy = "OFFLINE"
                     };
                     TWS_Database.CResult resultPresence = CContext.Controllers.Contacts.SetPresence(userGuid, cpi, true);
@@ -1199,16 +1199,16 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                         string s = Encoding.UTF8.GetString((byte[])eventMessage.EventMessageObject);
                     }
 
-                    if (serverType == ESocketServerType.STApp && evtActionType == ESocketEventActionType.Connect)
+                    if (serverType == ESocketServerType.ESST_CLIENTLISTENER && evtActionType == ESocketEventActionType.OnConnected)
                     {
                         CLogger.Info(serverType.ToString() + " - Connection of Client Application  at IP = " + 
                         conn.RemoteEndPoint.ToString() + " - Connection ID = " + conn.ConnectionId);
                     }
-                    else if (serverType == ESocketServerType.STSup && evtActionType == ESocketEventActionType.Connect)
+                    else if (serverType == ESocketServerType.ESST_SERVICELISTENER && evtActionType == ESocketEventActionType.OnConnected)
                     {
                         CLogger.Info("STSup - Connection of Supervisor Service  at IP = " + conn.RemoteEndPoint.ToString() + " - Connection ID = " + conn.ConnectionId);
                     }
-                    else if (serverType == ESocketServerType.STAllRmtS && evtActionType == ESocketEventActionType.Connect)
+                    else if (serverType == ESocketServerType.STAllRmtS && evtActionType == ESocketEventActionType.OnConnected)
                     {
                         if (conn != null)
                         {
@@ -1220,7 +1220,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                             CLogger.Info("All Rmt Evts client will be received - STAllRmtC - Someone connected but Conn null");
                         }
                     }
-                    else if (serverType == ESocketServerType.STAll && evtActionType == ESocketEventActionType.Connect)
+                    else if (serverType == ESocketServerType.ESST_ALLLISTENER && evtActionType == ESocketEventActionType.OnConnected)
                     {
                         if (conn != null)
                         {
@@ -1243,7 +1243,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                             }
                         }
                     }
-                    else if (serverType == ESocketServerType.STAllRmtC && evtActionType == ESocketEventActionType.Connect)
+                    else if (serverType == ESocketServerType.STAllRmtC && evtActionType == ESocketEventActionType.OnConnected)
                     {
                         if (conn != null)
                         {
@@ -1266,23 +1266,23 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                             }
                         }
                     }
-                    else if (serverType == ESocketServerType.STAll && evtActionType == ESocketEventActionType.Data)
+                    else if (serverType == ESocketServerType.ESST_ALLLISTENER && evtActionType == ESocketEventActionType.OnReceived)
                     {
                         OnReceivedEventFromSTAllProcess(conn, eventMessage);
                     }
-                    else if (serverType == ESocketServerType.STApp && evtActionType == ESocketEventActionType.Data)
+                    else if (serverType == ESocketServerType.ESST_CLIENTLISTENER && evtActionType == ESocketEventActionType.OnReceived)
                     {
                         OnReceivedEventFromSTAppProcess(conn, eventMessage);
                     }
-                    else if (serverType == ESocketServerType.STSup && evtActionType == ESocketEventActionType.Data)
+                    else if (serverType == ESocketServerType.ESST_SERVICELISTENER && evtActionType == ESocketEventActionType.OnReceived)
                     {
                         OnReceivedEventFromSTSupProcess(conn, eventMessage);
                     }
-                    else if (serverType == ESocketServerType.STAllRmtS && evtActionType == ESocketEventActionType.Data)
+                    else if (serverType == ESocketServerType.STAllRmtS && evtActionType == ESocketEventActionType.OnReceived)
                     {
                         OnReceivedEventFromSTAllRmtCProcess(conn, eventMessage);
                     }
-                    else if (serverType == ESocketServerType.STAll && evtActionType == ESocketEventActionType.Disconnect)
+                    else if (serverType == ESocketServerType.ESST_ALLLISTENER && evtActionType == ESocketEventActionType.OnDisconnected)
                     {
                         lock (_dicConnAllEvt)
                         {
@@ -1323,7 +1323,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                             _dicConnIdEventTypesForSTAll.Remove(conn.ConnectionId);
                         }
                     }
-                    else if (serverType == ESocketServerType.STAllRmtC && evtActionType == ESocketEventActionType.Disconnect)
+                    else if (serverType == ESocketServerType.STAllRmtC && evtActionType == ESocketEventActionType.OnDisconnected)
                     {
                         lock (_dicConnAllRmtEvt)
                         {
@@ -1333,7 +1333,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                             }
                         }
                     }
-                    else if (serverType == ESocketServerType.STApp && evtActionType == ESocketEventActionType.Disconnect)
+                    else if (serverType == ESocketServerType.ESST_CLIENTLISTENER && evtActionType == ESocketEventActionType.OnDisconnected)
                     {
                         lock (_dicConnIdUserGuidForSTApp)
                         {
@@ -1364,7 +1364,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                                         {
                                             CPresenceInfo cpi = new CPresenceInfo
                                             {
-                                                Type = EPresenceType.Mobile,
+                                                Type = EPresenceType.MOBILE,
                                                 UserPresenceGuid = userGuid,
                                                 StatusBusy = "DISCONNECTED",
                                                 Start = DateTime.Now
@@ -1389,7 +1389,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                             }
                         }
                     }
-                    else if(serverType == ESocketServerType.STSup && evtActionType == ESocketEventActionType.Disconnect)
+                    else if(serverType == ESocketServerType.ESST_SERVICELISTENER && evtActionType == ESocketEventActionType.OnDisconnected)
                     {
                         if(_dicConnIdServiceNames.ContainsKey(conn.ConnectionId))
                         {
@@ -1411,9 +1411,9 @@ namespace Telvirex.TWS.Server.TWS_EventServer
             {
                 if (!string.IsNullOrEmpty(token))
                 {
-                    if (token == CDelimiter.MEDIASERVICE_TOKEN)
+                    if (token == EToken.MSR_TOKEN)
                     {
-                        return CDelimiter.MEDIASERVICE_TOKEN;
+                        return EToken.MSR_TOKEN;
                     }
 
                     var cc = CContext.Controllers.Tokens.GetUserByToken(token, true);
@@ -1446,7 +1446,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                 }
                 else if (tag == "POConection")
                 {
-                    isOk = IsPOTokenEvent(evtMsg, tag: "type", tagValue: EApplication.Po.ToString());
+                    isOk = IsPOTokenEvent(evtMsg, tag: "type", tagValue: EApplication.TWS_SMARTATTENDANT.ToString());
                 }
             }
             return isOk;
@@ -1587,9 +1587,9 @@ namespace Telvirex.TWS.Server.TWS_EventServer
             string[] result = null;
             try
             {
-                if (evtMsg.UserGuid == CDelimiter.MEDIASERVICE_TOKEN)
+                if (evtMsg.UserGuid == EToken.MSR_TOKEN)
                 {
-                    result = new string[] { CDelimiter.MEDIASERVICE_TOKEN };
+                    result = new string[] { EToken.MSR_TOKEN };
                 }
                 else if (evtMsg.ObjectGuid == "*")
                 {
@@ -1603,17 +1603,17 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                         switch (evtMsg.EventType)
                         {
                             case "CallEvent":
-                                result = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.GroupInLineGroup);
+                                result = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.INTERCOMGROUP);
                                 break;
                             case "CallQueueEvent":
-                                result = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.AccessGroupToDistributionLine);
+                                result = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.PHONEQUEUE);
                                 break;
                             case "CallSupervisionEvent":
-                                bool metEnTempsReelGroupa = CContext.Controllers.Parameters.GetValue<bool>("ShareTelephonyPresence", true, userGuid: evtMsg.UserGuid, eventOriginator: "TWS-CAL");
+                                bool metEnTempsReelGroupa = CContext.Controllers.Parameters.GetValue<bool>("ShareTelephonyPresence", true, guidUserOrDomain: evtMsg.UserGuid, applicationShortName: "TWS-CAL");
                                 if(metEnTempsReelGroupa)
                                 {
                                     string[] result1 = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.AccessGroupToManageActivity);
-                                    result = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.GroupInLineGroup);
+                                    result = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.INTERCOMGROUP);
                                     if(result == null)
                                     {
                                         result = result1;
@@ -1657,7 +1657,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                                 }
                                 break;
                             case "ServerEvent":
-                                result = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.GroupInLineGroup);
+                                result = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.INTERCOMGROUP);
                                 break;
                             case "CGenericForwardEvent":
                                 break;
@@ -1666,13 +1666,13 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                                     evtMsg.EventMessageGeneric.genericPresenceEvent != null && 
                                     evtMsg.EventMessageGeneric.genericPresenceEvent.Length > 0 && 
                                     evtMsg.EventMessageGeneric.genericPresenceEvent[0] != null &&
-                                    evtMsg.EventMessageGeneric.genericPresenceEvent[0].PresenceType == EPresenceType.Calendar
+                                    evtMsg.EventMessageGeneric.genericPresenceEvent[0].PresenceType == EPresenceType.CALENDAR
                                 )
                                 {
-                                    bool shareCalendarPresence = CContext.Controllers.Parameters.GetValue<bool>("ShareCalendarPresence", true, userGuid: evtMsg.ObjectGuid, eventOriginator: "TWS-CAL");
+                                    bool shareCalendarPresence = CContext.Controllers.Parameters.GetValue<bool>("ShareCalendarPresence", true, guidUserOrDomain: evtMsg.ObjectGuid, applicationShortName: "TWS-CAL");
                                     if(shareCalendarPresence)
                                     {
-                                        result = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.SingleContactGroup);
+                                        result = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.USER);
                                     }
                                     else if(!string.IsNullOrEmpty(evtMsg.ObjectGuid))
                                     {
@@ -1683,7 +1683,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                                     evtMsg.EventMessageGeneric.genericPresenceEvent != null && 
                                     evtMsg.EventMessageGeneric.genericPresenceEvent.Length > 0 && 
                                     evtMsg.EventMessageGeneric.genericPresenceEvent[0] != null &&
-                                    evtMsg.EventMessageGeneric.genericPresenceEvent[0].PresenceType == EPresenceType.Mobile
+                                    evtMsg.EventMessageGeneric.genericPresenceEvent[0].PresenceType == EPresenceType.MOBILE
                                 )
                                 {
                                     if(!string.IsNullOrEmpty(evtMsg.ObjectGuid))
@@ -1750,11 +1750,11 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                             //Event object guid based 
                             if (evtMsg.EventType == "CallEvent")
                             {
-                                userGuids = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.GroupInLineGroup);
+                                userGuids = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.INTERCOMGROUP);
                             }
                             else if (evtMsg.EventType == "CallQueueEvent")
                             {
-                                userGuids = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.AccessGroupToDistributionLine);
+                                userGuids = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.PHONEQUEUE);
                             }
                         }
                         else if(!string.IsNullOrEmpty(evtMsg.UserGuid))
@@ -1797,7 +1797,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                         string objectUserGuid = "";
                         string myDomainGuid = "";
 
-                        bool limitToDomain = CContext.Controllers.Parameters.GetValue<bool>("LimitPresenceEventsToDomain", true, userGuid: "", eventOriginator: "TWS-SMT");
+                        bool limitToDomain = CContext.Controllers.Parameters.GetValue<bool>("LimitPresenceEventsToDomain", true, guidUserOrDomain: "", applicationShortName: "TWS-SMT");
                         if(limitToDomain)
                         {
                             if(evtMsg.EventType == "PresenceEvent")
@@ -1893,7 +1893,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
         {
             bool result = false;
 
-            string shareGroup = CContext.Controllers.Parameters.GetValue<string>("AuthorizeShareRulesGroup", "", userGuid: userPOGuid, eventOriginator: "TWS-CAL");
+            string shareGroup = CContext.Controllers.Parameters.GetValue<string>("AuthorizeShareRulesGroup", "", guidUserOrDomain: userPOGuid, applicationShortName: "TWS-CAL");
             if (!string.IsNullOrEmpty(shareGroup))
             {
                 string[] userGroups = CContext.Controllers.Admin.GetGroupsGuidsByUser(guidUserContact);
@@ -2041,40 +2041,40 @@ namespace Telvirex.TWS.Server.TWS_EventServer
             {
                 switch(tokenGuid)
                 {
-                    case CDelimiter.ATNSSERVICE_TOKEN:
+                    case EToken.ATN_TOKEN:
                         serviceName = "ATNSServices";
                         break;
-                    case CDelimiter.ATPC3SERVICE_TOKEN:
+                    case EToken.ATPC_TOKEN:
                         serviceName = "ATPC3Services";
                         break;
-                    case CDelimiter.CSTASERVICE_TOKEN:
+                    case EToken.CSTA_TOKEN:
                         serviceName = "CSTAServices";
                         break;
-                    case CDelimiter.EVENTSERVICE_TOKEN:
+                    case EToken.EVT_TOKEN:
                         serviceName = "EVENTServices";
                         break;
-                    case CDelimiter.FLASHSERVICE_TOKEN:
+                    case EToken.FLSH_TOKEN:
                         serviceName = "FLASHServices";
                         break;
-                    case CDelimiter.GENERICSERVICE_TOKEN:
+                    case EToken.GEN_TOKEN:
                         serviceName = "GENERICServices";
                         break;
-                    case CDelimiter.MEDIASERVICE_TOKEN:
+                    case EToken.MSR_TOKEN:
                         serviceName = "MEDIAServices";
                         break;
-                    case CDelimiter.MITAISERVICE_TOKEN:
+                    case EToken.MTL_TOKEN:
                         serviceName = "MITAIServices";
                         break;
-                    case CDelimiter.SCRIPTSERVICE_TOKEN:
+                    case EToken.SCR_TOKEN:
                         serviceName = "SCRIPTServices";
                         break;
-                    case CDelimiter.TELENORSERVICE_TOKEN:
+                    case EToken.TLN_TOKEN:
                         serviceName = "TELENORServices";
                         break;
-                    case CDelimiter.VTIXMLSERVICE_TOKEN:
+                    case EToken.VTI_TOKEN:
                         serviceName = "VTIXMLServices";
                         break;
-                    case CDelimiter.WEBSERVICE_TOKEN:
+                    case EToken.WBS_TOKEN:
                         serviceName = "WEBServices Messages";
                         break;
                     default:

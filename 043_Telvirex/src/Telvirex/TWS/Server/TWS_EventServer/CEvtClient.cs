@@ -3,7 +3,7 @@ using Telvirex.TWS.Server.SocketsEx;
 using System;
 using System.Text;
 using System.Security.Claims;
-using Telvirex.TWS.Interfaces;
+using TWS_Interfaces;
 using System.Net.Sockets;
 using DaldaTor;
 using System.Threading;
@@ -91,7 +91,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
             m.Append(e.Connection.Creator.CompressionType.ToString() + "  -  ");
             m.Append(e.Connection.RemoteEndPoint.ToString());
             m.Append(" ------------------------------------------------");
-            CEventMessage evtMsg = new CEventMessage(m.ToString(), this._st, ESocketEventActionType.Connected);
+            CEventMessage evtMsg = new CEventMessage(m.ToString(), this._st, ESocketEventActionType.OnConnected);
             this.Event(e.Connection, evtMsg);
 
             _connection = e.Connection;
@@ -128,7 +128,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
               {
                 string evtbuffer = System.Text.Encoding.ASCII.GetString(e.Buffer);
 
-                CEventMessage evtMsg = new CEventMessage(evtbuffer, this._st, ESocketEventActionType.Received);
+                CEventMessage evtMsg = new CEventMessage(evtbuffer, this._st, ESocketEventActionType.OnReceived);
                 this.Event(e.Connection, evtMsg);
 
               }
@@ -156,7 +156,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
             m.Append("------------------------------------------------ ");
             m.Append("Disconnected - ConnectionId = " + e.Connection.ConnectionId + " - RemoteEndPoint = " + e.Connection.RemoteEndPoint.ToString());
             m.Append(" ------------------------------------------------");
-            CEventMessage evtMsg = new CEventMessage(m.ToString(), this._st, ESocketEventActionType.Disconnected);
+            CEventMessage evtMsg = new CEventMessage(m.ToString(), this._st, ESocketEventActionType.OnDisconnected);
             this.Event(e.Connection, evtMsg);
             if (this._polling != null)
             {
@@ -199,7 +199,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
             sb.Append(" ------------------------------------------------");
           }
           DaldaTor.CLogger.Info("CEvtClient->OnException() - " + sb.ToString());
-          CEventMessage evtMsg = new CEventMessage(sb.ToString(), this._st, ESocketEventActionType.Exception);
+          CEventMessage evtMsg = new CEventMessage(sb.ToString(), this._st, ESocketEventActionType.OnException);
           this.Event(e.Connection, evtMsg);
 
           //Kick connection when there was a critical error

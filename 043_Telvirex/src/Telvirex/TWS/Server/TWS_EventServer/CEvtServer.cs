@@ -4,7 +4,7 @@ using System;
 using System.Text;
 using System.Collections;
 using System.Security.Claims;
-using Telvirex.TWS.Interfaces;
+using TWS_Interfaces;
 using System.Net.Sockets;
 using DaldaTor;
 using System.Net;
@@ -114,7 +114,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
             m.Append(e.Connection.Creator.CompressionType.ToString() + "  -  ");
             m.Append(e.Connection.RemoteEndPoint.ToString());
             m.Append(" ------------------------------------------------");
-            CEventMessage evtMsg = new CEventMessage(m.ToString(), this._st, ESocketEventActionType.Connected);
+            CEventMessage evtMsg = new CEventMessage(m.ToString(), this._st, ESocketEventActionType.OnConnected);
             this.Event(e.Connection, evtMsg);
             e.Connection.BeginReceive();
           }
@@ -141,7 +141,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
               {
                 o = e.Buffer;
 
-                CEventMessage evtMsg = new CEventMessage(o, this._st, ESocketEventActionType.Received);
+                CEventMessage evtMsg = new CEventMessage(o, this._st, ESocketEventActionType.OnReceived);
                 CGenericEvent evt = evtMsg.EventMessageGeneric;
 
                 this.Event(e.Connection, evtMsg);
@@ -173,7 +173,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
           {
             StringBuilder m = new StringBuilder();
             m.Append("<message>onSent - ConnectionId = " + e.Connection.ConnectionId + " to " + e.Connection.RemoteEndPoint.ToString());
-            CEventMessage evtMsg = new CEventMessage(m.ToString(), this._st, ESocketEventActionType.Sent);
+            CEventMessage evtMsg = new CEventMessage(m.ToString(), this._st, ESocketEventActionType.OnSent);
             this.Event(e.Connection, evtMsg);
           }
         }
@@ -202,7 +202,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
               m.Append("Disconnected - ConnectionId = " + e.Connection.ConnectionId);
             }
             DaldaTor.CLogger.Info("CEvtServer->OnDisconnected()" + m.ToString());
-            CEventMessage evtMsg = new CEventMessage(m.ToString(), this._st, ESocketEventActionType.Disconnected);
+            CEventMessage evtMsg = new CEventMessage(m.ToString(), this._st, ESocketEventActionType.OnDisconnected);
             this.Event(e.Connection, evtMsg);
           }
         }
@@ -237,7 +237,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
             sb.Append(" ------------------------------------------------");
           }
           DaldaTor.CLogger.Info("CEvtServer->OnException() - " + sb.ToString());
-          CEventMessage evtMsg = new CEventMessage(sb.ToString(), this._st, ESocketEventActionType.Exception);
+          CEventMessage evtMsg = new CEventMessage(sb.ToString(), this._st, ESocketEventActionType.OnException);
           this.Event(e.Connection, evtMsg);
 
           //Kick connection when there was a critical error

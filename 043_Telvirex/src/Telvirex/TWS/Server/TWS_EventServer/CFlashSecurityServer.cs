@@ -2,7 +2,7 @@ using Telvirex.TWS.GenericClass;
 using Telvirex.TWS.Server.SocketsEx;
 using System.Text;
 using System.Security.Claims;
-using Telvirex.TWS.Interfaces;
+using TWS_Interfaces;
 using System.Net.Sockets;
 using DaldaTor;
 

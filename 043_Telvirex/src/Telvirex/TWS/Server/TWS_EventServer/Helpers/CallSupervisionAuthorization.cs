@@ -1,12 +1,12 @@
-using Telvirex.TWS.Context;
-using Telvirex.TWS.Database;
-using Telvirex.TWS.Logger;
+using TWS_Context;
+using TWS_Database;
+using DaldaTor;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
-using Telvirex.TWS.Constants;
-using Telvirex.TWS.Interfaces;
+using RaldaNo;
+using TWS_Interfaces;
 
 namespace Telvirex.TWS.Server.TWS_EventServer.Helpers
 {
@@ -166,7 +166,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer.Helpers
                 if (!string.IsNullOrEmpty(guidUser))
                 {
                     // Get Contacts lists
-                    var userContactsList = CContext.Controllers.ContactsLists.GetByUser(guidUser);
+                    IEnumerable<CContactsList> userContactsList = CContext.Controllers.ContactsLists.GetByUser(guidUser);
                     // Only lists marked IsInCaller contribute numbers.
                     if (userContactsList != null && userContactsList.Count() > 0)
                     {

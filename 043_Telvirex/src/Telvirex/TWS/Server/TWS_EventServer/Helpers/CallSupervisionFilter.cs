@@ -70,14 +70,14 @@ namespace Telvirex.TWS.Server.TWS_EventServer.Helpers
             Boolean canISend = false;
             String id = GetCallSupFilterId(customId, cgEvent);
 
-            // On RING_STOP the ringing and hold keys of the same connection are removed, so those
+            // On cleared the ringing and hold keys of the same connection are removed, so those
             // states can be sent again at once. Replace swaps the state name wherever it appears
             // in the key.
-            if (cgEvent != null && cgEvent.genericCallSupervisionEvent != null && cgEvent.genericCallSupervisionEvent.m_currentState == EConnectionState.RING_STOP)
+            if (cgEvent != null && cgEvent.genericCallSupervisionEvent != null && cgEvent.genericCallSupervisionEvent.m_currentState == EConnectionState.cleared)
             {
                 //Connection ends - delete intermediates states
-                cache.Remove(id.Replace(EConnectionState.RING_STOP.ToString(), EConnectionState.RING_START.ToString()));
-                cache.Remove(id.Replace(EConnectionState.RING_STOP.ToString(), EConnectionState.HOLD.ToString()));
+                cache.Remove(id.Replace(EConnectionState.cleared.ToString(), EConnectionState.delivered.ToString()));
+                cache.Remove(id.Replace(EConnectionState.cleared.ToString(), EConnectionState.held.ToString()));
             }
 
             // The first caller within the window gets true. The expiry is absolute, so a repeat

@@ -109,7 +109,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer.Helpers
                             // Who may be seen depends on GuidWhoType: a single user contact, every
                             // member of a group, or every user contact of a domain. Any other
                             // type, or a target that is not found, grants nothing.
-                            if (tp.GuidWhoType == EGuidType.User)
+                            if (tp.GuidWhoType == EGuidType.USER)
                             {
                                 CContact contact = TWS_Context.CContext.Database.Queryable<CContact>()
                                                             .FirstOrDefault(c => c.Guid == tp.GuidWho);
@@ -118,7 +118,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer.Helpers
                                     authorizedGuids = new string[] { contact.Guid };
                                 }
                             }
-                            else if (tp.GuidWhoType == EGuidType.Group)
+                            else if (tp.GuidWhoType == EGuidType.GROUP)
                             {
                                 CGroup g2 = TWS_Context.CContext.Database.Queryable<CGroup>()
                                            .FirstOrDefault(grp => grp.Guid == tp.GuidWho);
@@ -127,7 +127,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer.Helpers
                                     authorizedGuids = CContext.Controllers.Admin.GetUsersGuidsByGroup(g2.Guid);
                                 }
                             }
-                            else if (tp.GuidWhoType == EGuidType.Domain)
+                            else if (tp.GuidWhoType == EGuidType.DOMAIN)
                             {
                                 CDomain domain = TWS_Context.CContext.Database.Queryable<CDomain>()
                                                         .FirstOrDefault(d => d.Guid == tp.GuidWho);
@@ -387,7 +387,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer.Helpers
 						+ arrivalDate.TimeOfDay.Milliseconds.ToString() + "ms");
                     // Only ringing or in-progress connections are resolved; every other state
                     // leaves contact null and nothing is forwarded.
-                    if (csEvent.m_currentState == EConnectionState.InCalling || csEvent.m_currentState == EConnectionState.InProgress)
+                    if (csEvent.m_currentState == EConnectionState.delivered || csEvent.m_currentState == EConnectionState.established)
                     {
                         if (!string.IsNullOrEmpty(csEvent.m_deviceNumber) && csEvent.m_Users != null && csEvent.m_Users.Length > 0 && csEvent.m_Users[0] != null && !string.IsNullOrEmpty(csEvent.m_Users[0].m_publicUserNumber))
                         {

@@ -71,15 +71,15 @@ namespace Telvirex.TWS.Server.TWS_EventServer.Helpers
 
             String id = GetCallSupFilterId(cgEvent, dontModifyList);
 
-            // With dontModifyList on RING_STOP, the full list is the starting result. The cache
+            // With dontModifyList on cleared, the full list is the starting result. The cache
             // step below can still narrow it.
-            if (cgEvent != null && cgEvent.genericCallSupervisionEvent != null && cgEvent.genericCallSupervisionEvent.m_currentState == EConnectionState.RING_STOP)
+            if (cgEvent != null && cgEvent.genericCallSupervisionEvent != null && cgEvent.genericCallSupervisionEvent.m_currentState == EConnectionState.cleared)
             {
                 if (!dontModifyList)
                 {
                     //Connection ends - delete intermediates states
-                    cache.Remove(id.Replace(EConnectionState.RING_STOP.ToString(), EConnectionState.RING_START.ToString()));
-                    cache.Remove(id.Replace(EConnectionState.RING_STOP.ToString(), EConnectionState.HOLD.ToString()));
+                    cache.Remove(id.Replace(EConnectionState.cleared.ToString(), EConnectionState.delivered.ToString()));
+                    cache.Remove(id.Replace(EConnectionState.cleared.ToString(), EConnectionState.held.ToString()));
                 }
                 else
                 {
