@@ -1,0 +1,41 @@
+using System.Diagnostics;
+using System.ServiceProcess;
+using RaldaNo;
+using Telvirex.TWS.Server.TWS_GenericServices.Lib;
+using TWS_Factory;
+
+namespace Telvirex.TWS.Server.TWS_GenericServices
+{
+    /// <summary>
+    /// Starts the generic services of the library: the watchdog of the other services and the
+    /// cleaning of call logs, statistics and tokens, each on its own timer.
+    /// </summary>
+    public class GenericServicesService : ServiceBase
+    {
+        public GenericServicesService()
+        {
+            this.ServiceName = CTwsWindowsServices.Generic;
+        }
+
+        static void Main()
+        {
+            ServiceBase.Run(new GenericServicesService());
+        }
+
+        protected override void OnStart(string[] args)
+        {
+            DaldaTor.ClTraceEvt.WriteEvt("GenericServices Service started", EventLogEntryType.Information);
+            // The database is the one the DatabaseConnectionString setting names.
+            CFactory.Init();
+            new CPollingManager().Start();
+        }
+
+        /// <summary>
+        /// The tasks keep no handle to their timers: they end with the process.
+        /// </summary>
+        protected override void OnStop()
+        {
+            DaldaTor.ClTraceEvt.WriteEvt("GenericServices Service stopped", EventLogEntryType.Information);
+        }
+    }
+}
