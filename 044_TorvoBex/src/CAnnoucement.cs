@@ -336,7 +336,7 @@ namespace TorvoBex
                 {
                     if (!fi.Exists)// in this case, UpdateMedia with unknown file
                     {
-                        result.ErrorMessage = EError.F_ANNOUNCEMENT_NOT_FOUND_.ToString();
+                        result.ErrorMessage = EError.fileNotFound.ToString();
                         return result;
                     }
                     else
@@ -355,7 +355,7 @@ namespace TorvoBex
 
                 // Saved announcements are never stored as ONLINEUSER or UNDEFINED. Those types are
                 // stored as ANNOUNCEMENT.
-                if (localFile.MediaType == EMediaTWSType.ONLINEUSER || localFile.MediaType == EMediaTWSType.UNDEFINED)
+                if (localFile.MediaType == EMediaTWSType.ONLINEUSER || localFile.MediaType == EMediaTWSType.NONE)
                 {
                     localFile.MediaType = EMediaTWSType.ANNOUNCEMENT;
                 }
@@ -456,7 +456,7 @@ namespace TorvoBex
                         ext = @"." + EMediaFileType.SPX.ToString().ToLower();
                     }
 
-                    if (mediaFile.MediaType != EMediaTWSType.PRESETANNOUNCEMENT)
+                    if (mediaFile.MediaType != EMediaTWSType.ANNOUNCEMENT_PRESET)
                     {
                         if (File.Exists(mediaFile.Path.ToLower().Replace(ext, ".wav")))
                         {
@@ -619,7 +619,7 @@ namespace TorvoBex
                 }
                 else
                 {
-                    result.ErrorMessage = EError.F_INCORRECT_INPUT_.ToString();
+                    result.ErrorMessage = EError.invalidParameter.ToString();
                 }
             }
             catch (Exception e)
@@ -645,7 +645,7 @@ namespace TorvoBex
                 IEnumerable<string> datas = null;
                 if (appGuid == CTwsApplicationsGuids.CAL)
                 {
-                    datas = CContext.Database.Queryable<CMediaFile>().Where(m => (m.OwnerGuid == userGuid && (m.MediaType == EMediaTWSType.ANNOUNCEMENT || m.MediaType == EMediaTWSType.PRESETANNOUNCEMENT))).Select(m => m.Guid);
+                    datas = CContext.Database.Queryable<CMediaFile>().Where(m => (m.OwnerGuid == userGuid && (m.MediaType == EMediaTWSType.ANNOUNCEMENT || m.MediaType == EMediaTWSType.ANNOUNCEMENT_PRESET))).Select(m => m.Guid);
                 }
                 else
                 {
@@ -660,7 +660,7 @@ namespace TorvoBex
                 }
                 else
                 {
-                    result.ErrorMessage = EError.F_INCORRECT_INPUT_.ToString();
+                    result.ErrorMessage = EError.invalidParameter.ToString();
                 }
             }
             catch (Exception e)
@@ -777,7 +777,7 @@ namespace TorvoBex
                     }
                     else
                     {
-                        result.ErrorMessage = EError.F_NoneParameter_.ToString();
+                        result.ErrorMessage = EError.nullException.ToString();
                     }
                 }
 
@@ -912,12 +912,12 @@ namespace TorvoBex
                             }
                             else
                             {
-                                currentIncomingCall.ErrorMessage = EError.F_AudioConcatFailed_.ToString();
+                                currentIncomingCall.ErrorMessage = EError.fileConversionException.ToString();
                             }
                         }
                         else
                         {
-                            currentIncomingCall.ErrorMessage = EError.F_ANNOUNCEMENT_NOT_FOUND_.ToString();
+                            currentIncomingCall.ErrorMessage = EError.fileNotFound.ToString();
                         }
 
                         if (currentIncomingCall != null && currentIncomingCall.Result != null)
@@ -990,7 +990,7 @@ namespace TorvoBex
             CMediaFile mediaFile = null;
             try
             {
-                mediaFile = CContext.Database.Queryable<CMediaFile>().FirstOrDefault(m => m.MediaType == EMediaTWSType.TELVIREXANNOUNCEMENT &&
+                mediaFile = CContext.Database.Queryable<CMediaFile>().FirstOrDefault(m => m.MediaType == EMediaTWSType.ANNOUNCEMENT_TELVIREX &&
                     m.OwnerGuid == "" && m.Name == "Default");
 
                 if (mediaFile != null)
@@ -1016,7 +1016,7 @@ namespace TorvoBex
             CMediaFile mediaFile = null;
             try
             {
-                mediaFile = CContext.Database.Queryable<CMediaFile>().FirstOrDefault(m => m.MediaType == EMediaTWSType.TELVIREXANNOUNCEMENT &&
+                mediaFile = CContext.Database.Queryable<CMediaFile>().FirstOrDefault(m => m.MediaType == EMediaTWSType.ANNOUNCEMENT_TELVIREX &&
                     m.OwnerGuid == "" && m.Name == "Default" && m.State.ToUpper() == culture.ToUpper() );
                 if (mediaFile != null)
                 {
@@ -1036,7 +1036,7 @@ namespace TorvoBex
             CMediaFile mediaFile = null;
             try
             {
-                mediaFile = CContext.Database.Queryable<CMediaFile>().FirstOrDefault(m => m.MediaType == EMediaTWSType.TELVIREXANNOUNCEMENT &&
+                mediaFile = CContext.Database.Queryable<CMediaFile>().FirstOrDefault(m => m.MediaType == EMediaTWSType.ANNOUNCEMENT_TELVIREX &&
                     m.OwnerGuid == "" && m.Name == "Default_User");
                 if (mediaFile != null)
                 {
@@ -1057,7 +1057,7 @@ namespace TorvoBex
             CMediaFile mediaFile = null;
             try
             {
-                mediaFile = CContext.Database.Queryable<CMediaFile>().FirstOrDefault(m => m.MediaType == EMediaTWSType.TELVIREXANNOUNCEMENT 
+                mediaFile = CContext.Database.Queryable<CMediaFile>().FirstOrDefault(m => m.MediaType == EMediaTWSType.ANNOUNCEMENT_TELVIREX 
                     && m.OwnerGuid == "" 
                     && m.Name == "Default_User" 
                     && m.State.ToUpper() == culture.ToUpper());
@@ -1169,7 +1169,7 @@ namespace TorvoBex
             int result = 0;
             try
             {
-                 result = CContext.Database.Queryable<CMediaFile>().Where(m => m.MediaType == EMediaTWSType.TELVIREXANNOUNCEMENT
+                 result = CContext.Database.Queryable<CMediaFile>().Where(m => m.MediaType == EMediaTWSType.ANNOUNCEMENT_TELVIREX
                      && m.OwnerGuid == "" && m.Name == "Default").ToList().Count();
 
 
@@ -1189,7 +1189,7 @@ namespace TorvoBex
             int result = 0;
             try
             {
-                result = CContext.Database.Queryable<CMediaFile>().Where(m => m.MediaType == EMediaTWSType.TELVIREXANNOUNCEMENT
+                result = CContext.Database.Queryable<CMediaFile>().Where(m => m.MediaType == EMediaTWSType.ANNOUNCEMENT_TELVIREX
                     && m.OwnerGuid == "" && m.Name == "Default_User").ToList().Count();
 
             }
@@ -1214,7 +1214,7 @@ namespace TorvoBex
             {
                 if (isForUser) name = "Default_User";
                 
-                IEnumerable<string> datas = CContext.Database.Queryable<CMediaFile>().Where(m => m.MediaType == EMediaTWSType.TELVIREXANNOUNCEMENT
+                IEnumerable<string> datas = CContext.Database.Queryable<CMediaFile>().Where(m => m.MediaType == EMediaTWSType.ANNOUNCEMENT_TELVIREX
                     && m.OwnerGuid == "" && m.Name == name).Select(m => m.Guid);
 
                 if (datas != null && datas.ToList().Count() > 0)
@@ -1223,7 +1223,7 @@ namespace TorvoBex
                 }
                 else
                 {
-                    result.ErrorMessage = EError.F_INCORRECT_INPUT_.ToString();
+                    result.ErrorMessage = EError.invalidParameter.ToString();
                 }
             }
             catch (Exception exception)
@@ -1296,15 +1296,15 @@ namespace TorvoBex
                 result = GetMediaInfo(mediaGuid);
                 if (result != null && result.Result != null)
                 {
-                    if (result.Result.MediaType != EMediaTWSType.PRESETANNOUNCEMENT)
+                    if (result.Result.MediaType != EMediaTWSType.ANNOUNCEMENT_PRESET)
                     {
                         CMediaFile defaultAnnouncement = GetDefaultTELVIREXAnnouncement(userGuid, true, result.Result.State);
                         if (defaultAnnouncement == null)
                         {
-                            result.ErrorMessage = EError.F_EntryNotFound_.ToString(); return result;
+                            result.ErrorMessage = EError.fileNotFound.ToString(); return result;
                         }
 
-                        result.Result.MediaType = EMediaTWSType.PRESETANNOUNCEMENT;
+                        result.Result.MediaType = EMediaTWSType.ANNOUNCEMENT_PRESET;
                         result.Result.Name = "[PRESET] - " + result.Result.Name;
                         result.Result.Duration = result.Result.Duration + defaultAnnouncement.Duration;
                     }
@@ -1374,7 +1374,7 @@ namespace TorvoBex
                 }
                 else
                 {
-                    result.ErrorMessage = EError.F_EntryNotFound_.ToString();
+                    result.ErrorMessage = EError.fileNotFound.ToString();
                 }
             }
             catch (Exception exception)
@@ -1403,7 +1403,7 @@ namespace TorvoBex
                 }
                 else
                 {
-                    result.ErrorMessage = EError.F_EntryNotFound_.ToString();
+                    result.ErrorMessage = EError.fileNotFound.ToString();
                 }
             }
             catch (Exception exception)
@@ -1455,7 +1455,7 @@ namespace TorvoBex
                 if (appGuid == CTwsApplicationsGuids.CAL)
                 {
                     mediaFiles = CContext.Database.Queryable<CMediaFile>().Where(m => (m.OwnerGuid == userGuid && (m.IsOnline || m.MediaType == EMediaTWSType.ONLINEUSER)
-                            || (m.OwnerGuid == userGuid && (m.MediaType == EMediaTWSType.PRESETANNOUNCEMENT || m.MediaType == EMediaTWSType.INCOMINGCALL))))
+                            || (m.OwnerGuid == userGuid && (m.MediaType == EMediaTWSType.ANNOUNCEMENT_PRESET || m.MediaType == EMediaTWSType.INCOMINGCALL))))
                             .OrderBy(m => m.MediaType).OrderBy(m => m.Name).ToList();
 
                     if (mediaFiles == null) mediaFiles = new List<CMediaFile>();

@@ -115,7 +115,7 @@ namespace TorvoBex
 					mediaFile.State = state.ToString( );
 
 					mail.OwnerGuid = userGuid;
-					mail.ActionType = EActionType.mail;
+					mail.ActionType = EActionType.TWSVOICEMAIL;
 					// The document is dated by the end of the call, while listings sort by the
 					// media file's start time.
 					mail.CreateOn = timeEnd;
@@ -140,7 +140,7 @@ namespace TorvoBex
 				}
 				else
 				{
-					result.ErrorMessage = RaldaNo.EError.FileNotFound.ToString();
+					result.ErrorMessage = RaldaNo.EError.fileNotFound.ToString();
 				}
 			}
 			catch ( Exception ex )
@@ -178,7 +178,7 @@ namespace TorvoBex
 				Guid id = new Guid( userGuid );
 				// Only documents of the mail action type are removed. An owner with none yields an
 				// empty delete list.
-				var data = CContext.Database.Queryable<CDocument>().Where( m => m.OwnerGuid == userGuid && m.ActionType == EActionType.mail ).Select( m => m.Guid ).ToList();
+				var data = CContext.Database.Queryable<CDocument>().Where( m => m.OwnerGuid == userGuid && m.ActionType == EActionType.TWSVOICEMAIL ).Select( m => m.Guid ).ToList();
 
 				result = CContext.Database.Delete<CDocument>( data );
 			}
@@ -227,7 +227,7 @@ namespace TorvoBex
 
 				// Messages in the deleted state are filtered out here, so that state hides a
 				// message without removing its record.
-				IEnumerable<CDocument> data = CContext.Database.Queryable<CDocument>().Where( m => m.OwnerGuid == userGuid && m.ActionType == EActionType.mail && m.MediaFile != null && m.MediaFile.State != EMailMessageState.deleted.ToString() )
+				IEnumerable<CDocument> data = CContext.Database.Queryable<CDocument>().Where( m => m.OwnerGuid == userGuid && m.ActionType == EActionType.TWSVOICEMAIL && m.MediaFile != null && m.MediaFile.State != EMailMessageState.deleted.ToString() )
 																				.OrderByDescending( m => m.MediaFile.DateStart );
 				// No messages and a failure both return null, unlike GetAllUserMessagesByState,
 				// which returns an empty array.
@@ -251,7 +251,7 @@ namespace TorvoBex
 			{
 				Guid id = new Guid( userGuid );
 
-				IEnumerable<CDocument> data = CContext.Database.Queryable<CDocument>().Where( m => m.OwnerGuid == userGuid && m.ActionType == EActionType.mail && m.MediaFile != null && m.MediaFile.State == state.ToString() )
+				IEnumerable<CDocument> data = CContext.Database.Queryable<CDocument>().Where( m => m.OwnerGuid == userGuid && m.ActionType == EActionType.TWSVOICEMAIL && m.MediaFile != null && m.MediaFile.State == state.ToString() )
 																				.OrderByDescending( m => m.MediaFile.DateStart );
 
 				if ( data != null && data.ToList().Count() > 0 )
@@ -279,7 +279,7 @@ namespace TorvoBex
 			{
 				Guid id = new Guid( userGuid );
 
-				result = CContext.Database.Queryable<CDocument>().Where( m => m.OwnerGuid == userGuid && m.ActionType == EActionType.mail && m.MediaFile != null  && m.MediaFile.State == state.ToString() ).ToList().Count();
+				result = CContext.Database.Queryable<CDocument>().Where( m => m.OwnerGuid == userGuid && m.ActionType == EActionType.TWSVOICEMAIL && m.MediaFile != null  && m.MediaFile.State == state.ToString() ).ToList().Count();
 			}
 			catch ( Exception ex )
 			{
@@ -309,7 +309,7 @@ namespace TorvoBex
 			try
 			{
 				Guid id = new Guid( mailGuid );
-				result.Result = CContext.Database.Queryable<CDocument>().FirstOrDefault( m => m.Guid == mailGuid && m.ActionType == EActionType.mail );
+				result.Result = CContext.Database.Queryable<CDocument>().FirstOrDefault( m => m.Guid == mailGuid && m.ActionType == EActionType.TWSVOICEMAIL );
 			}
 			catch ( Exception ex )
 			{

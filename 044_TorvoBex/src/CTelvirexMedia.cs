@@ -51,7 +51,7 @@ namespace TorvoBex
                     mediaFile.ApplicationGuid = appGuid;
                     mediaFile.Directory = file.DirectoryName;
                     mediaFile.Duration = duration;
-                    mediaFile.MediaType = EMediaTWSType.Audio;
+                    mediaFile.MediaType = EMediaTWSType.MEDIA;
                     mediaFile.Name = name;
                     mediaFile.Path = file.FullName;
                     mediaFile.Size = file.Length;
@@ -60,13 +60,13 @@ namespace TorvoBex
                 }
                 else
                 {
-                    result.ErrorMessage = EError.FileNotFound.ToString();
+                    result.ErrorMessage = EError.fileNotFound.ToString();
                 }
             }
             catch (Exception ex)
             {
                 CLogger.Error(ex);
-                result.ErrorMessage = EError.ProccessFailed.ToString();
+                result.ErrorMessage = EError.actionFailed.ToString();
             }
             return result;
         }
@@ -79,7 +79,7 @@ namespace TorvoBex
                 // A malformed id throws here, so the method returns null without querying.
                 Guid gu =  new Guid(mediaGuid);
 
-                mediaFile = CContext.Database.Queryable<CMediaFile>().FirstOrDefault(m=> m.MediaType == EMediaTWSType.Audio  && m.Guid == mediaGuid);               
+                mediaFile = CContext.Database.Queryable<CMediaFile>().FirstOrDefault(m=> m.MediaType == EMediaTWSType.MEDIA  && m.Guid == mediaGuid);               
                 return mediaFile;
             }
             catch (Exception ex)
@@ -97,7 +97,7 @@ namespace TorvoBex
             try
             {
                 // An empty appGuid matches entries of any application.
-                mediaFile= CContext.Database.Queryable<CMediaFile>().FirstOrDefault(m => m.MediaType == EMediaTWSType.Audio && 
+                mediaFile= CContext.Database.Queryable<CMediaFile>().FirstOrDefault(m => m.MediaType == EMediaTWSType.MEDIA && 
                                                                                          m.Name == name &&
                                                                                         (string.IsNullOrEmpty(appGuid) || m.ApplicationGuid == appGuid));
                 if (mediaFile == null)
@@ -110,7 +110,7 @@ namespace TorvoBex
                         // Entries built from disk default to the MAL application when no appGuid
                         // is given.
                         mediaFile.ApplicationGuid = string.IsNullOrEmpty(appGuid) ? CTwsApplicationsGuids.MAL : appGuid;
-                        mediaFile.MediaType = EMediaTWSType.Audio;
+                        mediaFile.MediaType = EMediaTWSType.MEDIA;
                         mediaFile.Path = name;
                         mediaFile.Directory = file.Directory.FullName;
                         mediaFile.Size = file.Length;
@@ -118,7 +118,7 @@ namespace TorvoBex
                     }
                     else
                     {
-                        result.ErrorMessage = EError.FileNotFound.ToString();
+                        result.ErrorMessage = EError.fileNotFound.ToString();
                     }
                 }
                 else

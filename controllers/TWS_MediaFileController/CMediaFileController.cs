@@ -182,7 +182,7 @@ namespace TWS_MediaFileController
         /// </summary>
         public int SendCountNewVMMessageEvent(string userGuid)
         {
-            int count = CountAllUserMessagesByState(userGuid, EMailMessageState.NEWMESSAGE);
+            int count = CountAllUserMessagesByState(userGuid, EMailMessageState.recent);
 
             var genericMessageEvent = new CGenericMessageEvent("NewVoiceMessages", "TWS-MAL", count.ToString());
             CGenericSocketClient.SendGenericEventAndClose(new CGenericEvent(userGuid, "", "", genericMessageEvent), "");
