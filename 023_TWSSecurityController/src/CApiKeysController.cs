@@ -28,7 +28,7 @@ namespace TWS_SecurityController
       // décodage de chaque API key en recopiant dans les bonnes propriétés
       foreach (var apiKey in res.Result)
       {
-        apiKeyResult = Check(apiKey.Key, CHelps.GetServerName(false), guidCompany, EApiKeyScope.Unknow, apiKey.AdminUserGuid);
+        apiKeyResult = Check(apiKey.Key, CHelps.GetServerName(false), guidCompany, EApiKeyScope.UNKNOWN, apiKey.AdminUserGuid);
         apiKey.ServerName = apiKeyResult.ServerName;
         apiKey.ErrorMessage = string.IsNullOrWhiteSpace(apiKeyResult.ErrorMessage) ? string.Empty : apiKeyResult.ErrorMessage ;
       }
@@ -53,8 +53,8 @@ namespace TWS_SecurityController
       apiKey.CreatedAt = DateTime.UtcNow;
       apiKey.CreatedBy = guidCreator;
 
-      apiKey.Scope = scope == EApiKeyScope.Unknow ? EApiKeyScope.Read : scope;
-      apiKey.Type = type == EApiKeyType.Unknow ? EApiKeyType.Static : type;
+      apiKey.Scope = scope == EApiKeyScope.UNKNOWN ? EApiKeyScope.READ : scope;
+      apiKey.Type = type == EApiKeyType.UNKNOWN ? EApiKeyType.STATIC : type;
       apiKey.ServerName = serverName;
       apiKey.CompanyGuid = guidCompany;
 
@@ -68,12 +68,12 @@ namespace TWS_SecurityController
 
       do
       {
-        if (apiKey.Type == EApiKeyType.Static)
+        if (apiKey.Type == EApiKeyType.STATIC)
         {
           // if static then set expiration for entire life
           apiKey.TimeReference = DateTime.MaxValue;
         }
-        else if (apiKey.Type == EApiKeyType.Dynamic)
+        else if (apiKey.Type == EApiKeyType.DYNAMIC)
         {
           // if dynamic then set now as reference time
           apiKey.TimeReference = DateTime.UtcNow;
@@ -85,7 +85,7 @@ namespace TWS_SecurityController
       while (apiKey.Key.Contains("+")); // do it again unless no "+" found
 
       // if key is static then save it
-      if (apiKey.Type == EApiKeyType.Static)
+      if (apiKey.Type == EApiKeyType.STATIC)
       {
         cr = CContext.Database.Save<CApiKey>(apiKey);
       }
@@ -117,7 +117,7 @@ namespace TWS_SecurityController
       {
         res = decrypt(apiKeyEncryptedString);
 
-        if (res.Scope != requestedScope && requestedScope != EApiKeyScope.Unknow)
+        if (res.Scope != requestedScope && requestedScope != EApiKeyScope.UNKNOWN)
         {
           res.ErrorMessage = "api_key_scope_mismatch";
         }
@@ -130,19 +130,19 @@ namespace TWS_SecurityController
             res.ErrorMessage = "api_key_companyGuid_mismatch";
           }
         }
-        else if (res.Type == EApiKeyType.Static && res.TimeReference < DateTime.UtcNow)
+        else if (res.Type == EApiKeyType.STATIC && res.TimeReference < DateTime.UtcNow)
         {
           // all keys are checked against creation date
           res.ErrorMessage = "api_key_static_key_expired";
         }
-        else if (res.Type == EApiKeyType.Dynamic)
+        else if (res.Type == EApiKeyType.DYNAMIC)
         {
           // if dynamic and if valid, we make an extra check with user & Api Key
           if(Math.Abs((DateTime.UtcNow - res.TimeReference).TotalMinutes) > 5)
             res.ErrorMessage = "api_key_dynamic_key_expired";
         }
 
-        if (res.Type == EApiKeyType.Static && !string.IsNullOrEmpty(adminGuidUser))
+        if (res.Type == EApiKeyType.STATIC && !string.IsNullOrEmpty(adminGuidUser))
         {
           // if static and if adminGuidUser then do extra check
           var apiKeyFromDb = CContext.Database.Queryable<CApiKey>().FirstOrDefault(a => a.Key == apiKeyEncryptedString && a.AdminUserGuid == adminGuidUser) ;
@@ -166,10 +166,10 @@ namespace TWS_SecurityController
 
     private string encrypt(CApiKey apiKey)
     {
-      if (apiKey.Type == EApiKeyType.Unknow)
+      if (apiKey.Type == EApiKeyType.UNKNOWN)
         throw new CTwsException("API key type cannot be unknown");
 
-      if (apiKey.Scope == EApiKeyScope.Unknow)
+      if (apiKey.Scope == EApiKeyScope.UNKNOWN)
         throw new CTwsException("API key scope cannot be unknown");
 
       if (string.IsNullOrWhiteSpace(apiKey.CompanyGuid))

@@ -8,7 +8,6 @@ using DaldaTor;
 using System.ServiceModel;
 using System.Data.SqlClient;
 using TWS_Dongle;
-using DTF_Configuration;
 
 
 namespace TWS_SecurityController

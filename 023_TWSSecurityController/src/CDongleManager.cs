@@ -1,4 +1,4 @@
-using Telvirex.TWS.Common;
+using TWS_Dongle;
 using Prironor.Configuration;
 using System;
 using System.Collections;

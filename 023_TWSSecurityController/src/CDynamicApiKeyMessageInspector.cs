@@ -15,7 +15,7 @@ namespace TWS_SecurityController
 		public object BeforeSendRequest(ref Message request, IClientChannel channel)
 		{
 			string computername = CHelps.GetServerNameCached();
-			var key = CContext.Controllers.ApiKeys.Create(EApiKeyType.Host, EApiKeyScope.Everthing, "all", computername);
+			var key = CContext.Controllers.ApiKeys.Create(EApiKeyType.DYNAMIC, EApiKeyScope.EVERYTHING, "all", computername);
 
 			HttpRequestMessageProperty httpRequestMessageProperty;
 

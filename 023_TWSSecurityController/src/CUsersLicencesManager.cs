@@ -222,7 +222,7 @@ namespace TWS_SecurityController
             {
                 // ToArray runs the query first, so Parse is applied to the loaded guids in memory.
                 var shortNames = TWS_Context.CContext.Database.Queryable<TWS_Database.CAuthorization>()
-                                  .Where(a => (int)a.GuidWhatType == (int)RaldaNo.EWhatType.eApplication && a.GuidWho == guidGroup)
+                                  .Where(a => (int)a.GuidWhatType == (int)RaldaNo.EGuidType.APPLICATION && a.GuidWho == guidGroup)
                                   .Select(a => a.GuidWhat)
                                   .ToArray()
                                   .Select((guid) => RaldaNo.CTwsApplicationsGuids.Parse(guid))
@@ -249,7 +249,7 @@ namespace TWS_SecurityController
                 guids.Add(guidUser);
 
                 var shortNames = TWS_Context.CContext.Database.Queryable<TWS_Database.CAuthorization>()
-                                  .Where(a => (int)a.GuidWhatType == (int)RaldaNo.EWhatType.eApplication && guids.Contains(a.GuidWho))
+                                  .Where(a => (int)a.GuidWhatType == (int)RaldaNo.EGuidType.APPLICATION && guids.Contains(a.GuidWho))
                                   .Select(a => a.GuidWhat)
                                   .ToArray()
                                   .Select((guid) => RaldaNo.CTwsApplicationsGuids.Parse(guid))
