@@ -1,13 +1,13 @@
 using System;
 using System.Linq;
 
-using SELDAREX_Database;
+using TWS_Database;
 using RaldaNo;
-using SELDAREX_Context;
+using TWS_Context;
 using DaldaTor;
-using SELDAREX_Interfaces;
+using TWS_Interfaces;
 
-namespace RenleZo
+namespace TWS_AdminController
 {
     public partial class CAdminController : IAdminController
     {
@@ -16,7 +16,7 @@ namespace RenleZo
         /// </summary>
         public CDevice GetDeviceByNumber(string deviceNumber, string guidDomain)
         {
-            return this.GetDeviceByNumber(deviceNumber, guidDomain, EGuidType.__UNKNOWN__);
+            return this.GetDeviceByNumber(deviceNumber, guidDomain, EGuidType.USER);
         }
 
         /// <summary>
@@ -31,8 +31,8 @@ namespace RenleZo
 
                 switch (deviceParent)
                 {
-                    // __UNKNOWN__ searches user contacts only, not groups or queues.
-                    case EGuidType.__UNKNOWN__:
+                    // USER searches user contacts only, not groups or queues.
+                    case EGuidType.USER:
                         // The query keeps only contacts that hold the number, but each returns its
                         // whole device list, so the flattened lists are filtered again by number
                         // to pick out the matching device itself.
@@ -43,46 +43,46 @@ namespace RenleZo
                                   select c.Devices).ToList().SelectMany(l => l).Where(d => d.Number == deviceNumber).FirstOrDefault();
                         break;
 
-                    case EGuidType.E_IS_BotsGroup:
+                    case EGuidType.BOTSGROUP:
                         device = (from bg in CContext.Database.Queryable<CBotsGroup>()
                                   where bg.Devices.Any(d => d.Number == deviceNumber)
                                   && bg.DomainGuid == guidDomain
                                   select bg.Devices).ToList().SelectMany(l => l).Where(d => d.Number == deviceNumber).FirstOrDefault();
                         break;
 
-                    case EGuidType.E_IS_CallbackGroup:
+                    case EGuidType.CALLBACKGROUP:
                         device = (from cg in CContext.Database.Queryable<CCallbackGroup>()
                                   where cg.Devices.Any(d => d.Number == deviceNumber)
                                   && cg.DomainGuid == guidDomain
                                   select cg.Devices).ToList().SelectMany(l => l).Where(d => d.Number == deviceNumber).FirstOrDefault();
                         break;
 
-                    case EGuidType.E_IS_IntercomGroup:
+                    case EGuidType.INTERCOMGROUP:
                         device = (from ig in CContext.Database.Queryable<CIntercomGroup>()
                                   where ig.Devices.Any(d => d.Number == deviceNumber)
                                   && ig.DomainGuid == guidDomain
                                   select ig.Devices).ToList().SelectMany(l => l).Where(d => d.Number == deviceNumber).FirstOrDefault();
                         break;
 
-                    case EGuidType.E_IS_PhoneQueue:
+                    case EGuidType.PHONEQUEUE:
                         device = (from pq in CContext.Database.Queryable<CPhoneQueue>()
                                   where pq.Device.Number == deviceNumber
                                   && pq.DomainGuid == guidDomain
                                   select pq.Device).FirstOrDefault();
                         break;
 
-                    // E_IS_Device tries phone queues, then intercom groups, then users, and
+                    // DEVICE tries phone queues, then intercom groups, then users, and
                     // returns the first hit; bot and callback groups are never searched on this
                     // path.
-                    case EGuidType.E_IS_Device:
-                        device = this.GetDeviceByNumber(deviceNumber, guidDomain, EGuidType.E_IS_PhoneQueue);
+                    case EGuidType.DEVICE:
+                        device = this.GetDeviceByNumber(deviceNumber, guidDomain, EGuidType.PHONEQUEUE);
                         if (device == null)
                         {
-                            device = this.GetDeviceByNumber(deviceNumber, guidDomain, EGuidType.E_IS_IntercomGroup);
+                            device = this.GetDeviceByNumber(deviceNumber, guidDomain, EGuidType.INTERCOMGROUP);
                         }
                         if (device == null)
                         {
-                            device = this.GetDeviceByNumber(deviceNumber, guidDomain, EGuidType.__UNKNOWN__);
+                            device = this.GetDeviceByNumber(deviceNumber, guidDomain, EGuidType.USER);
                         }
                         break;
 

@@ -13,7 +13,7 @@ using TWS_Interfaces;
 using DaldaTor;
 
 
-namespace RenleZo
+namespace TWS_AdminController
 {
     public partial class CAdminController : IAdminController
 	{
@@ -37,7 +37,7 @@ namespace RenleZo
             {
                 directories = (from d in CContext.Database.Queryable<CDirectory>()
                                where d.DomainGuid == guidDomain
-                                     && d.Type != EDirectoryType.Api
+                                     && d.Type != EDirectoryType.API
                                orderby d.Priority
                                select d).ToArray();
             }
@@ -109,11 +109,11 @@ namespace RenleZo
                 // Directories of type Api always take the priority of the domain's Api server-type
                 // directory, overriding the caller's value; with none present the priority becomes
                 // the default of its type.
-                if (directory.Type == EDirectoryType.Api)
+                if (directory.Type == EDirectoryType.API)
                 {
                     directory.Priority = (from d in CContext.Database.Queryable<CDirectory>()
                                           where d.DomainGuid == directory.DomainGuid
-                                                && (int?)d.ServerType == (int?)EDirectoryServerType.Api
+                                                && (int?)d.ServerType == (int?)EDirectoryServerType.API
                                           select d.Priority).FirstOrDefault();
                 }
 
@@ -122,12 +122,12 @@ namespace RenleZo
                 if(!string.IsNullOrWhiteSpace(directory.Guid))
                     CContext.Database.QueriesContacts.SetContactsPriority(directory.Guid, directory.Priority);
 
-                if (directory.ServerType == EDirectoryServerType.Exchange)
+                if (directory.ServerType == EDirectoryServerType.EXCHANGE)
                 {
                     directory.Fields = CContext.Controllers.Contacts.GetDiretoryTemplate(directory.ServerType).Fields;
                 }
 
-                if (directory.ServerType == EDirectoryServerType.Outlook)
+                if (directory.ServerType == EDirectoryServerType.OUTLOOK)
                 {
                     // Outlook directories need a guid before saving because it is substituted into
                     // the contact info keys below.
@@ -158,11 +158,11 @@ namespace RenleZo
                     // Saving the Api server-type directory re-saves every Api-type directory of
                     // the domain so they pick up its new priority; each of those recurses only
                     // once because they are of type Api, not server type Api.
-                    if (directory.ServerType == EDirectoryServerType.Api)
+                    if (directory.ServerType == EDirectoryServerType.API)
                     {
                         CDirectory[] directories = (from d in CContext.Database.Queryable<CDirectory>()
                                                     where d.DomainGuid == directory.DomainGuid
-                                                    && d.Type == EDirectoryType.Api
+                                                    && d.Type == EDirectoryType.API
                                                     select d).ToArray();
 
                         foreach (CDirectory directoryOfTypeApi in directories)
@@ -172,12 +172,12 @@ namespace RenleZo
                     }
 
                     // save bound group of directory
-                    if (result.Result.Type != EDirectoryType.Api)
+                    if (result.Result.Type != EDirectoryType.API)
                     {
                         // Non-Api directories keep a bound group named after the directory; a
                         // failure here is thrown and reported in the result after the directory is
                         // already saved.
-                        SaveBoundGroup(result.Result.Guid, EGuidType.Directory, result.Result.Name, result.Result.DomainGuid).ThrowIfError();
+                        SaveBoundGroup(result.Result.Guid, EGuidType.DIRECTORY, result.Result.Name, result.Result.DomainGuid).ThrowIfError();
                     }
                 }
             }
@@ -244,7 +244,7 @@ namespace RenleZo
                 string fileCompletePath = string.Empty;
 
                 if (fileExtension.ToLower() == "p12"
-                    && directory.ServerType == EDirectoryServerType.GoogleApi)
+                    && directory.ServerType == EDirectoryServerType.GOOGLEAPPS)
                 {
                     // Google API certificates get an "api-google-" prefix; GetGoogleAppsFile
                     // builds the same name, so both must change together.
@@ -343,12 +343,12 @@ namespace RenleZo
 
                 string[] guidsFileDirectory = (from d in CContext.Database.Queryable<CDirectory>()
                                                where guidsDirectories.Contains(d.Guid)
-                                               && d.Type != EDirectoryType.Api
+                                               && d.Type != EDirectoryType.API
                                                select d.Guid).ToArray();
 
                 string[] guidsApiDirectory = (from d in CContext.Database.Queryable<CDirectory>()
                                               where guidsDirectories.Contains(d.Guid)
-                                              && d.Type == EDirectoryType.Api
+                                              && d.Type == EDirectoryType.API
                                               select d.Guid).ToArray();
 
                 // Contacts of non-Api directories are deleted, while contacts of Api directories
@@ -368,7 +368,7 @@ namespace RenleZo
                         //Get the guid of the api server type directory for the domain
                         string guidDirectoryObjectForType = (from d in CContext.Database.Queryable<CDirectory>()
                                                              where d.DomainGuid == guidDomain
-                                                             && d.ServerType == EDirectoryServerType.Api
+                                                             && d.ServerType == EDirectoryServerType.API
                                                              select d.Guid).FirstOrDefault();
 
                         // When the domain has no Api server-type directory the target guid is
@@ -386,7 +386,7 @@ namespace RenleZo
 
                 // Bound groups are removed after the delete signal, matching the creation done in
                 // SaveDirectory.
-                DeleteBoundGroups(guidsDirectories, EGuidType.Directory).ThrowIfError();
+                DeleteBoundGroups(guidsDirectories, EGuidType.DIRECTORY).ThrowIfError();
             }
             catch (Exception ex)
             {

@@ -1,4 +1,4 @@
-namespace RenleZo
+namespace TWS_AdminController
 {
     using System;
     using System.Linq;
@@ -142,7 +142,7 @@ namespace RenleZo
 
                 // Only these two exchange types get an automatically chosen port; all others keep
                 // the port they were given.
-                if (pbxLink.PbxType == EPbxType.PbxType_Lormevan4200 || pbxLink.PbxType == EPbxType.PbxType_OXOAsCs)
+                if (pbxLink.PbxType == EPbxType.LORMEVAN4200 || pbxLink.PbxType == EPbxType.LORMEVANOXO)
                 {
                     // A port is assigned only when the caller left it at 0; any nonzero port,
                     // including one already used by another link, is saved as given.
@@ -154,7 +154,7 @@ namespace RenleZo
                         // ToArray runs the query, so the sort happens in memory.
                         int[] portsUsed = CContext.Database
                             .Queryable<CPbxLink>()
-                            .Where(pbx => pbx.PbxType == EPbxType.PbxType_Lormevan4200 || pbx.PbxType == EPbxType.PbxType_OXOAsCs)
+                            .Where(pbx => pbx.PbxType == EPbxType.LORMEVAN4200 || pbx.PbxType == EPbxType.LORMEVANOXO)
                             .Select(pbx => pbx.Port)
                             .ToArray()
                             .OrderBy(usedPort => usedPort)
@@ -186,7 +186,7 @@ namespace RenleZo
                     // A CMobile link never changes the domain's default device protocol; every
                     // other protocol overwrites it, so the most recently saved non-CMobile link
                     // decides the default.
-                    if (result.Result.Protocol != EProtocol.EProtocol_CMobile)
+                    if (result.Result.Protocol != EProtocol.CMOBILE)
                         setDeviceDefaultProtocol(result.Result.DomainGuid, result.Result.Protocol);
 
                     // WasNew decides between the "new link" and "saved link" signals, so other
@@ -196,19 +196,19 @@ namespace RenleZo
                     {
                         switch (result.Result.Protocol)
                         {
-                            case EProtocol.EProtocol_CPBX:
+                            case EProtocol.CPBX:
                                 // The guid sent is the one returned by the save, which a new link
                                 // only has after it has been stored.
-                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.NewCPbxLinkCpbx, result.Result.Guid);
+                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksCpbx_CREATE, result.Result.Guid);
                                 break;
-                            case EProtocol.EProtocol_CMaster:
-                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.NewCPbxLinkCSTA, result.Result.Guid);
+                            case EProtocol.CSTA:
+                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksCSTA_CREATE, result.Result.Guid);
                                 break;
-                            case EProtocol.EProtocol_P4066:
-                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.NewCPbxLinkA4400, result.Result.Guid);
+                            case EProtocol.VTIXML:
+                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksVtixml_CREATE, result.Result.Guid);
                                 break;
-                            case EProtocol.EProtocol_CMobile:
-                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.NewCPbxLinkC100R, result.Result.Guid);
+                            case EProtocol.CMOBILE:
+                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksC100R_CREATE, result.Result.Guid);
                                 break;
                         }
                     }
@@ -216,17 +216,17 @@ namespace RenleZo
                     {
                         switch (result.Result.Protocol)
                         {
-                            case EProtocol.EProtocol_CPBX:
-                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.SavePbxLinkCpbx, result.Result.Guid);
+                            case EProtocol.CPBX:
+                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksCpbx_UPDATE, result.Result.Guid);
                                 break;
-                            case EProtocol.EProtocol_CMaster:
-                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.SavePbxLinkCSTA, result.Result.Guid);
+                            case EProtocol.CSTA:
+                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksCSTA_UPDATE, result.Result.Guid);
                                 break;
-                            case EProtocol.EProtocol_P4066:
-                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.SavePbxLinkA4400, result.Result.Guid);
+                            case EProtocol.VTIXML:
+                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksVtixml_UPDATE, result.Result.Guid);
                                 break;
-                            case EProtocol.EProtocol_CMobile:
-                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.SavePbxLinkC100R, result.Result.Guid);
+                            case EProtocol.CMOBILE:
+                                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksC100R_UPDATE, result.Result.Guid);
                                 break;
                         }
                     }
@@ -257,21 +257,21 @@ namespace RenleZo
                 // signal, whether the link is new or existing.
                 if (result.Result != null)
                 {
-                    if (result.Result.Protocol != EProtocol.EProtocol_CMobile)
+                    if (result.Result.Protocol != EProtocol.CMOBILE)
                         setDeviceDefaultProtocol(result.Result.DomainGuid, result.Result.Protocol);
                     switch (result.Result.Protocol)
                     {
-                        case EProtocol.EProtocol_CPBX:
-                            CContext.Controllers.Update.SignalUpdate(EUpdateWhat.SavePbxLinkCpbx, result.Result.Guid);
+                        case EProtocol.CPBX:
+                            CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksCpbx_UPDATE, result.Result.Guid);
                             break;
-                        case EProtocol.EProtocol_CMaster:
-                            CContext.Controllers.Update.SignalUpdate(EUpdateWhat.SavePbxLinkCSTA, result.Result.Guid);
+                        case EProtocol.CSTA:
+                            CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksCSTA_UPDATE, result.Result.Guid);
                             break;
-                        case EProtocol.EProtocol_P4066:
-                            CContext.Controllers.Update.SignalUpdate(EUpdateWhat.SavePbxLinkA4400, result.Result.Guid);
+                        case EProtocol.VTIXML:
+                            CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksVtixml_UPDATE, result.Result.Guid);
                             break;
-                        case EProtocol.EProtocol_CMobile:
-                            CContext.Controllers.Update.SignalUpdate(EUpdateWhat.SavePbxLinkC100R, result.Result.Guid);
+                        case EProtocol.CMOBILE:
+                            CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksC100R_UPDATE, result.Result.Guid);
                             break;
                     }
                 }
@@ -325,10 +325,10 @@ namespace RenleZo
                 result.ThrowIfError();
                 // All four delete signals are sent for every guid because the protocol of a
                 // deleted link is no longer read; each listener receives the full list.
-                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.DeletePbxLinkCpbx, guidsPbxLinks);
-                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.DeletePbxLinkCSTA, guidsPbxLinks);
-                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.DeletePbxLinkA4400, guidsPbxLinks);
-                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.DeletePbxLinkC100R, guidsPbxLinks);
+                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksCpbx_DELETE, guidsPbxLinks);
+                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksCSTA_DELETE, guidsPbxLinks);
+                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksVtixml_DELETE, guidsPbxLinks);
+                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinksC100R_DELETE, guidsPbxLinks);
             }
             catch (System.Exception ex)
             {
@@ -397,7 +397,7 @@ namespace RenleZo
                 // Signals only when the save returned an entity; the signal is the same for new
                 // and existing links.
                 if (result.Result != null)
-                    CContext.Controllers.Update.SignalUpdate(EUpdateWhat.SaveTelenorLink, result.Result.Guid);
+                    CContext.Controllers.Update.SignalUpdate(EUpdateWhat.TelenorLink_UPDATE, result.Result.Guid);
             }
             catch (System.Exception ex)
             {
@@ -417,7 +417,7 @@ namespace RenleZo
                 result = CContext.Database.Delete<CTelenorLink>(guidsTelenorLinks, 10000);
                 // A failed delete stops here, before the delete signal is sent.
                 result.ThrowIfError();
-                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.DeleteTelenorLink, guidsTelenorLinks);
+                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.TelenorLink_DELETE, guidsTelenorLinks);
             }
             catch (System.Exception ex)
             {

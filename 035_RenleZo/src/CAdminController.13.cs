@@ -13,7 +13,7 @@ using System.Management;
 using TWS_Database;
 using TWS_Interfaces;
 
-namespace RenleZo
+namespace TWS_AdminController
 {
 	public partial class CAdminController : IAdminController
 	{

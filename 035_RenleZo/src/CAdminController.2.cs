@@ -12,7 +12,7 @@ using System.ServiceProcess;
 using Microsoft.Win32;
 using System.Security.Cryptography.X509Certificates;
 
-namespace RenleZo
+namespace TWS_AdminController
 {
     public partial class CAdminController : IAdminController
     {
@@ -214,7 +214,7 @@ namespace RenleZo
                         dev.PbxLinkGuid = config.PbxType == EPbxType.VIRTUALPHONE ? pbxLinkVtiXml.Guid : pbxLinkCsta.Guid;
                     if (config.IsSoftPhone)
                     {
-                        dev.Protocole = EProtocol.ASTERISK;
+                        dev.Protocole = EProtocol.SIP;
                     }
                     else
                     {
@@ -222,9 +222,9 @@ namespace RenleZo
                     }
                     dev.MediaProtocole = EMediaProtocol.RTP;
                     if (config.IsSoftPhone)
-                        dev.Type = EDeviceType.MOBILE;
+                        dev.Type = EDeviceType.SIPVIDEO;
                     else
-                        dev.Type = EDeviceType.IP;
+                        dev.Type = EDeviceType.CTI;
                     dev.DomainGuid = domain.Guid;
                     dev.Ip = config.Ip;
 
@@ -238,7 +238,7 @@ namespace RenleZo
                         dev.SipConfiguration.IsMonitoredByServer = false;
                         if (config.UseTLS)
                         {
-                            dev.SipConfiguration.MediaTransport = EMediaTransport.RTP_AVP_SAVP;
+                            dev.SipConfiguration.MediaTransport = EMediaTransport.SRTP;
                             dev.SipConfiguration.SipTransport = ESipTransport.TLS;
                             // With TLS on and port 5060 given, the proxy port is moved to 5061.
                             // Any other given port is kept as it is. For example, TLS with "5060"
@@ -250,7 +250,7 @@ namespace RenleZo
                         }
                         else
                         {
-                            dev.SipConfiguration.MediaTransport = EMediaTransport.RTP_AVP;
+                            dev.SipConfiguration.MediaTransport = EMediaTransport.RTP;
                             dev.SipConfiguration.SipTransport = ESipTransport.TCP;
                         }
                         dev.SipConfiguration.Password = config.UserPasswordSip;
@@ -271,20 +271,20 @@ namespace RenleZo
                             dev.SipConfiguration.VideoCodec = null;
                         }
                         List<ECodec> codecs = new List<ECodec>();
-                        codecs.Add(ECodec.ULAW);
-                        codecs.Add(ECodec.ALAW);
+                        codecs.Add(ECodec.G711Mu);
+                        codecs.Add(ECodec.G711A);
                         if (config.UseG729)
                         {
-                            // G729A is inserted at the front so it comes before ULAW and ALAW in
-                            // the codec list. For example, UseG729 gives [G729A, ULAW, ALAW].
-                            codecs.Insert(0,ECodec.G729A);
+                            // G729 is inserted at the front so it comes before G711Mu and G711A in
+                            // the codec list. For example, UseG729 gives [G729, G711Mu, G711A].
+                            codecs.Insert(0,ECodec.G729);
                         }
                         dev.SipConfiguration.AudioCodec = codecs.ToArray();
                     }
                     // The phone list is rebuilt so the user keeps exactly one work number. Its key
                     // is tied to the TWS directory guid.
                     user.Phones.Clear();
-                    user.Phones.Add(new CContactInfo() { Key = "work0_" + guidDir, Label = "[Work]", Type = EContactInfoType.WORK_PHONE, Value = config.PhoneNumber });
+                    user.Phones.Add(new CContactInfo() { Key = "work0_" + guidDir, Label = "[Work]", Type = EContactInfoType.PHONE, Value = config.PhoneNumber });
 
                     // Saving returns the stored contact, and its Guid is used below for the user
                     // parameters and the access rights.
@@ -310,7 +310,7 @@ namespace RenleZo
                         // template stays as it was.
                         if (dirCstaPersonals == null)
                             dirCstaPersonals = CTools.CopyObject<CDirectory, CDirectory>(CContext.Controllers.Contacts.GetDiretoryTemplate(EDirectoryServerType.VTI_CSTA_PERSONALS));
-                        dirCstaPersonals.Type = EDirectoryType.PERSONAL_DEVICE;
+                        dirCstaPersonals.Type = EDirectoryType.PRIVATE;
                         dirCstaPersonals.Host = config.PbxIp;
                         
                         dirCstaPersonals.DomainGuid = domain.Guid;
@@ -325,7 +325,7 @@ namespace RenleZo
                         if (dirCstaSpeeds == null)
                             dirCstaSpeeds = CTools.CopyObject<CDirectory, CDirectory>(CContext.Controllers.Contacts.GetDiretoryTemplate(EDirectoryServerType.C2CTI_CSTA_SPEEDS));
 
-                        dirCstaSpeeds.Type = EDirectoryType.PERSONAL_DEVICE;
+                        dirCstaSpeeds.Type = EDirectoryType.PRIVATE;
                         dirCstaSpeeds.Host = config.PbxIp;
                         dirCstaSpeeds.DomainGuid = domain.Guid;
                         dirCstaSpeeds.Password = config.PbxDirectoryPassword;
@@ -340,21 +340,21 @@ namespace RenleZo
                     dirTws = dirs.Where(d => d.ServerType == EDirectoryServerType.TWS).FirstOrDefault();
                     if (dirTws == null)
                         dirTws = CTools.CopyObject<CDirectory, CDirectory>(CContext.Controllers.Contacts.GetDiretoryTemplate(EDirectoryServerType.TWS));
-                    dirTws.Type = EDirectoryType.ENTERPRISE;
+                    dirTws.Type = EDirectoryType.PUBLIC;
                     dirTws.DomainGuid = domain.Guid;
 
                     CResult<CDirectory> resDirTws = SaveDirectory(dirTws);
                     resDirTws.ThrowIfError();
                     dirTws = resDirTws.Result;
 
-                    dirXmpp = dirs.Where(d => d.ServerType == EDirectoryServerType.SRVXMPP).FirstOrDefault();
+                    dirXmpp = dirs.Where(d => d.ServerType == EDirectoryServerType.XMPP).FirstOrDefault();
                     if (dirXmpp == null)
                         dirXmpp = new CDirectory();
                     // The XMPP directory is built from scratch and takes no template. Name and
                     // ServerType are set again on an existing one as well.
                     dirXmpp.Name = "XMPP";
-                    dirXmpp.ServerType = EDirectoryServerType.SRVXMPP;
-                    dirXmpp.Type = EDirectoryType.ENTERPRISE;
+                    dirXmpp.ServerType = EDirectoryServerType.XMPP;
+                    dirXmpp.Type = EDirectoryType.PUBLIC;
                     dirXmpp.DomainGuid = domain.Guid;
 
                     CResult<CDirectory> resDirXmpp = SaveDirectory(dirXmpp);
@@ -452,9 +452,9 @@ namespace RenleZo
 
                     // The SITES directories are searched across all domains, not just this one,
                     // and either may be missing. A missing one is skipped without error.
-                    string guidSiteDir = CContext.Database.Queryable<CDirectory>().Where(d => d.ServerType == EDirectoryServerType.SITES && d.Type == EDirectoryType.ENTERPRISE).Select(d => d.Guid).FirstOrDefault();
+                    string guidSiteDir = CContext.Database.Queryable<CDirectory>().Where(d => d.ServerType == EDirectoryServerType.SITES && d.Type == EDirectoryType.PUBLIC).Select(d => d.Guid).FirstOrDefault();
 
-                    string guidRouteDir = CContext.Database.Queryable<CDirectory>().Where(d => d.ServerType == EDirectoryServerType.SITES && d.Type == EDirectoryType.PERSONAL_DEVICE).Select(d => d.Guid).FirstOrDefault();
+                    string guidRouteDir = CContext.Database.Queryable<CDirectory>().Where(d => d.ServerType == EDirectoryServerType.SITES && d.Type == EDirectoryType.PRIVATE).Select(d => d.Guid).FirstOrDefault();
 
                     if (guidSiteDir != null)
                     {

@@ -5,12 +5,12 @@ using System.Reflection;
 using System.Linq.Expressions;
 
 using RaldaNo;
-using SELDAREX_Interfaces;
+using TWS_Interfaces;
 using DaldaTor;
-using SELDAREX_Database;
-using SELDAREX_Context;
+using TWS_Database;
+using TWS_Context;
 
-namespace RenleZo
+namespace TWS_AdminController
 {
     public partial class CAdminController : IAdminController
     {

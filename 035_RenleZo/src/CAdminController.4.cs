@@ -8,7 +8,7 @@ using TWS_Database;
 using TWS_Interfaces;
 using DaldaTor;
 
-namespace RenleZo
+namespace TWS_AdminController
 {
     public partial class CAdminController : IAdminController
     {
@@ -37,21 +37,21 @@ namespace RenleZo
 
                     switch (guidType)
                     {
-                        case EGuidType.Company:
+                        case EGuidType.COMPANY:
                             typeMiniDatas = CContext.Database.Queryable<CCompany>()
                                 .OrderBy(c => c.Name)
                                 .Select(c => new CMiniData
                                 {
                                     Guid = c.Guid,
                                     Label = c.Name,
-                                    Type = EGuidType.Company
+                                    Type = EGuidType.COMPANY
                                 })
                                 .ToArray();
                             break;
 
-                        case EGuidType.User:
-                        case EGuidType.Client:
-                        case EGuidType.Operator:
+                        case EGuidType.USER:
+                        case EGuidType.CLIENT:
+                        case EGuidType.OPERATOR:
                             typeMiniDatas = CContext.Database.Queryable<CContact>()
                                 .Where(u => u.IsUser && u.UserInfos.Enabled && u.DomainGuid == guidDomain)
                                 .OrderBy(u => u.UserInfos.Username)
@@ -64,7 +64,7 @@ namespace RenleZo
                                 .ToArray();
                             break;
 
-                        case EGuidType.Group:
+                        case EGuidType.GROUP:
                             typeMiniDatas = CContext.Database.Queryable<CGroup>()
                                 .Where(g => g.DomainGuid == guidDomain)
                                 .OrderBy(g => g.Name)
@@ -77,7 +77,7 @@ namespace RenleZo
                                 .ToArray();
                             break;
 
-                        case EGuidType.PhoneQueue:
+                        case EGuidType.PHONEQUEUE:
                             typeMiniDatas = CContext.Database.Queryable<CPhoneQueue>()
                                 .Where(pq => pq.DomainGuid == guidDomain)
                                 .OrderBy(pq => pq.Name)
@@ -90,7 +90,7 @@ namespace RenleZo
                                 .ToArray();
                             break;
 
-                        case EGuidType.Domain:
+                        case EGuidType.DOMAIN:
                             // Returns at most the single domain whose Guid equals guidDomain. It
                             // is empty when that Guid is unknown.
                             typeMiniDatas = CContext.Database.Queryable<CDomain>()
@@ -105,7 +105,7 @@ namespace RenleZo
                                 .ToArray();
                             break;
 
-                        case EGuidType.Application:
+                        case EGuidType.APPLICATION:
                             typeMiniDatas = CContext.Database.Queryable<CApplication>()
                                 .OrderBy(a => a.Name)
                                 .Select(a => new CMiniData
@@ -120,7 +120,7 @@ namespace RenleZo
                         // Unlike Group, this and the following Domain kinds match every domain
                         // returned by getDomainsByDomain, not only guidDomain. The domains array
                         // is passed on so toMiniData can build each label from it.
-                        case EGuidType.IntercomGroup:
+                        case EGuidType.INTERCOMGROUP:
                         {
                             domains = getDomainsByDomain(guidDomain);
                             guidsDomains = domains.Select(d => d.Guid).ToArray();
@@ -141,7 +141,7 @@ namespace RenleZo
                             break;
                         }
 
-                        case EGuidType.DomainUser:
+                        case EGuidType.DOMAINUSER:
                         {
                             domains = getDomainsByDomain(guidDomain);
                             guidsDomains = domains.Select(d => d.Guid).ToArray();
@@ -160,7 +160,7 @@ namespace RenleZo
                             break;
                         }
 
-                        case EGuidType.Directory:
+                        case EGuidType.DIRECTORY:
                         {
                             domains = getDomainsByDomain(guidDomain);
                             guidsDomains = domains.Select(d => d.Guid).ToArray();
@@ -177,7 +177,7 @@ namespace RenleZo
                             break;
                         }
 
-                        case EGuidType.DomainGroup:
+                        case EGuidType.DOMAINGROUP:
                         {
                             domains = getDomainsByDomain(guidDomain);
                             guidsDomains = domains.Select(d => d.Guid).ToArray();
@@ -192,16 +192,16 @@ namespace RenleZo
                             break;
                         }
 
-                        case EGuidType.Rule:
+                        case EGuidType.TWSRULE:
                             // Only rules of type Schedule in this domain are listed, and they have
                             // no ordering.
                             typeMiniDatas = CContext.Database.Queryable<CRule>()
-                                .Where(r => r.DomainGuid == guidDomain && r.RuleType == ERuleType.Schedule)
+                                .Where(r => r.DomainGuid == guidDomain && r.RuleType == ERuleType.SCHEDULE)
                                 .Select(r => new CMiniData
                                 {
                                     Guid = r.Guid,
                                     Label = r.Name,
-                                    Type = EGuidType.Rule
+                                    Type = EGuidType.TWSRULE
                                 })
                                 .ToArray();
                             break;

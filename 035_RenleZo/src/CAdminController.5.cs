@@ -6,7 +6,7 @@ using TWS_Interfaces;
 using TWS_Database;
 using DaldaTor;
 
-namespace RenleZo
+namespace TWS_AdminController
 {
     public partial class CAdminController : IAdminController
     {

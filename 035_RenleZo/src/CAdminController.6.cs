@@ -2,13 +2,13 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using RaldaNo;
-using SELDAREX_Database;
+using TWS_Database;
 using DaldaTor;
-using SELDAREX_Interfaces;
-using SELDAREX_Context;
+using TWS_Interfaces;
+using TWS_Context;
 
 
-namespace RenleZo
+namespace TWS_AdminController
 {
     public partial class CAdminController : IAdminController
     {
@@ -46,7 +46,7 @@ namespace RenleZo
                     }
 
                     group.Name      = name;
-                    group.Type      = EGroupType.BoundContactsGroup;
+                    group.Type      = EGroupType.BOUND;
                     group.WhatGuid  = guidWhat;
                     group.WhatType  = guidWhatType;
 
@@ -62,19 +62,19 @@ namespace RenleZo
                                            GuidWhatType       = guidWhatType,
                                            GuidWhatDomainGuid = guidDomain,
                                            GuidWho            = group.Guid,
-                                           GuidWhoType        = EGuidType.Group,
+                                           GuidWhoType        = EGuidType.GROUP,
                                            GuidWhoDomainGuid  = guidDomain
                                        });
                     // Only a bound file group also gets the GroupOwner authorization on itself.
-                    if (guidWhatType == EGuidType.File)
+                    if (guidWhatType == EGuidType.FILE)
                     {
                         authorizations.Add(new CAuthorization()
                                            {
                                                GuidWhat           = group.Guid,
-                                               GuidWhatType       = EGuidType.GroupOwner,
+                                               GuidWhatType       = EGuidType.GROUPOWNER,
                                                GuidWhatDomainGuid = guidDomain,
                                                GuidWho            = group.Guid,
-                                               GuidWhoType        = EGuidType.Group,
+                                               GuidWhoType        = EGuidType.GROUP,
                                                GuidWhoDomainGuid  = guidDomain
                                            });
                     }
@@ -143,11 +143,11 @@ namespace RenleZo
             {
                 if (string.IsNullOrEmpty(group_.DomainGuid))
                 {
-                    throw new CSeldarexException("empty_domain_guid_when_saving_group");
+                    throw new CTwsException("empty_domain_guid_when_saving_group");
                 }
                 if (string.IsNullOrEmpty(group_.Name))
                 {
-                    throw new CSeldarexException("empty_group_name_when_saving_group");
+                    throw new CTwsException("empty_group_name_when_saving_group");
                 }
 
                 //Проверка существующей группы с таким же именем
@@ -156,7 +156,7 @@ namespace RenleZo
 
                 if (existingGroup != null)
                 {
-                    throw new CSeldarexException("group_with_same_name_already_exists");
+                    throw new CTwsException("group_with_same_name_already_exists");
                 }
 
                 if (!string.IsNullOrWhiteSpace(group_.Guid))

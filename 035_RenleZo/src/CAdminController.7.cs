@@ -9,7 +9,7 @@ using TWS_Context;
 using System.ServiceProcess;
 using System.Management;
 
-namespace RenleZo
+namespace TWS_AdminController
 {
     public partial class CAdminController : IAdminController
     {
@@ -127,13 +127,13 @@ namespace RenleZo
                 // Parent records which source each device came from, since all four lists are
                 // merged into one.
                 foreach (CDevice phone in phones)
-                    phone.Parent = EGuidType.PhoneQueue;
+                    phone.Parent = EGuidType.PHONEQUEUE;
                 foreach (CDevice intGroup in intGroups)
-                    intGroup.Parent = EGuidType.InterconGroup;
+                    intGroup.Parent = EGuidType.INTERCOMGROUP;
                 foreach (CDevice botsGroup in botsGroups)
-                    botsGroup.Parent = EGuidType.BotsGroup;
+                    botsGroup.Parent = EGuidType.BOTSGROUP;
                 foreach (CDevice callbacksGroup in callbacksGroups)
-                    callbacksGroup.Parent = EGuidType.CallbackGroup;
+                    callbacksGroup.Parent = EGuidType.CALLBACKGROUP;
 
                 devices.AddRange(phones);
                 devices.AddRange(intGroups);

@@ -6,7 +6,7 @@ using TWS_Database;
 using TWS_Interfaces;
 using DaldaTor;
 
-namespace RenleZo
+namespace TWS_AdminController
 {
     public partial class CAdminController : IAdminController
     {
@@ -29,7 +29,7 @@ namespace RenleZo
                     // the owner untouched, yet the device is still returned as a success.
                     switch (device.Parent)
                     {
-                        case EGuidType.CCONTACT:
+                        case EGuidType.USER:
                             // For contacts, only user contacts are searched. If no owner holds the
                             // Guid, FirstOrDefault gives null and the next line throws, which the
                             // catch turns into an ErrorMessage.
@@ -40,26 +40,26 @@ namespace RenleZo
                             contact.Devices.Add(device);
                             CContext.Controllers.Contacts.Save(contact, true);
                             break;
-                        case EGuidType.CPHONEQUEUE:
+                        case EGuidType.PHONEQUEUE:
                             var phoneQueue = CContext.Database.Queryable<CPhoneQueue>().Where(pq => pq.Device.Guid == device.Guid).FirstOrDefault();
                             // A phone queue holds a single device, so it is replaced outright
                             // rather than removed and re-added.
                             phoneQueue.Device = device;
                             SavePhoneQueue(phoneQueue);
                             break;
-                        case EGuidType.CINTERCOMGROUP:
+                        case EGuidType.INTERCOMGROUP:
                             var ig = CContext.Database.Queryable<CIntercomGroup>().Where(g => g.Devices.Any(d => d.Guid == device.Guid)).FirstOrDefault();
                             ig.Devices.RemoveAll(d => d.Guid == device.Guid);
                             ig.Devices.Add(device);
                             SaveIntercomGroup(ig);
                             break;
-                        case EGuidType.CBOTSGROUP:
+                        case EGuidType.BOTSGROUP:
                             var bg = CContext.Database.Queryable<CBotsGroup>().Where(g => g.Devices.Any(d => d.Guid == device.Guid)).FirstOrDefault();
                             bg.Devices.RemoveAll(d => d.Guid == device.Guid);
                             bg.Devices.Add(device);
                             SaveBotsGroup(bg);
                             break;
-                        case EGuidType.CCALLBACKGROUP:
+                        case EGuidType.CALLBACKGROUP:
                             var cbg = CContext.Database.Queryable<CCallbackGroup>().Where(g => g.Devices.Any(d => d.Guid == device.Guid)).FirstOrDefault();
                             cbg.Devices.RemoveAll(d => d.Guid == device.Guid);
                             cbg.Devices.Add(device);

@@ -9,7 +9,7 @@ using System.ServiceProcess;
 using TWS_Context;
 using DaldaTor;
 
-namespace RenleZo
+namespace TWS_AdminController
 {
     public partial class CAdminController : IAdminController
     {

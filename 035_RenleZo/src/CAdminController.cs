@@ -12,7 +12,7 @@ using TWS_Interfaces;
 
 #endregion
 
-namespace RenleZo
+namespace TWS_AdminController
 {
     /// <summary>
     ///   The folder administration controller
@@ -89,11 +89,11 @@ namespace RenleZo
                         if (pbx != null)
                             switch (pbx.PbxType)
                             {
-                                case EPbxType.GenesysVoice:
+                                case EPbxType.FREESWITCH:
                                     (objRet as CDevice).Protocole = EProtocol.ESL;
                                     break;
-                                case EPbxType.OxoVoice:
-                                    (objRet as CDevice).Protocole = EProtocol.VTI_VOICE;
+                                case EPbxType.LORMEVANOXO:
+                                    (objRet as CDevice).Protocole = EProtocol.VTIXML;
                                     break;
                                 // Every telephone system type other than the two above falls back
                                 // to CSTA.
@@ -297,11 +297,11 @@ namespace RenleZo
                     {
                         // Each directory kind takes the first match of its server type;
                         // FirstOrDefault gives null when none exists.
-                        cfgStandalone.GuidDirectoryOutlook = directories.Where(d => d.ServerType == EDirectoryServerType.Outlook ).Select(d => d.Guid).FirstOrDefault();
-                        cfgStandalone.GuidDirectoryA5000Int = directories.Where(d => d.ServerType == EDirectoryServerType.LormevanA5000Int ).Select(d => d.Guid).FirstOrDefault();
-                        cfgStandalone.GuidDirectoryA5000Ext = directories.Where(d => d.ServerType == EDirectoryServerType.LormevanA5000Ext ).Select(d => d.Guid).FirstOrDefault();
+                        cfgStandalone.GuidDirectoryOutlook = directories.Where(d => d.ServerType == EDirectoryServerType.OUTLOOK ).Select(d => d.Guid).FirstOrDefault();
+                        cfgStandalone.GuidDirectoryA5000Int = directories.Where(d => d.ServerType == EDirectoryServerType.A5000_INT ).Select(d => d.Guid).FirstOrDefault();
+                        cfgStandalone.GuidDirectoryA5000Ext = directories.Where(d => d.ServerType == EDirectoryServerType.A5000_EXT ).Select(d => d.Guid).FirstOrDefault();
                         // The directory password comes from the internal A5000 directory only.
-                        cfgStandalone.PbxDirectoryPassword =  directories.Where(d => d.ServerType == EDirectoryServerType.LormevanA5000Int ).Select(d => d.Password).FirstOrDefault();
+                        cfgStandalone.PbxDirectoryPassword =  directories.Where(d => d.ServerType == EDirectoryServerType.A5000_INT ).Select(d => d.Password).FirstOrDefault();
                     }
 
                     // PDU tracing shows as active when either the VTI XML or the CSTA trace

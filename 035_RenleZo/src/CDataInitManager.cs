@@ -1,4 +1,4 @@
-namespace RenleZo
+namespace TWS_AdminController
 {
     using System;
     using System.Collections.Generic;
@@ -181,19 +181,19 @@ namespace RenleZo
             var script = new CScript();
             script.ApplicationGuid = CTwsApplicationsGuids.MAL;
             script.DomainGuid = guidDomain;
-            script.EventName = EScriptStartEvent.Undefined;
+            script.EventName = EScriptStartEvent.UNDEFINED;
             script.Name = "TWS Mail";
             script.Priority = 1;
-            script.Type = EScriptType.Server;
+            script.Type = EScriptType.SERVER;
             CContext.Controllers.Admin.SaveScript(script);
 
             var scriptVm = new CScript();
             scriptVm.ApplicationGuid = CTwsApplicationsGuids.RUL;
             scriptVm.DomainGuid = guidDomain;
-            scriptVm.EventName = EScriptStartEvent.Undefined;
+            scriptVm.EventName = EScriptStartEvent.UNDEFINED;
             scriptVm.Name = "TWS Rules";
             scriptVm.Priority = 1;
-            scriptVm.Type = EScriptType.Server;
+            scriptVm.Type = EScriptType.SERVER;
             CContext.Controllers.Admin.SaveScript(scriptVm);
         }
         private void CreateDefaultRecordConfig(string guidDomain)
@@ -207,23 +207,23 @@ namespace RenleZo
         {
             return new CContact() { 
                 Addresses = { 
-                    new CContactInfo { Key = "address0", Label = "[Address]", Type = EContactInfoType.StandardPostal }
-                   ,new CContactInfo { Key = "address1", Label = "[Address]", Type = EContactInfoType.StandardPostal }
+                    new CContactInfo { Key = "address0", Label = "[Address]", Type = EContactInfoType.ADDRESS }
+                   ,new CContactInfo { Key = "address1", Label = "[Address]", Type = EContactInfoType.ADDRESS }
                 }, 
                 Phones = {
-                    new CContactInfo { Key = "mobile0_" + guidDirectory, Label = "[Mobile]", Type = EContactInfoType.StandardPhone }
-                   ,new CContactInfo { Key = "work0_" + guidDirectory, Label = "[Work]", Type = EContactInfoType.OtherPhone }
-                   ,new CContactInfo { Key = "home0_" + guidDirectory, Label = "[Home]", Type = EContactInfoType.OtherPhone }
-                   ,new CContactInfo { Key = "assistant0_" + guidDirectory, Label = "[Assistant]", Type = EContactInfoType.OtherPhone }
-                   ,new CContactInfo { Key = "standard0_" + guidDirectory, Label = "[Standard]", Type = EContactInfoType.OtherPhone }
+                    new CContactInfo { Key = "mobile0_" + guidDirectory, Label = "[Mobile]", Type = EContactInfoType.MOBILE }
+                   ,new CContactInfo { Key = "work0_" + guidDirectory, Label = "[Work]", Type = EContactInfoType.PHONE }
+                   ,new CContactInfo { Key = "home0_" + guidDirectory, Label = "[Home]", Type = EContactInfoType.PHONE }
+                   ,new CContactInfo { Key = "assistant0_" + guidDirectory, Label = "[Assistant]", Type = EContactInfoType.PHONE }
+                   ,new CContactInfo { Key = "standard0_" + guidDirectory, Label = "[Standard]", Type = EContactInfoType.PHONE }
                 }, 
                 Emails = { 
-                    new CContactInfo { Key = "email0", Label = "[Email]", Type = EContactInfoType.StandardEmail }
-                   ,new CContactInfo { Key = "email1", Label = "[Email]", Type = EContactInfoType.StandardEmail }
+                    new CContactInfo { Key = "email0", Label = "[Email]", Type = EContactInfoType.EMAIL }
+                   ,new CContactInfo { Key = "email1", Label = "[Email]", Type = EContactInfoType.EMAIL }
                 }, 
                 Urls = { 
-                    new CContactInfo { Key = "url0", Label = "[Url]", Type = EContactInfoType.StandardUrl }
-                   ,new CContactInfo { Key = "url1", Label = "[Url]", Type = EContactInfoType.StandardUrl }
+                    new CContactInfo { Key = "url0", Label = "[Url]", Type = EContactInfoType.URL }
+                   ,new CContactInfo { Key = "url1", Label = "[Url]", Type = EContactInfoType.URL }
                 }
             };
         }
@@ -232,7 +232,7 @@ namespace RenleZo
             // An existing directory is reused so that its Guid, and the contact field keys built
             // from that Guid, stay stable across runs. Only a new directory gets a name and
             // priority.
-            var directoryTwsPrivate = CContext.Database.Queryable<CDirectory>().Where(d => d.ServerType == EDirectoryServerType.TwsPrivate && d.Type == EDirectoryType.Private && d.DomainGuid == guidDomain).FirstOrDefault();
+            var directoryTwsPrivate = CContext.Database.Queryable<CDirectory>().Where(d => d.ServerType == EDirectoryServerType.TWS && d.Type == EDirectoryType.PRIVATE && d.DomainGuid == guidDomain).FirstOrDefault();
             if (directoryTwsPrivate == null)
             {
                 directoryTwsPrivate = new CDirectory();
@@ -240,8 +240,8 @@ namespace RenleZo
                 directoryTwsPrivate.Priority = 1;
                 directoryTwsPrivate.Name = "[TwsPrivate]";
             }
-            directoryTwsPrivate.Type = EDirectoryType.Private;
-            directoryTwsPrivate.ServerType = EDirectoryServerType.TwsPrivate;
+            directoryTwsPrivate.Type = EDirectoryType.PRIVATE;
+            directoryTwsPrivate.ServerType = EDirectoryServerType.TWS;
             // Fields are rebuilt on every run, so any edits made to them are replaced by the
             // default layout.
             directoryTwsPrivate.Fields = this.getDirectoryDefaultFields(directoryTwsPrivate.Guid);
@@ -250,8 +250,8 @@ namespace RenleZo
             CContext.Controllers.Admin.SaveDirectory(directoryTwsPrivate);
 
             // The public directory is told apart from the private one by Type only. Both use
-            // ServerType TwsPrivate.
-            var directoryTwsPublic = CContext.Database.Queryable<CDirectory>().Where(d => d.ServerType == EDirectoryServerType.TwsPrivate && d.Type == EDirectoryType.Public && d.DomainGuid.Equals(guidDomain)).FirstOrDefault();
+            // ServerType TWS.
+            var directoryTwsPublic = CContext.Database.Queryable<CDirectory>().Where(d => d.ServerType == EDirectoryServerType.TWS && d.Type == EDirectoryType.PUBLIC && d.DomainGuid.Equals(guidDomain)).FirstOrDefault();
             if (directoryTwsPublic == null)
             {
                 directoryTwsPublic = new CDirectory();
@@ -259,14 +259,14 @@ namespace RenleZo
                 directoryTwsPublic.Priority = 1;
                 directoryTwsPublic.Name = "[TwsPublic]";
             }
-            directoryTwsPublic.Type = EDirectoryType.Public;
-            directoryTwsPublic.ServerType = EDirectoryServerType.TwsPrivate;
+            directoryTwsPublic.Type = EDirectoryType.PUBLIC;
+            directoryTwsPublic.ServerType = EDirectoryServerType.TWS;
             directoryTwsPublic.Fields = this.getDirectoryDefaultFields(directoryTwsPublic.Guid);
             directoryTwsPublic.Syncable = false;
             directoryTwsPublic.DomainGuid = guidDomain;
             CContext.Controllers.Admin.SaveDirectory(directoryTwsPublic);
 
-            var directoryTwsUsers = CContext.Database.Queryable<CDirectory>().Where(d => d.ServerType == EDirectoryServerType.TwsPrivateOfUsers && d.Type == EDirectoryType.Public && d.DomainGuid.Equals(guidDomain)).FirstOrDefault();
+            var directoryTwsUsers = CContext.Database.Queryable<CDirectory>().Where(d => d.ServerType == EDirectoryServerType.PUBLICUSER && d.Type == EDirectoryType.PUBLIC && d.DomainGuid.Equals(guidDomain)).FirstOrDefault();
             if (directoryTwsUsers == null)
             {
                 directoryTwsUsers = new CDirectory();
@@ -274,8 +274,8 @@ namespace RenleZo
                 directoryTwsUsers.Priority = 1;
                 directoryTwsUsers.Name = "[TwsUsers]";
             }
-            directoryTwsUsers.Type = EDirectoryType.Public;
-            directoryTwsUsers.ServerType = EDirectoryServerType.TwsPrivateOfUsers;
+            directoryTwsUsers.Type = EDirectoryType.PUBLIC;
+            directoryTwsUsers.ServerType = EDirectoryServerType.PUBLICUSER;
             directoryTwsUsers.Fields = this.getDirectoryDefaultFields(directoryTwsUsers.Guid);
             directoryTwsUsers.Syncable = false;
             directoryTwsUsers.DomainGuid = guidDomain;
@@ -517,34 +517,34 @@ namespace RenleZo
                     case "CDevice":
                         (obj as CDevice).Cco = 1;
                         (obj as CDevice).Protocole = EProtocol.SIP;
-                        (obj as CDevice).MediaProtocole = EMediaProtocol.Rtp;
+                        (obj as CDevice).MediaProtocole = EMediaProtocol.RTP;
                         break;
                     case "CBotsGroup":
-                        (obj as CBotsGroup).Codec = ECodec.CODEC_ULAW;
+                        (obj as CBotsGroup).Codec = ECodec.G711Mu;
                         break;
                     case "CCollaborationServer":
-                        if (parameter == EServerType.EWS.ToString())
+                        if (parameter == EServerType.EXCHANGE.ToString())
                         {
                             (obj as CCollaborationServer).ServerName = "http://ExchangeServer/exchange/";
-                            (obj as CCollaborationServer).ServerType = EServerType.EWS;
+                            (obj as CCollaborationServer).ServerType = EServerType.EXCHANGE;
                             (obj as CCollaborationServer).MsDomain = "domain.local";
                         }
-                        else if (parameter == EServerType.EWS11.ToString())
+                        else if (parameter == EServerType.EXCHANGE2010.ToString())
                         {
                             (obj as CCollaborationServer).ServerName = "https://ExchangeServer/ews/Exchange.asmx";
-                            (obj as CCollaborationServer).ServerType = EServerType.EWS11;
+                            (obj as CCollaborationServer).ServerType = EServerType.EXCHANGE2010;
                             (obj as CCollaborationServer).MsDomain = string.Empty;
                         }
-                        else if (parameter == EServerType.Google.ToString())
+                        else if (parameter == EServerType.GOOGLEAPPS.ToString())
                         {
                             (obj as CCollaborationServer).ServerName = string.Empty;
-                            (obj as CCollaborationServer).ServerType = EServerType.Google;
+                            (obj as CCollaborationServer).ServerType = EServerType.GOOGLEAPPS;
                             (obj as CCollaborationServer).MsDomain = string.Empty;
                         }
-                        else if (parameter == EServerType.SalesForce.ToString())
+                        else if (parameter == EServerType.SALESFORCE.ToString())
                         {
                             (obj as CCollaborationServer).ServerName = "https://www.salesforce.com/services/Soap/u/17.0";
-                            (obj as CCollaborationServer).ServerType = EServerType.SalesForce;
+                            (obj as CCollaborationServer).ServerType = EServerType.SALESFORCE;
                             (obj as CCollaborationServer).MsDomain = string.Empty;
                         }
                         break;
@@ -569,7 +569,7 @@ namespace RenleZo
             objPbxLink.Audit = 5000;
             objPbxLink.Port = 3199;
             objPbxLink.SiteGrappe = "0.0";
-            objPbxLink.PbxType = EPbxType.Intelligate;
+            objPbxLink.PbxType = EPbxType.INTELLIGATE;
             objPbxLink.Protocol = EProtocol.SIP;
             addDefaultObject<CPbxLink>(objPbxLink);
 
@@ -588,7 +588,7 @@ namespace RenleZo
             CDevice objDevice = new CDevice();
             objDevice.Cco = 1;
             objDevice.Protocole = EProtocol.SIP;
-            objDevice.MediaProtocole = EMediaProtocol.Rtp;
+            objDevice.MediaProtocole = EMediaProtocol.RTP;
             addDefaultObject<CDevice>(objDevice);
 
             CContact objUser = new CContact();
@@ -598,32 +598,32 @@ namespace RenleZo
             addDefaultObject<CContact>(objUser);
 
             CBotsGroup objBotsGroup = new CBotsGroup();
-            objBotsGroup.Codec = ECodec.CODEC_ULAW;
+            objBotsGroup.Codec = ECodec.G711Mu;
             addDefaultObject<CBotsGroup>(objBotsGroup);
 
             CCollaborationServer objCollaborationServerEWS = new CCollaborationServer();
             objCollaborationServerEWS.ServerName = "http://server_exchange/exchange/";
-            objCollaborationServerEWS.ServerType = EServerType.EWS;
+            objCollaborationServerEWS.ServerType = EServerType.EXCHANGE;
             objCollaborationServerEWS.MsDomain = "domaine.local";
-            addDefaultObject<CCollaborationServer>(EServerType.EWS.ToString(), objCollaborationServerEWS);
+            addDefaultObject<CCollaborationServer>(EServerType.EXCHANGE.ToString(), objCollaborationServerEWS);
 
             CCollaborationServer objCollaborationServerEWS11 = new CCollaborationServer();
             objCollaborationServerEWS11.ServerName = "https://server/ews/Exchange.asmx";
-            objCollaborationServerEWS11.ServerType = EServerType.EWS11;
+            objCollaborationServerEWS11.ServerType = EServerType.EXCHANGE2010;
             objCollaborationServerEWS11.MsDomain = string.Empty;
-            addDefaultObject<CCollaborationServer>(EServerType.EWS11.ToString(), objCollaborationServerEWS11);
+            addDefaultObject<CCollaborationServer>(EServerType.EXCHANGE2010.ToString(), objCollaborationServerEWS11);
 
             CCollaborationServer objCollaborationServerGoogle = new CCollaborationServer();
             objCollaborationServerGoogle.ServerName = string.Empty;
-            objCollaborationServerGoogle.ServerType = EServerType.Google;
+            objCollaborationServerGoogle.ServerType = EServerType.GOOGLEAPPS;
             objCollaborationServerGoogle.MsDomain = string.Empty;
-            addDefaultObject<CCollaborationServer>(EServerType.Google.ToString(), objCollaborationServerGoogle);
+            addDefaultObject<CCollaborationServer>(EServerType.GOOGLEAPPS.ToString(), objCollaborationServerGoogle);
 
             CCollaborationServer objCollaborationServerSalesForce = new CCollaborationServer();
             objCollaborationServerSalesForce.ServerName = "https://www.salesforce.com/services/Soap/u/17.0";
-            objCollaborationServerSalesForce.ServerType = EServerType.SalesForce;
+            objCollaborationServerSalesForce.ServerType = EServerType.SALESFORCE;
             objCollaborationServerSalesForce.MsDomain = string.Empty;
-            addDefaultObject<CCollaborationServer>(EServerType.SalesForce.ToString(), objCollaborationServerSalesForce);
+            addDefaultObject<CCollaborationServer>(EServerType.SALESFORCE.ToString(), objCollaborationServerSalesForce);
         }
         private void addDefaultObject<T>(T obj)
         {
@@ -1032,7 +1032,7 @@ namespace RenleZo
             defaultMail = new CMediaFile();
             defaultMail.ApplicationGuid = CTwsApplicationsGuids.MAL;
             defaultMail.Name = "Default";
-            defaultMail.MediaType = EMediaTWSType.Mail;
+            defaultMail.MediaType = EMediaTWSType.ANNOUNCEMENT_TELVIREX;
             defaultMail.DateStart = DateTime.MinValue;
             defaultMail.DateEnd = DateTime.MinValue;
 
@@ -1122,7 +1122,7 @@ namespace RenleZo
             defaultMail = new CMediaFile();
             defaultMail.ApplicationGuid = CTwsApplicationsGuids.MAL;
             defaultMail.Name = "Default_User";
-            defaultMail.MediaType = EMediaTWSType.Mail;
+            defaultMail.MediaType = EMediaTWSType.ANNOUNCEMENT_TELVIREX;
             defaultMail.DateStart = DateTime.MinValue;
             defaultMail.DateEnd = DateTime.MinValue;
 

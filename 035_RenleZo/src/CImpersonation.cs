@@ -8,7 +8,7 @@ using DaldaTor;
 using TWS_Context;
 
 
-namespace RenleZo
+namespace TWS_AdminController
 {
     internal class CImpersonation: IDisposable
     {
