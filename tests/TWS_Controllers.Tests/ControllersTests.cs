@@ -17,7 +17,9 @@ namespace TWS_Controllers.Tests
     {
         static ControllersTests()
         {
-            CFactory.Init(Path.Combine(Path.GetTempPath(), "TWS_Controllers.Tests", Guid.NewGuid().ToString()));
+            string folder = Path.Combine(Path.GetTempPath(), "TWS_Controllers.Tests", Guid.NewGuid().ToString());
+            CFactory.Init(folder);
+            CContext.Controllers.Parameters.SetValueForInstall("TWSDataDirectory", folder);
         }
 
         private static CContact newUser(string guidDomain)
@@ -105,6 +107,23 @@ namespace TWS_Controllers.Tests
             // The newest call is kept, the older ones are over the limit.
             callLogs.LimitationCall(user.Guid, 1, 30);
             Assert.Equal(made, Assert.Single(callLogs.GetAllCall(user.Guid)).Guid);
+        }
+
+        [Fact(Skip = "The media file controller builds once CGenericSocketClient (024) does; then its project joins this test project's references.")]
+        public void MediaFiles_AnnouncementSavedFromAClient_ReadBackByItsGuid()
+        {
+            CContact user = newUser(Guid.NewGuid().ToString());
+            byte[] sound = { 1, 2, 3, 4 };
+
+            var saved = CContext.Controllers.MediaFiles.SaveAnnouncement(user.DomainGuid, user.Guid, new CMediaFile { Name = "hello.mp3", ApplicationGuid = CTwsApplicationsGuids.MSR }, sound);
+            Assert.True(saved.Ok, saved.ErrorMessage);
+
+            CMediaFile media = CContext.Controllers.MediaFiles.GetMediaInfo(saved.Result.Guid).Result;
+            Assert.Equal("hello", media.Name);
+            Assert.Equal(EMediaTWSType.ANNOUNCEMENT, media.MediaType);
+            Assert.Equal(user.Guid, media.OwnerGuid);
+            Assert.Equal(sound, File.ReadAllBytes(media.Path));
+            Assert.False(CContext.Controllers.MediaFiles.GetMediaInfo(Guid.NewGuid().ToString()).Ok);
         }
 
         [Fact]
