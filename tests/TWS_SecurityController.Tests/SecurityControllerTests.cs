@@ -17,8 +17,6 @@ namespace TWS_SecurityController.Tests
     {
         static SecurityControllerTests()
         {
-            // The licence file is looked for in the program's tws_config folder.
-            Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tws_config"));
             CFactory.Init(Path.Combine(Path.GetTempPath(), "TWS_SecurityController.Tests", Guid.NewGuid().ToString()));
         }
 
