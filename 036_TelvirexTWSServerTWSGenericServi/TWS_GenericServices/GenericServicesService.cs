@@ -1,5 +1,5 @@
-using System.Diagnostics;
 using System.ServiceProcess;
+using DaldaTor;
 using RaldaNo;
 using Telvirex.TWS.Server.TWS_GenericServices.Lib;
 using TWS_Factory;
@@ -24,7 +24,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices
 
         protected override void OnStart(string[] args)
         {
-            DaldaTor.ClTraceEvt.WriteEvt("GenericServices Service started", EventLogEntryType.Information);
+            CLogger.Info("GenericServices Service started");
             // The database is the one the DatabaseConnectionString setting names.
             CFactory.Init();
             new CPollingManager().Start();
@@ -35,7 +35,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices
         /// </summary>
         protected override void OnStop()
         {
-            DaldaTor.ClTraceEvt.WriteEvt("GenericServices Service stopped", EventLogEntryType.Information);
+            CLogger.Info("GenericServices Service stopped");
         }
     }
 }
