@@ -38,6 +38,7 @@ namespace RaldaNo
         PUBLICUSER,             // the public directory of the users
         VTI_CSTA_PERSONALS,     // the PBX personal directory
         C2CTI_CSTA_SPEEDS,      // the PBX speed dials
-        SITES
+        SITES,
+        EXCHANGE2010CSV         // Exchange 2010 contacts read without their pictures
     }
 }

@@ -5,6 +5,7 @@ namespace RaldaNo
       TWS,
       ZENVODOR,
       ENTERPRISE,
-      TELECOMTERMINAL
+      TELECOMTERMINAL,
+      HOSTED             // hosted for many companies: every user device is monitored by the server
    }
 }
