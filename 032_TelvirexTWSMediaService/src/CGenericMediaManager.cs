@@ -128,16 +128,16 @@ namespace Telvirex.TWS.MediaService
             _genericEventProvider = new CGenericEventProvider("4BCBA9C6-0004-ffff-ffff-ffffffffffff", OnDeviceEvent, null, false, false);
             _genericVMEventProvider = new CGenericEventProvider("4BCBA9C6-0004-ffff-ffff-ffffffffffff", null, null, false, false);
             //Evenements A VM
-            _socketVMClient = new SocketClient(_genericVMEventProvider, DelimiterType.Dynamic, CDelimiter.STATICDELIMITER, 2048, 8192, 1200000, -1);
+            _socketVMClient = new SocketClient(_genericVMEventProvider, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, 2048, 8192, 1200000, -1);
             // The endpoint is built from the configured IP string, so a malformed "EventServerIP"
             // value makes IPAddress.Parse throw here, before any socket starts.
-            _socketVMClient.AddConnector("TWS_MediaService", new IPEndPoint(IPAddress.Parse(_EVENTSERVERIP), _EVENTSERVERSERVICEPORT), EncryptType.None, CompressionType.None, null, 65000, 30000);
+            _socketVMClient.AddConnector("TWS_MediaService", new IPEndPoint(IPAddress.Parse(_EVENTSERVERIP), _EVENTSERVERSERVICEPORT), EncryptType.NoEncryption, CompressionType.NoCompression, null, 65000, 30000);
             _socketVMClient.Start();
 
             //Conference
             _genericServerConferenceProvider = new CGenericEventProvider("TWS_MediaService_Conference", null, true, false);
 
-            _socketConfServer = new SocketServer(_genericServerConferenceProvider, DelimiterType.Dynamic, CDelimiter.STATICDELIMITER, 2048, 8192, 1200000, -1);
+            _socketConfServer = new SocketServer(_genericServerConferenceProvider, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, 2048, 8192, 1200000, -1);
             _socketConfServer.AddListener("TWS_MediaService_Conference", new IPEndPoint(IPAddress.Any, _FLASHSERVICECONFPORT));
             _socketConfServer.Start();
 

@@ -121,7 +121,7 @@ namespace SytaTec
                     ClTrace.WriteLine("CToolkit()->new SocketClient()");
 
                     m_socketClient = new Telvirex.TWS.Server.SocketsEx.SocketClient(m_genericEventProvider, Telvirex.TWS.Server.SocketsEx.DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, 2048, 65535, 1200000, -1);
-                    m_socketClient.AddConnector("TWS_EventServices", new IPEndPoint(IPAddress.Parse(eventServerIp), 9001), Telvirex.TWS.Server.SocketsEx.EncryptType.NONE, Telvirex.TWS.Server.SocketsEx.CompressionType.NONE, null, 65000, 30000);
+                    m_socketClient.AddConnector("TWS_EventServices", new IPEndPoint(IPAddress.Parse(eventServerIp), 9001), Telvirex.TWS.Server.SocketsEx.EncryptType.NoEncryption, Telvirex.TWS.Server.SocketsEx.CompressionType.NoCompression, null, 65000, 30000);
                     m_socketClient.Start();
 
 

@@ -153,9 +153,9 @@ namespace Telvirex.TWS.Server.VTI
                 //Create Tcp client to event Server
 
                 m_genericEventProvider = new CGenericEventProvider("4BCBA9C6-0001-ffff-ffff-ffffffffffff", null, null, false, false);
-                m_socketClient = new SocketClient(m_genericEventProvider, DelimiterType.Fix, CDelimiter.STATICDELIMITER, socketBufferSize, 65536, 1200000, -1);
+                m_socketClient = new SocketClient(m_genericEventProvider, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, socketBufferSize, 65536, 1200000, -1);
                 // Events go to the event server on loopback port 9001.
-                m_socketClient.AddConnector("TWS_EventServices", new IPEndPoint(IPAddress.Parse(eventServerIp), 9001), EncryptType.None, CompressionType.None, null, 65000, 30000);
+                m_socketClient.AddConnector("TWS_EventServices", new IPEndPoint(IPAddress.Parse(eventServerIp), 9001), EncryptType.NoEncryption, CompressionType.NoCompression, null, 65000, 30000);
                 m_socketClient.Start();
 
                 TWS_Database.CDomain[] dbDomains = CContext.Database.Queryable<TWS_Database.CDomain>().ToArray();

@@ -118,7 +118,7 @@ namespace Telvirex.TWS.GenericClass
         {
             IPEndPoint ieServer;
 
-            DelimiterType delType = DelimiterType.STATIC;
+            DelimiterType delType = DelimiterType.STATICDELIMITER;
             byte[] delimiter = CDelimiter.STATICDELIMITER;
 
             // The service port is the default; the type only overrides it when no remote endpoint
@@ -162,7 +162,7 @@ namespace Telvirex.TWS.GenericClass
 
                 // A flex delimiter carries no fixed byte pattern, hence the empty array; the
                 // provider is told about flex mode so its framing matches the socket's.
-                delType = (flexDelimiter ? DelimiterType.FLEX : DelimiterType.STATIC);
+                delType = (flexDelimiter ? DelimiterType.FLEX : DelimiterType.STATICDELIMITER);
                 delimiter = (flexDelimiter ? new byte[] { } : CDelimiter.STATICDELIMITER);
             }
 
@@ -186,9 +186,9 @@ namespace Telvirex.TWS.GenericClass
 
             // Only the ZIP client listener gets GZIP; every other type, including an explicit
             // endpoint with another type, sends uncompressed.
-            CompressionType compressType = (socketServerType == ESocketServerType.ESST_CLIENTZIPLISTENER ? CompressionType.GZIP : CompressionType.NONE);
+            CompressionType compressType = (socketServerType == ESocketServerType.ESST_CLIENTZIPLISTENER ? CompressionType.GZIP : CompressionType.NoCompression);
 
-            _socketClient.AddConnector(nameToken, ieServer, EncryptType.NONE, compressType, null, 65000, 30 * 1000, tosValue);
+            _socketClient.AddConnector(nameToken, ieServer, EncryptType.NoEncryption, compressType, null, 65000, 30 * 1000, tosValue);
 
             _socketClient.Start();
         }
