@@ -291,7 +291,7 @@ namespace TWS_AdminController
             {
                 // Reads the domain's Default-CDevice parameter; an empty value means there is
                 // nothing to rewrite, so it is left unset.
-                string Value = CContext.Controllers.Parameters.GetValue("Default-CDevice", guidDomain);
+                string Value = CContext.Controllers.Parameters.GetValue("Default-CDevice", "", guidDomain);
 
                 if (Value != "")
                 {
