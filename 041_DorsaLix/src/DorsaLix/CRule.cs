@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using MongoDB.Bson;
@@ -525,6 +526,30 @@ namespace TWS_Database
             set { _userLineNumber = value; }
         }
 
+        /// <summary>
+        /// the profile this rule is bound to
+        /// </summary>
+        [DataMember]
+        public string ProfileGuid { get; set; }
+
+        /// <summary>
+        /// the disabled rules of the profile shown with this rule, computed when the profile is read
+        /// </summary>
+        [BsonIgnore]
+        public ObservableCollection<CRule> RulesDisabled { get; set; }
+
+        private CRuleUtilities _utilities;
+        /// <summary>
+        /// display flags computed when the rules are read (forward person or media file gone)
+        /// </summary>
+        [DataMember]
+        [BsonIgnore]
+        public CRuleUtilities Utilities
+        {
+            get { return _utilities ?? (_utilities = new CRuleUtilities()); }
+            set { _utilities = value; }
+        }
+
         #endregion
 
         #endregion
@@ -719,6 +744,18 @@ namespace TWS_Database
             }
         }
 
+        private CRuleFilterUtilities _utilities;
+        /// <summary>
+        /// display flag computed when the rules are read (filtered contact gone)
+        /// </summary>
+        [DataMember]
+        [BsonIgnore]
+        public CRuleFilterUtilities Utilities
+        {
+            get { return _utilities ?? (_utilities = new CRuleFilterUtilities()); }
+            set { _utilities = value; }
+        }
+
         #endregion
 
         #region methods
@@ -743,5 +780,18 @@ namespace TWS_Database
         #endregion
 
         #endregion
+    }
+
+    [Serializable]
+    public class CRuleUtilities
+    {
+        public bool IsForwardPersonDeprecated { get; set; }
+        public bool IsForwardMediaFileDeprecated { get; set; }
+    }
+
+    [Serializable]
+    public class CRuleFilterUtilities
+    {
+        public bool WhatGuidContactIsDeprecated { get; set; }
     }
 }
