@@ -12,6 +12,7 @@ namespace RaldaNo
 		SIPTRUNK    = 7,
 		CPBX		= 8,
 		CMOBILE		= 9,
-		ESL			= 10	// event socket
+		ESL			= 10,	// event socket
+		CONNECTION_BEIN_CALL = 11	// the protocol the contacts controller gives every device of a user it saves
     }
 }

@@ -141,6 +141,9 @@ namespace TWS_Database
 		[DataMember()]
 		public string Token { get { return _token; } set { _token = value; } }
 
+		[DataMember()]
+		public string TenancyGuid { get; set; }
+
 		/// <summary>
 		/// No setter here raises this event, so listeners never hear of changes to a directory.
 		/// </summary>

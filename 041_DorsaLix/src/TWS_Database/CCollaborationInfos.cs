@@ -41,5 +41,8 @@ namespace TWS_Database
 
         [DataMember]
         public CSyncResult LastSync { get; set; }
+
+        [DataMember]
+        public string TenancyGuid { get; set; }
     }
 }
