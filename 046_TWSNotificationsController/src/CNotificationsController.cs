@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 
 using RaldaNo;
-using RaldaNo.JsonConverter;
 using TWS_Database;
 using DaldaTor;
 using TWS_Interfaces;
@@ -33,7 +32,7 @@ namespace TWS_NotificationsController
             {
                 if (m_EventProvider == null)
                 {
-                    m_EventProvider = new CGenericSocketClient("", null, false, true, ESocketServerType.Events, null, 0);
+                    m_EventProvider = new CGenericSocketClient("", null, false, true, ESocketServerType.ESST_SERVICELISTENER, null, 0);
                 }
                 return (m_EventProvider);
             }
@@ -202,7 +201,7 @@ namespace TWS_NotificationsController
                                 foreach (string guid in acls2)
                                 {
                                     CLogger.Info("Send notification...");
-                                    eventProvider.SendGenericEvent(EEventType.Event_Notification, guid, null, null, notification);
+                                    eventProvider.SendGenericEvent(EEventType.NotificationEvent, guid, null, null, notification);
                                 }
                             }
                         }
@@ -234,8 +233,7 @@ namespace TWS_NotificationsController
                 // guidUser.
                 var query = Query.In("Acls", new BsonArray(new string[] { guidUser}));
                 
-                // The sort key is "CreateOn", while the property set at creation is CreatedAt.
-                return dbNotification.Find(query).SetSortOrder(SortBy.Descending("CreateOn")).ToArray();
+                return dbNotification.Find(query).SetSortOrder(SortBy.Descending("CreatedAt")).ToArray();
             }
             catch (Exception ex)
             {
@@ -256,7 +254,7 @@ namespace TWS_NotificationsController
 
                 // Parameters in the "root;child" form never equal a document _id, so only
                 // single-guid notifications contribute documents here.
-                string[] parameters = dbNotification.Find(query).SetSortOrder(SortBy.Descending("CreateOn")).AsQueryable().Select(n => n.Parameter).ToArray();
+                string[] parameters = dbNotification.Find(query).SetSortOrder(SortBy.Descending("CreatedAt")).AsQueryable().Select(n => n.Parameter).ToArray();
 
                 MongoCollection<CDocument> dbDocument = database.getCollection<CDocument>();
 
@@ -286,7 +284,7 @@ namespace TWS_NotificationsController
 
                 var query = Query.In("Acls", new BsonArray(new string[] { guidUser }));
 
-                List<CNotification> notifications = dbNotification.Find(query).SetSortOrder(SortBy.Descending("CreateOn")).ToList();
+                List<CNotification> notifications = dbNotification.Find(query).SetSortOrder(SortBy.Descending("CreatedAt")).ToList();
 
                 MongoCollection<CDocument> dbDocument = database.getCollection<CDocument>();
 

@@ -6,7 +6,7 @@ using TWS_Context;
 using DaldaTor;
 
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     public class CMutex
     {

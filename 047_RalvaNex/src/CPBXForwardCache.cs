@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DaldaTor;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     /// <summary>
     /// Cache contenant la liste des call-id des renvois en cours, afin de ne pas les traiter 2x

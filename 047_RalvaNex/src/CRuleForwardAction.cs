@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RaldaNo;
-using SELDAREX_Context;
-using SELDAREX_Database;
-using SELDAREX_GenericClass;
-using SELDAREX_Localizing;
+using TWS_Context;
+using TWS_Database;
+using Telvirex.TWS.GenericClass;
+using TWS_Localizing;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     /// <summary>
     /// Static helpers that choose the forward number and name, and rank user rules (RUL) against
@@ -132,7 +132,7 @@ namespace RalvaNex
             // This runs last so that voicemail replaces any number chosen above.
             if (fwdToVoiceMail)
             {
-                phoneNumber = ETWSGlobalName.VOICEMAIL.ToString();
+                phoneNumber = ETWSGlobalName.VM.ToString();
             }
 
             return phoneNumber;
@@ -175,80 +175,80 @@ namespace RalvaNex
         {
             switch (phpFwdType)
             {
-                case EForwardType.NONE:
+                case EForwardType.IMMEDIATE_ALL:
                     return false;
 
                 // For PHP2 with a PHONE number, and for PHP4 with a MOBILE number, the switchboard
                 // wins whatever the rule type is.
-                case EForwardType.PHP2:
-                    if (numberType == ENumMapNumberType.PHONE)
+                case EForwardType.IMMEDIATE_INTERNAL:
+                    if (numberType == ENumMapNumberType.INT)
                         return false;
 
                     switch (rulFwdType)
                     {
-                        case EForwardType.PHP2:
-                        case EForwardType.PHP8:
-                        case EForwardType.PHP14:
+                        case EForwardType.IMMEDIATE_INTERNAL:
+                        case EForwardType.BUSY_INTERNAL:
+                        case EForwardType.NOANSWER_INTERNAL:
                             return false;
                     }
                     break;
 
-                case EForwardType.PHP4:
-                    if (numberType == ENumMapNumberType.MOBILE)
+                case EForwardType.IMMEDIATE_EXTERNAL:
+                    if (numberType == ENumMapNumberType.EXT)
                         return false;
 
                     switch (rulFwdType)
                     {
-                        case EForwardType.PHP4:
-                        case EForwardType.PHP10:
-                        case EForwardType.PHP16:
+                        case EForwardType.IMMEDIATE_EXTERNAL:
+                        case EForwardType.BUSY_EXTERNAL:
+                        case EForwardType.NOANSWER_EXTERNAL:
                             return false;
                     }
                     break;
 
-                case EForwardType.PHP6:
+                case EForwardType.BUSY_ALL:
                     switch (rulFwdType)
                     {
-                        case EForwardType.PHP6:
-                        case EForwardType.PHP8:
-                        case EForwardType.PHP10:
+                        case EForwardType.BUSY_ALL:
+                        case EForwardType.BUSY_INTERNAL:
+                        case EForwardType.BUSY_EXTERNAL:
                             return false;
                     }
                     break;
 
-                case EForwardType.PHP8:
-                    if (rulFwdType == EForwardType.PHP8)
+                case EForwardType.BUSY_INTERNAL:
+                    if (rulFwdType == EForwardType.BUSY_INTERNAL)
                         return false;
                     break;
 
-                case EForwardType.PHP10:
-                    if (rulFwdType == EForwardType.PHP10)
+                case EForwardType.BUSY_EXTERNAL:
+                    if (rulFwdType == EForwardType.BUSY_EXTERNAL)
                         return false;
                     break;
 
                 // When both sides are no-reply types, the outcome depends on the wait-time setting
                 // rather than being fixed.
-                case EForwardType.PHP12:
+                case EForwardType.NOANSWER_ALL:
                     switch (rulFwdType)
                     {
-                        case EForwardType.PHP12:
-                        case EForwardType.PHP14:
-                        case EForwardType.PHP16:
+                        case EForwardType.NOANSWER_ALL:
+                        case EForwardType.NOANSWER_INTERNAL:
+                        case EForwardType.NOANSWER_EXTERNAL:
                             return GetNoreplyAuthorization();
                     }
                     break;
 
-                case EForwardType.PHP14:
-                    if (rulFwdType == EForwardType.PHP14)
+                case EForwardType.NOANSWER_INTERNAL:
+                    if (rulFwdType == EForwardType.NOANSWER_INTERNAL)
                         return GetNoreplyAuthorization();
                     break;
 
-                case EForwardType.PHP16:
-                    if (rulFwdType == EForwardType.PHP16)
+                case EForwardType.NOANSWER_EXTERNAL:
+                    if (rulFwdType == EForwardType.NOANSWER_EXTERNAL)
                         return GetNoreplyAuthorization();
                     break;
 
-                case EForwardType.PHP18:
+                case EForwardType.PERSONAL_NUMBER:
                     return false;
 
                 default:
@@ -266,63 +266,63 @@ namespace RalvaNex
         {
             switch (phpFwdType)
             {
-                case EForwardType.NONE:
+                case EForwardType.IMMEDIATE_ALL:
                     return false;
 
-                case EForwardType.PHP2:
+                case EForwardType.IMMEDIATE_INTERNAL:
                     switch (rulFwdType)
                     {
-                        case EForwardType.PHP2:
-                        case EForwardType.PHP8:
-                        case EForwardType.PHP14:
+                        case EForwardType.IMMEDIATE_INTERNAL:
+                        case EForwardType.BUSY_INTERNAL:
+                        case EForwardType.NOANSWER_INTERNAL:
                             return false;
                     }
                     break;
 
-                case EForwardType.PHP4:
+                case EForwardType.IMMEDIATE_EXTERNAL:
                     switch (rulFwdType)
                     {
-                        case EForwardType.PHP4:
-                        case EForwardType.PHP10:
-                        case EForwardType.PHP16:
+                        case EForwardType.IMMEDIATE_EXTERNAL:
+                        case EForwardType.BUSY_EXTERNAL:
+                        case EForwardType.NOANSWER_EXTERNAL:
                             return false;
                     }
                     break;
 
-                case EForwardType.PHP6:
+                case EForwardType.BUSY_ALL:
                     switch (rulFwdType)
                     {
-                        case EForwardType.PHP6:
-                        case EForwardType.PHP8:
-                        case EForwardType.PHP10:
+                        case EForwardType.BUSY_ALL:
+                        case EForwardType.BUSY_INTERNAL:
+                        case EForwardType.BUSY_EXTERNAL:
                             return false;
                     }
                     break;
 
-                case EForwardType.PHP8:
-                    if (rulFwdType == EForwardType.PHP8)
+                case EForwardType.BUSY_INTERNAL:
+                    if (rulFwdType == EForwardType.BUSY_INTERNAL)
                         return false;
                     break;
 
-                case EForwardType.PHP10:
-                    if (rulFwdType == EForwardType.PHP10)
+                case EForwardType.BUSY_EXTERNAL:
+                    if (rulFwdType == EForwardType.BUSY_EXTERNAL)
                         return false;
                     break;
 
-                case EForwardType.PHP12:
+                case EForwardType.NOANSWER_ALL:
                     switch (rulFwdType)
                     {
-                        case EForwardType.PHP12:
-                        case EForwardType.PHP14:
-                        case EForwardType.PHP16:
+                        case EForwardType.NOANSWER_ALL:
+                        case EForwardType.NOANSWER_INTERNAL:
+                        case EForwardType.NOANSWER_EXTERNAL:
                             if (isPHPvsPHPOrRULvsRUL)
                                 return false;
                             return GetNoreplyAuthorization();
                     }
                     break;
 
-                case EForwardType.PHP14:
-                    if (rulFwdType == EForwardType.PHP14)
+                case EForwardType.NOANSWER_INTERNAL:
+                    if (rulFwdType == EForwardType.NOANSWER_INTERNAL)
                     {
                         if (isPHPvsPHPOrRULvsRUL)
                             return false;
@@ -330,8 +330,8 @@ namespace RalvaNex
                     }
                     break;
 
-                case EForwardType.PHP16:
-                    if (rulFwdType == EForwardType.PHP16)
+                case EForwardType.NOANSWER_EXTERNAL:
+                    if (rulFwdType == EForwardType.NOANSWER_EXTERNAL)
                     {
                         if (isPHPvsPHPOrRULvsRUL)
                             return false;
@@ -339,7 +339,7 @@ namespace RalvaNex
                     }
                     break;
 
-                case EForwardType.PHP18:
+                case EForwardType.PERSONAL_NUMBER:
                     return false;
             }
             return true;
@@ -356,62 +356,62 @@ namespace RalvaNex
 
             switch (rulFwdType)
             {
-                case EForwardType.NONE:
-                    forwardTypes.Add(EForwardType.NONE);
+                case EForwardType.IMMEDIATE_ALL:
+                    forwardTypes.Add(EForwardType.IMMEDIATE_ALL);
                     break;
 
-                case EForwardType.PHP2:
-                    forwardTypes.Add(EForwardType.NONE);
-                    forwardTypes.Add(EForwardType.PHP2);
+                case EForwardType.IMMEDIATE_INTERNAL:
+                    forwardTypes.Add(EForwardType.IMMEDIATE_ALL);
+                    forwardTypes.Add(EForwardType.IMMEDIATE_INTERNAL);
                     break;
 
-                case EForwardType.PHP4:
-                    forwardTypes.Add(EForwardType.NONE);
-                    forwardTypes.Add(EForwardType.PHP4);
+                case EForwardType.IMMEDIATE_EXTERNAL:
+                    forwardTypes.Add(EForwardType.IMMEDIATE_ALL);
+                    forwardTypes.Add(EForwardType.IMMEDIATE_EXTERNAL);
                     break;
 
-                case EForwardType.PHP6:
-                    forwardTypes.Add(EForwardType.NONE);
-                    forwardTypes.Add(EForwardType.PHP6);
+                case EForwardType.BUSY_ALL:
+                    forwardTypes.Add(EForwardType.IMMEDIATE_ALL);
+                    forwardTypes.Add(EForwardType.BUSY_ALL);
                     break;
 
-                case EForwardType.PHP8:
-                    forwardTypes.Add(EForwardType.NONE);
-                    forwardTypes.Add(EForwardType.PHP2);
-                    forwardTypes.Add(EForwardType.PHP6);
-                    forwardTypes.Add(EForwardType.PHP8);
+                case EForwardType.BUSY_INTERNAL:
+                    forwardTypes.Add(EForwardType.IMMEDIATE_ALL);
+                    forwardTypes.Add(EForwardType.IMMEDIATE_INTERNAL);
+                    forwardTypes.Add(EForwardType.BUSY_ALL);
+                    forwardTypes.Add(EForwardType.BUSY_INTERNAL);
                     break;
 
-                case EForwardType.PHP10:
-                    forwardTypes.Add(EForwardType.NONE);
-                    forwardTypes.Add(EForwardType.PHP4);
-                    forwardTypes.Add(EForwardType.PHP6);
-                    forwardTypes.Add(EForwardType.PHP10);
+                case EForwardType.BUSY_EXTERNAL:
+                    forwardTypes.Add(EForwardType.IMMEDIATE_ALL);
+                    forwardTypes.Add(EForwardType.IMMEDIATE_EXTERNAL);
+                    forwardTypes.Add(EForwardType.BUSY_ALL);
+                    forwardTypes.Add(EForwardType.BUSY_EXTERNAL);
                     break;
 
-                case EForwardType.PHP12:
-                    forwardTypes.Add(EForwardType.NONE);
+                case EForwardType.NOANSWER_ALL:
+                    forwardTypes.Add(EForwardType.IMMEDIATE_ALL);
                     if (!GetNoreplyAuthorization())
-                        forwardTypes.Add(EForwardType.PHP12);
+                        forwardTypes.Add(EForwardType.NOANSWER_ALL);
                     break;
 
-                case EForwardType.PHP14:
-                    forwardTypes.Add(EForwardType.NONE);
-                    forwardTypes.Add(EForwardType.PHP2);
+                case EForwardType.NOANSWER_INTERNAL:
+                    forwardTypes.Add(EForwardType.IMMEDIATE_ALL);
+                    forwardTypes.Add(EForwardType.IMMEDIATE_INTERNAL);
                     if (!GetNoreplyAuthorization())
                     {
-                        forwardTypes.Add(EForwardType.PHP12);
-                        forwardTypes.Add(EForwardType.PHP14);
+                        forwardTypes.Add(EForwardType.NOANSWER_ALL);
+                        forwardTypes.Add(EForwardType.NOANSWER_INTERNAL);
                     }
                     break;
 
-                case EForwardType.PHP16:
-                    forwardTypes.Add(EForwardType.NONE);
-                    forwardTypes.Add(EForwardType.PHP4);
+                case EForwardType.NOANSWER_EXTERNAL:
+                    forwardTypes.Add(EForwardType.IMMEDIATE_ALL);
+                    forwardTypes.Add(EForwardType.IMMEDIATE_EXTERNAL);
                     if (!GetNoreplyAuthorization())
                     {
-                        forwardTypes.Add(EForwardType.PHP12);
-                        forwardTypes.Add(EForwardType.PHP16);
+                        forwardTypes.Add(EForwardType.NOANSWER_ALL);
+                        forwardTypes.Add(EForwardType.NOANSWER_EXTERNAL);
                     }
                     break;
             }
@@ -429,63 +429,63 @@ namespace RalvaNex
 
             switch (phpFwdType)
             {
-                case EForwardType.NONE:
-                    forwardTypes.Add(EForwardType.NONE);
-                    forwardTypes.Add(EForwardType.PHP2);
-                    forwardTypes.Add(EForwardType.PHP4);
-                    forwardTypes.Add(EForwardType.PHP6);
-                    forwardTypes.Add(EForwardType.PHP8);
-                    forwardTypes.Add(EForwardType.PHP10);
-                    forwardTypes.Add(EForwardType.PHP12);
-                    forwardTypes.Add(EForwardType.PHP14);
-                    forwardTypes.Add(EForwardType.PHP16);
+                case EForwardType.IMMEDIATE_ALL:
+                    forwardTypes.Add(EForwardType.IMMEDIATE_ALL);
+                    forwardTypes.Add(EForwardType.IMMEDIATE_INTERNAL);
+                    forwardTypes.Add(EForwardType.IMMEDIATE_EXTERNAL);
+                    forwardTypes.Add(EForwardType.BUSY_ALL);
+                    forwardTypes.Add(EForwardType.BUSY_INTERNAL);
+                    forwardTypes.Add(EForwardType.BUSY_EXTERNAL);
+                    forwardTypes.Add(EForwardType.NOANSWER_ALL);
+                    forwardTypes.Add(EForwardType.NOANSWER_INTERNAL);
+                    forwardTypes.Add(EForwardType.NOANSWER_EXTERNAL);
                     break;
 
-                case EForwardType.PHP2:
-                    forwardTypes.Add(EForwardType.PHP2);
-                    forwardTypes.Add(EForwardType.PHP8);
-                    forwardTypes.Add(EForwardType.PHP14);
+                case EForwardType.IMMEDIATE_INTERNAL:
+                    forwardTypes.Add(EForwardType.IMMEDIATE_INTERNAL);
+                    forwardTypes.Add(EForwardType.BUSY_INTERNAL);
+                    forwardTypes.Add(EForwardType.NOANSWER_INTERNAL);
                     break;
 
-                case EForwardType.PHP4:
-                    forwardTypes.Add(EForwardType.PHP4);
-                    forwardTypes.Add(EForwardType.PHP10);
-                    forwardTypes.Add(EForwardType.PHP16);
+                case EForwardType.IMMEDIATE_EXTERNAL:
+                    forwardTypes.Add(EForwardType.IMMEDIATE_EXTERNAL);
+                    forwardTypes.Add(EForwardType.BUSY_EXTERNAL);
+                    forwardTypes.Add(EForwardType.NOANSWER_EXTERNAL);
                     break;
 
-                case EForwardType.PHP6:
-                    forwardTypes.Add(EForwardType.PHP6);
-                    forwardTypes.Add(EForwardType.PHP8);
-                    forwardTypes.Add(EForwardType.PHP10);
+                case EForwardType.BUSY_ALL:
+                    forwardTypes.Add(EForwardType.BUSY_ALL);
+                    forwardTypes.Add(EForwardType.BUSY_INTERNAL);
+                    forwardTypes.Add(EForwardType.BUSY_EXTERNAL);
                     break;
 
-                case EForwardType.PHP8:
-                    forwardTypes.Add(EForwardType.PHP8);
+                case EForwardType.BUSY_INTERNAL:
+                    forwardTypes.Add(EForwardType.BUSY_INTERNAL);
                     break;
 
-                case EForwardType.PHP10:
-                    forwardTypes.Add(EForwardType.PHP10);
+                case EForwardType.BUSY_EXTERNAL:
+                    forwardTypes.Add(EForwardType.BUSY_EXTERNAL);
                     break;
 
                 // Rule no-reply types lose to a switchboard no-reply only when no-reply is not
                 // authorised; otherwise the list stays empty.
-                case EForwardType.PHP12:
+                case EForwardType.NOANSWER_ALL:
                     if (!GetNoreplyAuthorization())
                     {
-                        forwardTypes.Add(EForwardType.PHP12);
-                        forwardTypes.Add(EForwardType.PHP14);
-                        forwardTypes.Add(EForwardType.PHP16);
+                        forwardTypes.Add(EForwardType.NOANSWER_ALL);
+                        forwardTypes.Add(EForwardType.NOANSWER_INTERNAL);
+                        forwardTypes.Add(EForwardType.NOANSWER_EXTERNAL);
                     }
                     break;
 
-                case EForwardType.PHP14:
+                case EForwardType.NOANSWER_INTERNAL:
                     if (!GetNoreplyAuthorization())
-                        forwardTypes.Add(EForwardType.PHP14);
+                        forwardTypes.Add(EForwardType.NOANSWER_INTERNAL);
                     break;
 
-                case EForwardType.PHP16:
+                case EForwardType.NOANSWER_EXTERNAL:
                     if (!GetNoreplyAuthorization())
-                        forwardTypes.Add(EForwardType.PHP16);
+                        forwardTypes.Add(EForwardType.NOANSWER_EXTERNAL);
                     break;
             }
 
@@ -503,52 +503,52 @@ namespace RalvaNex
 
             switch (phpFwdType)
             {
-                case EForwardType.NONE:
-                    forwardTypes.Add(EForwardType.NONE);
-                    forwardTypes.Add(EForwardType.PHP2);
-                    forwardTypes.Add(EForwardType.PHP4);
+                case EForwardType.IMMEDIATE_ALL:
+                    forwardTypes.Add(EForwardType.IMMEDIATE_ALL);
+                    forwardTypes.Add(EForwardType.IMMEDIATE_INTERNAL);
+                    forwardTypes.Add(EForwardType.IMMEDIATE_EXTERNAL);
                     break;
 
-                case EForwardType.PHP2:
-                    forwardTypes.Add(EForwardType.NONE);
-                    forwardTypes.Add(EForwardType.PHP2);
+                case EForwardType.IMMEDIATE_INTERNAL:
+                    forwardTypes.Add(EForwardType.IMMEDIATE_ALL);
+                    forwardTypes.Add(EForwardType.IMMEDIATE_INTERNAL);
                     break;
 
-                case EForwardType.PHP4:
-                    forwardTypes.Add(EForwardType.NONE);
-                    forwardTypes.Add(EForwardType.PHP4);
+                case EForwardType.IMMEDIATE_EXTERNAL:
+                    forwardTypes.Add(EForwardType.IMMEDIATE_ALL);
+                    forwardTypes.Add(EForwardType.IMMEDIATE_EXTERNAL);
                     break;
 
-                case EForwardType.PHP6:
-                    forwardTypes.Add(EForwardType.PHP6);
-                    forwardTypes.Add(EForwardType.PHP8);
-                    forwardTypes.Add(EForwardType.PHP10);
+                case EForwardType.BUSY_ALL:
+                    forwardTypes.Add(EForwardType.BUSY_ALL);
+                    forwardTypes.Add(EForwardType.BUSY_INTERNAL);
+                    forwardTypes.Add(EForwardType.BUSY_EXTERNAL);
                     break;
 
-                case EForwardType.PHP8:
-                    forwardTypes.Add(EForwardType.PHP6);
-                    forwardTypes.Add(EForwardType.PHP8);
+                case EForwardType.BUSY_INTERNAL:
+                    forwardTypes.Add(EForwardType.BUSY_ALL);
+                    forwardTypes.Add(EForwardType.BUSY_INTERNAL);
                     break;
 
-                case EForwardType.PHP10:
-                    forwardTypes.Add(EForwardType.PHP6);
-                    forwardTypes.Add(EForwardType.PHP10);
+                case EForwardType.BUSY_EXTERNAL:
+                    forwardTypes.Add(EForwardType.BUSY_ALL);
+                    forwardTypes.Add(EForwardType.BUSY_EXTERNAL);
                     break;
 
-                case EForwardType.PHP12:
-                    forwardTypes.Add(EForwardType.PHP12);
-                    forwardTypes.Add(EForwardType.PHP14);
-                    forwardTypes.Add(EForwardType.PHP16);
+                case EForwardType.NOANSWER_ALL:
+                    forwardTypes.Add(EForwardType.NOANSWER_ALL);
+                    forwardTypes.Add(EForwardType.NOANSWER_INTERNAL);
+                    forwardTypes.Add(EForwardType.NOANSWER_EXTERNAL);
                     break;
 
-                case EForwardType.PHP14:
-                    forwardTypes.Add(EForwardType.PHP12);
-                    forwardTypes.Add(EForwardType.PHP14);
+                case EForwardType.NOANSWER_INTERNAL:
+                    forwardTypes.Add(EForwardType.NOANSWER_ALL);
+                    forwardTypes.Add(EForwardType.NOANSWER_INTERNAL);
                     break;
 
-                case EForwardType.PHP16:
-                    forwardTypes.Add(EForwardType.PHP12);
-                    forwardTypes.Add(EForwardType.PHP16);
+                case EForwardType.NOANSWER_EXTERNAL:
+                    forwardTypes.Add(EForwardType.NOANSWER_ALL);
+                    forwardTypes.Add(EForwardType.NOANSWER_EXTERNAL);
                     break;
             }
 
@@ -561,25 +561,25 @@ namespace RalvaNex
         /// </summary>
         public static int GetIntForwardCondition(EForwardType fwdType)
         {
-            if (fwdType.ToString() == EForwardPBXType.EPBXNoAnswerBusyErrorUnavailablePhoneOff.ToString())
+            if (fwdType.ToString() == EForwardPBXType.BUSY_ALL.ToString())
                 return 2;
-            else if (fwdType.ToString() == EForwardPBXType.EPBXForwardBusyError.ToString())
+            else if (fwdType.ToString() == EForwardPBXType.BUSY_EXTERNAL.ToString())
                 return 8;
-            else if (fwdType.ToString() == EForwardPBXType.EPBXUnconditional.ToString())
+            else if (fwdType.ToString() == EForwardPBXType.BUSY_INTERNAL.ToString())
                 return 6;
-            else if (fwdType.ToString() == EForwardPBXType.EForwardNone.ToString())
+            else if (fwdType.ToString() == EForwardPBXType.IMMEDIATE_ALL.ToString())
                 return 0;
-            else if (fwdType.ToString() == EForwardPBXType.EPBXWhatsApp.ToString())
+            else if (fwdType.ToString() == EForwardPBXType.IMMEDIATE_EXTERNAL.ToString())
                 return 16;
-            else if (fwdType.ToString() == EForwardPBXType.EPBXGuardian.ToString())
+            else if (fwdType.ToString() == EForwardPBXType.IMMEDIATE_INTERNAL.ToString())
                 return 14;
-            else if (fwdType.ToString() == EForwardPBXType.EPBXForwardBusyError2.ToString())
+            else if (fwdType.ToString() == EForwardPBXType.NOANSWER_ALL.ToString())
                 return 4;
-            else if (fwdType.ToString() == EForwardPBXType.EPBXNoAnswerBusyErrorUnavailablePhoneOff2.ToString())
+            else if (fwdType.ToString() == EForwardPBXType.NOANSWER_EXTERNAL.ToString())
                 return 12;
-            else if (fwdType.ToString() == EForwardPBXType.EPBXUnconditional2.ToString())
+            else if (fwdType.ToString() == EForwardPBXType.NOANSWER_INTERNAL.ToString())
                 return 10;
-            else if (fwdType.ToString() == EForwardPBXType.EPBXRfu.ToString())
+            else if (fwdType.ToString() == EForwardPBXType.PERSONAL_NUMBER.ToString())
                 return 18;
 
             return -1;
@@ -591,28 +591,28 @@ namespace RalvaNex
         /// </summary>
         public static EForwardType GetForwardType(int conditionFwdPBXType)
         {
-            if (conditionFwdPBXType == (int)EForwardPBXType.EPBXNoAnswerBusyErrorUnavailablePhoneOff)
-                return EForwardType.PHP6;
-            else if (conditionFwdPBXType == (int)EForwardPBXType.EPBXForwardBusyError)
-                return EForwardType.PHP10;
-            else if (conditionFwdPBXType == (int)EForwardPBXType.EPBXUnconditional)
-                return EForwardType.PHP8;
-            else if (conditionFwdPBXType == (int)EForwardPBXType.EForwardNone)
-                return EForwardType.NONE;
-            else if (conditionFwdPBXType == (int)EForwardPBXType.EPBXWhatsApp)
-                return EForwardType.PHP4;
-            else if (conditionFwdPBXType == (int)EForwardPBXType.EPBXGuardian)
-                return EForwardType.PHP2;
-            else if (conditionFwdPBXType == (int)EForwardPBXType.EPBXForwardBusyError2)
-                return EForwardType.PHP12;
-            else if (conditionFwdPBXType == (int)EForwardPBXType.EPBXNoAnswerBusyErrorUnavailablePhoneOff2)
-                return EForwardType.PHP16;
-            else if (conditionFwdPBXType == (int)EForwardPBXType.EPBXUnconditional2)
-                return EForwardType.PHP14;
-            else if (conditionFwdPBXType == (int)EForwardPBXType.EPBXRfu)
-                return EForwardType.PHP18;
+            if (conditionFwdPBXType == (int)EForwardPBXType.BUSY_ALL)
+                return EForwardType.BUSY_ALL;
+            else if (conditionFwdPBXType == (int)EForwardPBXType.BUSY_EXTERNAL)
+                return EForwardType.BUSY_EXTERNAL;
+            else if (conditionFwdPBXType == (int)EForwardPBXType.BUSY_INTERNAL)
+                return EForwardType.BUSY_INTERNAL;
+            else if (conditionFwdPBXType == (int)EForwardPBXType.IMMEDIATE_ALL)
+                return EForwardType.IMMEDIATE_ALL;
+            else if (conditionFwdPBXType == (int)EForwardPBXType.IMMEDIATE_EXTERNAL)
+                return EForwardType.IMMEDIATE_EXTERNAL;
+            else if (conditionFwdPBXType == (int)EForwardPBXType.IMMEDIATE_INTERNAL)
+                return EForwardType.IMMEDIATE_INTERNAL;
+            else if (conditionFwdPBXType == (int)EForwardPBXType.NOANSWER_ALL)
+                return EForwardType.NOANSWER_ALL;
+            else if (conditionFwdPBXType == (int)EForwardPBXType.NOANSWER_EXTERNAL)
+                return EForwardType.NOANSWER_EXTERNAL;
+            else if (conditionFwdPBXType == (int)EForwardPBXType.NOANSWER_INTERNAL)
+                return EForwardType.NOANSWER_INTERNAL;
+            else if (conditionFwdPBXType == (int)EForwardPBXType.PERSONAL_NUMBER)
+                return EForwardType.PERSONAL_NUMBER;
 
-            return EForwardType.NONE;
+            return EForwardType.IMMEDIATE_ALL;
         }
 
         /// <summary>
@@ -621,28 +621,28 @@ namespace RalvaNex
         /// </summary>
         public static EForwardType GetForwardType(EForwardTypeShort fwdTypeS, EForwardTypeOrigin fwdTypeO)
         {
-            if (fwdTypeS == EForwardTypeShort.CALL && fwdTypeO == EForwardTypeOrigin.PHP)
-                return EForwardType.PHP6;
-            else if (fwdTypeS == EForwardTypeShort.CALL && fwdTypeO == EForwardTypeOrigin.WHATSAPP)
-                return EForwardType.PHP10;
-            else if (fwdTypeS == EForwardTypeShort.CALL && fwdTypeO == EForwardTypeOrigin.GUARDIAN)
-                return EForwardType.PHP8;
-            else if (fwdTypeS == EForwardTypeShort.NONE && fwdTypeO == EForwardTypeOrigin.PHP)
-                return EForwardType.NONE;
-            else if (fwdTypeS == EForwardTypeShort.NONE && fwdTypeO == EForwardTypeOrigin.WHATSAPP)
-                return EForwardType.PHP4;
-            else if (fwdTypeS == EForwardTypeShort.NONE && fwdTypeO == EForwardTypeOrigin.GUARDIAN)
-                return EForwardType.PHP2;
-            else if (fwdTypeS == EForwardTypeShort.NOREPLY && fwdTypeO == EForwardTypeOrigin.PHP)
-                return EForwardType.PHP12;
-            else if (fwdTypeS == EForwardTypeShort.NOREPLY && fwdTypeO == EForwardTypeOrigin.WHATSAPP)
-                return EForwardType.PHP16;
-            else if (fwdTypeS == EForwardTypeShort.NOREPLY && fwdTypeO == EForwardTypeOrigin.GUARDIAN)
-                return EForwardType.PHP14;
-            else if (fwdTypeS == EForwardTypeShort.RFU)
-                return EForwardType.PHP18;
+            if (fwdTypeS == EForwardTypeShort.BUSY && fwdTypeO == EForwardTypeOrigin.ALL)
+                return EForwardType.BUSY_ALL;
+            else if (fwdTypeS == EForwardTypeShort.BUSY && fwdTypeO == EForwardTypeOrigin.EXTERNAL)
+                return EForwardType.BUSY_EXTERNAL;
+            else if (fwdTypeS == EForwardTypeShort.BUSY && fwdTypeO == EForwardTypeOrigin.INTERNAL)
+                return EForwardType.BUSY_INTERNAL;
+            else if (fwdTypeS == EForwardTypeShort.IMMEDIATE && fwdTypeO == EForwardTypeOrigin.ALL)
+                return EForwardType.IMMEDIATE_ALL;
+            else if (fwdTypeS == EForwardTypeShort.IMMEDIATE && fwdTypeO == EForwardTypeOrigin.EXTERNAL)
+                return EForwardType.IMMEDIATE_EXTERNAL;
+            else if (fwdTypeS == EForwardTypeShort.IMMEDIATE && fwdTypeO == EForwardTypeOrigin.INTERNAL)
+                return EForwardType.IMMEDIATE_INTERNAL;
+            else if (fwdTypeS == EForwardTypeShort.NOANSWER && fwdTypeO == EForwardTypeOrigin.ALL)
+                return EForwardType.NOANSWER_ALL;
+            else if (fwdTypeS == EForwardTypeShort.NOANSWER && fwdTypeO == EForwardTypeOrigin.EXTERNAL)
+                return EForwardType.NOANSWER_EXTERNAL;
+            else if (fwdTypeS == EForwardTypeShort.NOANSWER && fwdTypeO == EForwardTypeOrigin.INTERNAL)
+                return EForwardType.NOANSWER_INTERNAL;
+            else if (fwdTypeS == EForwardTypeShort.PERSONAL_NUMBER)
+                return EForwardType.PERSONAL_NUMBER;
 
-            return EForwardType.NONE;
+            return EForwardType.IMMEDIATE_ALL;
         }
 
         /// <summary>
@@ -651,27 +651,27 @@ namespace RalvaNex
         /// </summary>
         public static EForwardTypeShort GetForwardTypeShort(EForwardType fwdType)
         {
-            EForwardTypeShort fwdTypeS = EForwardTypeShort.NONE;
+            EForwardTypeShort fwdTypeS = EForwardTypeShort.IMMEDIATE;
 
             switch (fwdType)
             {
-                case EForwardType.NONE:
-                case EForwardType.PHP2:
-                case EForwardType.PHP4:
-                    fwdTypeS = EForwardTypeShort.NONE;
+                case EForwardType.IMMEDIATE_ALL:
+                case EForwardType.IMMEDIATE_INTERNAL:
+                case EForwardType.IMMEDIATE_EXTERNAL:
+                    fwdTypeS = EForwardTypeShort.IMMEDIATE;
                     break;
-                case EForwardType.PHP6:
-                case EForwardType.PHP8:
-                case EForwardType.PHP10:
-                    fwdTypeS = EForwardTypeShort.CALL;
+                case EForwardType.BUSY_ALL:
+                case EForwardType.BUSY_INTERNAL:
+                case EForwardType.BUSY_EXTERNAL:
+                    fwdTypeS = EForwardTypeShort.BUSY;
                     break;
-                case EForwardType.PHP12:
-                case EForwardType.PHP14:
-                case EForwardType.PHP16:
-                    fwdTypeS = EForwardTypeShort.NOREPLY;
+                case EForwardType.NOANSWER_ALL:
+                case EForwardType.NOANSWER_INTERNAL:
+                case EForwardType.NOANSWER_EXTERNAL:
+                    fwdTypeS = EForwardTypeShort.NOANSWER;
                     break;
-                case EForwardType.PHP18:
-                    fwdTypeS = EForwardTypeShort.RFU;
+                case EForwardType.PERSONAL_NUMBER:
+                    fwdTypeS = EForwardTypeShort.PERSONAL_NUMBER;
                     break;
                 default:
                     break;
@@ -686,24 +686,24 @@ namespace RalvaNex
         /// </summary>
         public static EForwardTypeOrigin GetForwardTypeOrigin(EForwardType fwdType)
         {
-            EForwardTypeOrigin fwdTypeO = EForwardTypeOrigin.PHP;
+            EForwardTypeOrigin fwdTypeO = EForwardTypeOrigin.ALL;
 
             switch (fwdType)
             {
-                case EForwardType.NONE:
-                case EForwardType.PHP6:
-                case EForwardType.PHP12:
-                    fwdTypeO = EForwardTypeOrigin.PHP;
+                case EForwardType.IMMEDIATE_ALL:
+                case EForwardType.BUSY_ALL:
+                case EForwardType.NOANSWER_ALL:
+                    fwdTypeO = EForwardTypeOrigin.ALL;
                     break;
-                case EForwardType.PHP4:
-                case EForwardType.PHP10:
-                case EForwardType.PHP16:
-                    fwdTypeO = EForwardTypeOrigin.WHATSAPP;
+                case EForwardType.IMMEDIATE_EXTERNAL:
+                case EForwardType.BUSY_EXTERNAL:
+                case EForwardType.NOANSWER_EXTERNAL:
+                    fwdTypeO = EForwardTypeOrigin.EXTERNAL;
                     break;
-                case EForwardType.PHP2:
-                case EForwardType.PHP8:
-                case EForwardType.PHP14:
-                    fwdTypeO = EForwardTypeOrigin.GUARDIAN;
+                case EForwardType.IMMEDIATE_INTERNAL:
+                case EForwardType.BUSY_INTERNAL:
+                case EForwardType.NOANSWER_INTERNAL:
+                    fwdTypeO = EForwardTypeOrigin.INTERNAL;
                     break;
                 default:
                     break;

@@ -7,7 +7,7 @@ using TWS_Context;
 using System.Text.RegularExpressions;
 using DaldaTor;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     public class CRuleIsApplicable
     {
@@ -20,23 +20,23 @@ namespace RalvaNex
         {
             try
             {
-                // The rule counts as active if it is Enabled, or if it is an Instant rule in the
-                // Applied state with a presence type set.
-                if((rule.ActivationState == ERuleActivationState.Enabled) ||
-                   (rule.RuleType == ERuleType.Instant && 
-                    rule.ActivationState == ERuleActivationState.Applied &&
-                    rule.InstantType > EPresenceType.NoPresenceType))
+                // The rule counts as active if it is on, or if it is a standard rule, enabled,
+                // with a presence type set.
+                if((rule.ActivationState == ERuleActivationState.on) ||
+                   (rule.RuleType == ERuleType.STD && 
+                    rule.ActivationState == ERuleActivationState.enabled &&
+                    rule.InstantType > EPresenceType.NONE))
                 {
                     // An InAndOut rule matches calls in either direction.
                     if(rule.CallDirection == callDirection ||
-                       rule.CallDirection == ECallDirectionType.InAndOut)
+                       rule.CallDirection == ECallDirectionType.BOTH)
                     {
                         // The exclude filters are checked before the include filters. Each filter
                         // call does its own contact lookups.
                         if(IsApplicableForForwardAction(rule.ForwardType, userNumberType) &&
                            IsApplicableForTheInstant(rule, dt) &&
-                           IsApplicableForFilters(rule.DomainGuid, guidUser, rule.RuleFiltersExclude, numberOfUser, numberOfUser2, contactPhoneType, ERuleFilterType.Exclude) &&
-                           IsApplicableForFilters(rule.DomainGuid, guidUser, rule.RuleFiltersInclude, numberOfUser, numberOfUser2, contactPhoneType, ERuleFilterType.Include))
+                           IsApplicableForFilters(rule.DomainGuid, guidUser, rule.RuleFiltersExclude, numberOfUser, numberOfUser2, contactPhoneType, ERuleFilterType.EXCLUDE) &&
+                           IsApplicableForFilters(rule.DomainGuid, guidUser, rule.RuleFiltersInclude, numberOfUser, numberOfUser2, contactPhoneType, ERuleFilterType.INCLUDE))
                         {
                             // Rules of the REC application return here, before the own-number
                             // check below, so they apply even when they forward to the user's own
@@ -77,29 +77,28 @@ namespace RalvaNex
         }
 
         /// <summary>
-        /// Only a PBX or Device line can match. Any other number type never accepts any forward
-        /// type.
+        /// A forward for all callers applies to every number; an internal one only to an internal
+        /// caller, an external one only to an external caller.
         /// </summary>
         public static bool IsApplicableForForwardAction(EForwardType fwdType, ENumMapNumberType userNumberType)
         {
             switch(userNumberType)
             {
-                // PBX lines accept only the trombone forward types.
-                case ENumMapNumberType.PBX:
-                    if(fwdType == EForwardType.TromboneToDevice || fwdType == EForwardType.TromboneToExternalDevice ||
-                       fwdType == EForwardType.TromboneToExternalDeviceWithFlow || fwdType == EForwardType.TromboneToDeviceWithFlow ||
-                       fwdType == EForwardType.TromboneToVoicemail)
+                case ENumMapNumberType.INT:
+                    if(fwdType == EForwardType.IMMEDIATE_ALL || fwdType == EForwardType.IMMEDIATE_INTERNAL ||
+                       fwdType == EForwardType.BUSY_ALL || fwdType == EForwardType.BUSY_INTERNAL ||
+                       fwdType == EForwardType.NOANSWER_ALL || fwdType == EForwardType.NOANSWER_INTERNAL ||
+                       fwdType == EForwardType.PERSONAL_NUMBER)
                     {
                         return true;
                     }
                     break;
 
-                // Device lines accept only forwards that start from the device.
-                case ENumMapNumberType.Device:
-                    if(fwdType == EForwardType.DeviceToDevice || fwdType == EForwardType.DeviceToExternalDevice ||
-                       fwdType == EForwardType.DeviceToVoicemail || fwdType == EForwardType.DeviceToTromboneToDevice ||
-                       fwdType == EForwardType.DeviceToTromboneToExternalDevice || fwdType == EForwardType.DeviceToExternalDeviceWithFlow ||
-                       fwdType == EForwardType.DeviceToExternalDeviceWithOutFlow)
+                case ENumMapNumberType.EXT:
+                    if(fwdType == EForwardType.IMMEDIATE_ALL || fwdType == EForwardType.IMMEDIATE_EXTERNAL ||
+                       fwdType == EForwardType.BUSY_ALL || fwdType == EForwardType.BUSY_EXTERNAL ||
+                       fwdType == EForwardType.NOANSWER_ALL || fwdType == EForwardType.NOANSWER_EXTERNAL ||
+                       fwdType == EForwardType.PERSONAL_NUMBER)
                     {
                         return true;
                     }
@@ -132,7 +131,7 @@ namespace RalvaNex
             // The presence lookup runs only for presence-based rules, and it waits synchronously
             // on its result.
             CPresenceInfo[] userPresences = null;
-            if (presenceType != EPresenceType.NoPresenceType)
+            if (presenceType != EPresenceType.NONE)
             {
                 userPresences =CContext.Controllers.Contacts.GetContactActualPresence(rule.UserGuid).Result;
 
@@ -153,13 +152,13 @@ namespace RalvaNex
                     {
                         switch (presenceType)
                         { 
-                            case EPresenceType.CalendarType:
+                            case EPresenceType.CALENDAR:
                                 if(presence.StatusBusy.ToUpper() == ((ECalendarState)ruleState).ToString().ToUpper())
                                 {
                                     result= result;
                                 }
                                 break;
-                            case EPresenceType.TwsType:
+                            case EPresenceType.TWS:
                                 if(presence.StatusBusy.ToUpper() == ((ETWSState)ruleState).ToString().ToUpper())
                                 {
                                     result= result;
@@ -202,8 +201,8 @@ namespace RalvaNex
             else
             {
                 //********** Check consistency between remote number and filter number ********** //  
-                IEnumerable<CRuleFilter> queryRuleFilterContact = ruleFilters.Where(r => r.SearchType == ERuleSearchType.CallerSearch ||
-                                                                                        r.SearchType == ERuleSearchType.BidirectionalSearch);
+                IEnumerable<CRuleFilter> queryRuleFilterContact = ruleFilters.Where(r => r.SearchType == ERuleSearchType.WHOISTRANSFERRED ||
+                                                                                        r.SearchType == ERuleSearchType.BOTH);
                 if(queryRuleFilterContact == null || queryRuleFilterContact.ToList().Count() == 0)
                 {
                     isApplicableContact = true;
@@ -222,19 +221,19 @@ namespace RalvaNex
                 // rule apply and Include rejects it, without checking the user side.
                 if (!isApplicableContact)
                 {
-                    if (filter == ERuleFilterType.Exclude)
+                    if (filter == ERuleFilterType.EXCLUDE)
                     {
                         return !isApplicableContact;
                     }
-                    else if (filter == ERuleFilterType.Include)
+                    else if (filter == ERuleFilterType.INCLUDE)
                     {
                         return isApplicableContact;
                     }
                 }
 
                 //********** Check consistency between user number and filter number ********** //
-                queryRuleFilterContact = ruleFilters.Where(r => r.SearchType == ERuleSearchType.UserSearch ||
-                                                               r.SearchType == ERuleSearchType.BidirectionalSearch);
+                queryRuleFilterContact = ruleFilters.Where(r => r.SearchType == ERuleSearchType.WHOTRANSFER ||
+                                                               r.SearchType == ERuleSearchType.BOTH);
 
                 if (queryRuleFilterContact == null ||
                     queryRuleFilterContact.ToList().Count() == 0)
@@ -249,11 +248,11 @@ namespace RalvaNex
                                              IsThePersonInDirectory(domainGuid, guidUser, arrayOfContactFromNumberOfUser, numberOfUser2, queryRuleFilterContact);
                 }
 
-                if (filter == ERuleFilterType.Exclude)
+                if (filter == ERuleFilterType.EXCLUDE)
                 {
                     return (!isApplicableContact || !isApplicableUserNumber);
                 }
-                else if (filter == ERuleFilterType.Include)
+                else if (filter == ERuleFilterType.INCLUDE)
                 {
                     return (isApplicableContact && isApplicableUserNumber);
                 }
@@ -296,7 +295,7 @@ namespace RalvaNex
             {
                 // Check if the caller is in the user people list
                 var peopleListGuids = from ruleFilter in ruleFilteredList
-                                      where ruleFilter.WhatType == ERuleFilterWhatType.ContactsList
+                                      where ruleFilter.WhatType == ERuleFilterWhatType.PeopleList
                                       select ruleFilter.WhatGuid;
 
                 // The contacts-list check runs only if at least one ContactsList filter exists. It
@@ -361,7 +360,7 @@ namespace RalvaNex
                 thePersonsOfUser = GetContactByNumber(domainGuid, guidUser, phoneNumber);
             }
 
-            IEnumerable<CRuleFilter> filteredNumbers = ruleContactsFilteredList.Where(ruleFilter => (ruleFilter.WhatType == ERuleFilterWhatType.RegExp ||
+            IEnumerable<CRuleFilter> filteredNumbers = ruleContactsFilteredList.Where(ruleFilter => (ruleFilter.WhatType == ERuleFilterWhatType.NumOrRegExp ||
                                                                                                      ruleFilter.WhatType == ERuleFilterWhatType.Person) &&
                                                                                                         IsRuleRegExpMatched(domainGuid, thePersonsOfUser, phoneNumber, personPhoneType, ruleFilter));
 

@@ -5,7 +5,7 @@ using System.Timers;
 using TWS_Context;
 
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     public class CRuleParametersCache : Dictionary<string, CRuleParametersCache.ParameterValue>
     {

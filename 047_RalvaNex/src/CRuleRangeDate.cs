@@ -6,7 +6,7 @@ using RaldaNo;
 using TWS_Database;
 using DaldaTor;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     /// <summary>
     /// Date Min/Max, Time Min/Max, get of ERule's values
@@ -88,13 +88,13 @@ namespace RalvaNex
             // The order follows DayOfWeek, starting from Sunday. IsInsideDay casts DayOfWeek
             // straight to ERuleDaysOfWeek, so the two enums must share the same numbering.
             return new List<ERuleDaysOfWeek>(new ERuleDaysOfWeek[] { 
-                ERuleDaysOfWeek.Sunday,
-                ERuleDaysOfWeek.Monday,
-                ERuleDaysOfWeek.Tuesday,
-                ERuleDaysOfWeek.Wednesday,
-                ERuleDaysOfWeek.Thursday,
-                ERuleDaysOfWeek.Friday,
-                ERuleDaysOfWeek.Saturday
+                ERuleDaysOfWeek.sun,
+                ERuleDaysOfWeek.mon,
+                ERuleDaysOfWeek.tue,
+                ERuleDaysOfWeek.wed,
+                ERuleDaysOfWeek.thur,
+                ERuleDaysOfWeek.fri,
+                ERuleDaysOfWeek.sat
             });
         }
 
@@ -119,32 +119,32 @@ namespace RalvaNex
             {
                 case 0://Calendar NA
                     presences = new EPresenceType[] { 
-                        EPresenceType.NA
+                        EPresenceType.NONE
                     };
                     break;
                 case 1://Calendar
                     presences = new EPresenceType[] {
-                            EPresenceType.NA,
-                            EPresenceType.Professional,
-                            EPresenceType.Calendar
+                            EPresenceType.NONE,
+                            EPresenceType.TWS,
+                            EPresenceType.CALENDAR
                         };
                     break;
                 case 2://TWS : Business / MsgInOut
                     // Professional/Messaging is the only Professional state that also admits
                     // Calendar. Its instant is 20 + the Messaging value + 1.
-                    if (instant == (Convert.ToInt32(CRuleRangeDate.GetInstantInt(EPresenceType.Professional, ETWSState.Messaging))))
+                    if (instant == (Convert.ToInt32(CRuleRangeDate.GetInstantInt(EPresenceType.TWS, ETWSState.ABSENT))))
                     {
                         presences = new EPresenceType[] {
-                            EPresenceType.NA,
-                            EPresenceType.Professional,
-                            EPresenceType.Calendar
+                            EPresenceType.NONE,
+                            EPresenceType.TWS,
+                            EPresenceType.CALENDAR
                         };
                     }
                     else
                     {
                         presences = new EPresenceType[] {
-                        EPresenceType.NA,
-                        EPresenceType.Professional
+                        EPresenceType.NONE,
+                        EPresenceType.TWS
                     };
                     }
                     break;
@@ -172,24 +172,24 @@ namespace RalvaNex
             {
                 case 1://Calendar NA / Calendar
                     presences = new EPresenceType[] {
-                            EPresenceType.NA,
-                            EPresenceType.Professional,
+                            EPresenceType.NONE,
+                            EPresenceType.TWS,
                         };
                     break;
                 case 2://TWS : Business / MsgInOut
                     // Messaging widens the set again, this time with Calendar instead of
                     // Professional.
-                    if (instant == (Convert.ToInt32(CRuleRangeDate.GetInstantInt(EPresenceType.Professional, ETWSState.Messaging))))
+                    if (instant == (Convert.ToInt32(CRuleRangeDate.GetInstantInt(EPresenceType.TWS, ETWSState.ABSENT))))
                     {
                         presences = new EPresenceType[] {
-                            EPresenceType.NA,
-                            EPresenceType.Calendar
+                            EPresenceType.NONE,
+                            EPresenceType.CALENDAR
                         };
                     }
                     else
                     {
                         presences = new EPresenceType[] {
-                            EPresenceType.NA,
+                            EPresenceType.NONE,
                         };
                     }
                     break;
@@ -209,7 +209,7 @@ namespace RalvaNex
         public static EPresenceType GetInstantType(int instant)
         {
             int i;
-            EPresenceType enumType = EPresenceType.NA;
+            EPresenceType enumType = EPresenceType.NONE;
             // Only the tens digit matters, so 13 and 17 both give Calendar. Values 30 to 39 give
             // OverideForward. Anything else, including -1 and 40 or more, gives NA.
             i = Convert.ToInt32(instant / 10);
@@ -217,19 +217,19 @@ namespace RalvaNex
             switch (i)
             {
                 case 0:
-                    enumType = EPresenceType.NA;
+                    enumType = EPresenceType.NONE;
                     break;
                 case 1:
-                    enumType = EPresenceType.Calendar;
+                    enumType = EPresenceType.CALENDAR;
                     break;
                 case 2:
-                    enumType = EPresenceType.Professional;
+                    enumType = EPresenceType.TWS;
                     break;
                 case 3:
-                    enumType = EPresenceType.OverideForward;
+                    enumType = EPresenceType.AGENT;
                     break;
                 default:
-                    enumType = EPresenceType.NA;
+                    enumType = EPresenceType.NONE;
                     break;
             }
 
@@ -253,11 +253,11 @@ namespace RalvaNex
             j = Convert.ToInt32(instant % 10);
             switch (i)
             {
-                case (int)EPresenceType.Calendar:
+                case (int)EPresenceType.CALENDAR:
                     try { state = j - 1; }
                     catch { state = 0; }
                     break;
-                case (int)EPresenceType.Professional:
+                case (int)EPresenceType.TWS:
                     try { state = j - 1; }
                     catch { state = 0; }
                     break;
@@ -281,29 +281,29 @@ namespace RalvaNex
             {
                 switch (presence)
                 {
-                    case EPresenceType.NA:
+                    case EPresenceType.NONE:
                         instant = 0;
                         break;
-                    case EPresenceType.Calendar:
+                    case EPresenceType.CALENDAR:
                         instant = 10;
                         // Null or empty text leaves the bare type value 10, with no state.
                         if (!String.IsNullOrEmpty(enumObjectType))
                         {
-                            if (enumObjectType.ToUpper() == ECalendarState.InCall.ToString().ToUpper())
+                            if (enumObjectType.ToUpper() == ECalendarState.WORKING_ELSEWHERE.ToString().ToUpper())
                             {
-                                presenceEnumObject = ECalendarState.InCall;
+                                presenceEnumObject = ECalendarState.WORKING_ELSEWHERE;
                             }
-                            else if (enumObjectType.ToUpper() == ECalendarState.Busy.ToString().ToUpper())
+                            else if (enumObjectType.ToUpper() == ECalendarState.BUSY.ToString().ToUpper())
                             {
-                                presenceEnumObject = ECalendarState.Busy;
+                                presenceEnumObject = ECalendarState.BUSY;
                             }
-                            else if (enumObjectType.ToUpper() == ECalendarState.Meeting.ToString().ToUpper())
+                            else if (enumObjectType.ToUpper() == ECalendarState.TENTATIVE.ToString().ToUpper())
                             {
-                                presenceEnumObject = ECalendarState.Meeting;
+                                presenceEnumObject = ECalendarState.TENTATIVE;
                             }
-                            else if (enumObjectType.ToUpper() == ECalendarState.OutOfOffice.ToString().ToUpper())
+                            else if (enumObjectType.ToUpper() == ECalendarState.OOF.ToString().ToUpper())
                             {
-                                presenceEnumObject = ECalendarState.OutOfOffice;
+                                presenceEnumObject = ECalendarState.OOF;
                             }
                             // Text that matches no state leaves presenceEnumObject null. Unboxing
                             // null to the enum throws, and the catch turns the result into -1.
@@ -311,41 +311,41 @@ namespace RalvaNex
                             catch { instant = -1; }
                         }
                         break;
-                    case EPresenceType.Professional:
+                    case EPresenceType.TWS:
                         instant = 20;
                         if (!String.IsNullOrEmpty(enumObjectType))
                         {
-                            if (enumObjectType.ToUpper() == ETWSState.InPersonnalTask.ToString().ToUpper())
+                            if (enumObjectType.ToUpper() == ETWSState.OFFLINE.ToString().ToUpper())
                             {
-                                presenceEnumObject = ETWSState.InPersonnalTask;
+                                presenceEnumObject = ETWSState.OFFLINE;
                             }
-                            else if (enumObjectType.ToUpper() == ETWSState.InCommunication.ToString())
+                            else if (enumObjectType.ToUpper() == ETWSState.ONLINE.ToString())
                             {
-                                presenceEnumObject = ETWSState.InCommunication;
+                                presenceEnumObject = ETWSState.ONLINE;
                             }
-                            else if (enumObjectType.ToUpper() == ETWSState.InConnectedMeeting.ToString())
+                            else if (enumObjectType.ToUpper() == ETWSState.BUSY.ToString())
                             {
-                                presenceEnumObject = ETWSState.InConnectedMeeting;
+                                presenceEnumObject = ETWSState.BUSY;
                             }
-                            else if (enumObjectType.ToUpper() == ETWSState.Messaging.ToString())
+                            else if (enumObjectType.ToUpper() == ETWSState.ABSENT.ToString())
                             {
-                                presenceEnumObject = ETWSState.Messaging;
+                                presenceEnumObject = ETWSState.ABSENT;
                             }
-                            else if (enumObjectType.ToUpper() == ETWSState.InPresentationDirectory.ToString())
+                            else if (enumObjectType.ToUpper() == ETWSState.MYCURRENTDEVICE.ToString())
                             {
-                                presenceEnumObject = ETWSState.InPresentationDirectory;
+                                presenceEnumObject = ETWSState.MYCURRENTDEVICE;
                             }
-                            else if ((enumObjectType.ToUpper() == ETWSState.InTWSTask.ToString())
+                            else if ((enumObjectType.ToUpper() == ETWSState.VOICEMAIL.ToString())
                                 || enumObjectType.ToUpper() == "MESSAGING")
                             {
-                                presenceEnumObject = ETWSState.InTWSTask;
+                                presenceEnumObject = ETWSState.VOICEMAIL;
                             }
                             // Unmatched text ends as -1 here in the same way.
                             try { instant += (int)((ETWSState)presenceEnumObject) + 1; }
                             catch { instant = -1; }
                         }
                         break;
-                    case EPresenceType.OverideForward:
+                    case EPresenceType.AGENT:
                         // OverideForward ignores the text and always gives 30.
                         instant = 30;
                         presenceEnumObject = null;
@@ -383,10 +383,10 @@ namespace RalvaNex
             {
                 switch (presence)
                 {
-                    case EPresenceType.NA:
+                    case EPresenceType.NONE:
                         instant = 0;
                         break;
-                    case EPresenceType.Calendar:
+                    case EPresenceType.CALENDAR:
                         instant = 10;
                         try
                         {
@@ -399,7 +399,7 @@ namespace RalvaNex
                             instant = 0;
                         }
                         break;
-                    case EPresenceType.Professional:
+                    case EPresenceType.TWS:
                         instant = 20;
                         try
                         {
@@ -410,7 +410,7 @@ namespace RalvaNex
                             instant = 0;
                         }
                         break;
-                    case EPresenceType.OverideForward:
+                    case EPresenceType.AGENT:
                         instant = 30;
                         break;
                     default:

@@ -7,7 +7,7 @@ using RaldaNo;
 using TWS_Database;
 using DaldaTor;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     /// <summary>
     /// Gathers rule changes per session id and sends them as one RuleState event once a session has
@@ -85,8 +85,8 @@ namespace RalvaNex
         /// </summary>
         private void SendRuleActivationEvents(string userGuid, CGenericRuleEvent rule) {
             var scRuleStates = new CGenericSocketClient("4BCBA9C6-0003-ffff-ffff-ffffffffffff",
-                                            null, false, true, ESocketServerType.REP);
-            var genericEvent = new CGenericEvent(EEventType.RuleState, userGuid, string.Empty, string.Empty, rule);
+                                            null, false, true, ESocketServerType.ESST_SERVICELISTENER);
+            var genericEvent = new CGenericEvent(EEventType.RuleActivationEvent, userGuid, string.Empty, string.Empty, rule);
             scRuleStates.SendGenericEvent(genericEvent);
             CLogger.Info("(userGuid={0}, RuleEvent) - event SENT", userGuid);
         }
@@ -129,7 +129,7 @@ namespace RalvaNex
                                                 rules.RuleGuidsToDelete.Count == 0 ||
                                                 !rules.RuleGuidsToDelete.Any(r => r == rule.Guid));
                                     // Rules whose activation state is None are left out.
-                                    ok = ok && (rule.ActivationState != ERuleActivationState.None);
+                                    ok = ok && (rule.ActivationState != ERuleActivationState.disabled);
                                     if (ok) {
                                         if (rules.RuleStates == null) {
                                             rules.RuleStates = new List<SRuleState>();
@@ -172,7 +172,7 @@ namespace RalvaNex
                     if (initialRules != null && _modifiedRules.ContainsKey(id) && _modifiedRules[id] != null && _modifiedRules[id].InitialRules == null && initialRules != null) {
                         lock (_modifiedRules[id]) {
                             _modifiedRules[id].InitialRules = new List<CRule>();
-                            initialRules.ForEach(r => _modifiedRules[id].InitialRules.Add(r.CopyObject<CRule, CRule>()));
+                            initialRules.ForEach(r => _modifiedRules[id].InitialRules.Add(CTools.CopyObject<CRule, CRule>(r)));
                         }
                     }
                 }
@@ -209,7 +209,7 @@ namespace RalvaNex
                                     var rOlsState = _modifiedRules[id].RuleStates.FirstOrDefault(rs => rs.RuleGuid == rule.Guid);
                                     _modifiedRules[id].RuleStates.Remove(rOlsState);
                                     rOlsState.Name = rule.Name;
-                                    rOlsState.ForwardNunber = rule.ForwardNumber;
+                                    rOlsState.ForwardNumber = rule.ForwardNumber;
                                     rOlsState.ActivationState = rule.ActivationState;
                                     _modifiedRules[id].RuleStates.Add(rOlsState);
                                     CLogger.Info(id + " - new rule changed: {0}, {1}, {2}, {3}", rule.Guid, rule.Name, rule.ForwardNumber, rule.ActivationState);
@@ -251,7 +251,7 @@ namespace RalvaNex
                             if (_modifiedRules[id].RulesToAdd == null) {
                                 _modifiedRules[id].RulesToAdd = new List<CRule>();
                             }
-                            if (rule.RuleType == ERuleType.Manual) {
+                            if (rule.RuleType == ERuleType.ADMIN) {
                                 if (_modifiedRules[id].RulesToAdd.Any(r => r.Guid == rule.Guid)) {
                                     _modifiedRules[id].RulesToAdd.RemoveAt(_modifiedRules[id].RulesToAdd.FindIndex(r => r.Guid == rule.Guid));
                                 }
@@ -261,7 +261,7 @@ namespace RalvaNex
                             // without A.
                             if (_modifiedRules[id].RuleGuidsToDelete != null && _modifiedRules[id].RuleGuidsToDelete.Contains(rule.Guid)) {
                                 _modifiedRules[id].RuleGuidsToDelete.Remove(rule.Guid);
-                            } else if (rule.RuleType == ERuleType.Manual && !_modifiedRules[id].RulesToAdd.Any(r => r.Guid == rule.Guid)) {
+                            } else if (rule.RuleType == ERuleType.ADMIN && !_modifiedRules[id].RulesToAdd.Any(r => r.Guid == rule.Guid)) {
                                 _modifiedRules[id].RulesToAdd.Add(rule);
                             }
                             if (_modifiedRules[id].TimerSendEvents != null) {
@@ -296,7 +296,7 @@ namespace RalvaNex
                             if (_modifiedRules[id].RuleGuidsToDelete.Contains(rule.Guid)) {
                                 _modifiedRules[id].RuleGuidsToDelete.Remove(rule.Guid);
                             }
-                            if(rule.RuleType == ERuleType.Manual && _modifiedRules[id].RulesToAdd != null && _modifiedRules[id].RulesToAdd.Any(r => r.Guid == rule.Guid)) {
+                            if(rule.RuleType == ERuleType.ADMIN && _modifiedRules[id].RulesToAdd != null && _modifiedRules[id].RulesToAdd.Any(r => r.Guid == rule.Guid)) {
                                 _modifiedRules[id].RulesToAdd.RemoveAt(_modifiedRules[id].RulesToAdd.FindIndex(r => r.Guid == rule.Guid));
                             } else {
                                 if(!_modifiedRules[id].RuleGuidsToDelete.Contains(rule.Guid)) {

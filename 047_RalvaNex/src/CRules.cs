@@ -6,7 +6,7 @@ using RaldaNo;
 using TWS_Database;
 using DaldaTor;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     /// <summary>
     /// One user's rules, kept in list order; FindTheRule returns the first match by index, so the
@@ -17,7 +17,7 @@ namespace RalvaNex
         #region Attributes
         string _guidUser;
         CDevice _userDefaultDevice = null;
-        EPbxType _userDevicePBXType = EPbxType.UNKNOWN;
+        EPbxType _userDevicePBXType = EPbxType.WELRALIN;
         string _userDeviceNumber = string.Empty;
         CProfile _profileActive = null;
         DateTime _lastUpdateDate = DateTime.Now;
@@ -90,7 +90,7 @@ namespace RalvaNex
             {
                 // Reset on every read; AVAYA_CM is returned whenever no device or matching PBX
                 // link is found.
-                _userDevicePBXType = EPbxType.AVAYA_CM; // default
+                _userDevicePBXType = EPbxType.WELRALIN; // default
                 // The user's first device is looked up once and cached; this getter and
                 // UserDeviceNumber share the cache.
                 if (_userDefaultDevice == null)
@@ -108,7 +108,7 @@ namespace RalvaNex
                     CPbxLink[] pbxs = null;
                     // A WebRTC device is not tied to one protocol, so every PBX link of the domain
                     // is a candidate.
-                    if (_userDefaultDevice.Protocole != EProtocol.WEBRTC) 
+                    if (_userDefaultDevice.Protocole != EProtocol.SIP) 
                     {
                         pbxs = CContext.Controllers.Admin.GetPbxLinksByProtocol(_userDefaultDevice.DomainGuid, _userDefaultDevice.Protocole);
                     }
@@ -230,7 +230,7 @@ namespace RalvaNex
         public CRule FindTheRule(string guidUser, DateTime dt, string caller,string caller2, ENumMapNumberType userNumberType)
         {
             // Received-call lookup with no phone type and no conflict resolution.
-            return FindTheRule(guidUser, dt, caller, caller2, userNumberType, string.Empty, ECallDirectionType.Received, false);
+            return FindTheRule(guidUser, dt, caller, caller2, userNumberType, string.Empty, ECallDirectionType.IN, false);
         }
 
         ///<summary>Find the rule corresponding with a condition.</summary>
@@ -271,7 +271,7 @@ namespace RalvaNex
 		
 		public EError RuleMoveToRank(string guid, int newpriority)
         {
-			EError ret = EError.NoError;
+			EError ret = EError.ok;
 			
 			CRule r;
 			bool up = false;
@@ -287,7 +287,7 @@ namespace RalvaNex
 			{
 				// Rules from the PHP application and availability rules cannot be given a new
 				// rank.
-				if(r.ApplicationGuid == CTwsApplicationsGuids.PHP || r.RuleType == ERuleType.AVAIL) return EError.PriorityNotAuthorized;
+				if(r.ApplicationGuid == CTwsApplicationsGuids.PHP || r.RuleType == ERuleType.ADMIN) return EError.unauthorizedAction;
 				crtpriority = (int)r.Priority;
 				// A rule with no rank yet (below 1) is treated as the last one, at Count.
 				if(crtpriority < 1) 
@@ -312,7 +312,7 @@ namespace RalvaNex
 				{
 					up = true;
 				}
-				else return EError.NoError;
+				else return EError.ok;
 				
 				// A negative priority makes the sort put the moved rule first, so it sits at index
 				// 0 while the others are renumbered.
@@ -362,7 +362,7 @@ namespace RalvaNex
 				// new priority.
 				Sort(comparer);
 			}
-			else return EError.BadParameter;
+			else return EError.invalidParameter;
 			
 			
             return ret;

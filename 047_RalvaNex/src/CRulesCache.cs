@@ -3,7 +3,7 @@ using System.Collections.Concurrent;
 using System.Linq;
 using DaldaTor;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     /// <summary>
     /// Gestion du cache des regles

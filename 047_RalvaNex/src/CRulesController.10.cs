@@ -4,7 +4,7 @@ using RaldaNo;
 using TWS_Database;
 using TWS_Context;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     public partial class CRulesController : IRulesController
     {
@@ -27,9 +27,9 @@ namespace RalvaNex
             // Only an exact match of the whole string on a placeholder name is replaced; any other
             // input, including a real number, passes through unchanged for the dialing plan to
             // handle.
-            if (number == ETWSGlobalName.OutNumber.ToString())
+            if (number == ETWSGlobalName.OUT.ToString())
                 resNumber = CContext.Controllers.User.GetActualOutNumber(guidUser);
-            else if (number == ETWSGlobalName.VoiceMailNumber.ToString())
+            else if (number == ETWSGlobalName.VM.ToString())
                 resNumber = CContext.Controllers.DialingPlan.ResolveVmNumber(guidDomain, guidUser, number);
 
             return resNumber;

@@ -3,17 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 
 using RaldaNo;
-using SELDAREX_Database;
+using TWS_Database;
 
-using SELDAREX_GenericServicesClass;
-using SELDAREX_Context;
+using TWS_Context;
 using DaldaTor;
-using SELDAREX_GenericClass;
-using SELDAREX_Interfaces;
+using Telvirex.TWS.GenericClass;
+using TWS_Interfaces;
 using System.Threading;
-using SELDAREX_Localizing;
+using TWS_Localizing;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
 	public partial class CRulesController : IRulesController
 	{
@@ -29,7 +28,7 @@ namespace RalvaNex
 		/// </summary>
 		public EError DisableOrTempDisableUserRulesCauseManualRulesActivation(string guidUser, string appGuid, EForwardType ruleFwdType)
         {
-            EError hr = EError.None;
+            EError hr = EError.ok;
             IEnumerable<CRule> rulesToModify = null;
             List<EForwardType> fwdTypePHPList = null, fwdTypeRULList = null;
             bool isThereNoRuleGuids = true;
@@ -37,17 +36,17 @@ namespace RalvaNex
             try
             {
                 Guid tmpID = new Guid(guidUser);
-                CRules rules = GetUserRulesCache(CSeldarexApplicationsGuids.CAL, guidUser);
-                ERuleActivationState tmpActivationState = ERuleActivationState.On;
+                CRules rules = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser);
+                ERuleActivationState tmpActivationState = ERuleActivationState.on;
 
                 // Each branch fills only the lists its query reads. For any other appGuid both
                 // lists stay null, so nothing is modified and E_CAL_NoRuleActive is returned.
-                if (appGuid == CSeldarexApplicationsGuids.PHP)
+                if (appGuid == CTwsApplicationsGuids.PHP)
                 {
                     fwdTypePHPList = CRuleForwardAction.GetPHPForwardTypeListConflictPriorityCompareToPHP(ruleFwdType);
                     fwdTypeRULList = CRuleForwardAction.GetRULForwardTypeListLowPriorityCompareToPHP(ruleFwdType);
                 }
-                else if (appGuid == CSeldarexApplicationsGuids.RUL)
+                else if (appGuid == CTwsApplicationsGuids.RUL)
                 {
                     fwdTypePHPList = CRuleForwardAction.GetPHPForwardTypeListTopPriorityCompareToRUL(ruleFwdType);
                 }
@@ -57,22 +56,22 @@ namespace RalvaNex
                     // True when there is no active profile, or the profile has a null or empty
                     // guid list. In that case the profile filter below lets every rule through.
                     isThereNoRuleGuids = !((rules.ProfileActive != null) && (rules.ProfileActive.RulesGuids != null)) || (rules.ProfileActive.RulesGuids.Count == 0);
-                    if ((appGuid == CSeldarexApplicationsGuids.PHP) && (fwdTypePHPList != null) && (fwdTypeRULList != null))
+                    if ((appGuid == CTwsApplicationsGuids.PHP) && (fwdTypePHPList != null) && (fwdTypeRULList != null))
                     {
 
                         rulesToModify = from rule in rules
                                         where (rule.UserGuid == guidUser)
-                                        && ((rule.ActivationState == tmpActivationState) || ((rule.ActivationState == ERuleActivationState.TempOff) && (rule.InstantType > EPresenceType.Available)))
+                                        && ((rule.ActivationState == tmpActivationState) || ((rule.ActivationState == ERuleActivationState.enabled) && (rule.InstantType > EPresenceType.NONE)))
                                         && (isThereNoRuleGuids || rules.ProfileActive.RulesGuids.Contains(rule.Guid))
-                                        && (((rule.ApplicationGuid == CSeldarexApplicationsGuids.PHP) && (fwdTypePHPList.Contains(rule.ForwardType)))
-                                        || ((rule.ApplicationGuid == CSeldarexApplicationsGuids.RUL) && (fwdTypePHPList.Contains(rule.ForwardType))))
+                                        && (((rule.ApplicationGuid == CTwsApplicationsGuids.PHP) && (fwdTypePHPList.Contains(rule.ForwardType)))
+                                        || ((rule.ApplicationGuid == CTwsApplicationsGuids.RUL) && (fwdTypePHPList.Contains(rule.ForwardType))))
                                         select rule;
                     }
-                    else if ((appGuid == CSeldarexApplicationsGuids.RUL) && (fwdTypePHPList != null))
+                    else if ((appGuid == CTwsApplicationsGuids.RUL) && (fwdTypePHPList != null))
                     {
                         rulesToModify = from rule in rules
                                         where (rule.UserGuid == guidUser)
-                                        && ((rule.ApplicationGuid == CSeldarexApplicationsGuids.PHP) && (rule.InstantType > EPresenceType.Available) && (rule.ActivationState > ERuleActivationState.TempOff))
+                                        && ((rule.ApplicationGuid == CTwsApplicationsGuids.PHP) && (rule.InstantType > EPresenceType.NONE) && (rule.ActivationState > ERuleActivationState.enabled))
                                         && (isThereNoRuleGuids || rules.ProfileActive.RulesGuids.Contains(rule.Guid))
                                         && (fwdTypePHPList.Contains(rule.ForwardType))
                                         select rule;
@@ -84,25 +83,25 @@ namespace RalvaNex
                 {
                     foreach (CRule rule in rulesToModify)
                     {
-                        ERuleActivationState rHaveToActivate = ERuleActivationState.Paused;
+                        ERuleActivationState rHaveToActivate = ERuleActivationState.tempDisabled;
 
-                        if (rule.ApplicationGuid == CSeldarexApplicationsGuids.PHP && rule.InstantType == EPresenceType.Available)
+                        if (rule.ApplicationGuid == CTwsApplicationsGuids.PHP && rule.InstantType == EPresenceType.NONE)
                         {
-                            rHaveToActivate = ERuleActivationState.Off;
+                            rHaveToActivate = ERuleActivationState.disabled;
                         }
-                        SetRuleActivation(CSeldarexApplicationsGuids.CAL, rule, rHaveToActivate, true);
+                        SetRuleActivation(CTwsApplicationsGuids.CAL, rule, rHaveToActivate, true);
                     }
                 }
                 else
                 {
                     CLogger.Info("No Rules");
-                    hr = EError.E_CAL_NoRuleActive;
+                    hr = EError.actionNotFound;
                 }
             }
             catch (Exception exp)
             {
                 CLogger.Error(exp);
-                hr = EError.E_CAL_Failed;
+                hr = EError.ruleActivationFailed;
             }
             return hr;
         }
@@ -119,14 +118,14 @@ namespace RalvaNex
             IEnumerable<CRule> rulesToModify = null;
             bool isThereNoRuleGuids = true;
             CLogger.Info("({0}, presence = {1})", guidUser, instant);
-            using (Mutex mutex = CMutex.CreateOpenMutex("Rules_" + CRulesCache.GetID(CSeldarexApplicationsGuids.CAL, guidUser)))
+            using (Mutex mutex = CMutex.CreateOpenMutex("Rules_" + CRulesCache.GetID(CTwsApplicationsGuids.CAL, guidUser)))
             {
                 mutex.WaitOne();
                 try
                 {
                     Guid tmpID = new Guid(guidUser);
-                    CRules rules = GetUserRulesCache(CSeldarexApplicationsGuids.CAL, guidUser);
-                    ERuleActivationState tmpActivationState = ERuleActivationState.On;
+                    CRules rules = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser);
+                    ERuleActivationState tmpActivationState = ERuleActivationState.on;
                     if (rules != null)
                     {
                         isThereNoRuleGuids = !((rules.ProfileActive != null) && (rules.ProfileActive.RulesGuids != null)) || (rules.ProfileActive.RulesGuids.Count == 0);
@@ -134,7 +133,7 @@ namespace RalvaNex
                                         where (rule.UserGuid == guidUser)
                                         && (rule.ActivationState == tmpActivationState)
                                         && (isThereNoRuleGuids || rules.ProfileActive.RulesGuids.Contains(rule.Guid))
-                                        && ((CRuleRangeDate.GetInstantInt(rule.InstantType, rule.InstantEnum) == instant) || ((instant == 10) && (rule.InstantType == EPresenceType.Busy)))
+                                        && ((CRuleRangeDate.GetInstantInt(rule.InstantType, rule.InstantEnum) == instant) || ((instant == 10) && (rule.InstantType == EPresenceType.CALENDAR)))
                                         select rule;
                     }
                     if ((rulesToModify != null) && (rulesToModify.ToList().Count() > 0))
@@ -142,23 +141,23 @@ namespace RalvaNex
                         rulesToModify.ToList().ForEach(
                             r =>
                             {
-                                SetRuleActivation(CSeldarexApplicationsGuids.CAL, r, ERuleActivationState.TempOff, true);
+                                SetRuleActivation(CTwsApplicationsGuids.CAL, r, ERuleActivationState.enabled, true);
                             }
                         );
 						// The profile guid is passed empty here, while ActivateRulesOnPresence
 						// passes the active profile's guid.
-						SaveRulesToDB(CSeldarexApplicationsGuids.CAL, string.Empty/*guidProfile*/, guidUser, true);
+						SaveRulesToDB(CTwsApplicationsGuids.CAL, string.Empty/*guidProfile*/, guidUser, true);
                     }
                     else
                     {
                         CLogger.Info("No active Rules on presence {0}", instant);
-                        result.ErrorMessage = EError.E_CAL_NoRuleActive.ToString();
+                        result.ErrorMessage = EError.actionNotFound.ToString();
                     }
                 }
                 catch (Exception exp)
                 {
 					CLogger.Error(exp);
-                    result.ErrorMessage = EError.E_CAL_Failed.ToString();
+                    result.ErrorMessage = EError.ruleActivationFailed.ToString();
                 }
                 finally
                 {
@@ -180,19 +179,19 @@ namespace RalvaNex
 			CResult result = new CResult();
             IEnumerable<CRule> rulesToModify = null;
             CLogger.Info("(guidUser = {0}, instant = {1})", guidUser, instant);
-            using (Mutex mutex = CMutex.CreateOpenMutex("Rules_" + CRulesCache.GetID(CSeldarexApplicationsGuids.CAL, guidUser)))
+            using (Mutex mutex = CMutex.CreateOpenMutex("Rules_" + CRulesCache.GetID(CTwsApplicationsGuids.CAL, guidUser)))
             {
                 mutex.WaitOne();
                 try
                 {
                     Guid tmpID = new Guid(guidUser);
-                    rules = GetUserRulesCache(CSeldarexApplicationsGuids.CAL, guidUser);
+                    rules = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser);
                     if (rules != null)
                     {
                         rulesToModify = from rule in rules
                                         where (rule.UserGuid == guidUser)
-                                        && (rule.ActivationState >= ERuleActivationState.Paused)
-                                        && (rule.InstantType > EPresenceType.Available)
+                                        && (rule.ActivationState >= ERuleActivationState.tempDisabled)
+                                        && (rule.InstantType > EPresenceType.NONE)
                                         && (rule.InstantType == CRuleRangeDate.GetInstantType(instant))
                                         select rule;
                     }
@@ -204,32 +203,32 @@ namespace RalvaNex
                             // The rule turns On only when its exact instant matches. The last
                             // argument lets an inactivity update activate inactivity rules, but
                             // only if the user is authorised to do so.
-                            if ((r.ActivationState != ERuleActivationState.On) && (CRuleRangeDate.GetInstantInt(r.InstantType, r.InstantEnum) == instant))
+                            if ((r.ActivationState != ERuleActivationState.on) && (CRuleRangeDate.GetInstantInt(r.InstantType, r.InstantEnum) == instant))
                             {
-                                SetRuleActivation(CSeldarexApplicationsGuids.CAL, r, ERuleActivationState.On, false, false, false, false, (isInactivityUpdate && rules.IsUserAuthorizedToActivateInactivityRules));
+                                SetRuleActivation(CTwsApplicationsGuids.CAL, r, ERuleActivationState.on, false, false, false, false, (isInactivityUpdate && rules.IsUserAuthorizedToActivateInactivityRules));
                                 return;
                             }
-                            else if (r.ActivationState == ERuleActivationState.On)
+                            else if (r.ActivationState == ERuleActivationState.on)
                             {
                                 if (CRuleRangeDate.GetInstantInt(r.InstantType, r.InstantEnum) != instant)
-                                    SetRuleActivation(CSeldarexApplicationsGuids.CAL, r, ERuleActivationState.TempOff);
+                                    SetRuleActivation(CTwsApplicationsGuids.CAL, r, ERuleActivationState.enabled);
                             }
                         }
                     );
 						// This reads ProfileActive.Guid with no null check. A null profile here
 						// ends up in the catch block and returns E_CAL_Failed.
-						SaveRulesToDB(CSeldarexApplicationsGuids.CAL, rules.ProfileActive.Guid, guidUser, false);
+						SaveRulesToDB(CTwsApplicationsGuids.CAL, rules.ProfileActive.Guid, guidUser, false);
                     }
                     else
                     {
-                        result.ErrorMessage = EError.E_CAL_NoRuleActive.ToString();
+                        result.ErrorMessage = EError.actionNotFound.ToString();
                     }
                     CLogger.Info("(guidUser = {0}, instant = {1}) - result = {2}", guidUser, instant, result);
                 }
                 catch (Exception exp)
                 {
                     CLogger.Error(exp);
-                    result.ErrorMessage = EError.E_CAL_Failed.ToString();
+                    result.ErrorMessage = EError.ruleActivationFailed.ToString();
                 }
                 finally
                 {
@@ -256,11 +255,11 @@ namespace RalvaNex
 			{
 				foreach (EPresenceType presence in presencesFromTopPriorityToSamePriority)
 				{
-					if (appGuid == CSeldarexApplicationsGuids.PHP)
+					if (appGuid == CTwsApplicationsGuids.PHP)
 					{
 						nRules = CountPHPConflictedPHPUserRulesActiveByPresenceAndForward(guidUser, (int)presence * 10, ruleFwdType, ruleInstant);
 					}
-					else if (appGuid == CSeldarexApplicationsGuids.RUL)
+					else if (appGuid == CTwsApplicationsGuids.RUL)
 					{
 						nRules = CountPHPConflictedRULUserRulesActiveByPresenceAndForward(guidUser, (int)presence * 10, ruleFwdType, ruleInstant);
 					}
@@ -269,7 +268,7 @@ namespace RalvaNex
 						break;
 				}
 			}
-			else if (ruleInstant == 0 && appGuid == CSeldarexApplicationsGuids.RUL)
+			else if (ruleInstant == 0 && appGuid == CTwsApplicationsGuids.RUL)
 			{
 				nRules = CountPHPConflictedRULUserRulesActiveByPresenceAndForward(guidUser, 0, ruleFwdType, ruleInstant);
 			}
@@ -292,12 +291,12 @@ namespace RalvaNex
         private ERuleActivationState GetActivationStateForARuleToActivate(string guidUser, string ruleGuid, string appGuid, int ruleInstant, ERuleActivationState activationState, EForwardType ruleFwdType, bool masterRights, bool isItActivable_NoAction = false, bool isDateFiltered = false)
         {
             int nRules = 0;
-            if (activationState == ERuleActivationState.On)
+            if (activationState == ERuleActivationState.on)
             {
                 // PHP rules are only blocked by strictly higher priorities, while RUL rules are
                 // also blocked by rules of the same priority, so the two applications use
                 // different presence lists.
-                EPresenceType[] presencesFromTopPriorityToJustBefore = (appGuid == CSeldarexApplicationsGuids.PHP) ? CRuleRangeDate.GetPresencesTopPriorityThan(ruleInstant) : CRuleRangeDate.GetPresencesTopAndSamePriorityThan(ruleInstant);
+                EPresenceType[] presencesFromTopPriorityToJustBefore = (appGuid == CTwsApplicationsGuids.PHP) ? CRuleRangeDate.GetPresencesTopPriorityThan(ruleInstant) : CRuleRangeDate.GetPresencesTopAndSamePriorityThan(ruleInstant);
 
                 bool isThereATopPriorityRuleActivated = false;
                 bool manualRuleActivated = false;
@@ -305,13 +304,13 @@ namespace RalvaNex
                 {
                     foreach (EPresenceType presence in presencesFromTopPriorityToJustBefore)
                     {
-                        if (appGuid == CSeldarexApplicationsGuids.PHP)
+                        if (appGuid == CTwsApplicationsGuids.PHP)
                         {
                             // Presences are multiplied by 10 to match the instant scale used by
                             // the counters, so a presence with value 3 is counted at instant 30.
                             nRules = CountPHPConflictedPHPUserRulesActiveByPresenceAndForward(guidUser, (int)presence * 10, ruleFwdType, ruleInstant);
                         }
-                        else if (appGuid == CSeldarexApplicationsGuids.RUL)
+                        else if (appGuid == CTwsApplicationsGuids.RUL)
                         {
                             nRules = CountPHPConflictedRULUserRulesActiveByPresenceAndForward(guidUser, (int)presence * 10, ruleFwdType, ruleInstant);
                         }
@@ -320,7 +319,7 @@ namespace RalvaNex
                         // When that presence is Available, the blocker is a manual rule.
                         if (nRules > 0)
                         {
-                            if (presence == EPresenceType.Available)
+                            if (presence == EPresenceType.NONE)
                                 manualRuleActivated = true;
 
                             isThereATopPriorityRuleActivated = true;
@@ -328,7 +327,7 @@ namespace RalvaNex
                         }
                     }
                 }
-                else if (ruleInstant == 0 && appGuid == CSeldarexApplicationsGuids.RUL)
+                else if (ruleInstant == 0 && appGuid == CTwsApplicationsGuids.RUL)
                 {
                     nRules = CountPHPConflictedRULUserRulesActiveByPresenceAndForward(guidUser, 0, ruleFwdType, ruleInstant);
                     if (nRules > 0)
@@ -341,36 +340,36 @@ namespace RalvaNex
                 // log line can tell them apart.
                 if (manualRuleActivated)
                 {
-                    activationState = ERuleActivationState.Paused;
+                    activationState = ERuleActivationState.tempDisabled;
                 }
                 else if (isThereATopPriorityRuleActivated)
                 {
-                    activationState = ERuleActivationState.Paused;
+                    activationState = ERuleActivationState.tempDisabled;
                 }
 
                 // This also runs when the state stayed On, because On is greater than or equal to
                 // TempOff here. Any rule that is still going to be active pushes aside the rules
                 // that conflict with it.
-                if (activationState >= ERuleActivationState.TempOff && !isItActivable_NoAction)
+                if (activationState >= ERuleActivationState.enabled && !isItActivable_NoAction)
                 {
                     DisableUserRulesCauseCALRuleActivationByPresenceAndForwardType(guidUser, ruleGuid, appGuid, activationState, ruleInstant, ruleFwdType);
                 }
             }
-            else if (activationState == ERuleActivationState.TempOff)
+            else if (activationState == ERuleActivationState.enabled)
             {
-                if (appGuid == CSeldarexApplicationsGuids.PHP)
+                if (appGuid == CTwsApplicationsGuids.PHP)
                 {
-                    nRules = CountPHPConflictedPHPUserRulesActiveByPresenceAndForward(guidUser, (int)EPresenceType.Available * 10, ruleFwdType, ruleInstant);
+                    nRules = CountPHPConflictedPHPUserRulesActiveByPresenceAndForward(guidUser, (int)EPresenceType.NONE * 10, ruleFwdType, ruleInstant);
                 }
-                else if (appGuid == CSeldarexApplicationsGuids.RUL)
+                else if (appGuid == CTwsApplicationsGuids.RUL)
                 {
-                    nRules = CountPHPConflictedRULUserRulesActiveByPresenceAndForward(guidUser, (int)EPresenceType.Available * 10, ruleFwdType, ruleInstant);
+                    nRules = CountPHPConflictedRULUserRulesActiveByPresenceAndForward(guidUser, (int)EPresenceType.NONE * 10, ruleFwdType, ruleInstant);
                 }
                 // An active manual rule at the Available level pauses this rule whatever its own
                 // instant is.
                 if (nRules > 0)
                 {
-                    activationState = ERuleActivationState.Paused;
+                    activationState = ERuleActivationState.tempDisabled;
                 }
                 else
                 {
@@ -381,23 +380,23 @@ namespace RalvaNex
                         if (IsThisInstantMatchUserActualPresence(guidUser, ruleInstant, DateTime.Now))
                         {
                             DaldaTor.CLogger.Info("ruleGuid={0}, instant={1}, instantMatchPresence activationState={2}->on", ruleGuid, ruleInstant, activationState.ToString());
-                            activationState = ERuleActivationState.On;
+                            activationState = ERuleActivationState.on;
                             activationState = GetActivationStateForARuleToActivate(guidUser, ruleGuid, appGuid, ruleInstant, activationState, ruleFwdType, false, false, isDateFiltered);
                         }
                         else
                         {
-                            activationState = ERuleActivationState.TempOff;
+                            activationState = ERuleActivationState.enabled;
                         }
                     }
 
                     // A rule at instant 0 has no presence that could bring it back, so without a
                     // date filter it ends up Off instead of TempOff.
-                    if ((activationState == ERuleActivationState.TempOff) && (ruleInstant == 0) && !isDateFiltered)
+                    if ((activationState == ERuleActivationState.enabled) && (ruleInstant == 0) && !isDateFiltered)
                     {
-                        activationState = ERuleActivationState.Off;
+                        activationState = ERuleActivationState.disabled;
                     }
 
-                    if ((activationState == ERuleActivationState.TempOff) && !isItActivable_NoAction)
+                    if ((activationState == ERuleActivationState.enabled) && !isItActivable_NoAction)
                     {
                         DisableUserRulesCauseCALRuleActivationByPresenceAndForwardType(guidUser, ruleGuid, appGuid, activationState, ruleInstant, ruleFwdType);
                     }
@@ -415,22 +414,22 @@ namespace RalvaNex
 		public EError EnableUserRulesCauseConflictedRuleDisabled(string appGuidAsk, string guidUser, string ruleGuid, string appGuid, EPresenceType ruleInstantType, int ruleInstantEnum, EForwardType ruleFwdType)
 		{
 
-			EError hr = EError.None;
+			EError hr = EError.ok;
 			IEnumerable<CRule> rulesToModify = null;
 			CLogger.Info("({0}, appGuid = {1}, fwdType = {2})", guidUser, appGuid, ruleFwdType.ToString());
 			try
 			{
 				Guid tmpID = new Guid(guidUser);
-				CRules rules = GetUserRulesCache(CSeldarexApplicationsGuids.CAL, guidUser);
+				CRules rules = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser);
 				List<EForwardType> fwdTypePHPList = null;
 				List<EForwardType> fwdTypeRULList = null;
 
-				if (appGuid == CSeldarexApplicationsGuids.PHP)
+				if (appGuid == CTwsApplicationsGuids.PHP)
 				{
 					fwdTypePHPList = CRuleForwardAction.GetPHPForwardTypeListConflictPriorityCompareToPHP(ruleFwdType);
 					fwdTypeRULList = CRuleForwardAction.GetRULForwardTypeListLowPriorityCompareToPHP(ruleFwdType);
 				}
-				else if (appGuid == CSeldarexApplicationsGuids.RUL)
+				else if (appGuid == CTwsApplicationsGuids.RUL)
 				{
 					fwdTypePHPList = CRuleForwardAction.GetPHPForwardTypeListTopPriorityCompareToRUL(ruleFwdType);
 				}
@@ -438,19 +437,19 @@ namespace RalvaNex
 
 				if (rules != null)
 				{
-					if ((appGuid == CSeldarexApplicationsGuids.PHP) && (fwdTypePHPList != null) && (fwdTypeRULList != null))
+					if ((appGuid == CTwsApplicationsGuids.PHP) && (fwdTypePHPList != null) && (fwdTypeRULList != null))
 					{
 
 						rulesToModify = from rule in rules
-										where (rule.UserGuid == guidUser) && (rule.Guid != ruleGuid) && (rule.ActivationState == ERuleActivationState.Paused)
-										&& (((rule.ApplicationGuid == CSeldarexApplicationsGuids.PHP) && (fwdTypePHPList.Contains(rule.ForwardType)))
-										|| ((rule.ApplicationGuid == CSeldarexApplicationsGuids.RUL) && (fwdTypeRULList.Contains(rule.ForwardType))))
+										where (rule.UserGuid == guidUser) && (rule.Guid != ruleGuid) && (rule.ActivationState == ERuleActivationState.tempDisabled)
+										&& (((rule.ApplicationGuid == CTwsApplicationsGuids.PHP) && (fwdTypePHPList.Contains(rule.ForwardType)))
+										|| ((rule.ApplicationGuid == CTwsApplicationsGuids.RUL) && (fwdTypeRULList.Contains(rule.ForwardType))))
 										select rule;
 					}
-					else if ((appGuid == CSeldarexApplicationsGuids.RUL) && (fwdTypePHPList != null))
+					else if ((appGuid == CTwsApplicationsGuids.RUL) && (fwdTypePHPList != null))
 					{
 						rulesToModify = from rule in rules
-										where (rule.UserGuid == guidUser) && (rule.Guid != ruleGuid) && (rule.ApplicationGuid == CSeldarexApplicationsGuids.PHP) && (rule.ActivationState == ERuleActivationState.Paused)
+										where (rule.UserGuid == guidUser) && (rule.Guid != ruleGuid) && (rule.ApplicationGuid == CTwsApplicationsGuids.PHP) && (rule.ActivationState == ERuleActivationState.tempDisabled)
 										&& (fwdTypePHPList.Contains(rule.ForwardType))
 										select rule;
 					}
@@ -463,11 +462,11 @@ namespace RalvaNex
 						// For PHP, a rule of the same presence type comes back only when its exact
 						// instant matches the one that was disabled. Rules of other presence types
 						// always come back. For RUL, every selected rule comes back.
-						if ((appGuid == CSeldarexApplicationsGuids.RUL) || ((appGuid == CSeldarexApplicationsGuids.PHP) && ((rule.InstantType != ruleInstantType)
+						if ((appGuid == CTwsApplicationsGuids.RUL) || ((appGuid == CTwsApplicationsGuids.PHP) && ((rule.InstantType != ruleInstantType)
 							|| (CRuleRangeDate.GetInstantInt(rule.InstantType, rule.InstantEnum) == CRuleRangeDate.GetInstantInt(ruleInstantType, ruleInstantEnum)))))
 						{
-							ERuleActivationState rHaveToActivate = (rule.InstantType > EPresenceType.Available)
-								? ERuleActivationState.TempOff : ERuleActivationState.On;
+							ERuleActivationState rHaveToActivate = (rule.InstantType > EPresenceType.NONE)
+								? ERuleActivationState.enabled : ERuleActivationState.on;
 							SetRuleActivation(appGuidAsk, rule, rHaveToActivate);
 						}
 					}
@@ -475,13 +474,13 @@ namespace RalvaNex
 				else
 				{
 					CLogger.Info("No Rules");
-					hr = EError.E_CAL_NoRuleActive;
+					hr = EError.actionNotFound;
 				}
 			}
 			catch (Exception exp)
 			{
 				CLogger.Error(exp);
-				hr = EError.E_CAL_Failed;
+				hr = EError.ruleActivationFailed;
 			}
 			return hr;
 		}
@@ -528,9 +527,9 @@ namespace RalvaNex
                             {
                                 if (!string.IsNullOrWhiteSpace(guidProfile))
                                 {
-                                    if (state == ERuleActivationState.Off)
+                                    if (state == ERuleActivationState.disabled)
                                     {
-                                        if (CContext.Controllers.User.RemoveRuleFromProfile(guidUser, guidProfile, guidRule) == EError.None)
+                                        if (CContext.Controllers.User.RemoveRuleFromProfile(guidUser, guidProfile, guidRule) == EError.ok)
                                         {
                                             // This is changed only after the stored profile change
                                             // succeeds, so the cache does not drift from storage.
@@ -540,12 +539,12 @@ namespace RalvaNex
                                             }
                                         }
                                     }
-                                    else if (state > ERuleActivationState.Off)
+                                    else if (state > ERuleActivationState.disabled)
                                     {
-                                        if (CContext.Controllers.User.AddRuleToProfile(guidUser, guidProfile, guidRule) == EError.None)
+                                        if (CContext.Controllers.User.AddRuleToProfile(guidUser, guidProfile, guidRule) == EError.ok)
                                         {
                                             if (rules.ProfileActive.RulesGuids == null)
-                                                rules.ProfileActive.RulesGuids = new List<string>();
+                                                rules.ProfileActive.RulesGuids = new System.Collections.ObjectModel.ObservableCollection<string>();
 
                                             if (!rules.ProfileActive.RulesGuids.Contains(guidRule))
                                                 rules.ProfileActive.RulesGuids.Add(guidRule);
@@ -556,11 +555,11 @@ namespace RalvaNex
                                 if (isProfileActive)
                                 {
                                     EError hr = SetRuleActivation(appGuid, rule, state);
-                                    if (hr == EError.None)
+                                    if (hr == EError.ok)
                                         rules = SaveRulesToDB(appGuid, guidProfile, guidUser, isProfileActive);
-                                    else if ((hr == EError.E_CAL_ForbidToSetRuleToOn) && !string.IsNullOrWhiteSpace(guidProfile))
+                                    else if ((hr == EError.actionFailed) && !string.IsNullOrWhiteSpace(guidProfile))
                                     {
-                                        if (state == ERuleActivationState.Off)
+                                        if (state == ERuleActivationState.disabled)
                                             CContext.Controllers.User.AddRuleToProfile(guidUser, guidProfile, guidRule);
                                     }
                                 }

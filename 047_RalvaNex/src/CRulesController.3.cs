@@ -1,4 +1,4 @@
-namespace RalvaNex
+namespace TWS_RulesController
 {
     using System;
     using System.Collections.Generic;
@@ -6,8 +6,7 @@ namespace RalvaNex
     using RaldaNo;
     using TWS_Context;
     using TWS_Database;
-    using TWS_GenericClass;
-    using TWS_GenericServicesClass;
+    using Telvirex.TWS.GenericClass;
     using TWS_Interfaces;
     using DaldaTor;
     using TWS_Localizing;
@@ -31,9 +30,9 @@ namespace RalvaNex
         /// If rule in param is null returns TWS_Error.CRuleNotFound
         /// If rule.userGuid is null or empty (except for follow me and device change deactivation rules) returns TWS_Error.CRuleDatabase
         /// </returns>
-        public EError SetRuleActivation(string appGuidAsk, CRule rule, ERuleActivationState activationState, bool masterRights, bool isAMultipleActivation = false, bool noPbxActivation = false, bool isCurrentDeviceChanged = false, bool isInactivityPresenceActivation = false)
+        public EError SetRuleActivation(string appGuidAsk, CRule rule, ERuleActivationState activationState, bool masterRights = false, bool isAMultipleActivation = false, bool noPbxActivation = false, bool isCurrentDeviceChanged = false, bool isInactivityPresenceActivation = false)
         {
-            // er starts at its default value; the return paths compare it against EError.NOERROR,
+            // er starts at its default value; the return paths compare it against EError.ok,
             // so it must mean success until a PBX call or a failure rewrites it.
             EError er = new EError();
             bool isSwitchboardRule = false;
@@ -45,7 +44,7 @@ namespace RalvaNex
             if (rule != null)
             {
                 string guidUser = rule.UserGuid;
-                if (!string.IsNullOrEmpty(guidUser) || rule.RuleType == ERuleType.FOLLOW_ME || rule.RuleType == ERuleType.DEVICE_CHANGE_DEACTIVATION)
+                if (!string.IsNullOrEmpty(guidUser) || rule.RuleType == ERuleType.ADMIN || rule.RuleType == ERuleType.MODEL)
                 {
                     try
                     {
@@ -65,28 +64,28 @@ namespace RalvaNex
                         // An instant absence raised by inactivity is treated as if it were
                         // permanent, so it outranks the other presence rules when priorities are
                         // compared and when conflicting rules are re-enabled.
-                        if (currentInstant == CRuleRangeDate.GetInstantInt(EPresenceType.INSTANT, ETWSState.TWS_ST_ABSENT))
+                        if (currentInstant == CRuleRangeDate.GetInstantInt(EPresenceType.TWS, ETWSState.ABSENT))
                         {
                             if (isInactivityPresenceActivation)
                             {
                                 CLogger.Info("Inactivity Absence rule get top priority");
-                                currentInstant = CRuleRangeDate.GetInstantInt(EPresenceType.PERMANENT, null);
+                                currentInstant = CRuleRangeDate.GetInstantInt(EPresenceType.NONE, null);
                             }
                         }
 
-                        if (activationState >= ERuleActivationState.ACTIVE_CONTEXT_PRESENCE)
+                        if (activationState >= ERuleActivationState.enabled)
                         {
                             // A FOLLOW_ME rule is only re-evaluated when CAL asks; from any other
                             // caller the requested state is kept as given.
-                            if (rule.RuleType != ERuleType.FOLLOW_ME || appGuidAsk == CTwsApplicationsGuids.CAL)
+                            if (rule.RuleType != ERuleType.ADMIN || appGuidAsk == CTwsApplicationsGuids.CAL)
                             {
                                 // Non-permanent rules are first downgraded to presence-waiting,
                                 // and GetActivationStateForARuleToActivate decides whether they
                                 // really go ACTIVE. An inactivity absence skips this downgrade
                                 // because it now counts as permanent.
-                                if ((rule.InstantType != EPresenceType.PERMANENT && !isInactivityPresenceActivation))
+                                if ((rule.InstantType != EPresenceType.NONE && !isInactivityPresenceActivation))
                                 {
-                                    activationState = ERuleActivationState.ACTIVE_CONTEXT_PRESENCE;
+                                    activationState = ERuleActivationState.enabled;
                                 }
 
                                 // GetState function is to determine what has to be activationState
@@ -102,18 +101,18 @@ namespace RalvaNex
 
                                 // RUL rules with a date filter must also match the current moment.
                                 // An ACTIVE result outside its window is put back to waiting.
-                                if (activationState == ERuleActivationState.ACTIVE && rule.ApplicationGuid == CTwsApplicationsGuids.RUL && rule.IsDateFiltered)
+                                if (activationState == ERuleActivationState.on && rule.ApplicationGuid == CTwsApplicationsGuids.RUL && rule.IsDateFiltered)
                                 {
                                     if (!CRuleIsApplicable.IsApplicableForTheInstant(rule, DateTime.Now))
                                     {
-                                        activationState = ERuleActivationState.ACTIVE_CONTEXT_PRESENCE;
+                                        activationState = ERuleActivationState.enabled;
                                     }
                                 }
-                                else if (rule.InstantType == EPresenceType.PERMANENT && activationState == ERuleActivationState.ACTIVE_CONTEXT_PRESENCE && rule.ApplicationGuid == CTwsApplicationsGuids.RUL && rule.IsDateFiltered)
+                                else if (rule.InstantType == EPresenceType.NONE && activationState == ERuleActivationState.enabled && rule.ApplicationGuid == CTwsApplicationsGuids.RUL && rule.IsDateFiltered)
                                 {
                                     if (CRuleIsApplicable.IsApplicableForTheInstant(rule, DateTime.Now))
                                     {
-                                        activationState = ERuleActivationState.ACTIVE;
+                                        activationState = ERuleActivationState.on;
                                     }
                                 }
                             }
@@ -137,7 +136,7 @@ namespace RalvaNex
                         // activated on the PBX, whatever the earlier steps chose.
                         if (isPhoneForwards)
                         {
-                            activationState = ERuleActivationState.ACTIVE_CONTEXT_PRESENCE;
+                            activationState = ERuleActivationState.enabled;
                         }
                         CLogger.Info("after GetState - guid={0}, guidUser={1}, ruleActivationState={2}, activationState={3}, instantType={4}, instantEnum={5}", rule.Guid, rule.UserGuid, rule.ActivationState.ToString(), activationState, rule.InstantType.ToString(), rule.InstantEnum.ToString());
 
@@ -155,12 +154,12 @@ namespace RalvaNex
                                     outNumber = ResolveVmAndOutNumber(rule.DomainGuid, rule.UserGuid, rule.ForwardNumber);
                                 }
 
-                                if (activationState == ERuleActivationState.ACTIVE)
+                                if (activationState == ERuleActivationState.on)
                                 {
                                     // The PBX is called only on a real transition to ACTIVE. Admin
                                     // rights or a device change force it even when the rule is
                                     // already ACTIVE, so the forward is pushed again.
-                                    if (rule.ActivationState != ERuleActivationState.ACTIVE || (masterRights && rule.ActivationState == ERuleActivationState.ACTIVE) || isCurrentDeviceChanged)
+                                    if (rule.ActivationState != ERuleActivationState.on || (masterRights && rule.ActivationState == ERuleActivationState.on) || isCurrentDeviceChanged)
                                     {
                                         int forwardCondition = CRuleForwardAction.GetIntForwardCondition(rule.ForwardType);
 
@@ -180,7 +179,7 @@ namespace RalvaNex
                                             // and the state change below still happens.
                                             if (isAMultipleActivation)
                                             {
-                                                QueuePBXActivationEnqueue(ERuleActivationState.ACTIVE,
+                                                QueuePBXActivationEnqueue(ERuleActivationState.on,
                                                                           outNumber,
                                                                           forwardCondition,
                                                                           guidUser);
@@ -200,7 +199,7 @@ namespace RalvaNex
                                                     {
                                                         er = SetPBXForwardOFF(rule.DomainGuid, rule.UserGuid, new int[] { forwardCondition });
 
-                                                        if (er == EError.NOERROR)
+                                                        if (er == EError.ok)
                                                         {
                                                             CPBXForwardCache.Instance.Add(rule.UserGuid);
                                                             System.Threading.Thread.Sleep(100);
@@ -211,12 +210,12 @@ namespace RalvaNex
                                                     // here, so only the ON result decides success.
                                                     er = SetPBXForwardON(rule.DomainGuid, rule.UserGuid, outNumber, new int[] { forwardCondition });
 
-                                                    if (er == EError.NOERROR)
+                                                    if (er == EError.ok)
                                                     {
                                                         CPBXForwardCache.Instance.Add(rule.UserGuid);
                                                     }
 
-                                                    if (er == EError.CPbxForwardAction)
+                                                    if (er == EError.webServiceException)
                                                     {
                                                             hasActivatedForwardsOn = false;
                                                     }
@@ -228,9 +227,9 @@ namespace RalvaNex
 
                                 // Deactivation only sends OFF when the stored state was ACTIVE; a
                                 // rule that was only waiting has no forward on the PBX to remove.
-                                if (activationState != ERuleActivationState.ACTIVE)
+                                if (activationState != ERuleActivationState.on)
                                 {
-                                    if (rule.ActivationState == ERuleActivationState.ACTIVE)
+                                    if (rule.ActivationState == ERuleActivationState.on)
                                     {
                                         int forwardCondition = CRuleForwardAction.GetIntForwardCondition(rule.ForwardType);
 
@@ -245,7 +244,7 @@ namespace RalvaNex
 
                                             if (isAMultipleActivation)
                                             {
-                                                QueuePBXActivationEnqueue(ERuleActivationState.DEACTIVATED,
+                                                QueuePBXActivationEnqueue(ERuleActivationState.disabled,
                                                                           outNumber,
                                                                           forwardCondition,
                                                                           guidUser);
@@ -258,11 +257,11 @@ namespace RalvaNex
                                                                           rule.UserGuid,
                                                                           new int[] { forwardCondition });
 
-                                                    if (er == EError.NOERROR)
+                                                    if (er == EError.ok)
                                                     {
                                                         CPBXForwardCache.Instance.Add(rule.UserGuid);
                                                     }
-                                                    if (er == EError.CPbxForwardAction)
+                                                    if (er == EError.webServiceException)
                                                     {
                                                         hasActivatedForwardsOn = false;
                                                     }
@@ -280,9 +279,9 @@ namespace RalvaNex
                         if (isCurrentDeviceChanged)
                         {
                             if (rule.ActivationState == activationState &&
-                                activationState == ERuleActivationState.ACTIVE)
+                                activationState == ERuleActivationState.on)
                             {
-                                rule.ActivationState = ERuleActivationState.ACTIVE_CONTEXT_PRESENCE;
+                                rule.ActivationState = ERuleActivationState.enabled;
                             }
                         }
 
@@ -295,17 +294,17 @@ namespace RalvaNex
                                 // A failed PBX action turns the result into CActionFailed. A
                                 // non-permanent rule that was being activated is first sent back
                                 // to presence-waiting through a recursive call with admin rights.
-                                if (hasActivatedForwardsOn && er == EError.CPbxForwardAction)
+                                if (hasActivatedForwardsOn && er == EError.webServiceException)
                                 {
-                                    if (activationState == ERuleActivationState.ACTIVE &&
-                                       rule.InstantType != EPresenceType.PERMANENT)
+                                    if (activationState == ERuleActivationState.on &&
+                                       rule.InstantType != EPresenceType.NONE)
                                     {
                                         // The recursion uses noPbxActivation false, but its target
                                         // state is not ACTIVE and the stored state is not ACTIVE,
                                         // so it makes no PBX call itself.
                                         SetRuleActivation( appGuidAsk,
                                                            rule,
-                                                           ERuleActivationState.ACTIVE_CONTEXT_PRESENCE,
+                                                           ERuleActivationState.enabled,
                                                            true,
                                                            false,
                                                            false,
@@ -313,17 +312,17 @@ namespace RalvaNex
                                                          );
                                     }
                                     CLogger.Info("ActionFailed NOK");
-                                    er = EError.CActionFailed;
+                                    er = EError.actionFailed;
                                 }
                             }
 
-                            if (er != EError.NOERROR)
+                            if (er != EError.ok)
                             {
                                 CLogger.Info("NO SUCCESS - result = " + er.ToString());
                             }
 
                             //if there is no error, update ActivationState and write in db
-                            if (er == EError.NOERROR)
+                            if (er == EError.ok)
                             {
                                 // The new state is only kept in memory and flagged for saving; it
                                 // is written later by whoever persists rules marked ToBeSaved.
@@ -337,10 +336,10 @@ namespace RalvaNex
                                 // same or higher priority had disabled are re-enabled. This is
                                 // skipped for bulk deactivation, so closing everything does not
                                 // turn other rules back on.
-                                if ((rule.RuleType != ERuleType.FOLLOW_ME || appGuidAsk == CTwsApplicationsGuids.CAL) &&
-                                    (!isAMultipleActivation || activationState != ERuleActivationState.DEACTIVATED))
+                                if ((rule.RuleType != ERuleType.ADMIN || appGuidAsk == CTwsApplicationsGuids.CAL) &&
+                                    (!isAMultipleActivation || activationState != ERuleActivationState.disabled))
                                 {
-                                    if (activationState < ERuleActivationState.ACTIVE && !IsThereATopOrSamePriorityRuleActivated(rule.UserGuid, rule.ApplicationGuid, currentInstant, rule.ForwardType))
+                                    if (activationState < ERuleActivationState.on && !IsThereATopOrSamePriorityRuleActivated(rule.UserGuid, rule.ApplicationGuid, currentInstant, rule.ForwardType))
                                     {
                                         EnableUserRulesCauseConflictedRuleDisabled(appGuidAsk,
                                                                                    rule.UserGuid,
@@ -353,9 +352,9 @@ namespace RalvaNex
                                 }
                             }
                             //else if rule.InstantType is PERMANENT and reactivation is asked, then check if other permanent rules have to be activated
-                            else if ((rule.RuleType != ERuleType.FOLLOW_ME || appGuidAsk == CTwsApplicationsGuids.CAL) &&
-                                     (rule.InstantType == EPresenceType.PERMANENT && er != EError.NOERROR) &&
-                                     (!isAMultipleActivation || activationState != ERuleActivationState.DEACTIVATED) &&
+                            else if ((rule.RuleType != ERuleType.ADMIN || appGuidAsk == CTwsApplicationsGuids.CAL) &&
+                                     (rule.InstantType == EPresenceType.NONE && er != EError.ok) &&
+                                     (!isAMultipleActivation || activationState != ERuleActivationState.disabled) &&
                                      !IsThereATopOrSamePriorityRuleActivated(rule.UserGuid, rule.ApplicationGuid, currentInstant, rule.ForwardType))
                             {
                                 EnableUserRulesCauseConflictedRuleDisabled(appGuidAsk,
@@ -371,7 +370,7 @@ namespace RalvaNex
                         {
                             // Asking for the state the rule already has is reported as an error
                             // code, not as success.
-                            er = EError.CRuleAlreadyActivatedForward;
+                            er = EError.actionAlreadyDone;
                             CLogger.Info($"NO SUCCESS =  {er}");
                         }
                         return er;
@@ -381,19 +380,19 @@ namespace RalvaNex
                         CLogger.Error(ex);
                         // Any exception gives CUnexcepted and leaves the rule's stored state
                         // unchanged.
-                        return EError.CUnexcepted;
+                        return EError.serverException;
                     }
                 }
                 else
                 {
                     // A missing user guid is reported as a database error, except for FOLLOW_ME
                     // and DEVICE_CHANGE_DEACTIVATION rules, which may have no user.
-                    return EError.CRuleDatabase;
+                    return EError.serverException;
                 }
             }
             else
             {
-                return EError.CRuleNotFound;
+                return EError.actionNotFound;
             }
         }
 
@@ -473,7 +472,7 @@ namespace RalvaNex
         /// </summary>
         /// <param name="rules"></param>
         /// <param name="ruleType"></param>
-        private void FillRulesProperties(CRules rules, ERuleType ruleType = ERuleType.NONE)
+        private void FillRulesProperties(CRules rules, ERuleType ruleType = ERuleType.STD)
         {
             if (rules != null)
             {
@@ -490,12 +489,12 @@ namespace RalvaNex
                              .Union(rules.Where(rule => rule.RuleFiltersExclude != null)
                                          .SelectMany(rule => rule.RuleFiltersExclude,
                                                     (rule, ruleFilter) => new { rule, ruleFilter })
-                                         .Where(a => a.ruleFilter.WhatType == ERuleFilterWhatType.CONTACT && !string.IsNullOrEmpty(a.ruleFilter.WhatGuid))
+                                         .Where(a => a.ruleFilter.WhatType == ERuleFilterWhatType.Person && !string.IsNullOrEmpty(a.ruleFilter.WhatGuid))
                                          .Select(a => a.ruleFilter.WhatGuid)
                                          .Concat(rules.Where(rule => rule.RuleFiltersInclude != null)
                                          .SelectMany(rule => rule.RuleFiltersInclude,
                                                     (rule, ruleFilter) => new { rule, ruleFilter })
-                                         .Where(a => a.ruleFilter.WhatType == ERuleFilterWhatType.CONTACT && !string.IsNullOrEmpty(a.ruleFilter.WhatGuid))
+                                         .Where(a => a.ruleFilter.WhatType == ERuleFilterWhatType.Person && !string.IsNullOrEmpty(a.ruleFilter.WhatGuid))
                                          .Select(a => a.ruleFilter.WhatGuid))).Distinct();
 
                     // The queries are deferred; every ToList runs them again against the database.
@@ -518,7 +517,7 @@ namespace RalvaNex
                                         p => p.PersonGuid == ruleEmpty.ForwardPersonGuid && p.DomainGuid == ruleEmpty.DomainGuid);
                             });
                             rules.Where(r => r.RuleFiltersExclude != null)
-                                    .SelectMany(rule => rule.RuleFiltersExclude.Where(rf => rf.WhatType == ERuleFilterWhatType.CONTACT && !string.IsNullOrEmpty(rf.WhatGuid)))
+                                    .SelectMany(rule => rule.RuleFiltersExclude.Where(rf => rf.WhatType == ERuleFilterWhatType.Person && !string.IsNullOrEmpty(rf.WhatGuid)))
                                     .ToList()
                                     .ForEach(
                                         ruleFilterEmpty =>
@@ -528,7 +527,7 @@ namespace RalvaNex
                                                     p => p.PersonGuid == ruleFilterEmpty.WhatGuid);
                                         });
                             rules.Where(r => r.RuleFiltersInclude != null)
-                                    .SelectMany(rule => rule.RuleFiltersInclude.Where(rf => rf.WhatType == ERuleFilterWhatType.CONTACT && !string.IsNullOrEmpty(rf.WhatGuid)))
+                                    .SelectMany(rule => rule.RuleFiltersInclude.Where(rf => rf.WhatType == ERuleFilterWhatType.Person && !string.IsNullOrEmpty(rf.WhatGuid)))
                                     .ToList()
                                     .ForEach(
                                         ruleFilterEmpty =>
@@ -624,20 +623,20 @@ namespace RalvaNex
                         rule.ToBeSaved = false;
                     }
 
-                    if (ruleType == ERuleType.FOLLOW_ME)
+                    if (ruleType == ERuleType.ADMIN)
                     {
                         foreach (CRule rule in rules)
                         {
-                            if (rule.RuleType == ERuleType.FOLLOW_ME)
+                            if (rule.RuleType == ERuleType.ADMIN)
                             {
                                 // The lookup is keyed on the rule guid rather than the user guid,
                                 // so another user can be shown the authorizations attached to this
                                 // follow-me rule.
-                                CMiniData[] listAuthorisations = CContext.Controllers.Authorizations.GetAuthorizedMiniDataBySomething(EGuidType.USER,
+                                CMiniData[] listAuthorisations = CContext.Controllers.Authorizations.GetAuthorizedMiniDataBySomething(EGuidType.RULEADMIN,
                                                                                                                                        rule.Guid, // must be Rule Guid, when we want Follow me user to see the auth of another user
-                                                                                                                                       new[] { EGuidType.AUTHORIZATION_USERS,
-                                                                                                                                               EGuidType.AUTHORIZATION_USER_FOLLOW_ME,
-                                                                                                                                               EGuidType.AUTHORIZATION_USERS_ADMIN}, // For the follow_me, EGuidType.AUTHORIZATION_USERS are also returned
+                                                                                                                                       new[] { EGuidType.USER,
+                                                                                                                                               EGuidType.GROUP,
+                                                                                                                                               EGuidType.DOMAIN}, // For the follow_me, EGuidType.USER are also returned
                                                                                                                                        rule.DomainGuid);
                                 // AdminAuthorizations is only replaced when at least one
                                 // authorization comes back; otherwise it keeps its previous value.

@@ -1,13 +1,14 @@
 using System;
 using RaldaNo;
-using SELDAREX_Context;
-using SELDAREX_Database;
+using TWS_Context;
+using TWS_Database;
 using DaldaTor;
-using SELDAREX_Interfaces;
+using TWS_Interfaces;
 using System.Collections.Generic;
 using System.Linq;
+using System.Collections.ObjectModel;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     public partial class CRulesController : IRulesController
     {
@@ -30,7 +31,7 @@ namespace RalvaNex
                 // from every profile. An authorized user's rules are left as they are.
                 if (false == rulesC.IsUserAuthorizedToCreateWithAdminRuleParameter)
                 {
-                    List<CRule> resA = rulesC.Where(r => r.RuleType != ERuleType.AdminRule).ToList();
+                    List<CRule> resA = rulesC.Where(r => r.RuleType != ERuleType.ADMIN).ToList();
                     if (null != resA
                         && resA.Count() > 0)
                     {
@@ -40,7 +41,7 @@ namespace RalvaNex
                         {
                             lock (QueuePBXActivation)
                             {
-                                if (EError.NoError == (CContext
+                                if (EError.ok == (CContext
                                                        .Controllers
                                                        .User
                                                        .RemoveRulesFromAllProfile(rulesC.UserGuid,
@@ -154,7 +155,7 @@ namespace RalvaNex
                     // by the profile yet.
                     if(null == result.RulesGuids
                        || false == rules.All(e => (result.RulesGuids == null
-                                                   || false == result.RulesGuids.Exists(rG => rG == e.Guid))))
+                                                   || false == result.RulesGuids.Any(rG => rG == e.Guid))))
                     {
                         // Some rules may be missing from the profile
                         foreach (var rule in rules)
@@ -165,8 +166,8 @@ namespace RalvaNex
                             {
                                 // The rule isn't in the profile
                                 // Is the current rule an admin rule
-                                if (rule.RuleType == ERuleType.AdminRule
-                                    && rule.ApplicationGuid == CSeldarexApplicationsGuids.RUL)
+                                if (rule.RuleType == ERuleType.ADMIN
+                                    && rule.ApplicationGuid == CTwsApplicationsGuids.RUL)
                                 {
                                     // Adding the rule guid into the profile
                                     if (null == result.RulesGuids)
@@ -174,7 +175,7 @@ namespace RalvaNex
                                         // The list is created only when an admin rule must be
                                         // added, so a profile with no such rule can keep a null
                                         // RulesGuids.
-                                        result.RulesGuids = new List<string>();
+                                        result.RulesGuids = new ObservableCollection<string>();
                                     }
                                     else
                                     {
@@ -236,7 +237,7 @@ namespace RalvaNex
                         // triggers this.
                         CRule[] rulesDE = rules.Where(r => null != r.ProfileGuid
                                            && r.ProfileGuid == result.Guid
-                                           && false == result.RulesGuids.Exists(e => e == r.Guid)).ToList().ToArray();
+                                           && false == result.RulesGuids.Any(e => e == r.Guid)).ToList().ToArray();
                         if (null != rulesDE
                             && rulesDE.ToList().Count() > 0)
                         {
@@ -250,8 +251,8 @@ namespace RalvaNex
 
                     // Rules and RulesDisabled split the rules: each rule lands in exactly one of
                     // them, depending on whether RulesGuids references it.
-                    result.Rules = rules.Where(r => result.RulesGuids.Exists(e => e == r.Guid)).ToList();
-                    result.RulesDisabled = rules.Where(r => result.RulesGuids.Exists(e => e == r.Guid) == false).ToList();
+                    result.Rules = new ObservableCollection<CRule>(rules.Where(r => result.RulesGuids.Any(e => e == r.Guid)));
+                    result.RulesDisabled = new ObservableCollection<CRule>(rules.Where(r => result.RulesGuids.Any(e => e == r.Guid) == false));
                 }
                 else if (result.RulesGuids == null || 0 == result.RulesGuids.Count)
                 {
@@ -261,7 +262,7 @@ namespace RalvaNex
                     {
                         // With no profile guids, admin rules are left out of both lists, and Rules
                         // keeps whatever value it had before.
-                        result.RulesDisabled = rules.Where(r => r.RuleType != ERuleType.AdminRule).ToList();
+                        result.RulesDisabled = new ObservableCollection<CRule>(rules.Where(r => r.RuleType != ERuleType.ADMIN));
                     }
                     else
                     {
@@ -278,11 +279,11 @@ namespace RalvaNex
                     tmpRules = new List<CRule>();
 
                     // All enabled rules code is the code for the profile
-                    result.Rules.ForEach(r =>
+                    result.Rules.ToList().ForEach(r =>
                     {
                         // Only CustomerAgendaCalendarRule entries stay visible. For example, 3
                         // enabled rules of which 1 is a calendar rule leave Rules with 1 entry.
-                        if (r.RuleType == ERuleType.CustomerAgendaCalendarRule)
+                        if (r.RuleType == ERuleType.STD)
                         {
                             tmpRules.Add(r);
                         }
@@ -293,7 +294,7 @@ namespace RalvaNex
                     });
                     // The filtered copy replaces the list. When nothing matches, Rules becomes
                     // empty, not null.
-                    result.Rules = tmpRules;
+                    result.Rules = new ObservableCollection<CRule>(tmpRules);
                 }
                 else
                 {
@@ -305,10 +306,10 @@ namespace RalvaNex
                     tmpRules = new List<CRule>();
 
                     // All disabled rules code is the code for the profile
-                    result.RulesDisabled.ForEach(r =>
+                    result.RulesDisabled.ToList().ForEach(r =>
                     {
                         // Same calendar-only filter as for Rules, applied to the disabled list.
-                        if (r.RuleType == ERuleType.CustomerAgendaCalendarRule)
+                        if (r.RuleType == ERuleType.STD)
                         {
                             tmpRules.Add(r);
                         }
@@ -317,7 +318,7 @@ namespace RalvaNex
                             /// Nothing
                         }
                     });
-                    result.RulesDisabled = tmpRules;
+                    result.RulesDisabled = new ObservableCollection<CRule>(tmpRules);
                 }
                 else
                 {
@@ -329,7 +330,7 @@ namespace RalvaNex
                 {
                     // For an inactive profile, the enabled rules are reported as Archived on these
                     // rule objects. This changes the objects that rulesC also holds.
-                    result.Rules.ForEach(r => { r.ActivationState = ERuleActivationState.Archived; });
+                    result.Rules.ToList().ForEach(r => { r.ActivationState = ERuleActivationState.enabled; });
                 }
                 else
                 {
@@ -341,7 +342,7 @@ namespace RalvaNex
                 if (null != result.RulesDisabled
                     && 0 < result.RulesDisabled.Count)
                 {
-                    result.RulesDisabled.ForEach(r =>
+                    result.RulesDisabled.ToList().ForEach(r =>
                     {
                         // Every disabled rule points to the same shared list instance, which
                         // includes the rule itself.
@@ -355,7 +356,7 @@ namespace RalvaNex
 
                 if(true == isToBeSaved)
                 {
-                    this.SaveRulesToDB(CSeldarexApplicationsGuids.CAL,
+                    this.SaveRulesToDB(CTwsApplicationsGuids.CAL,
                                        guidProfile,
                                        result.UserGuid,
                                        isProfileActive);
@@ -373,11 +374,19 @@ namespace RalvaNex
             return result;
         }
 
+        /// <summary>
+        /// Turns off a rule that its profile no longer lists.
+        /// </summary>
+        private void SetRuleDisabled(CRule rule, string guidProfile)
+        {
+            SetRuleActivation(CTwsApplicationsGuids.CAL, rule, ERuleActivationState.disabled, true);
+        }
+
         private string GetApplicationGuidOfARuleByHisValuesForTWSCAL(CRule rule, EPbxType pbxType)
         {
             // RUL is the default handler. It changes only when every forwarding condition below
             // holds.
-            string result = CSeldarexApplicationsGuids.RUL;
+            string result = CTwsApplicationsGuids.RUL;
 
             CRule tmpRule = new CRule();
             if (null != rule)
@@ -387,7 +396,7 @@ namespace RalvaNex
                 bool isCreateOnlyRUL = CContext
                                        .Controllers
                                        .Parameters
-                                       .GetValue<bool>("CreateOnlyRUL", false, rule.UserGuid, "SELDAREX-RUL");
+                                       .GetValue<bool>("CreateOnlyRUL", false, rule.UserGuid, "TWS-RUL");
                 if (false  == isCreateOnlyRUL)
                 {
                     // call forwarding
@@ -400,19 +409,19 @@ namespace RalvaNex
                             && string.IsNullOrEmpty(rule.ForwardMediaFile.OwnerGuid) == true 
                             && string.IsNullOrEmpty(rule.ForwardMediaFile.Path) == true 
                             && string.IsNullOrEmpty(rule.ForwardMediaFile.URL) == true 
-                            && rule.ForwardMediaFile.MediaType == EMediaSELDAREXType.NONE)
+                            && rule.ForwardMediaFile.MediaType == EMediaTWSType.NONE)
                         || ((rule.ForwardToVoiceMail == true)
                         && (false == string.IsNullOrEmpty(rule.UserGuid))
-                        && CContext.Controllers.Authorizations.IsUserAuthorizedToApplication(CSeldarexApplicationsGuids.MAL, rule.UserGuid)))
+                        && CContext.Controllers.Authorizations.IsUserAuthorizedToApplication(CTwsApplicationsGuids.MAL, rule.UserGuid)))
                         && false == rule.IsDateFiltered
-                        && ERuleType.AdminRule != rule.RuleType
+                        && ERuleType.ADMIN != rule.RuleType
                         && true == ERuleForwardPBXLimit.IsForwardAbleOnPBX(rule.ForwardType, pbxType))
                     {
                         // PHP handles the rule only when all of these hold: it has no include or
                         // exclude filters, its media file is empty (or voicemail forwarding is
                         // allowed for the user), it has no date filter, it is not an admin rule,
                         // and the PBX supports its forward type.
-                        result = CSeldarexApplicationsGuids.PHP;
+                        result = CTwsApplicationsGuids.PHP;
                     }
                     else
                     {
@@ -457,7 +466,7 @@ namespace RalvaNex
                 // The first pass looks only at caller admin rules. The second pass below looks at
                 // every caller rule, whatever its type.
                 result &= callerRules
-                          .Where(r => r.RuleType == ERuleType.AdminRule)
+                          .Where(r => r.RuleType == ERuleType.ADMIN)
                           .All(r => userAdminRules.ToList().Any(rUA => rUA.Guid == r.PublicIdentifier));
                 if (result)
                 {
@@ -481,7 +490,7 @@ namespace RalvaNex
                 }
                 else
                 {
-                    result &= (callerRules.Any(r => r.RuleType == ERuleType.AdminRule)) == false;
+                    result &= (callerRules.Any(r => r.RuleType == ERuleType.ADMIN)) == false;
                 }
             }
 
@@ -505,7 +514,7 @@ namespace RalvaNex
                 if (null != userAdminRules 
                     && userAdminRules.Length > 0)
                 {
-                    adminRules = new CRules(guidUser, userAdminRules.ToList(), EUserType.EndUser);
+                    adminRules = new CRules(guidUser, userAdminRules.ToList(), EUserType.User);
                 }
                 else
                 {
@@ -528,7 +537,7 @@ namespace RalvaNex
                     // These are the caller admin rules whose PublicIdentifier no longer matches
                     // any admin rule Guid.
                     List<string> resA = callerRules
-                        .Where(r => r.RuleType == ERuleType.AdminRule
+                        .Where(r => r.RuleType == ERuleType.ADMIN
                                && false == adminRules
                                             .Any(rUA => rUA.Guid == r.PublicIdentifier))
                             .Select(r => r.Guid)
@@ -540,7 +549,7 @@ namespace RalvaNex
                         {
                             // Each deletion replaces result, so only the collection from the last
                             // call is kept.
-                            result = this.DeleteRule(CSeldarexApplicationsGuids.CAL, guidUser, g);
+                            result = this.DeleteRule(CTwsApplicationsGuids.CAL, guidUser, g);
                         });
                     }
                     else
@@ -553,7 +562,7 @@ namespace RalvaNex
                         // This checks the original callerRules, not the collections returned by
                         // the deletions above.
                         if (false == callerRules
-                                    .Where(rC => rC.RuleType == ERuleType.AdminRule)
+                                    .Where(rC => rC.RuleType == ERuleType.ADMIN)
                                     .Any(rC => rC.PublicIdentifier == r.Guid))
                         {
                             // As SELDAREX-CAL publishes the AdminRule to the other applications such as SELDAREX-RUL by removing the guidAdministrator from the real AdminRule publish rule for the callers which are not the administrator.
@@ -564,13 +573,13 @@ namespace RalvaNex
                             // PublicIdentifier keeps the link to the source admin rule, which the
                             // matching above relies on.
                             duplicatedAdminRule.Guid = "";
-                            duplicatedAdminRule.ApplicationShortName = "SELDAREX-RUL";
+                            duplicatedAdminRule.ApplicationShortName = "TWS-RUL";
                             duplicatedAdminRule.PublicIdentifier = r.Guid;
                             duplicatedAdminRule.UserGuid = guidUser;
                             this.FillRuleDateProperties(duplicatedAdminRule);
 
                             // Saving the rule into DB of just the current pbx is active
-                            result = this.SaveRule(CSeldarexApplicationsGuids.CAL, duplicatedAdminRule, false);
+                            result = this.SaveRule(CTwsApplicationsGuids.CAL, duplicatedAdminRule, false);
                         }
                         else
                         {
@@ -608,7 +617,7 @@ namespace RalvaNex
                 // the method returns null.
                 new Guid(guidUser);
 
-                isCal = appGuid == CSeldarexApplicationsGuids.CAL;
+                isCal = appGuid == CTwsApplicationsGuids.CAL;
                 isAuthorizedRUL = GetRULAuthorizationByguidUser(guidUser);
                 if (true == isCal)
                 {
@@ -620,8 +629,8 @@ namespace RalvaNex
                                .Database
                                .Queryable<CRule>()
                                .Where(r => r.UserGuid == guidUser
-                                           && (r.ApplicationGuid == CSeldarexApplicationsGuids.PHP
-                                               || r.ApplicationGuid == CSeldarexApplicationsGuids.RUL));
+                                           && (r.ApplicationGuid == CTwsApplicationsGuids.PHP
+                                               || r.ApplicationGuid == CTwsApplicationsGuids.RUL));
                     }
                     else
                     {
@@ -629,7 +638,7 @@ namespace RalvaNex
                                .Database
                                .Queryable<CRule>()
                                .Where(r => r.UserGuid == guidUser
-                                           && r.ApplicationGuid == CSeldarexApplicationsGuids.PHP);
+                                           && r.ApplicationGuid == CTwsApplicationsGuids.PHP);
                     }
                 }
                 else
@@ -647,7 +656,7 @@ namespace RalvaNex
                 {
                     // Everything is okay, so return the rules
                     CLogger.Info("CRulesController->GetUserRules() - SUCCESS");
-                    result = new CRules(guidUser, rules.ToList(), EUserType.EndUser);
+                    result = new CRules(guidUser, rules.ToList(), EUserType.User);
                 }
                 else
                 {

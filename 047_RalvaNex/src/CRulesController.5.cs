@@ -11,7 +11,7 @@ using DaldaTor;
 using RaldaNo;
 using TWS_Localizing;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     public partial class CRulesController : IRulesController
     {
@@ -32,7 +32,7 @@ namespace RalvaNex
             try
             {
                 // get rules from all sources and union them
-                int tmpActivationState = (int)ERuleActivationState.Activated;//one error raised if this instruction is directly inlined: System.NotSupportedException: Unknown constant: RaldaNo.ERuleActivationState 
+                int tmpActivationState = (int)ERuleActivationState.on;//one error raised if this instruction is directly inlined: System.NotSupportedException: Unknown constant: RaldaNo.ERuleActivationState 
                 // Keeps date-filtered rules of this application that are either user rules or
                 // admin rules with a non-empty PublicIdentifier, and whose state is Enabled or
                 // Activated. The activated state is compared through a local variable because the
@@ -40,10 +40,10 @@ namespace RalvaNex
                 queryResult = CContext.Database.Queryable<CRule>().Where(r =>
                                                                        r.ApplicationGuid == CTwsApplicationsGuids.RUL && r.IsDateFiltered
                                                                             &&
-                                                                             ((int)(r.RuleType) == (int)ERuleType.User ||
-                                                                              ((int)(r.RuleType) == (int)ERuleType.Admin && (r.PublicIdentifier != null) && (r.PublicIdentifier != "")))
+                                                                             ((int)(r.RuleType) == (int)ERuleType.STD ||
+                                                                              ((int)(r.RuleType) == (int)ERuleType.ADMIN && (r.PublicIdentifier != null) && (r.PublicIdentifier != "")))
                                                                             &&
-                                                                             ((int)(r.ActivationState) == (int)ERuleActivationState.Enabled || (int)(r.ActivationState) == tmpActivationState)
+                                                                             ((int)(r.ActivationState) == (int)ERuleActivationState.enabled || (int)(r.ActivationState) == tmpActivationState)
                                                                             );
                 CRules rules;
                 // If the query returns nothing, Result stays unset and only ErrorMessage
@@ -59,8 +59,8 @@ namespace RalvaNex
                         // rules that no longer apply and must be switched off. Rules already in
                         // the right state are dropped.
                         if (
-                            ((rule.ActivationState == ERuleActivationState.Enabled) && CRuleIsApplicable.IsApplicableForTheInstant(rule, dateTime)) ||
-                            ((rule.ActivationState == ERuleActivationState.Activated) && !CRuleIsApplicable.IsApplicableForTheInstant(rule, dateTime))
+                            ((rule.ActivationState == ERuleActivationState.enabled) && CRuleIsApplicable.IsApplicableForTheInstant(rule, dateTime)) ||
+                            ((rule.ActivationState == ERuleActivationState.on) && !CRuleIsApplicable.IsApplicableForTheInstant(rule, dateTime))
                            )
                         {
                             queryToKeep.Add(rule);//the rule is to keep
@@ -71,11 +71,11 @@ namespace RalvaNex
 
                     // Fills the derived properties before the array is returned, so callers get
                     // complete rules rather than raw database rows.
-                    this.FillRulesProperties(rules, ERuleType.User);
+                    this.FillRulesProperties(rules, ERuleType.STD);
 
                     result.Result = rules.ToArray();
                 }
-                else result.ErrorMessage = EError.RuleList_Is_Empty.ToString();
+                else result.ErrorMessage = EError.actionNotFound.ToString();
             }
             catch (Exception e)
             {
@@ -106,7 +106,7 @@ namespace RalvaNex
                 {
                     Tuple<ERuleActivationState, string, int, string> item = QueuePBXActivation.Dequeue();
 
-                    if (item.Item1 == ERuleActivationState.Activated)
+                    if (item.Item1 == ERuleActivationState.on)
                     {
                         // The three OFF lists are kept parallel, so index i in each describes the
                         // same entry. They must always be added to and removed from together.
@@ -128,7 +128,7 @@ namespace RalvaNex
 
                     // A switch-off is always queued, even if an earlier switch-on for the same
                     // number and user was already collected in the ON lists.
-                    if (item.Item1 == ERuleActivationState.Disabled)
+                    if (item.Item1 == ERuleActivationState.disabled)
                     {
                         NumbersListOFF.Add(item.Item2);
                         usersListOFF.Add(item.Item3);
@@ -175,7 +175,7 @@ namespace RalvaNex
         /// KeepRulesInCacheWhileAdminUpdateOrMultiUpdates marks a merge in progress. While it is
         /// set, the cached list is returned as it is and no reload happens.
         /// </summary>
-        private CRules GetUserRulesCache(string appGuid, string guidUser, ERuleType ruleType = ERuleType.User)
+        private CRules GetUserRulesCache(string appGuid, string guidUser, ERuleType ruleType = ERuleType.STD)
         {
             CRules rules = null;
             bool found = false;
@@ -192,8 +192,8 @@ namespace RalvaNex
                 if (!found || ((rules.IsTimeToUpdateCauseNewAdminRule && !CRulesCache.Instance[key].KeepRulesInCacheWhileAdminUpdateOrMultiUpdates)))
                 {
                     //get the rules
-                    if (ruleType == ERuleType.User) rules = GetUserRulesDB(appGuid, guidUser, false);
-                    else if (ruleType == ERuleType.Admin) rules = GetAdminRulesDB(appGuid, guidUser);
+                    if (ruleType == ERuleType.STD) rules = GetUserRulesDB(appGuid, guidUser, false);
+                    else if (ruleType == ERuleType.ADMIN) rules = GetAdminRulesDB(appGuid, guidUser);
                     if (rules == null)
                         rules = new CRules();
                     rules.LastUpdate = DateTime.Now;
@@ -213,10 +213,10 @@ namespace RalvaNex
 
                     // Only user rule lists are merged with admin rules here, and only when a merge
                     // is not already in progress.
-                    if (ruleType == ERuleType.User && rules != null && rules.ToList().Count() > 0 && !rules.KeepRulesInCacheWhileAdminUpdateOrMultiUpdates)
+                    if (ruleType == ERuleType.STD && rules != null && rules.ToList().Count() > 0 && !rules.KeepRulesInCacheWhileAdminUpdateOrMultiUpdates)
                     {
                          // after retrieve the user rule list look if a admin rule is customized and set the CustomizedApplyDefaultRule
-                        List<CRule> resB = rules.Where(r => r.RuleType == ERuleType.Admin).ToList<CRule>();
+                        List<CRule> resB = rules.Where(r => r.RuleType == ERuleType.ADMIN).ToList<CRule>();
                         if (resB != null && resB.ToList().Count() > 0)
                         {
                             // Setting the flag while admin copies are refreshed keeps other
@@ -224,7 +224,7 @@ namespace RalvaNex
                             // is cleared again at the end of this block.
                             CRulesCache.Instance[key].KeepRulesInCacheWhileAdminUpdateOrMultiUpdates = true;
                             //so only if user rules are retreived and admin rules exist
-                            IEnumerable<CRule> resA = rules.Where(r => r.RuleType != ERuleType.Admin);
+                            IEnumerable<CRule> resA = rules.Where(r => r.RuleType != ERuleType.ADMIN);
                             //for each admin rule
                             for (int i = 0; i < resB.Count; i++)
                             {
@@ -280,7 +280,7 @@ namespace RalvaNex
 
             if (SendRuleActivationEventForAll)
             {
-                this.AddUserGuidsToSignalToUserRulesToAdminUpdate(new List<CMiniData> { new CMiniData { Guid = guidUser, Type = EGuidType.EnterpriseUser } });
+                this.AddUserGuidsToSignalToUserRulesToAdminUpdate(new List<CMiniData> { new CMiniData { Guid = guidUser, Type = EGuidType.USER } });
                 CRuleStateEventSender.Instance.Register(CTwsApplicationsGuids.CAL, guidUser);
             }
             // The rule state sender is given the current list on every call, including cache hits,
@@ -294,7 +294,7 @@ namespace RalvaNex
                 if (!found || rules.IsTimeToUpdateCauseNewAdminRule)
                 {
                     // after retrieve the user rule list look if some admin rules have been added that the user must have
-                    if (ruleType == ERuleType.User)
+                    if (ruleType == ERuleType.STD)
                     {
                         CRule[] userAdminrules = GetUserAdminRules(guidUser);
                         bool isEqual = IsEveryUserAdminRulesINUserRules(rules, userAdminrules);

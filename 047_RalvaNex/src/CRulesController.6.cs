@@ -6,12 +6,12 @@ using RaldaNo;
 using System.Threading;
 using DaldaTor;
 using TWS_Context;
-using TWS_GenericClass;
+using Telvirex.TWS.GenericClass;
 using TWS_Localizing;
 using TWS_Interfaces;
 using Constants = RaldaNo;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     public partial class CRulesController : IRulesController
     {
@@ -32,7 +32,7 @@ namespace RalvaNex
         {
             CRules rules = null;
             bool setRule = true;
-            ERuleActivationState rulActivationToSet = ERuleActivationState.NotActive;
+            ERuleActivationState rulActivationToSet = ERuleActivationState.disabled;
 
             try
             {
@@ -41,7 +41,7 @@ namespace RalvaNex
                     // Constructing a Guid throws FormatException on a malformed string; the catch
                     // below then logs it and returns null. The user guid is checked only for user
                     // rules.
-                    if (rule.RuleType == ERuleType.User)
+                    if (rule.RuleType == ERuleType.STD)
                         new Guid(rule.UserGuid);
                     new Guid(rule.DomainGuid);
 
@@ -146,7 +146,7 @@ namespace RalvaNex
                         }
                     }
                     if (appGuid == Constants.CTwsApplicationsGuids.CAL &&
-                        rule.RuleType == ERuleType.User)
+                        rule.RuleType == ERuleType.STD)
                     {
                         // CAL user rules always get priority 0.
                         rule.Priority = 0;
@@ -165,7 +165,7 @@ namespace RalvaNex
                     else
                     {
                         // User rules never keep a public identifier.
-                        if (rule.RuleType == ERuleType.User)
+                        if (rule.RuleType == ERuleType.STD)
                             rule.PublicIdentifier = string.Empty;
                         rule.ForwardNumber = 
                             CRuleForwardAction.GetOfficialForwardNumber(
@@ -178,11 +178,11 @@ namespace RalvaNex
                     }
 
                     if (appGuid == CTwsApplicationsGuids.CAL
-                        || rule.RuleType == ERuleType.User)
+                        || rule.RuleType == ERuleType.STD)
                     {
                         CRule tmpRule = null;
                         
-                        if (rule.RuleType == ERuleType.User 
+                        if (rule.RuleType == ERuleType.STD 
                             && ! string.IsNullOrWhiteSpace(rule.Guid))
                         {
                             tmpRule = rules.GetRuleByGuid(rule.Guid);
@@ -195,17 +195,17 @@ namespace RalvaNex
                             // plus the same forward number for PHP session rules, plus identical
                             // days, dates and times for user RUL rules.
                             if (tmpRule.ActivationState == rule.ActivationState &&
-                                (tmpRule.ActivationState == ERuleActivationState.NotActive ||
+                                (tmpRule.ActivationState == ERuleActivationState.disabled ||
                                 (tmpRule.ApplicationGuid == rule.ApplicationGuid &&
                                 tmpRule.ForwardType == rule.ForwardType &&
                                 (CRuleRangeDate.GetInstantInt(tmpRule.InstantType, tmpRule.InstantEnum) == CRuleRangeDate.GetInstantInt(rule.InstantType, rule.InstantEnum)) &&
                                 (
                                     tmpRule.ApplicationGuid != Constants.CTwsApplicationsGuids.PHP
-                                    || tmpRule.ActivationState != ERuleActivationState.Session
+                                    || tmpRule.ActivationState != ERuleActivationState.on
                                     || (tmpRule.ForwardNumber == rule.ForwardNumber)
                                 ) &&
                                 (
-                                (tmpRule.RuleType == ERuleType.User &&
+                                (tmpRule.RuleType == ERuleType.STD &&
                                     tmpRule.ApplicationGuid == Constants.CTwsApplicationsGuids.RUL &&
                                     tmpRule.Days.All(d => rule.Days.Contains(d)) &&
                                     rule.Days.All(d => tmpRule.Days.Contains(d)) &&
@@ -214,7 +214,7 @@ namespace RalvaNex
                                     tmpRule.TimeStart == rule.TimeStart &&
                                     tmpRule.TimeEnd == rule.TimeEnd
                                 ) ||
-                                tmpRule.RuleType != ERuleType.User ||
+                                tmpRule.RuleType != ERuleType.STD ||
                                 tmpRule.ApplicationGuid != Constants.CTwsApplicationsGuids.RUL
                                 )))
                             )
@@ -227,12 +227,12 @@ namespace RalvaNex
                             // inactive state.
                             if (setRule == true &&
                                 tmpRule.ActivationState == rule.ActivationState &&
-                                tmpRule.ActivationState == ERuleActivationState.Session)
+                                tmpRule.ActivationState == ERuleActivationState.on)
                             {
                                 SetRuleActivation(
                                     appGuid, 
                                     tmpRule, 
-                                    ERuleActivationState.NotActive, 
+                                    ERuleActivationState.disabled, 
                                     false, 
                                     false, 
                                     noPbxActivation);
@@ -247,7 +247,7 @@ namespace RalvaNex
                         {
                             setRule = false;
                             if (string.IsNullOrWhiteSpace(guidProfile))
-                                rule.ActivationState = ERuleActivationState.NotActive;
+                                rule.ActivationState = ERuleActivationState.disabled;
                         }
 
                         // The requested state is kept aside and the rule is stored as inactive, so
@@ -255,7 +255,7 @@ namespace RalvaNex
                         if (setRule)
                         {
                             rulActivationToSet = rule.ActivationState;
-                            rule.ActivationState = ERuleActivationState.NotActive;
+                            rule.ActivationState = ERuleActivationState.disabled;
                         }
 
                         // Local time is stored here, while the rule dates above are in UTC.
@@ -457,7 +457,7 @@ namespace RalvaNex
             bool skipPublicIdOrAuthorizationVerification = false)
         {
             bool publicIdOk = true;
-            EError error = EError.None;
+            EError error = EError.ok;
 
             CRules rules = null;
             CRulesSorter rulesSorter = new CRulesSorter();
@@ -479,25 +479,25 @@ namespace RalvaNex
                         {
                             publicIdOk = true;
 
-                            if (publicIdOk && rule.ActivationState == ERuleActivationState.Session)
+                            if (publicIdOk && rule.ActivationState == ERuleActivationState.on)
                             {
-                                error = SetRuleActivation(appGuid, rule, ERuleActivationState.NotActive, true, false, false);
+                                error = SetRuleActivation(appGuid, rule, ERuleActivationState.disabled, true, false, false);
                             }
                         }
 
-                        if (error == EError.None && (publicIdOk || skipPublicIdOrAuthorizationVerification))
+                        if (error == EError.ok && (publicIdOk || skipPublicIdOrAuthorizationVerification))
                         {
                             rule.ToBeDeleted = true;
                         }
                         else
                         {
-                            if (error == EError.None)
-                                error = EError.PublicIdentifierNotCorrect;
+                            if (error == EError.ok)
+                                error = EError.invalidParameter;
                         }
 
                         // On any error nothing is written and the unchanged cached rules are
                         // returned.
-                        if (error != EError.None)
+                        if (error != EError.ok)
                         {
                             CLogger.Info("rule not deleted because {0}", error.ToString());
                             return rules;
@@ -571,7 +571,7 @@ namespace RalvaNex
 
         public EError DeleteAllUserRulesAndProfiles(string guidUser)
         {
-            EError error = EError.None;
+            EError error = EError.ok;
             CRules rules = null;
 
             // Only the CAL rules of the user are deleted, under the same per-user mutex as
@@ -604,7 +604,7 @@ namespace RalvaNex
 
 
                     // Profiles are deleted even when rule deletion logged an error; a failed
-                    // profile delete gives EError.Error.
+                    // profile delete gives EError.serverException.
                     CProfile[] profiles = CContext.Controllers.User.GetProfiles(guidUser);
                     if (profiles != null &&
                         profiles.Length > 0)
@@ -615,14 +615,14 @@ namespace RalvaNex
                         {
                             CLogger.Info("DeleteAllUserRulesAndProfiles() - error: {0}",
                                 result.ErrorMessage);
-                            error = EError.Error;
+                            error = EError.serverException;
                         }
                     }
                 }
                 catch (Exception e)
                 {
                     CLogger.Error(e);
-                    error = EError.Error;
+                    error = EError.serverException;
                 }
                 finally
                 {
@@ -634,7 +634,7 @@ namespace RalvaNex
 
         public EError DeleteUsersRulesAndProfiles(string[] guidsUsers)
         {
-            EError error = EError.None;
+            EError error = EError.ok;
             try
             {
                 if (guidsUsers != null &&
@@ -652,7 +652,7 @@ namespace RalvaNex
             catch (Exception e)
             {
                 CLogger.Error(e);
-                error = EError.Error;
+                error = EError.serverException;
             }
             return error;
         }
@@ -676,14 +676,14 @@ namespace RalvaNex
                 {
                     string[] guids = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(
                         guidUser,
-                        EGuidType.Rule);
+                        EGuidType.RULEADMIN);
 
                     if (guids != null && guids.Length > 0)
                     {
                         // Only admin rules authorized to the user and in session state are
                         // returned; null, not an empty array, when there are none or the user
                         // lacks the RUL authorization.
-                        IQueryable<CRule> Irules = CContext.Database.Queryable<CRule>().Where(r => guids.Contains(r.Guid) && r.ActivationState == ERuleActivationState.Session).AsQueryable();
+                        IQueryable<CRule> Irules = CContext.Database.Queryable<CRule>().Where(r => guids.Contains(r.Guid) && r.ActivationState == ERuleActivationState.on).AsQueryable();
                         if (Irules != null &&
                             Irules.ToList().Count() > 0)
                         {
@@ -745,9 +745,9 @@ namespace RalvaNex
             {
                 // Domains are widened to their groups and groups to their users; Union drops
                 // duplicates, so a user reached several ways is queued once.
-                IEnumerable<string> domainGuids = ruleAuth.Where(a => a.Type == EGuidType.Domain).Select(a => a.Guid);
-                IEnumerable<string> groupGuids = ruleAuth.Where(a => a.Type == EGuidType.Group).Select(a => a.Guid);
-                IEnumerable<string> userGuids = ruleAuth.Where(a => a.Type == EGuidType.User).Select(a => a.Guid);
+                IEnumerable<string> domainGuids = ruleAuth.Where(a => a.Type == EGuidType.DOMAIN).Select(a => a.Guid);
+                IEnumerable<string> groupGuids = ruleAuth.Where(a => a.Type == EGuidType.GROUP).Select(a => a.Guid);
+                IEnumerable<string> userGuids = ruleAuth.Where(a => a.Type == EGuidType.USER).Select(a => a.Guid);
 
                 if (domainGuids != null && domainGuids.ToList().Count() > 0)
                 {
@@ -795,19 +795,19 @@ namespace RalvaNex
             CLogger.Info("");
             try
             {
-                // Null rules throw here and are reported as EError.Error through the catch.
+                // Null rules throw here and are reported as EError.serverException through the catch.
                 IEnumerable<string> guids = rules.Select(rule => rule.Guid);
                 if (guids != null && guids.ToList().Count() > 0)
                 {
                     result = CContext.Controllers.Authorizations.RemoveAuthorizations(
                         guids.ToArray<string>(),
-                        EGuidType.Rule);
+                        EGuidType.RULEADMIN);
                 }
             }
             catch (Exception e)
             {
                 CLogger.Error(e);
-                result.ErrorMessage = EError.Error.ToString();
+                result.ErrorMessage = EError.serverException.ToString();
             }
             return result;
         }
@@ -820,12 +820,12 @@ namespace RalvaNex
             {
                 result = CContext.Controllers.Authorizations.RemoveAuthorizations(
                     new string[] { ruleGuid },
-                    EGuidType.Rule);
+                    EGuidType.RULEADMIN);
             }
             catch (Exception e)
             {
                 CLogger.Error(e);
-                result.ErrorMessage = EError.Error.ToString();
+                result.ErrorMessage = EError.serverException.ToString();
             }
             return result;
         }
@@ -853,7 +853,7 @@ namespace RalvaNex
                         // type vary per entry.
                         auth.GuidWhat = ruleGuid;
                         auth.GuidWhatDomainGuid = domainGuid;
-                        auth.GuidWhatType = EGuidType.Rule;
+                        auth.GuidWhatType = EGuidType.RULEADMIN;
                         auth.GuidWho = who.Guid;
                         auth.GuidWhoDomainGuid = domainGuid;
                         auth.GuidWhoType = who.Type;
@@ -871,13 +871,13 @@ namespace RalvaNex
                 }
                 else
                 {
-                    result.ErrorMessage = EError.AccessRightNotGranted.ToString();
+                    result.ErrorMessage = EError.unauthorizedAction.ToString();
                 }
             }
             catch (Exception e)
             {
                 CLogger.Error(e);
-                result.ErrorMessage = EError.Error.ToString();
+                result.ErrorMessage = EError.serverException.ToString();
             }
 
             return result;

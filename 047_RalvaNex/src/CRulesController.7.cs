@@ -8,13 +8,12 @@ using System.Threading;
 using RaldaNo;
 using TWS_Context;
 using TWS_Database;
-using TWS_GenericServicesClass;
 using TWS_Interfaces;
 using DaldaTor;
 
 #endregion
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
   public partial class CRulesController : IRulesController
   {
@@ -42,7 +41,7 @@ namespace RalvaNex
 
       try
       {
-        rules = this.GetUserRulesCache(appGuid, guidUser, ERuleType.Admin);
+        rules = this.GetUserRulesCache(appGuid, guidUser, ERuleType.ADMIN);
         if (rules != null)
         {
           //Lock for UserGuidsToSignalForAdminRuleUpdate
@@ -188,7 +187,7 @@ namespace RalvaNex
       CRules rulesCache = null;
 
       var toBeSaved = true;
-      var tmpActivationState = ERuleActivationState.Disabled;
+      var tmpActivationState = ERuleActivationState.disabled;
 
       if (rule != null)
       {
@@ -248,7 +247,7 @@ namespace RalvaNex
             }
 
             //Refresh cache to verify to not overide rules insert by others
-            rulesCache = this.GetUserRulesCache(appGuid, rule.UserGuid, ERuleType.Admin);
+            rulesCache = this.GetUserRulesCache(appGuid, rule.UserGuid, ERuleType.ADMIN);
 
             #endregion Check input parameters
 
@@ -270,7 +269,7 @@ namespace RalvaNex
                 && rule.ForwardPerson.Phones != null
                 && string.IsNullOrEmpty(rule.ForwardPhoneType))
             {
-              rule.ForwardPhoneType = rule.ForwardPerson.Phones.Where(p => p.Type == EContactInfoType.Phone)
+              rule.ForwardPhoneType = rule.ForwardPerson.Phones.Where(p => p.Type == EContactInfoType.PHONE)
                   .Select(p => p.Key).FirstOrDefault();
             }
             rule.ForwardNumber = CRuleForwardAction.GetOfficialForwardNumber(
@@ -285,10 +284,10 @@ namespace RalvaNex
             #region Modifying activation state of rule in order to profile application
 
             // An admin rule asked to be activated is stored as Profiling.
-            if (rule.ActivationState == ERuleActivationState.Activated
-              && rule.RuleType == ERuleType.Admin)
+            if (rule.ActivationState == ERuleActivationState.on
+              && rule.RuleType == ERuleType.ADMIN)
             {
-              rule.ActivationState = ERuleActivationState.Profiling;
+              rule.ActivationState = ERuleActivationState.on;
             }
 
             #endregion Modifying activation state of rule in order to profile application
@@ -365,7 +364,7 @@ namespace RalvaNex
             {
               tmpActivationState = rule.ActivationState;
               //Desactivated state to request deactivation in admin state
-              rule.ActivationState = ERuleActivationState.Disabled;
+              rule.ActivationState = ERuleActivationState.disabled;
             }
             rule.LastTimeModified = DateTime.Now;
             rule.ToBeSaved = true;
@@ -407,14 +406,14 @@ namespace RalvaNex
             }
             else
             {
-              result.ErrorMessage = EError.NullResult.ToString();
+              result.ErrorMessage = EError.nullException.ToString();
             }
           }
           catch (Exception ex)
           {
             CLogger.Error(ex);
 
-            result.ErrorMessage = EError.UnknownError.ToString();
+            result.ErrorMessage = EError.serverException.ToString();
           }
           finally
           {
@@ -426,7 +425,7 @@ namespace RalvaNex
       }
       else
       {
-        result.ErrorMessage = EError.BadInit.ToString();
+        result.ErrorMessage = EError.invalidParameter.ToString();
       }
 
       return (result);
@@ -450,7 +449,7 @@ namespace RalvaNex
         var guidUserCheck = new Guid(guidUser);
 
         result = from r in CContext.Database.Queryable<CRule>()
-                 where r.UserGuid == guidUser && r.ApplicationGuid == appGuid && r.RuleType == (int)ERuleType.Admin
+                 where r.UserGuid == guidUser && r.ApplicationGuid == appGuid && r.RuleType == ERuleType.ADMIN
                  select r;
 
         if ((result != null)
@@ -490,7 +489,7 @@ namespace RalvaNex
         try
         {
           //Refresh cache in case some rules have been inserted
-          rulesCache = this.GetUserRulesCache(appGuid, guidDomain, ERuleType.Admin);
+          rulesCache = this.GetUserRulesCache(appGuid, guidDomain, ERuleType.ADMIN);
 
           if (rulesCache != null)
           {
@@ -498,7 +497,7 @@ namespace RalvaNex
           }
           else
           {
-            result.ErrorMessage = EError.NullResult.ToString();
+            result.ErrorMessage = EError.nullException.ToString();
             return result;
           }
         }
@@ -534,7 +533,7 @@ namespace RalvaNex
         mutex.WaitOne();
         try
         {
-          rulesCache = this.GetUserRulesCache(appGuid, guidDomain, ERuleType.Admin);
+          rulesCache = this.GetUserRulesCache(appGuid, guidDomain, ERuleType.ADMIN);
 
           if (rulesCache != null)
           {
@@ -555,7 +554,7 @@ namespace RalvaNex
           }
           else
           {
-            result.ErrorMessage = EError.NullResult.ToString();
+            result.ErrorMessage = EError.nullException.ToString();
             return result;
           }
         }
@@ -589,7 +588,7 @@ namespace RalvaNex
         mutex.WaitOne();
         try
         {
-          rulesCache = this.GetUserRulesCache(appGuid, guidDomain, ERuleType.Admin);
+          rulesCache = this.GetUserRulesCache(appGuid, guidDomain, ERuleType.ADMIN);
 
           if (rulesCache != null)
           {
@@ -617,7 +616,7 @@ namespace RalvaNex
           }
           else
           {
-            result.ErrorMessage = EError.NullResult.ToString();
+            result.ErrorMessage = EError.nullException.ToString();
             return result;
           }
         }
@@ -660,7 +659,7 @@ namespace RalvaNex
     {
       var result = new CResult<CRule[]>();
       CRules rulesCache = null;
-      EError error = EError.NullError;
+      EError error = EError.ok;
 
       using (var mutex = CMutex.CreateOpenMutex("Rules_" + CRulesCache.GetID(appGuid, guidDomain)))
       {
@@ -670,7 +669,7 @@ namespace RalvaNex
         try
         {
           //Refresh cache in case some rules have been inserted
-          rulesCache = GetUserRulesCache(appGuid, guidDomain, ERuleType.Admin);
+          rulesCache = GetUserRulesCache(appGuid, guidDomain, ERuleType.ADMIN);
 
           if (rulesCache != null)
           {
@@ -679,14 +678,14 @@ namespace RalvaNex
             if (rule != null)
             {
               //deactivation of the rule
-              if (rule.ActivationState == ERuleActivationState.Profiling)
+              if (rule.ActivationState == ERuleActivationState.on)
               {
-                error = this.SetRuleActivation(appGuid, rule, ERuleActivationState.Disabled, true, false);
+                error = this.SetRuleActivation(appGuid, rule, ERuleActivationState.disabled, true, false);
               }
-              if (error == EError.NullError)
+              if (error == EError.ok)
                 rule.ToBeDeleted = true;
 
-              if (error != EError.NullError)
+              if (error != EError.ok)
               {
                 CLogger.Info("rule not deleted because {0}", error.ToString());
                 return result;
@@ -715,7 +714,7 @@ namespace RalvaNex
           }
           else
           {
-            result.ErrorMessage = EError.NullResult.ToString();
+            result.ErrorMessage = EError.nullException.ToString();
             return result;
           }
         }
@@ -821,7 +820,7 @@ namespace RalvaNex
 
       try
       {
-        ruleCache = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser, ERuleType.User);
+        ruleCache = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser, ERuleType.STD);
 
         if (ruleCache != null)
         {
@@ -829,7 +828,7 @@ namespace RalvaNex
           // returned; null means none were found or an error occurred.
           result = from rule in ruleCache
                    where rule.UserGuid == guidUser
-                                  && rule.ActivationState != ERuleActivationState.Disabled
+                                  && rule.ActivationState != ERuleActivationState.disabled
                                                  && rule.ForwardNumber == ETWSGlobalName.TWSNotApplicable.ToString()
                    select rule;
         }

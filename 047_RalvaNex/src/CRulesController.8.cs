@@ -10,7 +10,7 @@ using TWS_Interfaces;
 using DaldaTor;
 using TWS_Localizing;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     public partial class CRulesController : IRulesController
     {
@@ -43,7 +43,7 @@ namespace RalvaNex
                         theProfile = CContext.Database.Queryable<CProfile>().FirstOrDefault(p => p.Guid == guidProfile);
                         if (theProfile.OutNumber == outNumber)
                         {
-                            res.ErrorMessage = EError.AlreadySavedData.ToString();
+                            res.ErrorMessage = EError.actionAlreadyDone.ToString();
                         }
                     }
 
@@ -59,7 +59,7 @@ namespace RalvaNex
                 else
                 {
                     // An empty or null number is rejected before any lookup.
-                    res.ErrorMessage = EError.BadRuleNumber.ToString();
+                    res.ErrorMessage = EError.invalidParameter.ToString();
                 }
 
                 //en fonction du résultat, on peut refaire une réactivation des règles qui sont impacté par le changement de numero de sortie configuré dans le profile
@@ -72,9 +72,9 @@ namespace RalvaNex
                         // Each affected rule is re-applied as Activated. tmpRuleWasModified is set
                         // even when the call fails, and each failure overwrites the error message,
                         // so only the last error is kept.
-                        EError returnError = SetRuleActivation(CTwsApplicationsGuids.CAL, rulesToDesactivate[i], ERuleActivationState.Activated, false, false, false, true, false);
+                        EError returnError = SetRuleActivation(CTwsApplicationsGuids.CAL, rulesToDesactivate[i], ERuleActivationState.on, false, false, false, true, false);
                         tmpRuleWasModified = true;
-                        if (returnError != EError.None)
+                        if (returnError != EError.ok)
                         {
                             res.ErrorMessage = returnError.ToString();
                         }
@@ -160,12 +160,12 @@ namespace RalvaNex
                                         // is set to ActivatedByNotifDisabled only when the phone
                                         // system accepted the change, so a rule whose call failed
                                         // keeps its previous state.
-                                        if (r.RuleType != ERuleType.VoiceMail && r.ActivationState != ERuleActivationState.ActivatedByNotifDisabled)
+                                        if (r.RuleType != ERuleType.MODEL && r.ActivationState != ERuleActivationState.disabled)
                                         {
-                                            EError returnErrorCode = SetRuleActivation(CTwsApplicationsGuids.CAL, r, ERuleActivationState.ActivatedByNotifDisabled, true);
-                                            if (returnErrorCode == EError.None)
+                                            EError returnErrorCode = SetRuleActivation(CTwsApplicationsGuids.CAL, r, ERuleActivationState.disabled, true);
+                                            if (returnErrorCode == EError.ok)
                                             {
-                                                r.ActivationState = ERuleActivationState.ActivatedByNotifDisabled;
+                                                r.ActivationState = ERuleActivationState.disabled;
                                             }
                                         }
                                     });
@@ -194,7 +194,7 @@ namespace RalvaNex
                                             .ToList()
                                             .ForEach(r =>
                                             {
-                                                SetRuleActivation(CTwsApplicationsGuids.CAL, r, ERuleActivationState.Activated);
+                                                SetRuleActivation(CTwsApplicationsGuids.CAL, r, ERuleActivationState.on);
                                             });
                                         }
                                     }
@@ -356,7 +356,7 @@ namespace RalvaNex
                 try
                 {
                     rules = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser);
-                    ERuleActivationState tmpActivationState = ERuleActivationState.Activated;
+                    ERuleActivationState tmpActivationState = ERuleActivationState.on;
                     if (rules != null)
                     {
                         // An active profile with no rule GUIDs means every matching rule is a
@@ -366,7 +366,7 @@ namespace RalvaNex
                         {
                             // Voicemail rules pass the owner check even when their UserGuid
                             // differs from the user.
-                            if ((rule.UserGuid == guidUser || rule.RuleType == ERuleType.VoiceMail))
+                            if ((rule.UserGuid == guidUser || rule.RuleType == ERuleType.MODEL))
                             {
                                 // Only activated rules belonging to the RUL application are
                                 // considered here.
@@ -425,13 +425,13 @@ namespace RalvaNex
                 try
                 {
                     rules = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser);
-                    ERuleActivationState tmpActivationState = ERuleActivationState.Activated;
+                    ERuleActivationState tmpActivationState = ERuleActivationState.on;
                     if (rules != null)
                     {
                         isThereNoRuleGuids = (rules.ProfileActive == null || rules.ProfileActive.RulesGuids == null || rules.ProfileActive.RulesGuids.Count() == 0);
                         rulesEnum = rules.Where(rule =>
                         {
-                            if ((rule.UserGuid == guidUser || rule.RuleType == ERuleType.VoiceMail))
+                            if ((rule.UserGuid == guidUser || rule.RuleType == ERuleType.MODEL))
                             {
                                 // Unlike the RUL search, this one filters on ForwardToVoiceMail
                                 // instead of the application, so only activated
@@ -471,43 +471,43 @@ namespace RalvaNex
             // ForwardOnBusySignalExtern gives "Occ. Ext. vers" with the default strings.
             switch (fwdType)
             {
-                case EForwardType.ForwardOnBusySignal:
-                case EForwardType.ForwardOnBusySignalIntern:
-                case EForwardType.ForwardOnBusySignalExtern:
+                case EForwardType.BUSY_ALL:
+                case EForwardType.BUSY_INTERNAL:
+                case EForwardType.BUSY_EXTERNAL:
                     localizedRuleName = LangHelper.GetString(culture, "NewRuleCreation_ShortBusy", "Occ.") + " ";
                     break;
-                case EForwardType.ForwardOnHoldImmediately:
-                case EForwardType.ForwardOnHoldImmediatelyIntern:
-                case EForwardType.ForwardOnHoldImmediatelyExtern:
+                case EForwardType.IMMEDIATE_ALL:
+                case EForwardType.IMMEDIATE_INTERNAL:
+                case EForwardType.IMMEDIATE_EXTERNAL:
                     localizedRuleName = LangHelper.GetString(culture, "NewRuleCreation_ShortImm", "Imm.") + " ";
                     break;
-                case EForwardType.ForwardOnNoReplyTimeout:
-                case EForwardType.ForwardOnNoReplyTimeoutIntern:
-                case EForwardType.ForwardOnNoReplyTimeoutExtern:
+                case EForwardType.NOANSWER_ALL:
+                case EForwardType.NOANSWER_INTERNAL:
+                case EForwardType.NOANSWER_EXTERNAL:
                     localizedRuleName = LangHelper.GetString(culture, "NewRuleCreation_ShortNoAns", "Non rép.") + " ";
                     break;
             }
             switch (fwdType)
             {
-                case EForwardType.ForwardOnBusySignal:
-                case EForwardType.ForwardOnHoldImmediately:
-                case EForwardType.ForwardOnNoReplyTimeout:
+                case EForwardType.BUSY_ALL:
+                case EForwardType.IMMEDIATE_ALL:
+                case EForwardType.NOANSWER_ALL:
                     localizedRuleName += LangHelper.GetString(culture, "NewRuleCreation_ShortAllCalls", "Tous");
                     break;
-                case EForwardType.ForwardOnBusySignalExtern:
-                case EForwardType.ForwardOnHoldImmediatelyExtern:
-                case EForwardType.ForwardOnNoReplyTimeoutExtern:
+                case EForwardType.BUSY_EXTERNAL:
+                case EForwardType.IMMEDIATE_EXTERNAL:
+                case EForwardType.NOANSWER_EXTERNAL:
                     localizedRuleName += LangHelper.GetString(culture, "NewRuleCreation_ShortExternalCalls", "Ext.");
                     break;
-                case EForwardType.ForwardOnBusySignalIntern:
-                case EForwardType.ForwardOnHoldImmediatelyIntern:
-                case EForwardType.ForwardOnNoReplyTimeoutIntern:
+                case EForwardType.BUSY_INTERNAL:
+                case EForwardType.IMMEDIATE_INTERNAL:
+                case EForwardType.NOANSWER_INTERNAL:
                     localizedRuleName += LangHelper.GetString(culture, "NewRuleCreation_ShortInternalCalls", "Int.");
                     break;
             }
             localizedRuleName = localizedRuleName + " " + LangHelper.GetString(culture, "NewRuleCreation_to", "vers");
             // A personal-number forward ignores both parts and uses its own fixed label.
-            if (fwdType == EForwardType.ForwardPersonalNumberByUserId)
+            if (fwdType == EForwardType.PERSONAL_NUMBER)
             {
                 localizedRuleName = LangHelper.GetString(culture, "NewRuleCreation_PersonalNber", "Renvoi sur profil");
             }
@@ -528,7 +528,7 @@ namespace RalvaNex
                 // The contact's domain takes precedence over the domainGuid passed in.
                 domainGuid = contact.DomainGuid;
             }
-            myRule.ActivationState = ERuleActivationState.Activated;
+            myRule.ActivationState = ERuleActivationState.on;
             myRule.ApplicationShortName = "TWS-PHP";
             myRule.DomainGuid = domainGuid;
 
@@ -585,7 +585,7 @@ namespace RalvaNex
 
                 if (voicemailRule != null)
                 {
-                    res.ErrorMessage = EError.AlreadySavedData.ToString();
+                    res.ErrorMessage = EError.actionAlreadyDone.ToString();
                     return res;
                 }
 
@@ -598,11 +598,11 @@ namespace RalvaNex
                 }
 
                 voicemailRule = new CRule();
-                voicemailRule.ActivationState = ERuleActivationState.Activated;
+                voicemailRule.ActivationState = ERuleActivationState.on;
                 voicemailRule.ApplicationShortName = "TWS-PHP";
                 voicemailRule.DomainGuid = domainGuid;
                 voicemailRule.ForwardNumber = ETWSGlobalName.VM.ToString();
-                voicemailRule.ForwardTypeOrigin = EForwardTypeOrigin.None;
+                voicemailRule.ForwardTypeOrigin = EForwardTypeOrigin.ALL;
                 voicemailRule.ForwardTypeShort = EForwardTypeShort.IMMEDIATE;
                 voicemailRule.Name = LangHelper.GetString(cultureUser, "NewRuleCreation_VoiceMail", "-> Messagerie vocale") + " *";
                 CResult<CMediaFile> oResultOnlineMedia = CContext.Controllers.MediaFiles.GetUserOnlineMedia(guidUser);

@@ -9,7 +9,7 @@ using TWS_Interfaces;
 using TWS_Localizing;
 using DaldaTor;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     public partial class CRulesController : IRulesController
     {
@@ -29,7 +29,7 @@ namespace RalvaNex
             CRules rules = null;
             IEnumerable<CRule> results = null;
             CPresenceInfo[] curPresInfo = null;
-            EPresenceType curPresType = EPresenceType.NoPresenceGiven;
+            EPresenceType curPresType = EPresenceType.NONE;
             int curPresEnum = 0;
             
             CLogger.Info("guidUser = {0}, fwdnber={1}, fwdType={2}",guidUser,fwdNber,fwdType);
@@ -39,7 +39,7 @@ namespace RalvaNex
                 // cache.
                 if (!string.IsNullOrWhiteSpace(fwdNber))
                 {
-                    rules = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser,ERuleType.All);
+                    rules = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser,ERuleType.STD);
                     CResult<CPresenceInfo[]> presRes = CContext.Controllers.Contacts.GetContactActualPresence(guidUser);
                     if ((null != presRes) && presRes.Ok)
                     {
@@ -56,7 +56,7 @@ namespace RalvaNex
                         int idx = 0;
                         for (int i = 0; i < curPresInfo.Length; i++)
                         {
-                            if (curPresInfo[i].Type == EPresenceType.Telephony)
+                            if (curPresInfo[i].Type == EPresenceType.TWS)
                             {
                                 idx = i;
                                 break;
@@ -75,8 +75,8 @@ namespace RalvaNex
                                         rule.UserGuid == guidUser && rule.ApplicationGuid == appGuid
                                         && ResolveVmAndOutNumber(rule.DomainGuid, guidUser, rule.ForwardNumber) == fwdNber
                                         && (int)rule.ForwardType == fwdType
-                                        && ((rule.ActivationState == ERuleActivationState.Enabled) || (rule.ActivationState == ERuleActivationState.PriorityEnabled))
-                                        && ((rule.InstantType == EPresenceType.NoPresenceGiven) || ( (rule.InstantType == curPresType) && (rule.InstantEnum == curPresEnum)) )
+                                        && ((rule.ActivationState == ERuleActivationState.enabled) || (rule.ActivationState == ERuleActivationState.tempDisabled))
+                                        && ((rule.InstantType == EPresenceType.NONE) || ( (rule.InstantType == curPresType) && (rule.InstantEnum == curPresEnum)) )
                                     orderby rule.InstantType descending
                                     select rule;
                     }
@@ -115,10 +115,10 @@ namespace RalvaNex
                 CLogger.Info("There is a rule (guid={0}, instant={1}) to enable with: nber={2}, fwdType={3}", dbRule.Guid, dbRule.InstantType, pbxFwdNber, dbRule.ForwardType.ToString());
 
                 // A rule without a presence condition is enabled for the device directly.
-                if (dbRule.InstantType == EPresenceType.NoPresenceGiven)
+                if (dbRule.InstantType == EPresenceType.NONE)
                 {
-                    EError error = SetRuleActivation(CTwsApplicationsGuids.CAL, dbRule, ERuleActivationState.EnabledForDevice,false,false,true, false, false);
-                    if (error == EError.TWS_NoError)
+                    EError error = SetRuleActivation(CTwsApplicationsGuids.CAL, dbRule, ERuleActivationState.on,false,false,true, false, false);
+                    if (error == EError.ok)
                     {
                         CContext.Controllers.User.AddRuleToProfile(guidUser, string.Empty, dbRule.Guid);
                     }
@@ -128,12 +128,12 @@ namespace RalvaNex
                     // A presence rule is enabled only if GetActivationStateForARuleToActivate
                     // allows EnabledForDevice. Otherwise a separate new rule is created for the
                     // forward.
-                    ERuleActivationState state = GetActivationStateForARuleToActivate(guidUser, dbRule.Guid, dbRule.ApplicationGuid, CRuleRangeDate.GetInstantInt(dbRule.InstantType, dbRule.InstantEnum), ERuleActivationState.EnabledForDevice, dbRule.ForwardType, false, true, false);
+                    ERuleActivationState state = GetActivationStateForARuleToActivate(guidUser, dbRule.Guid, dbRule.ApplicationGuid, CRuleRangeDate.GetInstantInt(dbRule.InstantType, dbRule.InstantEnum), ERuleActivationState.on, dbRule.ForwardType, false, true, false);
 
-                    if (state == ERuleActivationState.EnabledForDevice)
+                    if (state == ERuleActivationState.on)
                     {
-                        EError error = SetRuleActivation(CTwsApplicationsGuids.CAL, dbRule, ERuleActivationState.EnabledForDevice, false, false, true, false, false);
-                        if (error == EError.TWS_NoError)
+                        EError error = SetRuleActivation(CTwsApplicationsGuids.CAL, dbRule, ERuleActivationState.on, false, false, true, false, false);
+                        if (error == EError.ok)
                         {
                             CContext.Controllers.User.AddRuleToProfile(guidUser, string.Empty, dbRule.Guid);
                         }
@@ -165,8 +165,8 @@ namespace RalvaNex
             CLogger.Info("DeactivateDBRuleCauseNoPBXRules - guid = {0}", dbRules[idx].Guid);
             // The rule drops back to Enabled rather than EnabledForDevice. The flag is true when
             // the PBX holds a different forward and false when the PBX holds none.
-            EError error = SetRuleActivation(CTwsApplicationsGuids.CAL, dbRules[idx], ERuleActivationState.Enabled, false,false, noPbxActivation, false, false);
-            if (error == EError.TWS_NoError)
+            EError error = SetRuleActivation(CTwsApplicationsGuids.CAL, dbRules[idx], ERuleActivationState.enabled, false,false, noPbxActivation, false, false);
+            if (error == EError.ok)
             {
                 // The rule leaves the active profile only when the state change succeeded.
                 CContext.Controllers.User.RemoveRuleFromProfile(dbRules[idx].UserGuid, string.Empty, dbRules[idx].Guid);
@@ -177,7 +177,7 @@ namespace RalvaNex
             // TWS_UnknownError is also the result when nothing needed changing: both sides empty,
             // numbers equal, or type not forwardable. Callers read TWS_NoError as "something was
             // changed".
-            EError retVal = EError.TWS_UnknownError;
+            EError retVal = EError.serverException;
 
             // The PBX may report numbers as "tel:1234". The prefix is removed so the number can be
             // compared with the resolved database number.
@@ -212,7 +212,7 @@ namespace RalvaNex
                             // The PBX has no forward of this type, so the enabled rule is only
                             // deactivated.
                             DeactivateDBRuleCauseNoPBXRules(dbRules, dbForward);
-                            retVal = EError.TWS_NoError;
+                            retVal = EError.ok;
                         }
                         else
                         {
@@ -220,7 +220,7 @@ namespace RalvaNex
                             // first, then a rule for the PBX number is enabled or created.
                             DeactivateDBRuleCauseNoPBXRules(dbRules, dbForward, true);
                             ActivateAnOldRuleOrCreateNew(domainGuid, guidUser, pbxForward, fwdType);
-                            retVal = EError.TWS_NoError;
+                            retVal = EError.ok;
                         }
                     }
 
@@ -230,7 +230,7 @@ namespace RalvaNex
                     // No rule of this type is enabled but the PBX has a forward, so a matching
                     // rule is enabled or created.
                     ActivateAnOldRuleOrCreateNew(domainGuid, guidUser, pbxForward, fwdType);
-                    retVal = EError.TWS_NoError;
+                    retVal = EError.ok;
                 }
             }
 
@@ -254,52 +254,52 @@ namespace RalvaNex
                     // result.
                     switch (dbRules[cpt].ForwardType)
                     {
-                        case EForwardType.BusyWithDefinedDest:
+                        case EForwardType.BUSY_ALL:
                             {
                                 retVal.Busy = actualRule;
                                 break;
                             }
-                        case EForwardType.BusyWithDefinedDest_Ext:
+                        case EForwardType.BUSY_EXTERNAL:
                             {
                                 retVal.BusyExt = actualRule;
                                 break;
                             }
-                        case EForwardType.BusyWithDefinedDest_Int:
+                        case EForwardType.BUSY_INTERNAL:
                             {
                                 retVal.BusyInt = actualRule;
                                 break;
                             }
-                        case EForwardType.ImmFwd:
+                        case EForwardType.IMMEDIATE_ALL:
                             {
                                 retVal.Imm = actualRule;
                                 break;
                             }
-                        case EForwardType.ImmFwd_Ext:
+                        case EForwardType.IMMEDIATE_EXTERNAL:
                             {
                                 retVal.ImmExt = actualRule;
                                 break;
                             }
-                        case EForwardType.ImmFwd_Int:
+                        case EForwardType.IMMEDIATE_INTERNAL:
                             {
                                 retVal.ImmInt = actualRule;
                                 break;
                             }
-                        case EForwardType.NoAns:
+                        case EForwardType.NOANSWER_ALL:
                             {
                                 retVal.NoAns = actualRule;
                                 break;
                             }
-                        case EForwardType.NoAns_Ext:
+                        case EForwardType.NOANSWER_EXTERNAL:
                             {
                                 retVal.NoAnsExt = actualRule;
                                 break;
                             }
-                        case EForwardType.NoAns_Int:
+                        case EForwardType.NOANSWER_INTERNAL:
                             {
                                 retVal.NoAnsInt = actualRule;
                                 break;
                             }
-                        case EForwardType.Mobile:
+                        case EForwardType.PERSONAL_NUMBER:
                             {
                                 retVal.PersonnalNumber = actualRule;
                                 break;
@@ -359,7 +359,7 @@ namespace RalvaNex
                     // outer finally disposes it even if opening or waiting failed.
                     cacheMutex.WaitOne();
                     //get rule from db matching the same type and with an enabled or priorised state
-                    rules = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser, ERuleType.All);
+                    rules = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser, ERuleType.STD);
                     // With no forwards supplied, the current ones are queried from the PBX.
                     if (null == pbxFwdInfo)
                     {
@@ -367,7 +367,7 @@ namespace RalvaNex
                     }
                     if (null != rules)
                     {
-                        ERuleActivationState tmpActivationState = ERuleActivationState.EnabledForDevice;
+                        ERuleActivationState tmpActivationState = ERuleActivationState.on;
                         // An active profile with no rule GUIDs means every rule passes the profile
                         // filter.
                         isThereNoRuleGuids = ((null == rules.ProfileActive) || (null == rules.ProfileActive.RulesGuids) || (rules.ProfileActive.RulesGuids.Count == 0));
@@ -397,27 +397,27 @@ namespace RalvaNex
                         // types are reconciled even after one succeeds. The result is an error
                         // only when no call returned TWS_NoError, that is, when nothing was
                         // changed.
-                        if (!((ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.Busy, pbxFwdInfo.Busy, EForwardType.BusyWithDefinedDest, rules.UserDevicePBXType) == EError.TWS_NoError)
-                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.BusyExt, pbxFwdInfo.BusyExt, EForwardType.BusyWithDefinedDest_Ext, rules.UserDevicePBXType) == EError.TWS_NoError)
-                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.BusyInt, pbxFwdInfo.BusyInt, EForwardType.BusyWithDefinedDest_Int, rules.UserDevicePBXType) == EError.TWS_NoError)
-                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.Imm, pbxFwdInfo.Imm, EForwardType.ImmFwd, rules.UserDevicePBXType) == EError.TWS_NoError)
-                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.ImmExt, pbxFwdInfo.ImmExt, EForwardType.ImmFwd_Ext, rules.UserDevicePBXType) == EError.TWS_NoError)
-                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.ImmInt, pbxFwdInfo.ImmInt, EForwardType.ImmFwd_Int, rules.UserDevicePBXType) == EError.TWS_NoError)
-                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.NoAns, pbxFwdInfo.NoAns, EForwardType.NoAns, rules.UserDevicePBXType) == EError.TWS_NoError)
-                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.NoAnsExt, pbxFwdInfo.NoAnsExt, EForwardType.NoAns_Ext, rules.UserDevicePBXType) == EError.TWS_NoError)
-                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.NoAnsInt, pbxFwdInfo.NoAnsInt, EForwardType.NoAns_Int, rules.UserDevicePBXType) == EError.TWS_NoError)
-                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.PersonnalNumber, pbxFwdInfo.PersonnalNumber, EForwardType.Mobile, rules.UserDevicePBXType) == EError.TWS_NoError)))
+                        if (!((ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.Busy, pbxFwdInfo.Busy, EForwardType.BUSY_ALL, rules.UserDevicePBXType) == EError.ok)
+                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.BusyExt, pbxFwdInfo.BusyExt, EForwardType.BUSY_EXTERNAL, rules.UserDevicePBXType) == EError.ok)
+                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.BusyInt, pbxFwdInfo.BusyInt, EForwardType.BUSY_INTERNAL, rules.UserDevicePBXType) == EError.ok)
+                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.Imm, pbxFwdInfo.Imm, EForwardType.IMMEDIATE_ALL, rules.UserDevicePBXType) == EError.ok)
+                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.ImmExt, pbxFwdInfo.ImmExt, EForwardType.IMMEDIATE_EXTERNAL, rules.UserDevicePBXType) == EError.ok)
+                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.ImmInt, pbxFwdInfo.ImmInt, EForwardType.IMMEDIATE_INTERNAL, rules.UserDevicePBXType) == EError.ok)
+                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.NoAns, pbxFwdInfo.NoAns, EForwardType.NOANSWER_ALL, rules.UserDevicePBXType) == EError.ok)
+                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.NoAnsExt, pbxFwdInfo.NoAnsExt, EForwardType.NOANSWER_EXTERNAL, rules.UserDevicePBXType) == EError.ok)
+                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.NoAnsInt, pbxFwdInfo.NoAnsInt, EForwardType.NOANSWER_INTERNAL, rules.UserDevicePBXType) == EError.ok)
+                            | (ForwardsMatch(domainGuid, guidUser, tmpRules, forwInf.PersonnalNumber, pbxFwdInfo.PersonnalNumber, EForwardType.PERSONAL_NUMBER, rules.UserDevicePBXType) == EError.ok)))
                         {
-                            retVal.ErrorMessage = EError.TWS_UnknownError.ToString();
+                            retVal.ErrorMessage = EError.serverException.ToString();
                         }
                     }
                     else
                     {
-                        retVal.ErrorMessage = EError.TWS_UnknownError.ToString();
+                        retVal.ErrorMessage = EError.serverException.ToString();
                     }
                     // Rules are saved only when at least one forward type was changed and no
                     // exception occurred.
-                    if (retVal.ErrorMessage != EError.TWS_UnknownError.ToString())
+                    if (retVal.ErrorMessage != EError.serverException.ToString())
                     {
                         SaveRulesToDB(CTwsApplicationsGuids.CAL,string.Empty, guidUser, false);
                     }
@@ -474,7 +474,7 @@ namespace RalvaNex
                 {
                     cacheMutex.WaitOne();
                     //get rule from db matching the same type and with an enabled or priorised state
-                    rules = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser, ERuleType.All);
+                    rules = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser, ERuleType.STD);
                     if (null != rules)
                     {
                         isThereNoRuleGuids = ((null == rules.ProfileActive) || (null == rules.ProfileActive.RulesGuids) || (rules.ProfileActive.RulesGuids.Count == 0));
@@ -482,7 +482,7 @@ namespace RalvaNex
                                     where 
                                         rule.UserGuid == guidUser
                                         && rule.ApplicationGuid == CTwsApplicationsGuids.PHP
-                                        && ((rule.ActivationState == ERuleActivationState.EnabledForDevice) || (rule.ActivationState == ERuleActivationState.PriorityEnabled))
+                                        && ((rule.ActivationState == ERuleActivationState.@on) || (rule.ActivationState == ERuleActivationState.tempDisabled))
                                         && ((isThereNoRuleGuids) || (rules.ProfileActive.RulesGuids.Contains(rule.Guid)))
                                     orderby rule.ForwardType ascending
                                     select rule;
@@ -495,7 +495,7 @@ namespace RalvaNex
                         {
                             // '|=' does not short-circuit, so every rule is reactivated even after
                             // one succeeds. The rules keep their current activation state.
-                            atLeastOne |= (SetRuleActivation(CTwsApplicationsGuids.CAL, rule, rule.ActivationState) == EError.TWS_NoError);
+                            atLeastOne |= (SetRuleActivation(CTwsApplicationsGuids.CAL, rule, rule.ActivationState) == EError.ok);
                         }
                         // The rules are saved only when at least one activation succeeded.
                         if (atLeastOne)
@@ -504,13 +504,13 @@ namespace RalvaNex
                         }
                         else
                         {
-                            retVal.ErrorMessage = EError.TWS_UnknownError.ToString();
+                            retVal.ErrorMessage = EError.serverException.ToString();
                         }
                     }
                     else
                     {
                         // No enabled or priority rule for the user also counts as an error.
-                        retVal.ErrorMessage = EError.TWS_UnknownError.ToString();
+                        retVal.ErrorMessage = EError.serverException.ToString();
                     }
                 }
                 catch (Exception exc)
@@ -565,7 +565,7 @@ namespace RalvaNex
                     if (CPBXForwardCache.Instance.ContainsKey(guidUser))
                     {
                         CPBXForwardCache.Instance.RemoveKey(guidUser);
-                        retVal.ErrorMessage = EError.TWS_SwitchboardExtensionAlreadyUsed.ToString();
+                        retVal.ErrorMessage = EError.actionAlreadyStarted.ToString();
                         return retVal;
                     }
                 }
@@ -579,7 +579,7 @@ namespace RalvaNex
                         CDevice dev = user.Devices.FirstOrDefault(d => d.Guid == guidDevice);
                         // For Unity, or for VMWare with immediate forward "vtixml", the supplied
                         // info is discarded so the PBX is queried below.
-                        if ((dev.Protocole == EProtocol.Unity) ||((dev.Protocole == EProtocol.VMWare) && (null != pbxFwdInfo.Imm) && (pbxFwdInfo.Imm.ToLower() == "vtixml")))
+                        if ((dev.Protocole == EProtocol.uaCSTA) ||((dev.Protocole == EProtocol.VTIXML) && (null != pbxFwdInfo.Imm) && (pbxFwdInfo.Imm.ToLower() == "vtixml")))
                         {
                             pbxFwdInfo = null;
                         }
@@ -610,7 +610,7 @@ namespace RalvaNex
         }
         public EError SetRulePublicByGuid(string ruleGuid, bool isPublic,bool force)
         {
-            EError retVal = EError.TWS_NoError;
+            EError retVal = EError.ok;
             CLogger.Info("CRulesController->SetRulePublicByGuid({0}, public = {1}, force = {2})", ruleGuid, isPublic, force);
             
             // This always returns TWS_NoError and changes nothing.
@@ -669,7 +669,7 @@ namespace RalvaNex
                 int time = Convert.ToInt32(callDate.TimeOfDay.TotalMilliseconds);
 
                 // Only rules in the Enabled state are requested.
-                retVal = GetReferencingUserRules(appGuid, guidUser, ERuleActivationState.Enabled, date, time, skipPublicIdVerification);
+                retVal = GetReferencingUserRules(appGuid, guidUser, ERuleActivationState.enabled, date, time, skipPublicIdVerification);
                 
                 return retVal;
             }

@@ -3,13 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using RaldaNo;
 using TWS_Database;
-using TWS_GenericClass;
-using TWS_GenericServicesClass;
+using Telvirex.TWS.GenericClass;
 using TWS_Interfaces;
 using DaldaTor;
 using TWS_Context;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     public partial class CRulesController : IRulesController
     {
@@ -43,7 +42,7 @@ namespace RalvaNex
                 // -1 is repeated on every access instead of being cached.
                 if (_instantMCD <= 0)
                 {
-                    _instantMCD = CRuleRangeDate.GetInstantInt(EPresenceType.Telephony, ETWSState.DoNotDisturb);
+                    _instantMCD = CRuleRangeDate.GetInstantInt(EPresenceType.TWS, ETWSState.BUSY);
                 }
                 return _instantMCD;
             }
@@ -57,7 +56,7 @@ namespace RalvaNex
                 // when deactivating rules.
                 if (_instantOFF <= 0)
                 {
-                    _instantOFF = CRuleRangeDate.GetInstantInt(EPresenceType.Telephony, ETWSState.Offline);
+                    _instantOFF = CRuleRangeDate.GetInstantInt(EPresenceType.TWS, ETWSState.OFFLINE);
                 }
                 return _instantOFF;
             }
@@ -129,18 +128,18 @@ namespace RalvaNex
         /// </summary>
         private bool GetRULAuthorizationByguidUser(string guidUser)
         {
-            string[] authorizedGuids = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.Application);
+            string[] authorizedGuids = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.APPLICATION);
             return authorizedGuids.Any(guid => guid == CTwsApplicationsGuids.RUL);
         }
 
         /// <summary>
         /// A blank target or a null condition gives InvalidParameter without calling the web
         /// service. Conditions are passed through GetConditions(condition, true) first, and any
-        /// exception is logged and turned into EError.Exception.
+        /// exception is logged and turned into EError.serverException.
         /// </summary>
         private RaldaNo.EError SetPBXForwardON(string domainGuid, string guidUser, string to, int[] condition)
         {
-            EError validatePBXtoRuleCode = EError.InvalidParameter;
+            EError validatePBXtoRuleCode = EError.invalidParameter;
             int[] cond = null;
             try
             {
@@ -154,14 +153,14 @@ namespace RalvaNex
             catch (Exception e)
             {
                 CLogger.Error(e);
-                validatePBXtoRuleCode = EError.Exception;
+                validatePBXtoRuleCode = EError.serverException;
             }
             return validatePBXtoRuleCode;
         }
 
         private RaldaNo.EError SetPBXForwardON(string domainGuid, string guidUser, string[] to, int[] condition)
         {
-            EError validatePBXtoRuleCode = EError.InvalidParameter;
+            EError validatePBXtoRuleCode = EError.invalidParameter;
             int[] cond = null;
             try
             {
@@ -177,7 +176,7 @@ namespace RalvaNex
             catch (Exception e)
             {
                 CLogger.Error(e);
-                validatePBXtoRuleCode = EError.Exception;
+                validatePBXtoRuleCode = EError.serverException;
             }
             return validatePBXtoRuleCode;
         }
@@ -185,7 +184,7 @@ namespace RalvaNex
         private RaldaNo.EError SetPBXForwardOFF(string domainGuid, string guidUser, int[] condition)
         {
             // Unlike the ON variants, a null condition returns Ok without calling the web service.
-            EError validatePBXtoRuleCode = EError.Ok;
+            EError validatePBXtoRuleCode = EError.ok;
             int[] cond = null;
             try
             {
@@ -199,7 +198,7 @@ namespace RalvaNex
             catch (Exception e)
             {
                 CLogger.Error(e);
-                validatePBXtoRuleCode = EError.Exception;
+                validatePBXtoRuleCode = EError.serverException;
             }
             return validatePBXtoRuleCode;
         }
@@ -251,7 +250,7 @@ namespace RalvaNex
                     if (ruleInstant == ruleActualInstant)
                     {
                         //For a calendar rule the given date must be inside the calendar event time range.
-                        if (presenceInfo.Type == EPresenceType.Calendar)
+                        if (presenceInfo.Type == EPresenceType.CALENDAR)
                         {
                             // For calendar presences, date is converted to UTC before it is
                             // compared with Start and End. Both bounds are inclusive, so a date
@@ -288,16 +287,16 @@ namespace RalvaNex
                 // Only validates the format: a null or non-guid string throws here and ends in the
                 // catch.
                 Guid gTest = new Guid(guidUser);
-                CRules rlsUsr = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser, ERuleType.UserRule);
+                CRules rlsUsr = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser, ERuleType.STD);
                 // The flag set below is true only when ruleInstant is a Calendar instant and
                 // instant belongs to Telephony. In that case, rules on the Telephony Offline
                 // instant are left out of the count.
-                int activationState = (int)ERuleActivationState.Activated;
+                int activationState = (int)ERuleActivationState.on;
 
                 // Is the instant concerned by IF MCD with Offline priorities management
                 // If MCD (20) with Offline low priority than PHP Forward rule look if is there a MCD(20) with other priorities
-                bool searchIFTWSRuleIsOfflineLowPriority = (CRuleRangeDate.GetInstantType(ruleInstant) == EPresenceType.Calendar)
-                                                        && ((int)Math.Floor(instant / 10d) == (int)EPresenceType.Telephony);
+                bool searchIFTWSRuleIsOfflineLowPriority = (CRuleRangeDate.GetInstantType(ruleInstant) == EPresenceType.CALENDAR)
+                                                        && ((int)Math.Floor(instant / 10d) == (int)EPresenceType.TWS);
 
                 fwdTypePHPList = CRuleForwardAction.GetPHPForwardTypeListConflictPriorityCompareToPHP(ruleFwdType);
                 fwdTypeRULList = CRuleForwardAction.GetRULForwardTypeListLowPriorityCompareToPHP(ruleFwdType);
@@ -311,7 +310,7 @@ namespace RalvaNex
                                             rule.UserGuid == guidUser //User has been tested by GetUserRulesCache
                                          && (int)rule.InstantType == (int)Math.Floor(instant / 10d)//Match his presence, instant is 10 X real presence
                                          // If special case MCD, skip all TWS MCD Offline low priority rules.
-                                         && !(searchIFTWSRuleIsOfflineLowPriority && CRuleRangeDate.GetInstantInt(rule.InstantType, rule.InstantEnum) == CRuleRangeDate.GetInstantInt(EPresenceType.Telephony, ETWSState.Offline))
+                                         && !(searchIFTWSRuleIsOfflineLowPriority && CRuleRangeDate.GetInstantInt(rule.InstantType, rule.InstantEnum) == CRuleRangeDate.GetInstantInt(EPresenceType.TWS, ETWSState.OFFLINE))
                                          && (int)rule.ActivationState == activationState
                                          && (isThereNoRuleGuids || rlsUsr.ProfileActive.RulesGuids.Contains(rule.Guid))
                                          && (
@@ -341,13 +340,13 @@ namespace RalvaNex
             {
                 // Same guid check as above: an invalid guid ends in the catch and 0 is returned.
                 Guid gTest = new Guid(guidUser);
-                CRules rlsUsr = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser, ERuleType.UserRule);
-                int activationState = (int)ERuleActivationState.Activated;
+                CRules rlsUsr = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser, ERuleType.STD);
+                int activationState = (int)ERuleActivationState.on;
 
                 // Is the instant concerned by IF MCD with Offline priorities management
                 // If MCD (20) with Offline low priority than PHP Forward rule look if is there a MCD(20) with other priorities
-                bool searchIFTWSRuleIsOfflineLowPriority = (CRuleRangeDate.GetInstantType(ruleInstant) == EPresenceType.Calendar)
-                                                        && ((int)Math.Floor(instant / 10d) == (int)EPresenceType.Telephony);
+                bool searchIFTWSRuleIsOfflineLowPriority = (CRuleRangeDate.GetInstantType(ruleInstant) == EPresenceType.CALENDAR)
+                                                        && ((int)Math.Floor(instant / 10d) == (int)EPresenceType.TWS);
 
                 // Get forward type to erase over RUL.
                 fwdTypeList = CRuleForwardAction.GetPHPForwardTypeListTopPriorityCompareToRUL(ruleFwdType);
@@ -361,7 +360,7 @@ namespace RalvaNex
                          && rule.ApplicationGuid == CTwsApplicationsGuids.PHP                       //Only Admin rules
                          && (int)rule.InstantType == (int)Math.Floor(instant / 10d)                 //Match his presence, instant is 10 X real presence
                          // If special case MCD, skip all TWS MCD Offline low priority rules.
-                         && !(searchIFTWSRuleIsOfflineLowPriority && CRuleRangeDate.GetInstantInt(rule.InstantType, rule.InstantEnum) == CRuleRangeDate.GetInstantInt(EPresenceType.Telephony, ETWSState.Offline))
+                         && !(searchIFTWSRuleIsOfflineLowPriority && CRuleRangeDate.GetInstantInt(rule.InstantType, rule.InstantEnum) == CRuleRangeDate.GetInstantInt(EPresenceType.TWS, ETWSState.OFFLINE))
                          && (int)rule.ActivationState == activationState                            //Of course the state must be Activated
                          && (isThereNoRuleGuids || rlsUsr.ProfileActive.RulesGuids.Contains(rule.Guid)) //If there are rules, seek for those included in the profile active
                          && fwdTypeList.Contains(rule.ForwardType)                                  //Match admin Forward Type
@@ -381,7 +380,7 @@ namespace RalvaNex
             // Returns Not_Exist when nothing conflicts, including when appGuid is neither PHP nor
             // RUL, since no query is built then. The first failing SetRuleActivation stops the
             // loop, and updates already made stay applied.
-            EError fnErr = EError.Ok;
+            EError fnErr = EError.ok;
             bool opDone = false;
             IEnumerable<CRule> enumRULInConflict_or_PHPAdmin = null;
             List<EForwardType> fwdTypePHPList = null;
@@ -391,8 +390,8 @@ namespace RalvaNex
             try
             {
                 Guid gTest = new Guid(guidUser);
-                CRules rlsUsr = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser, ERuleType.UserRule);
-                int tmpActivationState = (int)ERuleActivationState.Activated;
+                CRules rlsUsr = GetUserRulesCache(CTwsApplicationsGuids.CAL, guidUser, ERuleType.STD);
+                int tmpActivationState = (int)ERuleActivationState.on;
 
                 // Here we are dealing with just be activated rule by user app
                 if (appGuid == CTwsApplicationsGuids.PHP)
@@ -418,7 +417,7 @@ namespace RalvaNex
                         enumRULInConflict_or_PHPAdmin = rlsUsr.Where(rule =>                                            //Searching list
                                                     rule.UserGuid == guidUser                                           //Only user user admin rules concerned
                                                  && rule.Guid != ruleGuid                                               //The activating rule must not be taken into account
-                                                 && (int)rule.ActivationState >= (int)ERuleActivationState.Rejected     //Must be rejected or activated
+                                                 && (int)rule.ActivationState >= (int)ERuleActivationState.enabled     //Must be rejected or activated
                                                  && ((int)rule.InstantType == (int)Math.Floor(instant / 10d)            //Search user rules of this instant
                                                       || (int)rule.ActivationState == tmpActivationState)               //or are activated
                                                  && (isThereNoRuleGuids || rlsUsr.ProfileActive.RulesGuids.Contains(rule.Guid)) //If there are rules, seek for those included in the profile active
@@ -433,7 +432,7 @@ namespace RalvaNex
                         enumRULInConflict_or_PHPAdmin = rlsUsr.Where(rule =>                                            //Searching list
                                                     rule.UserGuid == guidUser                                           //Only user user admin rules concerned
                                                  && rule.Guid != ruleGuid                                               //The activating rule must not be taken into account
-                                                 && (int)rule.ActivationState >= (int)ERuleActivationState.Rejected     //Must be rejected or activated
+                                                 && (int)rule.ActivationState >= (int)ERuleActivationState.enabled     //Must be rejected or activated
                                                  && ((int)rule.InstantType == (int)Math.Floor(instant / 10d)            //Search user rules of this instant
                                                       || (int)rule.ActivationState == tmpActivationState)               //or are activated
                                                  && (isThereNoRuleGuids || rlsUsr.ProfileActive.RulesGuids.Contains(rule.Guid)) //If there are rules, seek for those included in the profile active
@@ -463,16 +462,16 @@ namespace RalvaNex
                         {
                             //case deactivate all conflicted due to Rejected state user RUL
                             opDone = true;
-                            ERuleActivationState state = ERuleActivationState.Waiting;
-                            if (rlAdmOrRUL.ApplicationGuid == CTwsApplicationsGuids.PHP && rlAdmOrRUL.InstantType == EPresenceType.Available)
+                            ERuleActivationState state = ERuleActivationState.tempDisabled;
+                            if (rlAdmOrRUL.ApplicationGuid == CTwsApplicationsGuids.PHP && rlAdmOrRUL.InstantType == EPresenceType.NONE)
                             {
-                                state = ERuleActivationState.WaitingCompute;
+                                state = ERuleActivationState.disabled;
                             }
                             SetRuleActivation(CTwsApplicationsGuids.CAL, rlAdmOrRUL, state, true, false, false, false, false);
                         }
                         else
                         {
-                            // in this case PHP Rule has a high Priority (2nd param of if clause is true if for casting =>  new activation = ERuleActivationState.WaitingCompute)
+                            // in this case PHP Rule has a high Priority (2nd param of if clause is true if for casting =>  new activation = ERuleActivationState.disabled)
                             //case user rule set to comapre admin
                             if (appGuid == CTwsApplicationsGuids.PHP)
                             {
@@ -483,8 +482,8 @@ namespace RalvaNex
                                 //don't change status of rule if already desactivate 
                                 //(case of similar rule : 1 rule fwd to mobile when no number, 
                                 //impossible to change status of 2nd similar rule because of same conditions)
-                                if (activationState == ERuleActivationState.Rejected
-                                   || activationState == ERuleActivationState.Activated)
+                                if (activationState == ERuleActivationState.enabled
+                                   || activationState == ERuleActivationState.on)
                                 {
                                     // Only rules on exactly the same instant. Conflicting PHP
                                     // rules go to WaitingCompute and RUL rules to Waiting. The
@@ -492,13 +491,13 @@ namespace RalvaNex
                                     if (instantOfRlAdm == instant)
                                     {
                                         opDone = true;
-                                        ERuleActivationState newActivation = ERuleActivationState.WaitingCompute;
+                                        ERuleActivationState newActivation = ERuleActivationState.disabled;
                                         if (rlAdmOrRUL.ApplicationGuid == CTwsApplicationsGuids.RUL)
                                         {
-                                            newActivation = ERuleActivationState.Waiting;
+                                            newActivation = ERuleActivationState.tempDisabled;
                                         }
                                         fnErr = SetRuleActivation(CTwsApplicationsGuids.CAL, rlAdmOrRUL, newActivation, true, false, false, false, false);
-                                        if (fnErr == EError.Ok)
+                                        if (fnErr == EError.ok)
                                         {
                                             rlAdmOrRUL.ActivationState = newActivation;
                                         }
@@ -506,7 +505,7 @@ namespace RalvaNex
                                 }
                             }
                             //case deactivate all conflicted due to activting Rule
-                            if (activationState == ERuleActivationState.Activated)
+                            if (activationState == ERuleActivationState.on)
                             {
                                 // In any case any same instant user rules concerned will be desactivated! start by test for future  
                                 if ((int)rlAdmOrRUL.InstantType == Math.Floor(instant / 10d))
@@ -524,9 +523,9 @@ namespace RalvaNex
                                             // The cached state is updated on Ok, so a rule
                                             // rejected here no longer counts as Activated for the
                                             // test that follows.
-                                            ERuleActivationState state = ERuleActivationState.Rejected;
+                                            ERuleActivationState state = ERuleActivationState.enabled;
                                             fnErr = SetRuleActivation(CTwsApplicationsGuids.CAL, rlAdmOrRUL, state, true, false, false, false, false);
-                                            if (fnErr == EError.Ok)
+                                            if (fnErr == EError.ok)
                                             {
                                                 rlAdmOrRUL.ActivationState = state;
                                             }
@@ -537,14 +536,14 @@ namespace RalvaNex
                                 // Activated with a nonzero instant are moved to Waiting when they
                                 // sit on the Telephony Offline instant or on a lower instant than
                                 // the activating one. For example, 31 against 35 moves to Waiting.
-                                if (rlAdmOrRUL.ActivationState == ERuleActivationState.Activated && instantOfRlAdm != 0)
+                                if (rlAdmOrRUL.ActivationState == ERuleActivationState.on && instantOfRlAdm != 0)
                                 {
                                     if (instantOfRlAdm == InstantOFF || instantOfRlAdm < instant)
                                     {
                                         opDone = true;
-                                        ERuleActivationState state = ERuleActivationState.Waiting;
+                                        ERuleActivationState state = ERuleActivationState.tempDisabled;
                                         fnErr = SetRuleActivation(CTwsApplicationsGuids.CAL, rlAdmOrRUL, state, true, false, false, false, false);
-                                        if (fnErr == EError.Ok)
+                                        if (fnErr == EError.ok)
                                         {
                                             rlAdmOrRUL.ActivationState = state;
                                         }
@@ -557,7 +556,7 @@ namespace RalvaNex
                         // opDone is not reset for each rule, so this message is logged only until
                         // the first rule has been acted on.
                         if (!opDone) { CLogger.Info("Nothing done"); }
-                        if (fnErr != EError.Ok) break;
+                        if (fnErr != EError.ok) break;
                     }
                 }
                 else
@@ -565,14 +564,14 @@ namespace RalvaNex
                     // Also reached when the filtered query is empty because the active profile
                     // lists none of the candidate rules.
                     CLogger.Info("No Rules on presence {0}", ((EPresenceType)(int)Math.Floor(instant / 10d)).ToString());
-                    fnErr = EError.Not_Exist;
+                    fnErr = EError.actionNotFound;
                 }
 
             }
             catch (Exception e)
             {
                 CLogger.Error(e);
-                fnErr = EError.Exception;
+                fnErr = EError.serverException;
             }
             return fnErr;
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using RaldaNo;
 using TWS_Database;
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     /// <summary>
     /// Comparer utilise pour classer les regles CAL et RUL entre elles
@@ -14,7 +14,7 @@ namespace RalvaNex
         {
             // A Calendar rule from PHP or from RUL counts as CAL. A null rule counts as neither.
             bool isCAL = false;
-            if ((r != null) && (r.RuleType == ERuleType.Calendar))
+            if ((r != null) && (r.RuleType == ERuleType.STD))
             {
                 if (r.ApplicationGuid == CTwsApplicationsGuids.PHP)
                 {
@@ -32,7 +32,7 @@ namespace RalvaNex
         {
             // Only a MY_PBX rule from RUL counts as an admin rule.
             bool isADMIN = false;
-            if ((r != null) && (r.RuleType == ERuleType.MY_PBX) && (r.ApplicationGuid == CTwsApplicationsGuids.RUL))
+            if ((r != null) && (r.RuleType == ERuleType.ADMIN) && (r.ApplicationGuid == CTwsApplicationsGuids.RUL))
             {
                 isADMIN = true;
             }
@@ -52,7 +52,7 @@ namespace RalvaNex
             {
                 maxInstantForWeekDay = System.Enum.GetValues(r.InstantType.GetType()).Length;
             }
-            if (CRuleRangeDate.GetInstantInt(r.InstantType, r.InstantEnum) == CRuleRangeDate.GetInstantInt(EPresenceType.Professional, ETWSState.Messaging))
+            if (CRuleRangeDate.GetInstantInt(r.InstantType, r.InstantEnum) == CRuleRangeDate.GetInstantInt(EPresenceType.TWS, ETWSState.ABSENT))
             {
                 maxInstantForWeekDay = 0;
             }
@@ -101,7 +101,7 @@ namespace RalvaNex
                     xVal = -1;
                 }
             }
-            else if ((x.ApplicationGuid != y.ApplicationGuid) && (r2.ApplicationGuid == CTwsApplicationsGuids.RUL) && (r2.ForwardType >= ERuleForwardType.PBX_MultipleFiltering30sec && r2.ForwardType <= ERuleForwardType.PBX_CollectiveMessage1min))
+            else if ((x.ApplicationGuid != y.ApplicationGuid) && (r2.ApplicationGuid == CTwsApplicationsGuids.RUL) && (r2.ForwardType >= EForwardType.IMMEDIATE_ALL && r2.ForwardType <= EForwardType.PERSONAL_NUMBER))
             {
                 xVal = -1;
                 if (r2 == x)
@@ -147,7 +147,7 @@ namespace RalvaNex
             {
                 // Two Undefined rules are ordered by name; after the final negation this gives
                 // ascending order.
-                if ((x.ActivationState == ERuleActivationState.Undefined) && (y.ActivationState == ERuleActivationState.Undefined))
+                if ((x.ActivationState == ERuleActivationState.disabled) && (y.ActivationState == ERuleActivationState.disabled))
                 {
                     xVal = String.Compare(y.Name, x.Name);
                 }

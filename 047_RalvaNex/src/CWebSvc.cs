@@ -3,14 +3,14 @@ using System.Linq;
 using RaldaNo;
 using TWS_Context;
 using TWS_Database;
-using TWS_GenericClass;
+using Telvirex.TWS.GenericClass;
 
 /*
  * This module is used as an intermediate between Web Services and Toolkits
  */
 
 
-namespace RalvaNex
+namespace TWS_RulesController
 {
     public class CWebSvc
     {
@@ -66,7 +66,7 @@ namespace RalvaNex
 
         public EError Toolkit_Rules_SetAllPBXForwardOFF(string domainGuid, string userGuid, int[] condition)
         {
-            EError retValue = EError.Error_OK;
+            EError retValue = EError.ok;
             CForwardInfo fwdToRetrieve = null;
 
             if (condition != null && condition.Length >= 0)
@@ -81,34 +81,34 @@ namespace RalvaNex
                         {
                             switch (c)
                             {
-                                case (int)ERuleCondition.Busy:
+                                case (int)EForwardPBXType.BUSY_ALL:
                                     fwdToDel.Busy = @"*";
                                     break;
-                                case (int)ERuleCondition.BusyExt:
+                                case (int)EForwardPBXType.BUSY_EXTERNAL:
                                     fwdToDel.BusyExt = @"*";
                                     break;
-                                case (int)ERuleCondition.BusyInt:
+                                case (int)EForwardPBXType.BUSY_INTERNAL:
                                     fwdToDel.BusyInt = @"*";
                                     break;
-                                case (int)ERuleCondition.Imm:
+                                case (int)EForwardPBXType.IMMEDIATE_ALL:
                                     fwdToDel.Imm = @"*";
                                     break;
-                                case (int)ERuleCondition.ImmExt:
+                                case (int)EForwardPBXType.IMMEDIATE_EXTERNAL:
                                     fwdToDel.ImmExt = @"*";
                                     break;
-                                case (int)ERuleCondition.ImmInt:
+                                case (int)EForwardPBXType.IMMEDIATE_INTERNAL:
                                     fwdToDel.ImmInt = @"*";
                                     break;
-                                case (int)ERuleCondition.NoAns:
+                                case (int)EForwardPBXType.NOANSWER_ALL:
                                     fwdToDel.NoAns = @"*";
                                     break;
-                                case (int)ERuleCondition.NoAnsExt:
+                                case (int)EForwardPBXType.NOANSWER_EXTERNAL:
                                     fwdToDel.NoAnsExt = @"*";
                                     break;
-                                case (int)ERuleCondition.NoAnsInt:
+                                case (int)EForwardPBXType.NOANSWER_INTERNAL:
                                     fwdToDel.NoAnsInt = @"*";
                                     break;
-                                case (int)ERuleCondition.PersonnalNumber:
+                                case (int)EForwardPBXType.PERSONAL_NUMBER:
                                     fwdToDel.PersonnalNumber = @"*";
                                     break;
 
@@ -134,14 +134,14 @@ namespace RalvaNex
 
                     if (!IsForwardsDelete(fwdToDel, fwdToRetrieve))
                     {
-                        retValue = EError.Error_Working_CtiInconsistantUserDataFeedback;
+                        retValue = EError.providerResponseTimeout;
                     }
 
 
                 }
                 catch (Exception ex)
                 {
-                    retValue = EError.Error_LibraryCallException;
+                    retValue = EError.webServiceException;
                 }
             }
             return retValue;
@@ -175,7 +175,7 @@ namespace RalvaNex
         public EError Toolkit_Rules_SetAllPBXForwardON(string domainGuid, string userGuid, int[] condition, string[] to)
         {
 
-            EError retValue = EError.Error_OK;
+            EError retValue = EError.ok;
             CForwardInfo fwdToRetrieve = null;
 
             if (condition != null && condition.Length >= 0 &&
@@ -193,43 +193,43 @@ namespace RalvaNex
                         {
                             switch (condition[i])
                             {
-                                case (int)ERuleCondition.Busy:
+                                case (int)EForwardPBXType.BUSY_ALL:
                                     fwdToSet.Busy = to[i];
                                     fwdToDel.Busy = to[i];
                                     break;
-                                case (int)ERuleCondition.BusyExt:
+                                case (int)EForwardPBXType.BUSY_EXTERNAL:
                                     fwdToSet.BusyExt = to[i];
                                     fwdToDel.BusyExt = to[i];
                                     break;
-                                case (int)ERuleCondition.BusyInt:
+                                case (int)EForwardPBXType.BUSY_INTERNAL:
                                     fwdToSet.BusyInt = to[i];
                                     fwdToDel.BusyInt = to[i];
                                     break;
-                                case (int)ERuleCondition.Imm:
+                                case (int)EForwardPBXType.IMMEDIATE_ALL:
                                     fwdToSet.Imm = to[i];
                                     fwdToDel.Imm = to[i];
                                     break;
-                                case (int)ERuleCondition.ImmExt:
+                                case (int)EForwardPBXType.IMMEDIATE_EXTERNAL:
                                     fwdToSet.ImmExt = to[i];
                                     fwdToDel.ImmExt = to[i];
                                     break;
-                                case (int)ERuleCondition.ImmInt:
+                                case (int)EForwardPBXType.IMMEDIATE_INTERNAL:
                                     fwdToSet.ImmInt = to[i];
                                     fwdToDel.ImmInt = to[i];
                                     break;
-                                case (int)ERuleCondition.NoAns:
+                                case (int)EForwardPBXType.NOANSWER_ALL:
                                     fwdToSet.NoAns = to[i];
                                     fwdToDel.NoAns = to[i];
                                     break;
-                                case (int)ERuleCondition.NoAnsExt:
+                                case (int)EForwardPBXType.NOANSWER_EXTERNAL:
                                     fwdToSet.NoAnsExt = to[i];
                                     fwdToDel.NoAnsExt = to[i];
                                     break;
-                                case (int)ERuleCondition.NoAnsInt:
+                                case (int)EForwardPBXType.NOANSWER_INTERNAL:
                                     fwdToSet.NoAnsInt = to[i];
                                     fwdToDel.NoAnsInt = to[i];
                                     break;
-                                case (int)ERuleCondition.PersonnalNumber:
+                                case (int)EForwardPBXType.PERSONAL_NUMBER:
                                     fwdToSet.PersonnalNumber = to[i];
                                     fwdToDel.PersonnalNumber = to[i];
                                     break;
@@ -259,14 +259,14 @@ namespace RalvaNex
 
                     if (!IsForwardsSet(domainGuid, userGuid,fwdToSet, fwdToRetrieve))
                     {
-                        retValue = EError.Error_Working_CtiInconsistantUserDataFeedback;
+                        retValue = EError.providerResponseTimeout;
                     }
                     
 
                 }
                 catch (Exception ex)
                 {
-                    retValue = EError.Error_LibraryCallException;
+                    retValue = EError.webServiceException;
                 }
             }
             return retValue;
