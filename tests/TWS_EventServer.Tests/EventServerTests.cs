@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using RaldaNo;
+using Telvirex.TWS.GenericClass;
+using Telvirex.TWS.Server.SocketsEx;
+using Telvirex.TWS.Server.TWS_EventServer;
+using TWS_Context;
+using TWS_Database;
+using TWS_Factory;
+using TWS_Stats;
+using Xunit;
+
+namespace TWS_EventServer.Tests
+{
+    /// <summary>
+    /// One event pool on free ports of this machine; services and clients connect as the
+    /// program's own do: a service to the service port with the static delimiter, a client to
+    /// the client port with the flex delimiter, each sending its token first.
+    /// </summary>
+    public class EventServerTests
+    {
+        private static readonly int _clientPort = freePort();
+        private static readonly int _servicePort = freePort();
+
+        static EventServerTests()
+        {
+            CFactory.Init(Path.Combine(Path.GetTempPath(), "TWS_EventServer.Tests", Guid.NewGuid().ToString()));
+            var parameters = CContext.Controllers.Parameters;
+            parameters.SetValueForInstall("Connection-TCPClientListenerPort", _clientPort);
+            parameters.SetValueForInstall("Connection-TCPSupervisionListenerPort", _servicePort);
+            parameters.SetValueForInstall("Connection-TCPClientListenerAllPort", freePort());
+            parameters.SetValueForInstall("Connection-TCPFlashSecurityListenerPort", freePort());
+            new CEventAppPool().Start();
+        }
+
+        private static int freePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        private static byte[] identity(string token)
+        {
+            return Encoding.UTF8.GetBytes("<TWS_WaitForGenericEvent><tokenGuid>" + token + "</tokenGuid></TWS_WaitForGenericEvent>");
+        }
+
+        private static byte[] messageEvent(string userGuid, string text)
+        {
+            return new CGenericEventSerializer().serializeGenericEventFromObject(new CGenericEvent(userGuid, "", "", new CGenericMessageEvent("Test", "TWS-SRV", text)));
+        }
+
+        /// <summary>
+        /// Sends its first message on connection and keeps what it receives.
+        /// </summary>
+        private class Peer : BaseSocketService
+        {
+            private readonly byte[] _first;
+            public readonly BlockingCollection<byte[]> Received = new BlockingCollection<byte[]>();
+            public readonly ManualResetEvent Connected = new ManualResetEvent(false);
+            public ISocketConnection Connection;
+
+            public Peer(byte[] first)
+            {
+                _first = first;
+            }
+
+            public override void OnConnected(ConnectionEventArgs e)
+            {
+                Connection = e.Connection;
+                e.Connection.BeginSend(_first);
+                Connected.Set();
+                e.Connection.BeginReceive();
+            }
+
+            public override void OnReceived(MessageEventArgs e)
+            {
+                Received.Add(e.Buffer);
+                e.Connection.BeginReceive();
+            }
+
+            /// <summary>
+            /// The bytes received until they hold text, or all of them after five seconds.
+            /// </summary>
+            public string WaitFor(string text)
+            {
+                var all = new StringBuilder();
+                byte[] buffer;
+                while (!all.ToString().Contains(text) && Received.TryTake(out buffer, 5000))
+                    all.Append(Encoding.UTF8.GetString(buffer));
+                return all.ToString();
+            }
+        }
+
+        private static Peer connect(int port, DelimiterType delimiterType, byte[] delimiter, byte[] first)
+        {
+            var peer = new Peer(first);
+            var client = new SocketClient(peer, delimiterType, delimiter, 16384, 65536, 1200000, -1);
+            client.AddConnector("test", new IPEndPoint(IPAddress.Loopback, port), EncryptType.NoEncryption, CompressionType.NoCompression, null, 65000, 30000);
+            client.Start();
+            Assert.True(peer.Connected.WaitOne(5000));
+            return peer;
+        }
+
+        private static Peer connectService()
+        {
+            return connect(_servicePort, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, identity(EToken.CSTA_TOKEN));
+        }
+
+        /// <summary>
+        /// A client of a new user, connected and known to the server (the server tells it its
+        /// address).
+        /// </summary>
+        private static Peer connectClient(out string userGuid)
+        {
+            var user = CContext.Database.Save(new CContact { IsUser = true, UserInfos = new CUserInfos { Username = "user" + Guid.NewGuid().ToString("N") } }).Result;
+            userGuid = user.Guid;
+            string token = CContext.Controllers.Tokens.GetTokenByUser(user.Guid).Guid;
+            byte[] first = identity(token).Concat(CDelimiter.STATICDELIMITER).ToArray();
+            Peer client = connect(_clientPort, DelimiterType.FLEX, new byte[0], first);
+            Assert.Contains("IPAddress", client.WaitFor("IPAddress"));
+            return client;
+        }
+
+        [Fact]
+        public void EventFromAService_ReachesTheUsersClient_FramedByTheDelimiter()
+        {
+            string userGuid;
+            Peer client = connectClient(out userGuid);
+            Peer service = connectService();
+
+            byte[] evt = messageEvent(userGuid, "hello");
+            service.Connection.BeginSend(evt);
+
+            string received = client.WaitFor("hello" );
+            Assert.EndsWith(Encoding.UTF8.GetString(evt) + CDelimiter.DELIMITER, received);
+        }
+
+        [Fact]
+        public void MessagesSplitAcrossReads_AreRebuiltAtTheDelimiter()
+        {
+            string userGuid;
+            Peer client = connectClient(out userGuid);
+            byte[] stream = identity(EToken.SCR_TOKEN).Concat(CDelimiter.STATICDELIMITER)
+                .Concat(messageEvent(userGuid, "first")).Concat(CDelimiter.STATICDELIMITER)
+                .Concat(messageEvent(userGuid, "second")).Concat(CDelimiter.STATICDELIMITER).ToArray();
+            int cut = stream.Length / 2;
+
+            using (var service = new TcpClient())
+            {
+                service.Connect(IPAddress.Loopback, _servicePort);
+                service.GetStream().Write(stream, 0, cut);
+                Thread.Sleep(300);
+                service.GetStream().Write(stream, cut, stream.Length - cut);
+
+                string received = client.WaitFor("second");
+                Assert.Contains("first", received);
+                Assert.Contains("second", received);
+            }
+        }
+
+        [Fact]
+        public void ClientThatDisconnects_IsDropped_AndItsPresenceSpanEnds()
+        {
+            string userGuid;
+            Peer leaving = connectClient(out userGuid);
+            Func<CStatsPresenceHistory> span = () => CContext.Database.Queryable<CStatsPresenceHistory>().Single(h => h.UserGuid == userGuid);
+            Assert.Null(span().End);
+
+            leaving.Connection.BeginDisconnect();
+            for (int i = 0; i < 50 && span().End == null; i++)
+                Thread.Sleep(100);
+
+            Assert.NotNull(span().End);
+        }
+    }
+}
