@@ -1,6 +1,6 @@
 using System;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Holds an index with a name.

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SELDAREX_Database;
+using TWS_Database;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     internal class CContactInfosComparer : IComparer<CContactInfo>
     {

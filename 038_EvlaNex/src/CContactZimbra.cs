@@ -1,13 +1,13 @@
 using RaldaNo;
-using SELDAREX_Context;
-using SELDAREX_Database;
+using TWS_Context;
+using TWS_Database;
 using Novell.Directory.Ldap;
 using System.Net.Sockets;
 using System.Net.Security;
 using Newtonsoft.Json;
 using DaldaTor;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Contact as exchanged as JSON with Zimbra. OwnerGuid is never written to JSON, and

@@ -1,14 +1,13 @@
 using System;
 using System.Linq;
 using RaldaNo;
-using SELDAREX_Context;
-using SELDAREX_GenericClass;
-using SELDAREX_GenericServicesClass;
-using SELDAREX_Interfaces;
+using TWS_Context;
+using Telvirex.TWS.GenericClass;
+using TWS_Interfaces;
 using DaldaTor;
-using SELDAREX_Database;
+using TWS_Database;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
   public partial class CContactsController : IContactsController
   {
@@ -23,8 +22,8 @@ namespace EvlaNex
 
       try
       {
-        CUser u = CContext.Controllers.Tokens.GetUserByToken(guidToken, true);
-        string[] authorizedDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(u.Guid, EGuidType.Directory);
+        CContact u = CContext.Controllers.Tokens.GetUserByToken(guidToken, true);
+        string[] authorizedDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(u.Guid, EGuidType.DIRECTORY);
 
         CContact c = CContext.Database.Queryable<CContact>().FirstOrDefault(k => k.Guid == guidContact);
 
@@ -32,10 +31,10 @@ namespace EvlaNex
         {
           CDirectory d = CContext.Caches.Directory.Get(c.DirectoryInfos.DirectoryGuid);
 
-          if (d != null && d.ServerType == EDirectoryServerType.Typo3)
+          if (d != null && d.ServerType == EDirectoryServerType.FAVORITE)
           {
             // A public directory counts only when the contact's owner is the requesting user.
-            if (d.Type == EDirectoryType.Private || (d.Type == EDirectoryType.Public && c.DirectoryInfos.OwnerGuid == u.Guid))
+            if (d.Type == EDirectoryType.PRIVATE || (d.Type == EDirectoryType.PUBLIC && c.DirectoryInfos.OwnerGuid == u.Guid))
             {
               r = CContext.Controllers.Contacts.Delete(new[] { guidContact }, false);
               // Turns a failed delete into an exception so the catch block records its message and

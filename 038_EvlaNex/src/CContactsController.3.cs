@@ -1,16 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SELDAREX_Context;
+using TWS_Context;
 using RaldaNo;
-using SELDAREX_Database;
+using TWS_Database;
 using DaldaTor;
-using SELDAREX_Interfaces;
+using TWS_Interfaces;
 using System.IO;
-using SELDAREX_GenericClass;
-using SELDAREX_telephonbuch;
+using Telvirex.TWS.GenericClass;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     public partial class CContactsController : IContactsController
     {
@@ -28,7 +27,7 @@ namespace EvlaNex
                 // A contact without a domain is rejected before any change is made, because the
                 // duplicate search and the company card are scoped by DomainGuid.
                 if (string.IsNullOrEmpty(contact.DomainGuid))
-                    throw new CSeldarexException("empty_domain_guid_when_saving_contact");
+                    throw new CTwsException("empty_domain_guid_when_saving_contact");
 
                 // A non-empty username is what makes this contact a user; everything in this block
                 // applies only to users.
@@ -39,7 +38,7 @@ namespace EvlaNex
                     contact.UserInfos.Username = contact.UserInfos.Username.ToLower();
                     contact.IsUser = true;
                     if (contact.Devices != null && contact.Devices.Count > 0)
-                        contact.Devices.ForEach(e => { e.Protocole = EConnection.CONNECTION_BEIN_CALL; });
+                        contact.Devices.ForEach(e => { e.Protocole = EProtocol.CONNECTION_BEIN_CALL; });
 
                     // E-mails are lower-cased here because the first e-mail later becomes an
                     // internal key, and keys are matched exactly.
@@ -54,11 +53,11 @@ namespace EvlaNex
                     // When a user has no directory, the domain's internal directory is used.
                     // FirstOrDefault leaves the GUID null if the domain has no internal directory.
                     if (String.IsNullOrWhiteSpace(contact.DirectoryInfos.DirectoryGuid))
-                        contact.DirectoryInfos.DirectoryGuid = CContext.Database.Queryable<CDirectory>().Where(d => d.DomainGuid == contact.DomainGuid && (int)d.ServerType == (int)EDirectoryServerType.DIRECTORY_SERVER_TYPE_INTERNAL).Select(d => d.Guid).FirstOrDefault();
+                        contact.DirectoryInfos.DirectoryGuid = CContext.Database.Queryable<CDirectory>().Where(d => d.DomainGuid == contact.DomainGuid && (int)d.ServerType == (int)EDirectoryServerType.TWS).Select(d => d.Guid).FirstOrDefault();
 
                     // On the hosted variant every device of a user is marked as monitored by the
                     // server, and a SIP configuration is created where it is missing.
-                    if (CContext.Variant == ESeldarexVariant.SELDAREX_VARIANT_HOSTED && contact.Devices != null && contact.Devices.Count > 0)
+                    if (CContext.Variant == ETwsVariant.HOSTED && contact.Devices != null && contact.Devices.Count > 0)
                     {
                         contact.Devices.ForEach(u =>
                         {
@@ -106,7 +105,7 @@ namespace EvlaNex
                                 {
                                     Key = "work",
                                     RawValue = contact.Devices[0].Number,
-                                    Type = EContactInfoType.CONTACT_INFO_TYPE_PHONE_MOBILE,   // Do not change this type
+                                    Type = EContactInfoType.MOBILE,   // Do not change this type
                                     Value = contact.Devices[0].Number,
                                     Label = "[Work]"
                                 };
@@ -198,7 +197,7 @@ namespace EvlaNex
                 // For internal and LDAP directories, or directories that define internal keys, the
                 // keys are reset to the first e-mail alone, and only if that e-mail is valid. An
                 // invalid or missing e-mail leaves the list empty.
-                if (dir.ServerType == EDirectoryServerType.DIRECTORY_SERVER_TYPE_INTERNAL || dir.ServerType == EDirectoryServerType.DIRECTORY_SERVER_TYPE_LDAP || dir.Fields.DirectoryInfos.InternalKeys != null && dir.Fields.DirectoryInfos.InternalKeys.Count > 0)
+                if (dir.ServerType == EDirectoryServerType.TWS || dir.ServerType == EDirectoryServerType.LDAP || dir.Fields.DirectoryInfos.InternalKeys != null && dir.Fields.DirectoryInfos.InternalKeys.Count > 0)
                 {
                     contact.DirectoryInfos.InternalKeys.Clear();
                     if (contact.Emails != null && contact.Emails.Count > 0)
@@ -340,7 +339,7 @@ namespace EvlaNex
                     {
                         var vip = contact.Customs.FirstOrDefault(u => u.Label == cci.Label);
                         if (vip != null)
-                            vip.Type = EContactInfoType.CONTACT_INFO_TYPE_INTERNAL;
+                            vip.Type = EContactInfoType.HIDDEN;
                     }
                 }
             
@@ -350,12 +349,12 @@ namespace EvlaNex
                     // Customs that are neither internal nor equipment are reset: the value
                     // "in_default_list" becomes internal, anything else becomes custom. Because
                     // the previous step marks the VIP field internal, this loop skips it.
-                    foreach (var c in contact.Customs.Where(u => u.Type != EContactInfoType.CONTACT_INFO_TYPE_INTERNAL && u.Type != EContactInfoType.CONTACT_INFO_TYPE_EQUIPMENT))
+                    foreach (var c in contact.Customs.Where(u => u.Type != EContactInfoType.HIDDEN && u.Type != EContactInfoType.EQUIPMENT))
                     {
                         if (c != null && c.Value == "in_default_list")
-                            c.Type = EContactInfoType.CONTACT_INFO_TYPE_INTERNAL;
+                            c.Type = EContactInfoType.HIDDEN;
                         else
-                            c.Type = EContactInfoType.CONTACT_INFO_TYPE_CUSTOM;
+                            c.Type = EContactInfoType.INFO;
                     }
                    
                 }
@@ -550,13 +549,13 @@ namespace EvlaNex
                     if (result.WasNew)
                     {
                         CContext.Controllers.User.CreateDefaultProfile(result.Result.Guid);
-                        CContext.Controllers.Update.SignalUpdate(EUpdateWhat.UPDATE_WHAT_NEW_USER, result.Result.Guid, true);
+                        CContext.Controllers.Update.SignalUpdate(EUpdateWhat.User_CREATE, result.Result.Guid, true);
                     }
                     else
                     {
-                        CContext.Controllers.Update.SignalUpdate(EUpdateWhat.UPDATE_WHAT_USER, result.Result.Guid, true);
+                        CContext.Controllers.Update.SignalUpdate(EUpdateWhat.User_UPDATE, result.Result.Guid, true);
                         if (hasDevicesChanged)
-                            CContext.Controllers.Update.SignalUpdate(EUpdateWhat.UPDATE_WHAT_PBX_LINK_AUTH, result.Result.Guid, true);
+                            CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PbxLinkAuthorization, result.Result.Guid, true);
                     }
 
                     CContext.Controllers.Authorizations.ClearAuthorizationsCache();

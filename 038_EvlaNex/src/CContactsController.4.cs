@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TWS_Database;
-using TWS_GoogleApps;
 using TWS_Interfaces;
 using RaldaNo;
 using TWS_Context;
 using DaldaTor;
-using Novell.Directory.Ldap;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     public partial class CContactsController : IContactsController
     {
@@ -35,7 +33,7 @@ namespace EvlaNex
 						.Select(a => a.Guid)
 						.ToArray();
 
-					CContext.Controllers.Admin.RemoveUsersFromGroup(guidsContacts);
+					CContext.Controllers.Admin.RemoveUsersFromGroup(guidsContacts, null);
 
 					// Licence rows are deleted by the contact guids themselves, so a user's
 					// licence row shares its guid with the contact.
@@ -107,14 +105,14 @@ namespace EvlaNex
 			try
 			{
 				//gets authorized directories
-				var guidsAuthorizedDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.DirectoryGuid);
+				var guidsAuthorizedDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.DIRECTORY);
 
 				contacts = CContext.Database.Queryable<CContact>()
 						.Where(c => c.PersonGuid == guidPerson && guidsAuthorizedDirectories.Contains(c.DirectoryInfos.DirectoryGuid))
 						.ToList();
 
 				// The predicate r decides which contacts to drop based on their phone numbers.
-				contacts.RemoveAll(c => r(c.PhoneNumbers));
+				contacts.RemoveAll(c => r(c.Phones));
 
 				return contacts.ToArray();
 			}
@@ -140,13 +138,13 @@ namespace EvlaNex
 			try
 			{
 				//gets authorized directories
-				var guidsAuthorizedDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.DirectoryGuid);
+				var guidsAuthorizedDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.DIRECTORY);
 
 				contacts = CContext.Database.Queryable<CContact>()
 						.Where(c => guidsPeople.Contains(c.PersonGuid) && guidsAuthorizedDirectories.Contains(c.DirectoryInfos.DirectoryGuid))
 						.ToList();
 
-				contacts.RemoveAll(c => r(c.PhoneNumbers));
+				contacts.RemoveAll(c => r(c.Phones));
 
 				peopleArray = this.mergeContacts(contacts);
 
@@ -207,6 +205,15 @@ namespace EvlaNex
 		private string nr(string guidDomain, string phoneNumber)
 		{
 			return CContext.Controllers.DialingPlan.NormalizeNumberForReverse(guidDomain, phoneNumber);
+		}
+
+		/// <summary>
+		/// True for a contact whose numbers are all hidden: such a contact is not shown to users.
+		/// A contact without numbers is kept.
+		/// </summary>
+		private bool r(List<CContactInfo> phones)
+		{
+			return phones != null && phones.Count > 0 && phones.All(p => p != null && p.Type == EContactInfoType.HIDDEN);
 		}
 	}
 }

@@ -2,15 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     using RaldaNo;
 
-    using SELDAREX_Context;
+    using TWS_Context;
 
-    using SELDAREX_Database;
+    using TWS_Database;
 
-    using SELDAREX_Interfaces;
+    using TWS_Interfaces;
 
     using DaldaTor;
 
@@ -81,13 +81,13 @@ namespace EvlaNex
                         foreach (var phone in contact.Phones)
                         {
                             var index = -1;
-                            if (phone.Type == EContactInfoType.pey_work_landline)
+                            if (phone.Type == EContactInfoType.PHONE)
                             {
                                 // A work landline that matches an already merged number replaces
                                 // it in place: the earlier entry is removed and its index
                                 // remembered so the new phone is inserted at the same position.
                                 var curPhone =
-                                    mContact.Phones.FirstOrDefault(ci => normalizeNumber(contact.DomainGuid, ci.Value) == normalizeNumber(contact.DomainGuid, phone.Value));
+                                    mContact.Phones.FirstOrDefault(ci => nr(contact.DomainGuid, ci.Value) == nr(contact.DomainGuid, phone.Value));
                                 if (curPhone != null)
                                 {
                                     index = mContact.Phones.IndexOf(curPhone);
@@ -103,7 +103,7 @@ namespace EvlaNex
                             // Numbers are compared after normalizeNumber with this contact's
                             // domain, so differently formatted spellings of one number count as
                             // duplicates.
-                            if (!mContact.Phones.Exists(ci => normalizeNumber(contact.DomainGuid, ci.Value) == normalizeNumber(contact.DomainGuid, phone.Value)))
+                            if (!mContact.Phones.Exists(ci => nr(contact.DomainGuid, ci.Value) == nr(contact.DomainGuid, phone.Value)))
                             {
                                 // A red-listed number is masked only after the duplicate check, so
                                 // dedup compares real digits; the original is kept in RawValue and
@@ -277,11 +277,11 @@ namespace EvlaNex
                                 foreach (var phone in contact.Phones)
                                 {
                                     var index2 = -1;
-                                    if (phone.Type == EContactInfoType.pey_work_landline)
+                                    if (phone.Type == EContactInfoType.PHONE)
                                     {
                                         var curPhone2 =
                                             mContact.Phones.FirstOrDefault(
-                                        ci => normalizeNumber(contact.DomainGuid, ci.Value) == normalizeNumber(contact.DomainGuid, phone.Value));
+                                        ci => nr(contact.DomainGuid, ci.Value) == nr(contact.DomainGuid, phone.Value));
                                         if (curPhone2 != null)
                                         {
                                             index2 = mContact.Phones.IndexOf(curPhone2);
@@ -294,7 +294,7 @@ namespace EvlaNex
                                     }
                                     if (
                                         !mContact.Phones.Exists(
-                                            ci => normalizeNumber(contact.DomainGuid, ci.Value) == normalizeNumber(contact.DomainGuid, phone.Value)))
+                                            ci => nr(contact.DomainGuid, ci.Value) == nr(contact.DomainGuid, phone.Value)))
                                     {
                                         if (phone.RedList == "Y")
                                         {

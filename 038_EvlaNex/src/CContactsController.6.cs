@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
-using CardDav;
 using RaldaNo;
 using TWS_Database;
 using DaldaTor;
@@ -13,7 +12,7 @@ using TWS_Context;
 using TWS_Interfaces;
 using Telvirex.TWS.GenericClass;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     public partial class CContactsController : IContactsController
     {
@@ -74,10 +73,10 @@ namespace EvlaNex
                     }
                     else if (!onlyUsers && !string.IsNullOrEmpty(guidUser))
                     {
-                        string[] guidsAuthorizedDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.Directory);
+                        string[] guidsAuthorizedDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.DIRECTORY);
                         string[] guids = (
                             from c in CContext.Database.Queryable<CContact>()
-                            where guidsAuthorizedDirectories.Contains(c.DirectoryInfos.DirectoryGuid) && (c.DirectoryInfos.Reverses.Contains(phoneNumber) || ((c.DirectoryInfos.OwnerGuid != null) && (c.DirectoryInfos.OwnerGuid == guidUser)))
+                            where guidsAuthorizedDirectories.Contains(c.DirectoryInfos.DirectoryGuid) && c.DirectoryInfos.Reverses.Contains(phoneNumber) && ((c.DirectoryInfos.OwnerGuid == null) || (c.DirectoryInfos.OwnerGuid == guidUser))
                             orderby c.DirectoryInfos.Priority
                             select c.PersonGuid
                         ).ToArray();
@@ -89,7 +88,7 @@ namespace EvlaNex
                         }
                         else
                         {
-                            CDirectory directoryDasTelefonBuch = CContext.Caches.Directory.Get(guidsAuthorizedDirectories).Where(d => d.ServerType == EDirectoryServerType.DasTelefonBuch).FirstOrDefault();
+                            CDirectory directoryDasTelefonBuch = CContext.Caches.Directory.Get(guidsAuthorizedDirectories).Where(d => d.ServerType == EDirectoryServerType.DASTELEFONBUCH).FirstOrDefault();
                             if (directoryDasTelefonBuch != null)
                             {
                                 if (!string.IsNullOrEmpty(phoneNumber))
@@ -245,7 +244,7 @@ namespace EvlaNex
                         ClTrace.WriteLine("Resolve GetByPhoneNumber found: phoneNumber:{0} - Firtname: {1} - Lastname: {2}", phoneNumber, c.Firstname, c.Lastname);
 
                         string publicUserNumber = CContext.Controllers.DialingPlan.NormalizeNumberForReverse(guidDomain, (speaker as CGenericUser).m_publicUserNumber);
-                        if (c.Phones.Exists(ci => CContext.Controllers.DialingPlan.NormalizeNumberForReverse(guidDomain, ci.Number) == publicUserNumber))
+                        if (c.Phones.Exists(ci => CContext.Controllers.DialingPlan.NormalizeNumberForReverse(guidDomain, ci.Value) == publicUserNumber))
                         {
                             // the contact holds the user's own public number
                             (speaker as CGenericUser).m_publicUserNumber = "*";

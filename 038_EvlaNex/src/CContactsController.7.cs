@@ -6,9 +6,9 @@ using TWS_Database;
 using DaldaTor;
 using TWS_Context;
 using TWS_Interfaces;
-using TWS_GenericClass;
+using Telvirex.TWS.GenericClass;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     public partial class CContactsController : IContactsController
     {
@@ -140,14 +140,14 @@ namespace EvlaNex
             {
                 int maxResults = CContext.Controllers.Parameters.GetValue<int>("SearchMaxResult", 50);
                 CContact me = CContext.Controllers.Tokens.GetUserByToken(guidToken,true);
-                string[] guidsAuthorizedDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(me.Guid, EGuidType.Directory);
+                string[] guidsAuthorizedDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(me.Guid, EGuidType.DIRECTORY);
                 if (guidsDirectories != null && guidsDirectories.Length > 0)
                 {				
 				    // Requested directories are narrowed to those the user is authorized for, so a
 				    // caller can never widen their own access by naming more directories.
 				    guidsAuthorizedDirectories = guidsAuthorizedDirectories.Intersect(guidsDirectories).ToArray();
                     CDirectory[] publicDirectories = CContext.Database.Queryable<CDirectory>().Where(d => guidsAuthorizedDirectories.Contains(d.Guid)
-                        && (d.ServerType == EDirectoryServerType.DasTelefonbuch || d.ServerType == EDirectoryServerType.TelefonIPhonebook)).ToArray();
+                        && (d.ServerType == EDirectoryServerType.DASTELEFONBUCH || d.ServerType == EDirectoryServerType.TWIXTEL)).ToArray();
                     // If any public phone book is among the requested directories, only the public
                     // search runs and the full-text index is skipped entirely.
                     if (publicDirectories != null && publicDirectories.Length > 0)
@@ -161,7 +161,7 @@ namespace EvlaNex
                 {
                     // For onlyUsers the set shrinks to private directories and public user
                     // directories, still limited to the authorized ones.
-                    guidsAuthorizedDirectories = CContext.Database.Queryable<CDirectory>().Where(d => guidsAuthorizedDirectories.Contains(d.Guid)&& (d.Type == EDirectoryType.Private || d.ServerType == EDirectoryServerType.PublicUser))
+                    guidsAuthorizedDirectories = CContext.Database.Queryable<CDirectory>().Where(d => guidsAuthorizedDirectories.Contains(d.Guid)&& (d.Type == EDirectoryType.PRIVATE || d.ServerType == EDirectoryServerType.PUBLICUSER))
                         .Select(d => d.Guid).ToArray();                   
                 }
 
@@ -236,7 +236,7 @@ namespace EvlaNex
                 // overwrites Results and Count, so the last one wins.
                 foreach (var csRemote in publicDirectories)
                 {
-                    if (csRemote.ServerType == EDirectoryServerType.DasTelefonbuch)
+                    if (csRemote.ServerType == EDirectoryServerType.DASTELEFONBUCH)
                     {
                         CContactsReaderDasTelefonBuch reader = new CContactsReaderDasTelefonBuch();
                         reader.Directory = csRemote;
@@ -268,7 +268,7 @@ namespace EvlaNex
                     // Admin search is limited by domain only, not by per-user authorization; the
                     // domain guid also stands in for the user guid in the index search.
                     guidsDirectoriesDatabase = CContext.Database.Queryable<CDirectory>().Where(d => d.DomainGuid == guidDomain &&
-                        (d.ServerType == EDirectoryServerType.PublicUser || d.Type == EDirectoryType.Private))
+                        (d.ServerType == EDirectoryServerType.PUBLICUSER || d.Type == EDirectoryType.PRIVATE))
                         .Select(d => d.Guid).ToArray();
                 }
                 else
@@ -312,7 +312,7 @@ namespace EvlaNex
                 int maxResults = CContext.Controllers.Parameters.GetValue<int>("SearchMaxResult", 50);
                 string[] guidsDirectoriesDatabase = null;
                 guidsDirectoriesDatabase = CContext.Database.Queryable<CDirectory>().Where(d => d.DomainGuid == guidDomain &&
-                    (d.ServerType == EDirectoryServerType.PublicUser || d.Type == EDirectoryType.Private))
+                    (d.ServerType == EDirectoryServerType.PUBLICUSER || d.Type == EDirectoryType.PRIVATE))
                     .Select(d => d.Guid).ToArray(); 
                 CSearchResult result = new CSearchResult();
                 DateTime dateStart = DateTime.Now;

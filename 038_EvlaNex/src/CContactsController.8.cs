@@ -1,23 +1,16 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using Telvirex.TWS.Database;
+using TWS_Database;
 using Telvirex.TWS.GenericClass;
-using Telvirex.TWS.GenericExchange;
-using Telvirex.TWS.GenericServices;
-using Telvirex.TWS.Interfaces;
-using Telvirex.TWS.VCard;
-using Telvirex.TWS.GenericLucene;
-using Telvirex.TWS.Logger;
-using Telvirex.TWS.Constants;
-using Telvirex.TWS.Context;
+using TWS_Interfaces;
+using DaldaTor;
+using RaldaNo;
+using TWS_Context;
 using System.IO;
 
-using Lucene.Net.Documents;
-using Lucene.Net.Search;
-using Lucene.Net.Index;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     public partial class CContactsController : IContactsController
     {
@@ -45,7 +38,7 @@ namespace EvlaNex
         {
             try
             {
-                string[] guidsAuthorizedDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.CONTACTDIRECTORY);
+                string[] guidsAuthorizedDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.DIRECTORY);
                 return (from d in CContext.Database.Queryable<CDirectory>()
                         where guidsAuthorizedDirectories.Contains(d.Guid)
                         select d).ToList();
@@ -148,7 +141,7 @@ namespace EvlaNex
             foreach (KeyValuePair<string, CSync> dsync in CContactsSync.Dsyncs)
             {
                 Queue<CContactsSync> syncs = dsync.Value.Syncs;
-                    CSyncResult[] subSyncsResults = syncs.Where(u => u.CollaborationInfos.ServerType == EServerType.EXCHANGESERVER
+                    CSyncResult[] subSyncsResults = syncs.Where(u => u.CollaborationInfos.ServerType == EServerType.EXCHANGE
                         && u.OwnerGuid == guidUser).Select(s => s.CollaborationInfos.LastSync)
                         .ToArray();
                     syncsResults.AddRange(subSyncsResults);
@@ -164,7 +157,7 @@ namespace EvlaNex
                 string guidCompany = domain.CompanyGuid;
                 // Throws when the company has no entry in Dsyncs or the domain is not found; both
                 // end in a null return.
-                return CContactsSync.Dsyncs[guidCompany].Syncs.Where(u => u.CollaborationInfos.ServerType == EServerType.EXCHANGESERVER)
+                return CContactsSync.Dsyncs[guidCompany].Syncs.Where(u => u.CollaborationInfos.ServerType == EServerType.EXCHANGE)
                     .Select(s => s.Directory.LastSync)
                     .ToArray();
             }
@@ -186,11 +179,11 @@ namespace EvlaNex
             try
             {
                 List<CContactPicture> result = new List<CContactPicture>();
-                string[] guidsDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.CONTACTDIRECTORY);
+                string[] guidsDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.DIRECTORY);
                 List<CContact> contacts = CContext.Database.Queryable<CContact>().Where(c => c.PersonGuid == guidPerson && guidsDirectories.Contains(c.DirectoryInfos.DirectoryGuid)).ToList();
                 // Only directory-type contacts are kept; user contacts for the same person are
                 // ignored.
-                contacts.RemoveAll(c => c.Type != EContactType.DIRECTORY);
+                contacts.RemoveAll(c => c.IsUser);
                 // The current picture is the one from the directory with the lowest Priority value
                 // among contacts that have a picture.
                 string guidCurrentContact = contacts.Where(c => !string.IsNullOrWhiteSpace(c.Picture)).OrderBy(c => c.DirectoryInfos.Priority).Select(c => c.Guid).FirstOrDefault();
@@ -224,7 +217,7 @@ namespace EvlaNex
         {
             try
             {
-                string[] guidsDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.CONTACTDIRECTORY);
+                string[] guidsDirectories = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.DIRECTORY);
                 CContact contact = CContext.Database.Queryable<CContact>().Where(c => c.Guid == guidContact && guidsDirectories.Contains(c.DirectoryInfos.DirectoryGuid)).FirstOrDefault();
                 if (contact == null)
                 {
@@ -292,7 +285,7 @@ namespace EvlaNex
                 if (_eventProvider == null)
                 {
 
-                    _eventProvider = new Telvirex.TWS.GenericClass.CGenericSocketClient("", null, false, true, ESocketServerType.CONTACTSEVENTPROVIDER, null, 0);
+                    _eventProvider = new Telvirex.TWS.GenericClass.CGenericSocketClient("", null, false, true, ESocketServerType.ESST_SERVICELISTENER, null, 0);
                 }
                 return _eventProvider;
             }
@@ -349,11 +342,11 @@ namespace EvlaNex
                     // A TOPRESENCE update with no stored entry is compared against a fresh empty
                     // entry, so the first one always runs the Last* bookkeeping. Other types with
                     // no stored entry skip it and are saved as given.
-                    if (presence.Type == EPresenceType.TOPRESENCE && curpresence == null)
-                        curpresence = new CPresenceInfo { Type = EPresenceType.TOPRESENCE};
+                    if (presence.Type == EPresenceType.TWS && curpresence == null)
+                        curpresence = new CPresenceInfo { Type = EPresenceType.TWS};
                     if (curpresence != null)
                     {
-                        if (presence.Type == EPresenceType.TOPRESENCE)
+                        if (presence.Type == EPresenceType.TWS)
                         {
                             // The incoming status is overwritten with its source tag:
                             // event-service calls win, then an explicit "INACTIVITYUPDATE" from
@@ -400,7 +393,7 @@ namespace EvlaNex
                             }
                             presence.LastSummary = curpresence.Summary;
                             presence.LastUserPresenceGuid = curpresence.UserPresenceGuid;
-                            if (presence.Type == EPresenceType.TOPRESENCE)
+                            if (presence.Type == EPresenceType.TWS)
                             {
                                 // Start is reset only when the busy status changes, so repeated
                                 // updates with the same busy status keep the original start time.
@@ -432,7 +425,7 @@ namespace EvlaNex
                             genericPresence.ObjectGuid = guidContact;
                             genericPresence.UserPresenceGuid = presence.UserPresenceGuid;
                             genericPresence.Updated = "1";
-                            CGenericEvent evnt = new CGenericEvent(EEventType.PRESENCE, null, guidContact, string.Empty, new CGenericPresence[] { genericPresence });
+                            CGenericEvent evnt = new CGenericEvent(EEventType.PresenceEvent, null, guidContact, string.Empty, new CGenericPresence[] { genericPresence });
                             eventProvider.SendGenericEvent(evnt);
                             CLogger.Info("Presence sent");
                     }

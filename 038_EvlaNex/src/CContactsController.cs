@@ -8,7 +8,7 @@ using TWS_Interfaces;
 using TWS_Database;
 using DaldaTor;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     public partial class CContactsController : IContactsController
     {
@@ -93,7 +93,7 @@ namespace EvlaNex
 
                 // FirstOrDefault gives null for an unknown guid, so this throws, is logged and the
                 // method returns null.
-                if (directory.Type == EDirectoryType.Personal)
+                if (directory.Type == EDirectoryType.PRIVATE)
                 {
                     // Personal directories show only the contacts owned by the requesting user;
                     // other types show every contact of the directory.
@@ -107,7 +107,7 @@ namespace EvlaNex
                 if (contacts != null)
                 {
                     fillLabels(contacts);
-                    fillPersonalInfos(guidUser, contacts);
+                    fillPersonalInfos(guidUser, contacts, null);
                 }
 
                 return contacts;
@@ -125,7 +125,7 @@ namespace EvlaNex
             {
                 CContact[] contacts = null;
 
-                string[] guidsToShow = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.Directory);
+                string[] guidsToShow = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.DIRECTORY);
 
                 // The user must be authorised on the directory; without that, a warning is logged
                 // and null is returned, never an empty array.
@@ -135,7 +135,7 @@ namespace EvlaNex
 
                     if (directory != null)
                     {
-                        if (directory.Type == EDirectoryType.Personal)
+                        if (directory.Type == EDirectoryType.PRIVATE)
                         {
                             // Each person appears once even when several of their contacts sit in
                             // the directory; the first ToArray runs the query so Distinct works in
@@ -173,21 +173,21 @@ namespace EvlaNex
             try
             {
                 CContact actionUser = CContext.Controllers.Tokens.GetUserByToken(guidToken, true);
-                string[] writeGuids = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(actionUser.Guid, EGuidType.Directory);
+                string[] writeGuids = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(actionUser.Guid, EGuidType.DIRECTORY);
 
                 if (contact.DirectoryInfos != null && writeGuids.Contains(contact.DirectoryInfos.DirectoryGuid))
                 {
                     CDirectory directory = CContext.Caches.Directory.Get(contact.DirectoryInfos.DirectoryGuid);
 
-                    if (directory != null && directory.ServerType == EDirectoryServerType.Favorite)
+                    if (directory != null && directory.ServerType == EDirectoryServerType.FAVORITE)
                     {
-                        if (directory.Type == EDirectoryType.Personal)
+                        if (directory.Type == EDirectoryType.PRIVATE)
                         {
                             // The owner always comes from the token, never from the incoming
                             // contact, so a personal favourite cannot be saved under another user.
                             contact.DirectoryInfos.OwnerGuid = actionUser.Guid;
                         }
-                        else if (directory.Type == EDirectoryType.Company)
+                        else if (directory.Type == EDirectoryType.PUBLIC)
                         {
                             // Company favourites carry no owner so that every reader of the
                             // directory sees them.

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using RaldaNo;
 using TWS_Database;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// This class represents a provider to read Contacts in the MessagingServer.
@@ -18,7 +18,7 @@ namespace EvlaNex
                 directory.Name = "A5000 EXT";
                 directory.Host = "0.0.0.0";
                 directory.Port = 389;
-                directory.ServerType = EDirectoryServerType.SychronLdapWithTemplate;
+                directory.ServerType = EDirectoryServerType.A5000_EXT;
                 directory.ConnectionString = "ou=contact,ou=local,o=WELRALIN,dc=DOMAIN,dc=com";
                 directory.Username = "cn=Manager,dc=DOMAIN,dc=com";
                 directory.Password = "secret";
@@ -32,12 +32,12 @@ namespace EvlaNex
 
                 directory.Fields.Phones = new List<CContactInfo>();
                 // RedList names the attribute used for a private number flag.
-                directory.Fields.Phones.Add(new CContactInfo() { Key = "work0", Label = "[Work]", Value = "phoneNumber", RedList = "private", Type = EContactInfoType.Work });
-                directory.Fields.Phones.Add(new CContactInfo() { Key = "mobile0", Label = "[Mobile]", Value = "attr1", RedList = "private", Type = EContactInfoType.Mobile });
-                directory.Fields.Phones.Add(new CContactInfo() { Key = "assistant0", Label = "[Assistant]", Value = "secretaire", Type = EContactInfoType.Work });
+                directory.Fields.Phones.Add(new CContactInfo() { Key = "work0", Label = "[Work]", Value = "phoneNumber", RedList = "private", Type = EContactInfoType.PHONE });
+                directory.Fields.Phones.Add(new CContactInfo() { Key = "mobile0", Label = "[Mobile]", Value = "attr1", RedList = "private", Type = EContactInfoType.MOBILE });
+                directory.Fields.Phones.Add(new CContactInfo() { Key = "assistant0", Label = "[Assistant]", Value = "secretaire", Type = EContactInfoType.PHONE });
 
                 directory.Fields.Emails = new List<CContactInfo>();
-                directory.Fields.Emails.Add(new CContactInfo() { Key = "email0", Label = "[Email]", Value = "mail", Type = EContactInfoType.Email });
+                directory.Fields.Emails.Add(new CContactInfo() { Key = "email0", Label = "[Email]", Value = "mail", Type = EContactInfoType.EMAIL });
 
                 directory.Fields.DirectoryInfos = new CDirectoryInfos();
                 // cleUid identifies the entry on the directory side, while mail is used to match

@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RaldaNo;
-using SELDAREX_Database;
+using TWS_Database;
 using DaldaTor;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Reads a phone system's LDAP directory and, beyond the standard LDAP mapping, fetches each
@@ -59,7 +59,7 @@ namespace EvlaNex
                 directory.Name = "A5000 INT";
                 directory.Host = "0.0.0.0";
                 directory.Port = 389;
-                directory.ServerType = EDirectoryServerType.Ldap;
+                directory.ServerType = EDirectoryServerType.LDAP;
                 directory.ConnectionString = @"ou=people,ou=local,o=WELRALIN,dc=DOMAIN,dc=com";
                 directory.Username = @"cn=Manager,dc=DOMAIN,dc=com";
                 directory.Password = @"secret";
@@ -72,13 +72,13 @@ namespace EvlaNex
                 directory.Fields.Phones = new List<CContactInfo>();
                 // Each work number keeps its own private flag at the same numberRecord index,
                 // which feeds the RedList setting.
-                directory.Fields.Phones.Add(new CContactInfo() { Key = "work0", Label = "[Work]", Value = "numberRecord[0].phoneNumber", RedList = "numberRecord[0].private", Type = EContactInfoType.Phone });
-                directory.Fields.Phones.Add(new CContactInfo() { Key = "work1", Label = "[Work]", Value = "numberRecord[1].phoneNumber", RedList = "numberRecord[1].private", Type = EContactInfoType.Phone });
-                directory.Fields.Phones.Add(new CContactInfo() { Key = "work2", Label = "[Work]", Value = "numberRecord[2].phoneNumber", RedList = "numberRecord[2].private", Type = EContactInfoType.Phone });
-                directory.Fields.Phones.Add(new CContactInfo() { Key = "mobile0", Label = "[Mobile]", Value = "attr1", RedList = "numberRecord.private", Type = EContactInfoType.Mobile });
-                directory.Fields.Phones.Add(new CContactInfo() { Key = "assistant0", Label = "[Assistant]", Value = "secretaire", Type = EContactInfoType.Phone });
+                directory.Fields.Phones.Add(new CContactInfo() { Key = "work0", Label = "[Work]", Value = "numberRecord[0].phoneNumber", RedList = "numberRecord[0].private", Type = EContactInfoType.PHONE });
+                directory.Fields.Phones.Add(new CContactInfo() { Key = "work1", Label = "[Work]", Value = "numberRecord[1].phoneNumber", RedList = "numberRecord[1].private", Type = EContactInfoType.PHONE });
+                directory.Fields.Phones.Add(new CContactInfo() { Key = "work2", Label = "[Work]", Value = "numberRecord[2].phoneNumber", RedList = "numberRecord[2].private", Type = EContactInfoType.PHONE });
+                directory.Fields.Phones.Add(new CContactInfo() { Key = "mobile0", Label = "[Mobile]", Value = "attr1", RedList = "numberRecord.private", Type = EContactInfoType.MOBILE });
+                directory.Fields.Phones.Add(new CContactInfo() { Key = "assistant0", Label = "[Assistant]", Value = "secretaire", Type = EContactInfoType.PHONE });
                 directory.Fields.Emails = new List<CContactInfo>();
-                directory.Fields.Emails.Add(new CContactInfo() { Key = "email0", Label = "[Email]", Value = "mail", Type = EContactInfoType.Email });
+                directory.Fields.Emails.Add(new CContactInfo() { Key = "email0", Label = "[Email]", Value = "mail", Type = EContactInfoType.EMAIL });
                 directory.Fields.DirectoryInfos = new CDirectoryInfos();
                 directory.Fields.DirectoryInfos.ExternalKey = "cleUid";
                 // Mail serves as the internal key, while cleUid is the directory's own external

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using RaldaNo;
-using SELDAREX_Database;
+using TWS_Database;
 using DaldaTor;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Active Directory preset; field reading is entirely the LDAP base reader's.
@@ -19,7 +19,7 @@ namespace EvlaNex
                 directory.Name = "Active Directory";
                 directory.Host = "0.0.0.0";
                 directory.Port = 389;
-                directory.ServerType = EDirectoryServerType.ActiveDirectory;
+                directory.ServerType = EDirectoryServerType.AD;
                 directory.ConnectionString = @"DC=DOMAIN, DC=local";
                 directory.Username = @"domain\username";
                 directory.Password = @"";
@@ -31,7 +31,7 @@ namespace EvlaNex
                 directory.Fields.Firstname = "givenname";
                 directory.Fields.Lastname = "sn";
                 directory.Fields.Emails = new List<CContactInfo>();
-                directory.Fields.Emails.Add(new CContactInfo() { Key = "email0", Label = "[Email]", Value = "mail", Type = EContactInfoType.Email });
+                directory.Fields.Emails.Add(new CContactInfo() { Key = "email0", Label = "[Email]", Value = "mail", Type = EContactInfoType.EMAIL });
                 directory.Fields.DirectoryInfos = new CDirectoryInfos();
                 // samaccountname is the directory-side identity; mail links the entry to existing
                 // contacts.

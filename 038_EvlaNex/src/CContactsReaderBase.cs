@@ -9,7 +9,7 @@ using TWS_Context;
 using System.Reflection;
 using System.Linq;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 
 {
     public class CContactsReaderBase
@@ -117,6 +117,13 @@ namespace EvlaNex
             {
                 return Template;
             }
+        }
+
+        /// <summary>
+        /// A sync reads in a using block and calls Disconnect itself; a reader holds nothing more.
+        /// </summary>
+        public void Dispose()
+        {
         }
 
         public CResult LastError
@@ -304,13 +311,13 @@ namespace EvlaNex
                     switch (option.First())
                     {
                         case 'a':
-                            contactInfoType = EContactInfoType.EMail;
+                            contactInfoType = EContactInfoType.EMAIL;
                             break;
                         case 'h':
                             fieldValue = CHelps.Md5Hash(fieldValue);
                             break;
                         case 'i':
-                            contactInfoType = EContactInfoType.InstantMessage;
+                            contactInfoType = EContactInfoType.INSTANTMESSAGE;
                             break;
                         case 'l':
                             fieldValue = fieldValue.ToLower();
@@ -377,7 +384,7 @@ namespace EvlaNex
 
         protected string getFieldValue(string field, string fieldMap, CContact currentContact, bool raw = false, bool label = false)
         {
-            var contactInfoType = EContactInfoType.None;
+            var contactInfoType = EContactInfoType.INFO;
             if (!label)
             {
                 return getFieldValue(field, fieldMap, currentContact, ref contactInfoType, raw);
@@ -403,7 +410,7 @@ namespace EvlaNex
                     fieldValue = applyFieldOptions(field, fieldValue, ref contactInfoType);
                 }
             }
-            else if (fieldMap == "Company" && _directory.Type == EDirectoryType.Generic)
+            else if (fieldMap == "Company" && _directory.Type == EDirectoryType.IMPORT)
             {
                 fieldValue = CompanyName;
             }
@@ -584,7 +591,7 @@ namespace EvlaNex
                     // Generic directories match users within the domain by their lowercased
                     // username. Only when the source has no username do they match by external
                     // key.
-                    if (_directory.Type == EDirectoryType.Generic)
+                    if (_directory.Type == EDirectoryType.IMPORT)
                     {
                         // This assumes UserInfos is mapped whenever a Generic directory has an
                         // external key.
@@ -709,7 +716,7 @@ namespace EvlaNex
                     }
 
                     privateContact.UserInfos.Enabled = true;
-                    privateContact.IsUser = _directory.Type == EDirectoryType.Generic;
+                    privateContact.IsUser = _directory.Type == EDirectoryType.IMPORT;
 
                     if (!string.IsNullOrWhiteSpace(privateContact.UserInfos.Username))
                     {
@@ -743,7 +750,7 @@ namespace EvlaNex
                     }
                     device.SipConfiguration.IsMonitoredByServer = true;
 
-                    if (device.Protocole == EProtocol.Sip)
+                    if (device.Protocole == EProtocol.SIP)
                     {
                         device.SipConfiguration.Username = device.Number;
                     }
@@ -851,7 +858,7 @@ namespace EvlaNex
                     {
                         var custom = new CContactInfo();
 
-                        var contactInfoType = EContactInfoType.None;
+                        var contactInfoType = EContactInfoType.INFO;
                         custom.Key = dirCustom.Key;
                         // Custom entries use the ref overload so that the 'a' or 'i' options can
                         // set the info type.
@@ -874,7 +881,7 @@ namespace EvlaNex
                 }
                 // Generic directories keep an existing stored picture. Other directories always
                 // take the source value, even when it is empty.
-                if (string.IsNullOrWhiteSpace(privateContact.Picture) || _directory.Type != EDirectoryType.Generic)
+                if (string.IsNullOrWhiteSpace(privateContact.Picture) || _directory.Type != EDirectoryType.IMPORT)
                 {
                     privateContact.Picture = picture;
                 }
@@ -928,66 +935,66 @@ namespace EvlaNex
                 case EDirectoryServerType.SQL:                    
                     contactReader = new CContactsReaderSqlServer();
                     break;
-                case EDirectoryServerType.Odbc:
+                case EDirectoryServerType.ODBC:
                     contactReader = new CContactsReaderOdbc();
                     break;
-                case EDirectoryServerType.Exchange2010:
+                case EDirectoryServerType.EXCHANGE2010:
                     contactReader = new CContactsReaderExchange2010();
                     break;
-                case EDirectoryServerType.Tws:
+                case EDirectoryServerType.TWS:
                     contactReader = new CContactsReaderTws();
                     break;
-                case EDirectoryServerType.Ews:
+                case EDirectoryServerType.EXCHANGE:
                     contactReader = new CContactsReaderExchange();
                     break;
-                case EDirectoryServerType.Ldap:
+                case EDirectoryServerType.LDAP:
                     contactReader = new CContactsReaderLdap();
                     break;
-                case EDirectoryServerType.ActiveDirectory:
+                case EDirectoryServerType.AD:
                     contactReader = new CContactsReaderActiveDirectory();
                     break;
-                case EDirectoryServerType.A5000int:
+                case EDirectoryServerType.A5000_INT:
                     contactReader = new CContactsReaderA5000Int();
                     break;
-                case EDirectoryServerType.A5000ext:
+                case EDirectoryServerType.A5000_EXT:
                     contactReader = new CContactsReaderA5000Ext();
                     break;
-                case EDirectoryServerType.Lotus:
-                    if (directory.Type == EDirectoryType.Private)
+                case EDirectoryServerType.LOTUS:
+                    if (directory.Type == EDirectoryType.PRIVATE)
                     {
                         contactReader = new CContactsReaderLotusPrivate();
                     }
-                    else if (directory.Type == EDirectoryType.Public)
+                    else if (directory.Type == EDirectoryType.PUBLIC)
                     {
                         contactReader = new CContactsReaderLotusPublic();
                     }
                     break;                
-                case EDirectoryServerType.GoogleApps:
+                case EDirectoryServerType.GOOGLEAPPS:
                     contactReader = new CContactsReaderGoogleApps();
                     break;               
-                case EDirectoryServerType.Zimbra:
+                case EDirectoryServerType.ZIMBRA:
                     contactReader = new CContactsReaderZimbra();
                     break;
-                case EDirectoryServerType.Outlook:
+                case EDirectoryServerType.OUTLOOK:
                     contactReader = new CContactsReaderOutlook();
                     break;
-                case EDirectoryServerType.DasTelefonBuch:
+                case EDirectoryServerType.DASTELEFONBUCH:
                     contactReader = new CContactsReaderDasTelefonBuch();
                     break;
-                case EDirectoryServerType.CardDav:
+                case EDirectoryServerType.CARDDAV:
                     contactReader = new CContactsReaderCardDav();
                     break;
-                case EDirectoryServerType.Salesforce:
-                    if (directory.Type == EDirectoryType.Public)
+                case EDirectoryServerType.SALESFORCE:
+                    if (directory.Type == EDirectoryType.PUBLIC)
                     {
                         contactReader = new CContactsReaderSalesforcePublic();
                     }
-                    else if (directory.Type == EDirectoryType.Private)
+                    else if (directory.Type == EDirectoryType.PRIVATE)
                     {
                         contactReader = new CContactsReaderSalesforcePrivate();
                     }
                     break;
-                case EDirectoryServerType.Generic:
+                case EDirectoryServerType.GENERIC:
                     contactReader = new CContactsReaderGeneric();
                     break;
             }

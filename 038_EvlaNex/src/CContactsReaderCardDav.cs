@@ -1,23 +1,21 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NCSO;
 using RaldaNo;
-using SELDAREX_Context;
-using SELDAREX_Database;
-using SELDAREX_Interfaces;
+using TWS_Context;
+using TWS_Database;
+using TWS_Interfaces;
 using DaldaTor;
-using TZ4Net;
 
 using System.Collections;
 
-using SELDAREX_GenericClass;
+using Telvirex.TWS.GenericClass;
 
 using CardDav;
 using CardDav.Card;
 using CardDav.Response;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Reads contacts per user from CardDAV address books. getFieldRawValue reads the vCard held in
@@ -38,12 +36,12 @@ namespace EvlaNex
         public IEnumerable<CContact> GetContacts()
         {
             // Any other directory type yields an empty sequence.
-            if (_directory.Type == EDirectoryType.CardDav)
+            if (_directory.Type == EDirectoryType.PRIVATE)
             {
                 // Directory-wide credentials are the default; a user's own CardDav collaboration
                 // entry overrides them below.
                 var username = _directory.Username;
-                var password = _directory.Password.Uncrypt();
+                var password = CHelps.Uncrypt(_directory.Password);
 
                 // Only users with a non-empty login name are read, since that name fills
                 // %USERNAME% in the URL.
@@ -52,14 +50,14 @@ namespace EvlaNex
                 foreach (var user in users)
                 {
                     var ci = CContext.Database.Queryable<CCollaborationInfos>()
-                        .Where(c => c.UserGuid == user.Guid && c.ServerType == EServerType.CardDav)
+                        .Where(c => c.UserGuid == user.Guid && c.ServerType == EServerType.DAV)
                         .FirstOrDefault();
                     if (ci != null)
                     {
                         // Once overridden, these credentials carry over to later users who have no
                         // CardDav entry of their own.
                         username = ci.Username;
-                        password = ci.Password.Uncrypt();
+                        password = CHelps.Uncrypt(ci.Password);
                     }
 
 
@@ -212,16 +210,16 @@ namespace EvlaNex
                 _template.Fields.Lastname = "Name.LastName";
                 _template.Fields.Company = "Organization";
                 _template.Fields.Phones = new List<CContactInfo>();
-                _template.Fields.Phones.Add(new CContactInfo() { Key = "work0", Label = "[Work]", Value = "Work", Type = EContactInfoType.PHON });
-                _template.Fields.Phones.Add(new CContactInfo() { Key = "mobile0", Label = "[Mobile]", Value = "Cellular", Type = EContactInfoType.MOBP });
-                _template.Fields.Phones.Add(new CContactInfo() { Key = "home0", Label = "[Home]", Value = "Home", Type = EContactInfoType.PHON });
+                _template.Fields.Phones.Add(new CContactInfo() { Key = "work0", Label = "[Work]", Value = "Work", Type = EContactInfoType.PHONE });
+                _template.Fields.Phones.Add(new CContactInfo() { Key = "mobile0", Label = "[Mobile]", Value = "Cellular", Type = EContactInfoType.MOBILE });
+                _template.Fields.Phones.Add(new CContactInfo() { Key = "home0", Label = "[Home]", Value = "Home", Type = EContactInfoType.PHONE });
                 _template.Fields.Emails = new List<CContactInfo>();
-                _template.Fields.Emails.Add(new CContactInfo() { Key = "email0", Label = "[Email]", Value = "0", Type = EContactInfoType.MAIL });
-                _template.Fields.Emails.Add(new CContactInfo() { Key = "email1", Label = "[Email]", Value = "1", Type = EContactInfoType.MAIL });
-                _template.Fields.Emails.Add(new CContactInfo() { Key = "email2", Label = "[Email]", Value = "2", Type = EContactInfoType.MAIL });
+                _template.Fields.Emails.Add(new CContactInfo() { Key = "email0", Label = "[Email]", Value = "0", Type = EContactInfoType.EMAIL });
+                _template.Fields.Emails.Add(new CContactInfo() { Key = "email1", Label = "[Email]", Value = "1", Type = EContactInfoType.EMAIL });
+                _template.Fields.Emails.Add(new CContactInfo() { Key = "email2", Label = "[Email]", Value = "2", Type = EContactInfoType.EMAIL });
                 _template.Fields.Addresses = new List<CContactInfo>();
-                _template.Fields.Addresses.Add(new CContactInfo() { Key = "work0", Label = "[Work]", Value = "Work", Type = EContactInfoType.ADDR});
-                _template.Fields.Addresses.Add(new CContactInfo() { Key = "home0", Label = "[Home]", Value = "Home", Type = EContactInfoType.ADDR});
+                _template.Fields.Addresses.Add(new CContactInfo() { Key = "work0", Label = "[Work]", Value = "Work", Type = EContactInfoType.ADDRESS});
+                _template.Fields.Addresses.Add(new CContactInfo() { Key = "home0", Label = "[Home]", Value = "Home", Type = EContactInfoType.ADDRESS});
                 return _template;
             }
         }

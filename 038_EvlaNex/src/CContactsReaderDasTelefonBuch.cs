@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using RaldaNo;
-using SELDAREX_Database;
+using TWS_Database;
 using DaldaTor;
-using SELDAREX_Context;
+using TWS_Context;
 using System.Data.Odbc;
-using SELDAREX_telephonbuch;
+using TWS_telephonbuch;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Reads contacts from the German online phone book, one search per call, using the Search text
@@ -59,7 +59,7 @@ namespace EvlaNex
             {
                 if (isNumber)
                 {
-                    CDialingPlan dialingPlan = CContext.Controllers.DialingPlan.GetByDomain(_directory.DomainGuid);
+                    CDialingPlan dialingPlan = CContext.Controllers.DialingPlan.GetByDomain(_directory.DomainGuid, true);
                     if (dialingPlan != null && dialingPlan.ExternalPrefix != null)
                     {
                         // The prefix is cut by length only, without checking the text starts with
@@ -148,22 +148,22 @@ namespace EvlaNex
             {
                 CDirectory contactsDirectory = new CDirectory();
                 contactsDirectory.Name = "DasTelefonBuch";
-                contactsDirectory.ServerType = EDirectoryServerType.Das_Telefon_Buch;
+                contactsDirectory.ServerType = EDirectoryServerType.DASTELEFONBUCH;
                 contactsDirectory.Fields = new CContact();
                 contactsDirectory.Fields.Firstname = "Firstname";
                 contactsDirectory.Fields.Lastname = "Name";
                 contactsDirectory.Fields.Company = "Company";
                 contactsDirectory.Fields.Phones = new List<CContactInfo>();
-                contactsDirectory.Fields.Phones.Add(new CContactInfo() { Key = "home0", Type = EContactInfoType.Phone, Label = "[Home]", Value = "PhoneNumber1" });
-                contactsDirectory.Fields.Phones.Add(new CContactInfo() { Key = "work0", Type = EContactInfoType.Phone, Label = "[Work]", Value = "PhoneNumber2" });
-                contactsDirectory.Fields.Phones.Add(new CContactInfo() { Key = "mobile0", Type = EContactInfoType.Mobile, Label = "[Mobile]", Value = "GsmNumber" });
+                contactsDirectory.Fields.Phones.Add(new CContactInfo() { Key = "home0", Type = EContactInfoType.PHONE, Label = "[Home]", Value = "PhoneNumber1" });
+                contactsDirectory.Fields.Phones.Add(new CContactInfo() { Key = "work0", Type = EContactInfoType.PHONE, Label = "[Work]", Value = "PhoneNumber2" });
+                contactsDirectory.Fields.Phones.Add(new CContactInfo() { Key = "mobile0", Type = EContactInfoType.MOBILE, Label = "[Mobile]", Value = "GsmNumber" });
                 contactsDirectory.Fields.Emails = new List<CContactInfo>();
-                contactsDirectory.Fields.Emails.Add(new CContactInfo() { Key = "email0", Type = EContactInfoType.Email, Label = "[Email]", Value = "Mail" });
+                contactsDirectory.Fields.Emails.Add(new CContactInfo() { Key = "email0", Type = EContactInfoType.EMAIL, Label = "[Email]", Value = "Mail" });
                 contactsDirectory.Fields.Urls = new List<CContactInfo>();
-                contactsDirectory.Fields.Urls.Add(new CContactInfo() { Key = "url0", Type = EContactInfoType.Url, Label = "[Url]", Value = "Url" });
+                contactsDirectory.Fields.Urls.Add(new CContactInfo() { Key = "url0", Type = EContactInfoType.URL, Label = "[Url]", Value = "Url" });
 
                 contactsDirectory.Fields.Addresses = new List<CContactInfo>();
-                contactsDirectory.Fields.Addresses.Add(new CContactInfo() { Key = "address0", Type = EContactInfoType.Address, Label = "[Address]", Value = "Address" });
+                contactsDirectory.Fields.Addresses.Add(new CContactInfo() { Key = "address0", Type = EContactInfoType.ADDRESS, Label = "[Address]", Value = "Address" });
 
                 return contactsDirectory;
             }

@@ -8,7 +8,7 @@ using Independentsoft.Webdav.Exchange;
 using Independentsoft.Webdav.Exchange.Properties;
 using Independentsoft.Webdav.Exchange.Sql;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     public class CContactsReaderExchange : CContactsReaderBase, IContactsReader
     {
@@ -27,7 +27,7 @@ namespace EvlaNex
         {
             try
             {
-                ServicePointManager.CertificatePolicy = new AcceptAllCertificatePolicy();
+                ServicePointManager.CertificatePolicy = new CertPolicy();
                 NetworkCredential networkCredential = null;
                 
                 if (String.IsNullOrWhiteSpace(domain))
@@ -66,16 +66,16 @@ namespace EvlaNex
                 _username = usernameParsed[1];
             }
 
-            _password = SELDAREX_Context.CHelps.Uncrypt(_directory.Password);
+            _password = TWS_Context.CHelps.Uncrypt(_directory.Password);
 
             _propertiesName = GetPropertiesName();
         }
 
         public void OpenDatabase()
         {
-            if (_directory.Type == RaldaNo.EDirectoryType.Public)
+            if (_directory.Type == RaldaNo.EDirectoryType.PUBLIC)
                 GetContactsFromExternalDataBasePublic();
-            else if (_directory.Type == RaldaNo.EDirectoryType.Private)
+            else if (_directory.Type == RaldaNo.EDirectoryType.PRIVATE)
                 GetContactsFromExternalDataBasePrivate();
         }
 
@@ -96,13 +96,13 @@ namespace EvlaNex
 
         private void GetContactsFromExternalDataBasePrivate()
         {
-            SELDAREX_Database.CContact[] users;
+            TWS_Database.CContact[] users;
 
             if (String.IsNullOrWhiteSpace(SourceContactsOwnerGuid))
             {
-                users = (from c in SELDAREX_Context.CContext.Database.Queryable<SELDAREX_Database.CContact>()
+                users = (from c in TWS_Context.CContext.Database.Queryable<TWS_Database.CContact>()
                         where c.IsUser == true && c.UserInfos != null && c.UserInfos.Username != null && c.Emails != null && c.DomainGuid == _directory.DomainGuid
-                        select new SELDAREX_Database.CContact()
+                        select new TWS_Database.CContact()
                         {
                             Guid = c.Guid,
                             Emails = c.Emails
@@ -111,9 +111,9 @@ namespace EvlaNex
             }
             else
             {
-                users = (from c in SELDAREX_Context.CContext.Database.Queryable<SELDAREX_Database.CContact>()
+                users = (from c in TWS_Context.CContext.Database.Queryable<TWS_Database.CContact>()
                         where c.Guid == SourceContactsOwnerGuid
-                        select new SELDAREX_Database.CContact()
+                        select new TWS_Database.CContact()
                         {
                             Guid = c.Guid,
                             Emails = c.Emails
@@ -121,13 +121,13 @@ namespace EvlaNex
                 ).ToArray();
             }
 
-            foreach (SELDAREX_Database.CContact u in users)
+            foreach (TWS_Database.CContact u in users)
             {
-                foreach (SELDAREX_Database.CContactInfo contactInfo in u.Emails)
+                foreach (TWS_Database.CContactInfo contactInfo in u.Emails)
                 {
                     try
                     {
-                        SELDAREX_Database.CCollaborationInfos collaborationInfos = SELDAREX_Context.CContext.Database.Queryable<SELDAREX_Database.CCollaborationInfos>().Where(uc => uc.UserGuid == u.Guid && uc.ServerType == (int)RaldaNo.EDirectoryServerType.Exchange2007 && uc.TenancyGuid == _directory.TenancyGuid).FirstOrDefault();
+                        TWS_Database.CCollaborationInfos collaborationInfos = TWS_Context.CContext.Database.Queryable<TWS_Database.CCollaborationInfos>().Where(uc => uc.UserGuid == u.Guid && uc.ServerType == RaldaNo.EServerType.EXCHANGE && uc.TenancyGuid == _directory.TenancyGuid).FirstOrDefault();
 
                         Independentsoft.Webdav.Exchange.Resource resource = null;
                         string userConnectionString;
@@ -282,7 +282,7 @@ namespace EvlaNex
             return null;
         }
 
-        public IEnumerable<SELDAREX_Database.CContact> GetContacts()
+        public IEnumerable<TWS_Database.CContact> GetContacts()
         {
             if (_infos == null) yield break;
 
@@ -294,7 +294,7 @@ namespace EvlaNex
                 foreach (Property[] p in properties)
                 {
                     _currentContact = p;
-                    SELDAREX_Database.CContact pim = getCurrentContact();
+                    TWS_Database.CContact pim = getCurrentContact();
                     pim.DirectoryInfos.OwnerGuid = info.OwnerGuid;
 
                     if (pim.Urls != null && pim.Urls.Count > 0)
@@ -308,7 +308,7 @@ namespace EvlaNex
             }
         }
 
-        protected override string getFieldRawValue(string fieldName, string fieldMap, SELDAREX_Database.CContact currentSeldarexContact)
+        protected override string getFieldRawValue(string fieldName, string fieldMap, TWS_Database.CContact currentSeldarexContact)
         {
             Property pn = _currentContact.SingleOrDefault(u => u.Name.ToLower() == fieldName.ToLower());
             if (pn == null) return string.Empty;
@@ -324,36 +324,36 @@ namespace EvlaNex
 
         #region "properties"
 
-        public SELDAREX_Database.CDirectory Template
+        public TWS_Database.CDirectory Template
         {
             get
             {
-                SELDAREX_Database.CDirectory _template = new SELDAREX_Database.CDirectory();
+                TWS_Database.CDirectory _template = new TWS_Database.CDirectory();
 
                 _template.Priority = 1;
-                _template.ServerType = RaldaNo.EDirectoryServerType.Exchange2007;
+                _template.ServerType = RaldaNo.EDirectoryServerType.EXCHANGE;
                 _template.ConnectionString = @"https://192.168.111.35/public/";
 
-                _template.Fields = new SELDAREX_Database.CContact();
+                _template.Fields = new TWS_Database.CContact();
                 _template.Fields.Firstname = "givenname";
                 _template.Fields.Lastname = "sn";
                 _template.Fields.Company = "o";
 
-                _template.Fields.Phones = new List<SELDAREX_Database.CContactInfo>();
-                _template.Fields.Phones.Add(new SELDAREX_Database.CContactInfo() { Key = "work0", Label = "[Work]", Value = "telephoneNumber", Type = RaldaNo.EContactInfoType.Phone });
-                _template.Fields.Phones.Add(new SELDAREX_Database.CContactInfo() { Key = "assistant0", Label = "[Assistant]", Value = "secretaryphone", Type = RaldaNo.EContactInfoType.Phone });
-                _template.Fields.Phones.Add(new SELDAREX_Database.CContactInfo() { Key = "standard0", Label = "[Standard]", Value = "organizationmainphone", Type = RaldaNo.EContactInfoType.Phone });
-                _template.Fields.Phones.Add(new SELDAREX_Database.CContactInfo() { Key = "mobile0", Label = "[Mobile]", Value = "mobile", Type = RaldaNo.EContactInfoType.Mobile });
-                _template.Fields.Phones.Add(new SELDAREX_Database.CContactInfo() { Key = "home0", Label = "[Home]", Value = "homePhone", Type = RaldaNo.EContactInfoType.Phone });
+                _template.Fields.Phones = new List<TWS_Database.CContactInfo>();
+                _template.Fields.Phones.Add(new TWS_Database.CContactInfo() { Key = "work0", Label = "[Work]", Value = "telephoneNumber", Type = RaldaNo.EContactInfoType.PHONE });
+                _template.Fields.Phones.Add(new TWS_Database.CContactInfo() { Key = "assistant0", Label = "[Assistant]", Value = "secretaryphone", Type = RaldaNo.EContactInfoType.PHONE });
+                _template.Fields.Phones.Add(new TWS_Database.CContactInfo() { Key = "standard0", Label = "[Standard]", Value = "organizationmainphone", Type = RaldaNo.EContactInfoType.PHONE });
+                _template.Fields.Phones.Add(new TWS_Database.CContactInfo() { Key = "mobile0", Label = "[Mobile]", Value = "mobile", Type = RaldaNo.EContactInfoType.MOBILE });
+                _template.Fields.Phones.Add(new TWS_Database.CContactInfo() { Key = "home0", Label = "[Home]", Value = "homePhone", Type = RaldaNo.EContactInfoType.PHONE });
 
-                _template.Fields.Emails = new List<SELDAREX_Database.CContactInfo>();
-                _template.Fields.Emails.Add(new SELDAREX_Database.CContactInfo() { Key = "email0", Label = "[Email]", Value = "email1originaldisplayname", Type = RaldaNo.EContactInfoType.Email });
-                _template.Fields.Emails.Add(new SELDAREX_Database.CContactInfo() { Key = "email1", Label = "[Email]", Value = "email2originaldisplayname", Type = RaldaNo.EContactInfoType.Email });
+                _template.Fields.Emails = new List<TWS_Database.CContactInfo>();
+                _template.Fields.Emails.Add(new TWS_Database.CContactInfo() { Key = "email0", Label = "[Email]", Value = "email1originaldisplayname", Type = RaldaNo.EContactInfoType.EMAIL });
+                _template.Fields.Emails.Add(new TWS_Database.CContactInfo() { Key = "email1", Label = "[Email]", Value = "email2originaldisplayname", Type = RaldaNo.EContactInfoType.EMAIL });
 
-                _template.Fields.Urls = new List<SELDAREX_Database.CContactInfo>();
-                _template.Fields.Urls.Add(new SELDAREX_Database.CContactInfo() { Key = "url0", Label = "[Url]", Value = "href", Type = RaldaNo.EContactInfoType.Url });
+                _template.Fields.Urls = new List<TWS_Database.CContactInfo>();
+                _template.Fields.Urls.Add(new TWS_Database.CContactInfo() { Key = "url0", Label = "[Url]", Value = "href", Type = RaldaNo.EContactInfoType.URL });
 
-                _template.Fields.DirectoryInfos = new SELDAREX_Database.CDirectoryInfos();
+                _template.Fields.DirectoryInfos = new TWS_Database.CDirectoryInfos();
                 _template.Fields.DirectoryInfos.ExternalKey = "id";
 
                 return _template;

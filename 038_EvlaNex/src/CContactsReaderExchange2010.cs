@@ -5,13 +5,12 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using RaldaNo;
-using SELDAREX_Context;
-using SELDAREX_Database;
-using SELDAREX_GoogleApps;
-using SELDAREX_Interfaces;
+using TWS_Context;
+using TWS_Database;
+using TWS_Interfaces;
 using DaldaTor;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     public class CContactsReaderExchange2010 : CContactsReaderBase, IContactsReader
     {
@@ -75,7 +74,7 @@ namespace EvlaNex
 
             _folders = new List<ExchangeFolder>();
 
-            if (this._directory.Type == EDirectoryType.Public)
+            if (this._directory.Type == EDirectoryType.PUBLIC)
             {
                 if (this._type.ToLower() == "user")
                 {
@@ -102,7 +101,7 @@ namespace EvlaNex
                     openPublicDatabase();
                 }
             }
-            else if (this._directory.Type == EDirectoryType.Private)
+            else if (this._directory.Type == EDirectoryType.PRIVATE)
             {
                 if (this._type.ToLower() == "user")
                 {
@@ -155,7 +154,7 @@ namespace EvlaNex
                 // When collaboration info exists for the user, their own stored credentials and
                 // email take precedence. Otherwise the directory's service and credentials are
                 // used.
-                CCollaborationInfos info = CContext.Controllers.Contacts.GetCollaborationInfo(userGuid, EServerType.Exchange2010);
+                CCollaborationInfos info = CContext.Controllers.Contacts.GetCollaborationInfo(userGuid, EServerType.EXCHANGE2010);
                 if (info != null)
                 {
                     if (string.IsNullOrWhiteSpace(info.Username))
@@ -374,7 +373,7 @@ namespace EvlaNex
                 // Contact ids are fetched back in batches of 15 per GetItems call; the parallel
                 // query does not keep the folder's item order, so contacts within one folder may
                 // come out in any order.
-                items.AddRange(contacts.AsParallel().Where(i => i.ItemClass == ItemClass.Contact).Select(i=>i.ItemId).Chunk(15).SelectMany(c=>exchangeFolder.Service.GetItems(c )));
+                items.AddRange(contacts.AsParallel().Where(i => i.ItemClass == ItemClass.Contact).Select(i=>i.ItemId).ToList().Select((id, i) => new { id, i }).GroupBy(x => x.i / 15, x => x.id).SelectMany(c=>exchangeFolder.Service.GetItems(c )));
 
                 // items is reused for every folder and cleared first, so it only ever holds the
                 // current folder's contacts.
@@ -396,7 +395,9 @@ namespace EvlaNex
                         // changed between yields.
                         _currentContact = item;
 
-                        CContact currentContact = new CContact();
+                        // The reader base builds the contact from the directory's fields and
+                        // reuses the stored contact with the same external key (the item id).
+                        CContact currentContact = getCurrentContact(exchangeFolder.OwnerGuid);
                         string guidContact = "";
 
                         if (this._type.ToLower() == "user")
@@ -405,41 +406,31 @@ namespace EvlaNex
                             // property must be set on every item or this throws before any contact
                             // is built.
                             guidContact = item.UserCertificate.ToString();
-                            currentContact.SourceContactId = item.UserCertificate.ToString();
                         } else
                         {
                             // ChangeKey is preferred over Id when present, so the key follows the
                             // item's version rather than a fixed id whenever Exchange returns a
                             // ChangeKey.
                             guidContact = item.ItemId.ChangeKey ?? item.ItemId.Id ;
-                            currentContact.SourceContactId = item.ItemId.ChangeKey ?? item.ItemId.Id;
                         }
 
-                        currentContact.Guid = guidContact;
-                        if (string.IsNullOrWhiteSpace(currentContact.SourceContactId))
+                        if (string.IsNullOrWhiteSpace(guidContact))
                         {
-                            CLogger.ErrorLog(filename, new NullReferenceException(), "currentContact.SourceContactId");
+                            CLogger.ErrorLog(filename, new NullReferenceException(), "guidContact");
                         }
 
                         // CSV-backed directories skip picture attachments entirely.
-                        if (_directory.ServerType != EDirectoryServerType.Exchange2010CSV)
+                        if (_directory.ServerType != EDirectoryServerType.EXCHANGE2010CSV)
                         {
 
 
                             string url = getPictureUrl(item, guidContact, ref attachmentsToDownload);
                             if (url != null)
                             {
-                                currentContact.Images.Add(new CContactImage()
-                                {
-                                    Key = "0",
-                                    Url = url
-                                });
+                                currentContact.Picture = url;
                             }
                         }
 
-                        buildHistoricContact(guidContact, ref currentContact);
-                        buildVirtualFolders(ref currentContact, null);
-                        buildCurrentContact(guidContact, ref currentContact);
                         buildCurrentContactUrl(ref currentContact , exchangeFolder , exchangeFolder.Service);
 
                         // Because this is an iterator, nothing here runs until the caller
@@ -547,7 +538,7 @@ namespace EvlaNex
                 // Private items are converted by mailbox email. Public folder items need the
                 // folder id together with the item id, and the result is read from ItemId rather
                 // than Id.
-                if (this._directory.Type == EDirectoryType.Private)
+                if (this._directory.Type == EDirectoryType.PRIVATE)
                 {
                     SourceId sourceId;
                     sourceId = new AlternateId(IdFormat.EwsId, _currentContact.ItemId.Id, exchangeFolder.OwnerEmail);
@@ -577,7 +568,7 @@ namespace EvlaNex
                     contact.Urls.Insert(0, new CContactInfo()
                     {
                         Key = "url0",
-                        Type = EContactInfoType.BusinessWebPage,
+                        Type = EContactInfoType.URL,
                         Value = url
                     });
 
@@ -605,7 +596,7 @@ namespace EvlaNex
                 CDirectory template = new CDirectory();
                 template.Name = "Exchange 2010";
                 template.Priority = 1;
-                template.ServerType = EDirectoryServerType.Exchange2010;
+                template.ServerType = EDirectoryServerType.EXCHANGE2010;
 
                 template.ConnectionString = "https://exchange_server/ews/Exchange.asmx";
                 template.Username = "domain\\username";
@@ -622,28 +613,28 @@ namespace EvlaNex
                     Key = "work0",
                     Label = "[Work]",
                     Value = "BusinessPhone",
-                    Type = EContactInfoType.WorkPhone
+                    Type = EContactInfoType.PHONE
                 });
                 template.Fields.Phones.Add(new CContactInfo()
                 {
                     Key = "assistant0",
                     Label = "[Assistant]",
                     Value = "AssistantPhone",
-                    Type = EContactInfoType.WorkPhone
+                    Type = EContactInfoType.PHONE
                 });
                 template.Fields.Phones.Add(new CContactInfo()
                 {
                     Key = "standard0",
                     Label = "[Standard]",
                     Value = "CompanyPhone",
-                    Type = EContactInfoType.WorkPhone
+                    Type = EContactInfoType.PHONE
                 });
                 template.Fields.Phones.Add(new CContactInfo()
                 {
                     Key = "mobile0",
                     Label = "[Mobile]",
                     Value = "MobilePhone",
-                    Type = EContactInfoType.CellPhone
+                    Type = EContactInfoType.MOBILE
                 });
                 // Home phone and home address are typed as work entries here, the same as the
                 // business ones.
@@ -652,7 +643,7 @@ namespace EvlaNex
                     Key = "home0",
                     Label = "[Home]",
                     Value = "HomePhone",
-                    Type = EContactInfoType.WorkPhone
+                    Type = EContactInfoType.PHONE
                 });
 
                 template.Fields.Emails = new List<CContactInfo>();
@@ -661,14 +652,14 @@ namespace EvlaNex
                     Key = "email0",
                     Label = "[Email]",
                     Value = "Email1DisplayName",
-                    Type = EContactInfoType.InternetEmail
+                    Type = EContactInfoType.EMAIL
                 });
                 template.Fields.Emails.Add(new CContactInfo()
                 {
                     Key = "email1",
                     Label = "[Email]",
                     Value = "Email2DisplayName",
-                    Type = EContactInfoType.InternetEmail
+                    Type = EContactInfoType.EMAIL
                 });
 
                 template.Fields.Addresses = new List<CContactInfo>();
@@ -677,14 +668,14 @@ namespace EvlaNex
                     Key = "work0",
                     Label = "[Work]",
                     Value = "BusinessAddress",
-                    Type = EContactInfoType.WorkAddress
+                    Type = EContactInfoType.ADDRESS
                 });
                 template.Fields.Addresses.Add(new CContactInfo()
                 {
                     Key = "home0",
                     Label = "[Home]",
                     Value = "HomeAddress",
-                    Type = EContactInfoType.WorkAddress
+                    Type = EContactInfoType.ADDRESS
                 });
 
                 template.Fields.Urls = new List<CContactInfo>();
@@ -693,7 +684,7 @@ namespace EvlaNex
                     Key = "url0",
                     Label = "[Url]",
                     Value = "BusinessHomePage",
-                    Type = EContactInfoType.BusinessWebPage
+                    Type = EContactInfoType.URL
                 });
 
                 template.Fields.DirectoryInfos = new CDirectoryInfos();

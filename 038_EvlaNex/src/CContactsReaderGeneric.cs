@@ -8,7 +8,7 @@ using RaldaNo;
 using TWS_Database;
 using TWS_Context;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Contacts come from a plug-in library loaded into its own AppDomain; Connect must run before

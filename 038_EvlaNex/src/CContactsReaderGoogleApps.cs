@@ -9,7 +9,7 @@ using TWS_Context;
 using TWS_Database;
 using DaldaTor;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Reads contacts for a directory either per user mailbox (Users) or from the shared directory
@@ -77,7 +77,7 @@ namespace EvlaNex
             CHelps.Uncrypt(_directory.Password, null);
             var googleApps = new GoogleApps(_directory.Username, _filePath, _directory.Domain, filename);
 
-            if (_directory.Type == EDirectoryType.Users)
+            if (_directory.Type == EDirectoryType.PRIVATE)
             {
                 // Only contacts of this domain that carry a username count as users; only the
                 // fields needed here are projected.
@@ -120,7 +120,7 @@ namespace EvlaNex
                     }
                 }
             }
-            else if (_directory.Type == EDirectoryType.Cloud)
+            else if (_directory.Type == EDirectoryType.PUBLIC)
             {
                 CLogger.InfoLog(filename, "Try Synchro public folder");
                 var publicContacts = googleApps.GetUsers(_directory.Token);
@@ -203,15 +203,15 @@ namespace EvlaNex
                 directory.Fields.Lastname = "Lastname";
                 directory.Fields.Company = "Organization";
                 directory.Fields.Phones = new List<CContactInfo>();
-                directory.Fields.Phones.Add(new CContactInfo() { Key = "work0", Label = "[Work]", Value = "PhoneWork", Type = EContactInfoType.Phone });
-                directory.Fields.Phones.Add(new CContactInfo() { Key = "assistant0", Label = "[Assistant]", Value = "PhoneAssistant", Type = EContactInfoType.Phone });
-                directory.Fields.Phones.Add(new CContactInfo() { Key = "standard0", Label = "[Standard]", Value = "PhoneStandard", Type = EContactInfoType.Phone });
-                directory.Fields.Phones.Add(new CContactInfo() { Key = "mobile0", Label = "[Mobile]", Value = "PhoneMobile", Type = EContactInfoType.Mobile });
-                directory.Fields.Phones.Add(new CContactInfo() { Key = "home0", Label = "[Home]", Value = "PhoneHome", Type = EContactInfoType.Phone });
+                directory.Fields.Phones.Add(new CContactInfo() { Key = "work0", Label = "[Work]", Value = "PhoneWork", Type = EContactInfoType.PHONE });
+                directory.Fields.Phones.Add(new CContactInfo() { Key = "assistant0", Label = "[Assistant]", Value = "PhoneAssistant", Type = EContactInfoType.PHONE });
+                directory.Fields.Phones.Add(new CContactInfo() { Key = "standard0", Label = "[Standard]", Value = "PhoneStandard", Type = EContactInfoType.PHONE });
+                directory.Fields.Phones.Add(new CContactInfo() { Key = "mobile0", Label = "[Mobile]", Value = "PhoneMobile", Type = EContactInfoType.MOBILE });
+                directory.Fields.Phones.Add(new CContactInfo() { Key = "home0", Label = "[Home]", Value = "PhoneHome", Type = EContactInfoType.PHONE });
 
                 directory.Fields.Emails = new List<CContactInfo>();
-                directory.Fields.Emails.Add(new CContactInfo() { Key = "email0", Label = "[Email]", Value = "Email1", Type = EContactInfoType.Email });
-                directory.Fields.Emails.Add(new CContactInfo() { Key = "email1", Label = "[Email]", Value = "Email2", Type = EContactInfoType.Email });
+                directory.Fields.Emails.Add(new CContactInfo() { Key = "email0", Label = "[Email]", Value = "Email1", Type = EContactInfoType.EMAIL });
+                directory.Fields.Emails.Add(new CContactInfo() { Key = "email1", Label = "[Email]", Value = "Email2", Type = EContactInfoType.EMAIL });
 
                 directory.Fields.DirectoryInfos = new CDirectoryInfos();
                 directory.Fields.DirectoryInfos.ExternalKey = "Id";

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using TWS_Database;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Stub reader: the main operations throw NotSupportedException, while the per-user methods do

@@ -12,7 +12,7 @@ using System;
 using DaldaTor;
 using System.Text.RegularExpressions;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Reads directory entries through an LDAP search, optionally paged with the simple paged

@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 
 using DaldaTor;
-using SELDAREX_Database;
+using TWS_Database;
 using RaldaNo;
 
 using lotus.domino;
-using SELDAREX_Context;
+using TWS_Context;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Pairs one user's opened mail database with the application user who owns the contacts read
@@ -89,7 +89,7 @@ namespace EvlaNex
             /*
              * Get seldarexUser mail
              */
-            SELDAREX_Database.CContact[] users = CContext.Database.Queryable<CContact>().Where(c => c.UserInfos != null && c.UserInfos.Username != null && c.Emails != null && c.DomainGuid == _directory.DomainGuid).Select(c => new CContact() {
+            TWS_Database.CContact[] users = CContext.Database.Queryable<CContact>().Where(c => c.UserInfos != null && c.UserInfos.Username != null && c.Emails != null && c.DomainGuid == _directory.DomainGuid).Select(c => new CContact() {
                 Guid = c.Guid,
                 Emails = c.Emails,
                 UserInfos = c.UserInfos
@@ -212,7 +212,7 @@ namespace EvlaNex
         /// Lazy: contacts are read from Notes only as the caller enumerates, and nothing is
         /// returned when OpenDatabase found no mailbox.
         /// </summary>
-        public IEnumerable<SELDAREX_Database.CContact> GetContacts()
+        public IEnumerable<TWS_Database.CContact> GetContacts()
         {
             if (_resources != null)
             {

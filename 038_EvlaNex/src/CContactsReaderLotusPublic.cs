@@ -1,11 +1,11 @@
 using DaldaTor;
-using SELDAREX_Database;
+using TWS_Database;
 using RaldaNo;
 
 using lotus.domino;
-using SELDAREX_Context;
+using TWS_Context;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Reads the Lotus public directory purely through the LDAP base reader.

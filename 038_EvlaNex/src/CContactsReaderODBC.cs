@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Odbc;
 using RaldaNo;
-using SELDAREX_Database;
-using SELDAREX_Context;
+using TWS_Database;
+using TWS_Context;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     public class CContactsReaderOdbc : CContactsReaderBase, IContactsReader
     {
@@ -112,7 +112,7 @@ namespace EvlaNex
                 return new CDirectory
                 {
                     Name = "ODBC",
-                    ServerType = EDirectoryServerType.Odbc,
+                    ServerType = EDirectoryServerType.ODBC,
                     Host = "SERVERNAME",
                     Username = "",
                     Database = "Data Source Name (DSN)",

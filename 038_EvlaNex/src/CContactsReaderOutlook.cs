@@ -4,14 +4,14 @@ using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography;
 using RaldaNo;
-using SELDAREX_Database;
+using TWS_Database;
 using DaldaTor;
-using SELDAREX_Context;
+using TWS_Context;
 using System.Runtime.InteropServices;
 using Microsoft.Office.Interop.Outlook;
 
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Reads either the default Outlook Contacts folder and its direct subfolders, or, when
@@ -95,7 +95,7 @@ namespace EvlaNex
             // stays null.
             if (sourceContactsOwnerGuid == null)
             {
-                CContact[] userContactOwner = (from c in SELDAREX_Context.CContext.Database.Queryable<CContact>()
+                CContact[] userContactOwner = (from c in TWS_Context.CContext.Database.Queryable<CContact>()
                                                where c.UserInfos != null && c.UserInfos.Username != null
                                                     && c.DomainGuid == _directory.DomainGuid
                                                select new CContact
@@ -218,7 +218,7 @@ namespace EvlaNex
                 {
                     // The file is named after the contact Guid, so each read overwrites that
                     // contact's previous picture.
-                    pathPicture = SELDAREX_Context.CContext.DataPath + Path.DirectorySeparatorChar + "Pictures" + Path.DirectorySeparatorChar + currentContact.Guid + ".jpg";
+                    pathPicture = TWS_Context.CContext.DataPath + Path.DirectorySeparatorChar + "Pictures" + Path.DirectorySeparatorChar + currentContact.Guid + ".jpg";
 
                     // The Ticks query string changes the URL on every read, which makes clients
                     // fetch the image again instead of using a cached copy.
@@ -263,7 +263,7 @@ namespace EvlaNex
                 CDirectory d = new CDirectory();
                 d.Name = "Outlook";
                 d.Priority = 1;
-                d.ServerType = EDirectoryServerType.Outlook;
+                d.ServerType = EDirectoryServerType.OUTLOOK;
                 d.ConnectionString = string.Empty;
                 d.Username = string.Empty;
                 d.Password = string.Empty;
@@ -276,29 +276,29 @@ namespace EvlaNex
 
 
                 d.Fields.Phones = new List<CContactInfo>();
-                d.Fields.Phones.Add(new CContactInfo { Key = "work0_outlook", Label = "[Work]", Value = "BusinessTelephoneNumber", Type = EContactInfoType.Work });
-                d.Fields.Phones.Add(new CContactInfo { Key = "work1_outlook", Label = "[Work]", Value = "Business2TelephoneNumber", Type = EContactInfoType.Work });
-                d.Fields.Phones.Add(new CContactInfo { Key = "assistant0_outlook", Label = "[Assistant]", Value = "AssistantTelephoneNumber", Type = EContactInfoType.Work });
-                d.Fields.Phones.Add(new CContactInfo { Key = "standard0_outlook", Label = "[Standard]", Value = "CompanyMainTelephoneNumber", Type = EContactInfoType.Work });
-                d.Fields.Phones.Add(new CContactInfo { Key = "mobile0_outlook", Label = "[Mobile]", Value = "MobileTelephoneNumber", Type = EContactInfoType.Mobile });
+                d.Fields.Phones.Add(new CContactInfo { Key = "work0_outlook", Label = "[Work]", Value = "BusinessTelephoneNumber", Type = EContactInfoType.PHONE });
+                d.Fields.Phones.Add(new CContactInfo { Key = "work1_outlook", Label = "[Work]", Value = "Business2TelephoneNumber", Type = EContactInfoType.PHONE });
+                d.Fields.Phones.Add(new CContactInfo { Key = "assistant0_outlook", Label = "[Assistant]", Value = "AssistantTelephoneNumber", Type = EContactInfoType.PHONE });
+                d.Fields.Phones.Add(new CContactInfo { Key = "standard0_outlook", Label = "[Standard]", Value = "CompanyMainTelephoneNumber", Type = EContactInfoType.PHONE });
+                d.Fields.Phones.Add(new CContactInfo { Key = "mobile0_outlook", Label = "[Mobile]", Value = "MobileTelephoneNumber", Type = EContactInfoType.MOBILE });
                 // Home numbers are typed as Work, not as a home type; their labels are still
                 // "[Home]".
-                d.Fields.Phones.Add(new CContactInfo { Key = "home0_outlook", Label = "[Home]", Value = "HomeTelephoneNumber", Type = EContactInfoType.Work });
-                d.Fields.Phones.Add(new CContactInfo { Key = "home1_outlook", Label = "[Home]", Value = "Home2TelephoneNumber", Type = EContactInfoType.Work });
+                d.Fields.Phones.Add(new CContactInfo { Key = "home0_outlook", Label = "[Home]", Value = "HomeTelephoneNumber", Type = EContactInfoType.PHONE });
+                d.Fields.Phones.Add(new CContactInfo { Key = "home1_outlook", Label = "[Home]", Value = "Home2TelephoneNumber", Type = EContactInfoType.PHONE });
 
                 d.Fields.Emails = new List<CContactInfo>();
-                d.Fields.Emails.Add(new CContactInfo { Key = "email0_outlook", Label = "[Email]", Value = "Email1Address", Type = EContactInfoType.Email });
-                d.Fields.Emails.Add(new CContactInfo { Key = "email1_outlook", Label = "[Email]", Value = "Email2Address", Type = EContactInfoType.Email });
-                d.Fields.Emails.Add(new CContactInfo { Key = "email2_outlook", Label = "[Email]", Value = "Email3Address", Type = EContactInfoType.Email });
+                d.Fields.Emails.Add(new CContactInfo { Key = "email0_outlook", Label = "[Email]", Value = "Email1Address", Type = EContactInfoType.EMAIL });
+                d.Fields.Emails.Add(new CContactInfo { Key = "email1_outlook", Label = "[Email]", Value = "Email2Address", Type = EContactInfoType.EMAIL });
+                d.Fields.Emails.Add(new CContactInfo { Key = "email2_outlook", Label = "[Email]", Value = "Email3Address", Type = EContactInfoType.EMAIL });
 
                 d.Fields.Addresses = new List<CContactInfo>();
-                d.Fields.Addresses.Add(new CContactInfo { Key = "work0_outlook", Label = "[Work]", Type = EContactInfoType.Street, Value = "BusinessAddress" });
-                d.Fields.Addresses.Add(new CContactInfo { Key = "home0_outlook", Label = "[Home]", Type = EContactInfoType.Street, Value = "HomeAddress" });
-                d.Fields.Addresses.Add(new CContactInfo { Key = "other0_outlook", Label = "[Other]", Type = EContactInfoType.Street, Value = "OtherAddress" });
+                d.Fields.Addresses.Add(new CContactInfo { Key = "work0_outlook", Label = "[Work]", Type = EContactInfoType.ADDRESS, Value = "BusinessAddress" });
+                d.Fields.Addresses.Add(new CContactInfo { Key = "home0_outlook", Label = "[Home]", Type = EContactInfoType.ADDRESS, Value = "HomeAddress" });
+                d.Fields.Addresses.Add(new CContactInfo { Key = "other0_outlook", Label = "[Other]", Type = EContactInfoType.ADDRESS, Value = "OtherAddress" });
 
                 d.Fields.Urls = new List<CContactInfo>();
-                d.Fields.Urls.Add(new CContactInfo { Key = "work0_outlook", Label = "[Work]", Type = EContactInfoType.Url, Value = "WebPage" });
-                d.Fields.Urls.Add(new CContactInfo { Key = "home0_outlook", Label = "[Home]", Type = EContactInfoType.Url, Value = "PersonalHomePage" });
+                d.Fields.Urls.Add(new CContactInfo { Key = "work0_outlook", Label = "[Work]", Type = EContactInfoType.URL, Value = "WebPage" });
+                d.Fields.Urls.Add(new CContactInfo { Key = "home0_outlook", Label = "[Home]", Type = EContactInfoType.URL, Value = "PersonalHomePage" });
 
                 d.Fields.DirectoryInfos = new CDirectoryInfos();
                 d.Fields.DirectoryInfos.ExternalKey = "ExternalKey";

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RaldaNo;
-using SELDAREX_Database;
+using TWS_Database;
 using DaldaTor;
-using SELDAREX_Context;
-using SELDAREX_SalesForce;
+using TWS_Context;
+using TWS_SalesForce;
 using System.Data;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Collects each domain user's private CRM contacts and marks the user as their owner.
@@ -69,7 +69,7 @@ namespace EvlaNex
 
                 //Search collaboration by Pivate synchro
                 CCollaborationInfos collaborationInfos = CContext.Database.Queryable<CCollaborationInfos>().
-                    FirstOrDefault(u => u.UserGuid == user.Guid && (int)u.ServerType == (int)EContactsServerType.Salesforce_Private);
+                    FirstOrDefault(u => u.UserGuid == user.Guid && (int)u.ServerType == (int)EServerType.SALESFORCE);
                 // A user's own Salesforce_Private collaboration login takes precedence; otherwise
                 // the shared connection is searched once per email of the user.
                 if (collaborationInfos != null)

@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using SELDAREX_Database;
+using TWS_Database;
 using RaldaNo;
-using SELDAREX_Context;
+using TWS_Context;
 using DaldaTor;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// 
@@ -16,7 +16,7 @@ namespace EvlaNex
     /// </summary>
     public class CContactsReaderSalesforcePublic : CContactsReaderBase, IContactsReader
     {
-        private SELDAREX_SalesForce.CSalesForce _salesforce=null;
+        private TWS_SalesForce.CSalesForce _salesforce=null;
         private DataRow _currentDataRow=null;
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace EvlaNex
         {
             CLogger.Info("Connecting...");
 
-            _salesforce = new SELDAREX_SalesForce.CSalesForce(filename);
+            _salesforce = new TWS_SalesForce.CSalesForce(filename);
 
             if (!String.IsNullOrWhiteSpace(_directory.Host))
             {

@@ -1,17 +1,17 @@
 using System.Collections.Generic;
 using System.Linq;
-using SELDAREX_Database;
+using TWS_Database;
 using RaldaNo;
 
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// 
     /// Contact reader for the internal contact database
     /// 
     /// </summary>
-    public class CContactsReaderSeldarex : CContactsReaderBase, IContactsReader
+    public class CContactsReaderTws : CContactsReaderBase, IContactsReader
     {
         /// <summary>
         /// Connect to server
@@ -34,7 +34,7 @@ namespace EvlaNex
         public IEnumerable<CContact> GetContacts()
         {
             // Contacts are returned directly from the internal store with no field mapping.
-            IQueryable<CContact> pimContacts = SELDAREX_Context.CContext.Database.Queryable<CContact>();
+            IQueryable<CContact> pimContacts = TWS_Context.CContext.Database.Queryable<CContact>();
 
             foreach(CContact contact in pimContacts)
             {

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SELDAREX_Database;
+using TWS_Database;
 using System.Data.SqlClient;
 using RaldaNo;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// 
@@ -24,7 +24,7 @@ namespace EvlaNex
         public void Connect()
         {
             // A null key is passed, unlike the presence reader, which uses collaborationKey.
-            string pwd = SELDAREX_Context.CHelps.Uncrypt(_directory.Password, (string)null);
+            string pwd = TWS_Context.CHelps.Uncrypt(_directory.Password, (string)null);
 
             string connectionString = null;
 
@@ -132,7 +132,7 @@ namespace EvlaNex
 
                 directory.Name = "SQL Server";
 
-                directory.ServerType = EDirectoryServerType.SQLSERVER;
+                directory.ServerType = EDirectoryServerType.SQL;
                 // Placeholder values for a new directory, meant to be edited before use.
                 directory.Host = "SERVERNAME\\INSTANCE";
                 directory.Username = "sa";

@@ -3,13 +3,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RaldaNo;
-using SELDAREX_Context;
-using SELDAREX_Database;
+using TWS_Context;
+using TWS_Database;
 using DaldaTor;
 using System.IO;
 using System.Net;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     class CContactsReaderZimbra : CContactsReaderBase, IContactsReader
     {
@@ -83,7 +83,7 @@ namespace EvlaNex
             catch (WebException ex)
             { 
                 //Authe Exception
-                var collaborationInfo = CContext.Controllers.Contacts.GetCollaborationInfo(userGuid, EServerType.Zimbra);
+                var collaborationInfo = CContext.Controllers.Contacts.GetCollaborationInfo(userGuid, EServerType.ZIMBRA);
                 if (collaborationInfo != null)
                 {
                     CContext.Controllers.Contacts.FailedConnectWithCollaborationInfo(collaborationInfo, ex);
@@ -108,7 +108,7 @@ namespace EvlaNex
             nc.Password = CHelps.Uncrypt(_directory.Password);
 
             try{
-                var collaborationInfo = CContext.Controllers.Contacts.GetCollaborationInfo(userGuid, EServerType.Zimbra);
+                var collaborationInfo = CContext.Controllers.Contacts.GetCollaborationInfo(userGuid, EServerType.ZIMBRA);
                 if(collaborationInfo != null){
                     nc.UserName = collaborationInfo.Username;
                     // Collaboration passwords are decrypted with collaborationKey, while the
@@ -122,13 +122,13 @@ namespace EvlaNex
             return nc;
         }
 
-        public System.Collections.Generic.IEnumerable<SELDAREX_Database.CContact> GetContacts()
+        public System.Collections.Generic.IEnumerable<TWS_Database.CContact> GetContacts()
         {
             //choix des utilisateurs sur lequels traiter 
             List<CContactZimbra> contacts = new List<CContactZimbra>();
             List<CContactZimbra> currentContacts = null;
             // Only static directories fetch anything, and other types yield no contacts.
-            if (_directory.Type == EDirectoryType.Static)
+            if (_directory.Type == EDirectoryType.PRIVATE)
             {
                 CContact[] contactsToSyn;
                 // With no owner set, every user in the directory's domain who has a username and
@@ -187,7 +187,7 @@ namespace EvlaNex
                 // Must be set before getCurrentContact runs, because getFieldRawValue reads field
                 // values from this field rather than from its arguments.
                 this._currentContact = currentContactn;
-                SELDAREX_Database.CContact contact = getCurrentContact(currentContactn.OwnerGuid);
+                TWS_Database.CContact contact = getCurrentContact(currentContactn.OwnerGuid);
                 // The owner is set again after mapping, so each yielded contact is tied to the
                 // user whose address book it came from.
                 contact.DirectoryInfos.OwnerGuid = currentContactn.OwnerGuid;
@@ -230,7 +230,7 @@ namespace EvlaNex
                 template.Name = "Zimbra";
                 template.Host = "https://zimbraserver/home/[email]/contacts";
                 template.Priority = 1;
-                template.ServerType = EDirectoryServerType.Zimbra;
+                template.ServerType = EDirectoryServerType.ZIMBRA;
                 template.ConnectionString = string.Empty;
                 template.Username = string.Empty;
                 template.Password = string.Empty;
@@ -241,15 +241,15 @@ namespace EvlaNex
                 template.Fields.Company = "CompanyName";
 
                 template.Fields.Phones = new List<CContactInfo>();
-                template.Fields.Phones.Add(new CContactInfo() { Key = "work0", Label = "[Work]", Value = "BusinessTelephoneNumber", Type = EContactInfoType.Phone });
-                template.Fields.Phones.Add(new CContactInfo() { Key = "assistant0", Label = "[Assistant]", Value = "AssistantTelephoneNumber", Type = EContactInfoType.Phone });
-                template.Fields.Phones.Add(new CContactInfo() { Key = "standard0", Label = "[Standard]", Value = "CompanyMainTelephoneNumber", Type = EContactInfoType.Phone });
-                template.Fields.Phones.Add(new CContactInfo() { Key = "mobile0", Label = "[Mobile]", Value = "MobileTelephoneNumber", Type = EContactInfoType.Fax });
-                template.Fields.Phones.Add(new CContactInfo() { Key = "home0", Label = "[Home]", Value = "HomeTelephoneNumber ", Type = EContactInfoType.Phone });
+                template.Fields.Phones.Add(new CContactInfo() { Key = "work0", Label = "[Work]", Value = "BusinessTelephoneNumber", Type = EContactInfoType.PHONE });
+                template.Fields.Phones.Add(new CContactInfo() { Key = "assistant0", Label = "[Assistant]", Value = "AssistantTelephoneNumber", Type = EContactInfoType.PHONE });
+                template.Fields.Phones.Add(new CContactInfo() { Key = "standard0", Label = "[Standard]", Value = "CompanyMainTelephoneNumber", Type = EContactInfoType.PHONE });
+                template.Fields.Phones.Add(new CContactInfo() { Key = "mobile0", Label = "[Mobile]", Value = "MobileTelephoneNumber", Type = EContactInfoType.PHONE });
+                template.Fields.Phones.Add(new CContactInfo() { Key = "home0", Label = "[Home]", Value = "HomeTelephoneNumber ", Type = EContactInfoType.PHONE });
 
                 template.Fields.Emails = new List<CContactInfo>();
-                template.Fields.Emails.Add(new CContactInfo() { Key = "email0", Label = "[Email]", Value = "Email1Address", Type = EContactInfoType.Email });
-                template.Fields.Emails.Add(new CContactInfo() { Key = "email1", Label = "[Email]", Value = "Email2Address", Type = EContactInfoType.Email });
+                template.Fields.Emails.Add(new CContactInfo() { Key = "email0", Label = "[Email]", Value = "Email1Address", Type = EContactInfoType.EMAIL });
+                template.Fields.Emails.Add(new CContactInfo() { Key = "email1", Label = "[Email]", Value = "Email2Address", Type = EContactInfoType.EMAIL });
 
                 template.Fields.DirectoryInfos = new CDirectoryInfos();
                 template.Fields.DirectoryInfos.ExternalKey = "ExternalKey";

@@ -3,15 +3,15 @@ using System.Linq;
 using System.Threading;
 using System;
 using System.IO;
-using SELDAREX_Context;
-using SELDAREX_Database;
+using TWS_Context;
+using TWS_Database;
 using RaldaNo;
 using DaldaTor;
 using System.Linq.Expressions;
 using Newtonsoft.Json.Linq;
 using System.Data;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Runs one contact import from a directory, either for the whole directory (no owner) or for
@@ -22,8 +22,8 @@ namespace EvlaNex
         private static readonly object _locker = new object();
         private static Dictionary<string, CSync> _dsyncs = new Dictionary<string, CSync>();
 
-        private SELDAREX_Database.CDirectory _directory;
-        private SELDAREX_Database.CCollaborationInfos _collaborationInfos;
+        private TWS_Database.CDirectory _directory;
+        private TWS_Database.CCollaborationInfos _collaborationInfos;
         private List<object> _contacts;
         private string _ownerGuid;
         private string _parameterSyncDirFilterContactsByValue;
@@ -73,7 +73,7 @@ namespace EvlaNex
             this._directory = directory;
             this._contacts = contacts;
             this._ownerGuid = guidOwner;
-            _parameterSyncDirFilterContactsByValue = CContext.Controllers.Parameters.GetValue<string>("SyncDirFilterContactsByValue");
+            _parameterSyncDirFilterContactsByValue = CContext.Controllers.Parameters.GetValue<string>("SyncDirFilterContactsByValue", null);
         }
         public void Start()
         {
@@ -278,7 +278,7 @@ namespace EvlaNex
 
                 CLogger.Info("Start : " + this._directory.Name);
 
-                lastSync.Status = EDirectoryUpdateStatus.InProgress;
+                lastSync.Status = EDirectoryUpdateStatus.UPDATING;
                 // Contacts saved during this run get UpdatedOn at or after this instant; anything
                 // older in the directory is treated as no longer present in the source.
                 DateTime startSync = DateTime.UtcNow;
@@ -294,7 +294,7 @@ namespace EvlaNex
                     reader.OpenDatabase();
                     CLogger.Info("contactsReader configured");
 
-                    lastSync.Status = EDirectoryUpdateStatus.LoadContacts;
+                    lastSync.Status = EDirectoryUpdateStatus.LOADING_CONTACTS;
 
                     CResult<CContact> saveResult = null;
                     CSyncResult saveLastSync = new CSyncResult();
@@ -316,7 +316,7 @@ namespace EvlaNex
                                 {
                                     lastSync.Ignored++;
                                 }
-                                else if (this._directory.Type == EDirectoryType.User && this._directory.SynchroType == EUserImportSynchroType.Never && contact.IsNew)
+                                else if (this._directory.Type == EDirectoryType.IMPORT && this._directory.SynchroType == EUserImportSynchroType.Never && contact.IsNew)
                                 {
                                     lastSync.Ignored++;
                                 }
@@ -377,7 +377,7 @@ namespace EvlaNex
                         }
                     }
 
-                    lastSync.Status = EDirectoryUpdateStatus.DeletedContacts;
+                    lastSync.Status = EDirectoryUpdateStatus.FINISHING;
 
                     if (!string.IsNullOrWhiteSpace(this._directory.AddInGroup))
                     {
@@ -392,7 +392,7 @@ namespace EvlaNex
                 // For private directories stale contacts are grouped by owner, and an owner's
                 // contacts are removed unless that owner's collaboration sync exists and did not
                 // succeed; owners with no collaboration infos are always included.
-                if (this._directory.Type == EDirectoryType.Private && isSuccessfullyParsed != false)
+                if (this._directory.Type == EDirectoryType.PRIVATE && isSuccessfullyParsed != false)
                 {
                     CLogger.Info("directory private - " + serverType);
                     // Get Contacts Not Synchronized From Directory (To remove)
@@ -455,7 +455,7 @@ namespace EvlaNex
 
                 // Rarely disables stale users instead of deleting them; AppendOnly and Never keep
                 // them, and the Deleted count is set to zero.
-                if (this._directory.Type == EDirectoryType.User && this._directory.SynchroType == EUserImportSynchroType.Rarely)
+                if (this._directory.Type == EDirectoryType.IMPORT && this._directory.SynchroType == EUserImportSynchroType.Rarely)
                 {
                     var contactsToDisable = CContext.Database.Queryable<CContact>().Where(c => guidsContactsToDelete.Contains(c.Guid)).ToList();
                     foreach (var contactToDisable in contactsToDisable)
@@ -468,7 +468,7 @@ namespace EvlaNex
                         CContext.Database.Save(contactToDisable);
                     }
                 }
-                else if (this._directory.Type == EDirectoryType.User && (this._directory.SynchroType == EUserImportSynchroType.AppendOnly || this._directory.SynchroType == EUserImportSynchroType.Never))
+                else if (this._directory.Type == EDirectoryType.IMPORT && (this._directory.SynchroType == EUserImportSynchroType.AppendOnly || this._directory.SynchroType == EUserImportSynchroType.Never))
                 {
                     guidsContactsToDelete = new string[0];
                 }
@@ -476,7 +476,7 @@ namespace EvlaNex
                 {
                     CLogger.Info("Try to Delete : " + guidsContactsToDelete.Count());
                     // The second argument is true only for user directories.
-                    CContext.Controllers.Contacts.Delete(guidsContactsToDelete, this._directory.Type == EDirectoryType.User);
+                    CContext.Controllers.Contacts.Delete(guidsContactsToDelete, this._directory.Type == EDirectoryType.IMPORT);
                 }
 
                 // delete old picture
@@ -509,7 +509,7 @@ namespace EvlaNex
                 lastSync.DateEnd = DateTime.UtcNow;
                 // Total is replaced by the actual processed count once the run ends.
                 lastSync.Total = lastSync.CurrentTotal();
-                lastSync.Status = EDirectoryUpdateStatus.Done;
+                lastSync.Status = EDirectoryUpdateStatus.FINISHED;
             }
             catch (Exception ex)
             {
@@ -518,7 +518,7 @@ namespace EvlaNex
                 // clears all pending syncs.
                 lastSync.ErrorMessage = ex.Message;
                 lastSync.DateEnd = DateTime.UtcNow;
-                lastSync.Status = EDirectoryUpdateStatus.Fail;
+                lastSync.Status = EDirectoryUpdateStatus.ERROR_EXCEPTION;
             }
             this.end(lastSync);
         }
@@ -546,7 +546,7 @@ namespace EvlaNex
                     CLogger.Info("Create Notification - synchronization directory : " + this._directory.Name);
 
                     CNotification notification = new CNotification();
-                    notification.ActionType = EActionType.DirectoryUpdate;
+                    notification.ActionType = EActionType.DIRECTORY;
                     notification.OwnerGuid = OwnerGuid;
                     notification.ToGuid = OwnerGuid;
                     notification.Summary = lastSync.Status + "|" + this._directory.Name;

@@ -13,18 +13,18 @@ using Lucene.Net.Analysis;
 using Lucene.Net.Documents;
 using Lucene.Net.Util;
 using Lucene.Net.Search;
-using Lucene.Net.QueryParsers;
+using Lucene.Net.QueryParsers.Classic;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     public class CFullTextIndexer
     {
-        private Lucene.Net.Util.Version LUCENE_VERSION = Lucene.Net.Util.Version.LUCENE_29;
+        private Lucene.Net.Util.LuceneVersion LUCENE_VERSION = Lucene.Net.Util.LuceneVersion.LUCENE_48;
         private const string NULL_STRING = "null";
 
         private Lucene.Net.Store.Directory _directory = null;
         private Lucene.Net.Analysis.Analyzer _analyzer = null;
-        private Lucene.Net.Index.IndexReader _indexReader = null;
+        private Lucene.Net.Index.DirectoryReader _indexReader = null;
         private Lucene.Net.Index.IndexWriter _indexWriter = null;
         private bool _reopenNeeded = false;
 
@@ -42,7 +42,7 @@ namespace EvlaNex
         {
         }
 
-        private Lucene.Net.Index.IndexReader indexReader
+        private Lucene.Net.Index.DirectoryReader indexReader
         {
             get
             {
@@ -50,12 +50,12 @@ namespace EvlaNex
                 // reopened lazily, only after a writer commit has set _reopenNeeded.
                 lock (typeof(CFullTextIndexer))
                 {
-                    if (_indexReader == null && Lucene.Net.Index.IndexReader.IndexExists(_directory))
+                    if (_indexReader == null && Lucene.Net.Index.DirectoryReader.IndexExists(_directory))
                     {
-                        _indexReader = Lucene.Net.Index.IndexReader.Open(_directory, true);
+                        _indexReader = Lucene.Net.Index.DirectoryReader.Open(_directory);
                     }
                     else if (_reopenNeeded)
-                        _indexReader = _indexReader.Reopen(true);
+                        _indexReader = Lucene.Net.Index.DirectoryReader.OpenIfChanged(_indexReader) ?? _indexReader;
 
                     _reopenNeeded = false;
 
@@ -69,7 +69,7 @@ namespace EvlaNex
             get
             {
                 if (_indexWriter == null)
-                    _indexWriter = new Lucene.Net.Index.IndexWriter(_directory, _analyzer, new Lucene.Net.Index.IndexWriter.MaxFieldLength(200));
+                    _indexWriter = new Lucene.Net.Index.IndexWriter(_directory, new Lucene.Net.Index.IndexWriterConfig(LUCENE_VERSION, new Lucene.Net.Analysis.Miscellaneous.LimitTokenCountAnalyzer(_analyzer, 200)));
 
                 return _indexWriter;
             }
@@ -79,7 +79,7 @@ namespace EvlaNex
         {
             //delete all documents for this directory
             indexWriter.DeleteDocuments(new Lucene.Net.Index.Term("DirectoryGuid", guidDirectory));
-            indexWriter.Optimize();
+            indexWriter.ForceMerge(1);
             indexWriter.Commit();
 
             var contacts = CContext.Database.Queryable<CContact>().Where(c => c.DirectoryInfos.DirectoryGuid == guidDirectory);
@@ -91,7 +91,7 @@ namespace EvlaNex
                     indexWriter.AddDocument(doc);
             }
             indexWriter.Commit();
-            indexWriter.Optimize();
+            indexWriter.ForceMerge(1);
             // Searches see the new documents only after the next reader access reopens the index.
             _reopenNeeded = true;
         }
@@ -221,20 +221,19 @@ namespace EvlaNex
                 var InnerOwnerQuery = ownerGuidQueryParser.Parse(guidUser + " " + NULL_STRING);
                 var InnerBooleanQuery = new BooleanQuery();
 
-                InnerBooleanQuery.Add(InnerDirectoryQuery, BooleanClause.Occur.MUST);
-                InnerBooleanQuery.Add(InnerOwnerQuery, BooleanClause.Occur.MUST);
+                InnerBooleanQuery.Add(InnerDirectoryQuery, Occur.MUST);
+                InnerBooleanQuery.Add(InnerOwnerQuery, Occur.MUST);
 
                 var innerFilter = new QueryWrapperFilter(InnerBooleanQuery);
                 // indexReader.MaxDoc() is the hit limit, so every filtered match is returned
                 // rather than a top-N.
-                var hits = searcher.Search(query, innerFilter, indexReader.MaxDoc());
+                var hits = searcher.Search(query, innerFilter, indexReader.MaxDoc);
 
                 foreach (var sDoc in hits.ScoreDocs)
                 {
-                    var doc = searcher.Doc(sDoc.doc);
+                    var doc = searcher.Doc(sDoc.Doc);
                     results.Add(doc);
                 }
-                searcher.Close();
             }
             return results;
         }
@@ -246,9 +245,9 @@ namespace EvlaNex
                 // Advanced search looks through FullText, which also holds addresses, e-mails and
                 // custom values. Plain search uses only Names. Phones is searched in both modes.
                 var parser = new MultiFieldQueryParser(LUCENE_VERSION, new[] { advanced ? "FullText" : "Names", "Phones" }, _analyzer);
-                parser.SetAllowLeadingWildcard(true);
+                parser.AllowLeadingWildcard = true;
                 // AND means every typed word must match in Names/FullText or in Phones.
-                parser.SetDefaultOperator(Lucene.Net.QueryParsers.QueryParser.Operator.AND);
+                parser.DefaultOperator = Operator.AND;
 
                 var additionalNumberS = new List<string>();
                 var splittedSearch = search.Trim().Split(' ');

@@ -1,11 +1,11 @@
 using System;
-using SELDAREX_Database;
+using TWS_Database;
 using RaldaNo;
-using SELDAREX_GenericClass;
-using SELDAREX_Context;
+using Telvirex.TWS.GenericClass;
+using TWS_Context;
 using DaldaTor;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Shared state for presence readers and the factory that picks one by server type.
@@ -46,22 +46,22 @@ namespace EvlaNex
             IPresencesReader collaborationReader = null;
             switch ((EServerType)server.ServerType)
             {
-                case EServerType.Exchange2010:
+                case EServerType.EXCHANGE2010:
                     collaborationReader = new CPresenceReaderExchange2010();
                     break;
-                case EServerType.Exchange:
+                case EServerType.EXCHANGE:
                     collaborationReader = new CPresenceReaderExchange();
                     break;
-                case EServerType.Lotus:
+                case EServerType.LOTUS:
                     collaborationReader = new CPresenceReaderLotus();
                     break;
-                case EServerType.GoogleApps:
+                case EServerType.GOOGLEAPPS:
                     collaborationReader = new CPresenceReaderGoogleApps();
                     break;
-                case EServerType.Zimbra:
+                case EServerType.ZIMBRA:
                     collaborationReader = new CPresenceReaderZimbra();
                     break;
-                case EServerType.Salesforce:
+                case EServerType.SALESFORCE:
                     collaborationReader = new CPresenceReaderSalesforce();
                     break;
             }

@@ -1,15 +1,15 @@
 using Independentsoft.Webdav.Exchange;
 using Independentsoft.Webdav.Exchange.Properties;
 using RaldaNo;
-using SELDAREX_Database;
+using TWS_Database;
 using DaldaTor;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using SELDAREX_Context;
+using TWS_Context;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     public class CPresenceReaderExchange : CPresenceReaderBase, IPresencesReader
     {
@@ -194,14 +194,14 @@ namespace EvlaNex
                 // is reported for this user.
                 if (allRecords.Length == 0)
                 {
-                    var vevents = from e in infoResource.User.Presences where e.Type == EPresenceType.Event select e;
+                    var vevents = from e in infoResource.User.Presences where e.Type == EPresenceType.CALENDAR select e;
 
                     if (vevents.Count() > 0)
                     {
                         presence = new CPresenceInfo
                                {
                                    Status = "DELETED",
-                                   Type = EPresenceType.Event
+                                   Type = EPresenceType.CALENDAR
                                };
                     }
                 }
@@ -324,7 +324,7 @@ namespace EvlaNex
 
             var properties = record.Property;
 
-            presence.Type = EPresenceType.Event;
+            presence.Type = EPresenceType.CALENDAR;
 
             // Indexes follow the order in getPropertiesName: 7 is IsPrivate, 9 IsHidden and 10
             // Sensitivity. Any of them other than "0" marks the appointment private, so reordering
@@ -348,19 +348,19 @@ namespace EvlaNex
             {
                 case "free":
                 case "0":
-                    presence.StatusBusy = ECalendarState.free.ToString();
+                    presence.StatusBusy = ECalendarState.FREE.ToString();
                     break;
                 case "tentative":
                 case "1":
-                    presence.StatusBusy = ECalendarState.tentative.ToString();
+                    presence.StatusBusy = ECalendarState.TENTATIVE.ToString();
                     break;
                 case "busy":
                 case "2":
-                    presence.StatusBusy = ECalendarState.busy.ToString();
+                    presence.StatusBusy = ECalendarState.BUSY.ToString();
                     break;
                 case "oof":
                 case "3":
-                    presence.StatusBusy = ECalendarState.oof.ToString();
+                    presence.StatusBusy = ECalendarState.OOF.ToString();
                     break;
                 default:
                     presence.StatusBusy = properties[5].Value;

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using SELDAREX_Database;
+using TWS_Database;
 using DaldaTor;
 using RaldaNo;
-using SELDAREX_Context;
+using TWS_Context;
 using Independentsoft.Exchange;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Reads each contact's current calendar state from Exchange 2010. OpenDatabase must run before
@@ -22,12 +22,12 @@ namespace EvlaNex
 
         public void Connect()
         {
-            CLogger.InfoLog(filename);
+            CLogger.InfoLog(filename, string.Empty);
         }
 
         public void OpenDatabase()
         {
-            CLogger.InfoLog(filename);
+            CLogger.InfoLog(filename, string.Empty);
 
             // Only contacts with a username, emails and this server's domain are read; the
             // projection keeps just Guid, Emails and Presences, so other fields stay unset on
@@ -45,7 +45,7 @@ namespace EvlaNex
                 {
                     // Each contact gets its own try block so one failing lookup or connection is
                     // logged and skips only that contact.
-                    CCollaborationInfos collaborationInfo = CContext.Controllers.Contacts.GetCollaborationInfo(contact.Guid, EServerType.Exchange2010);
+                    CCollaborationInfos collaborationInfo = CContext.Controllers.Contacts.GetCollaborationInfo(contact.Guid, EServerType.EXCHANGE2010);
 
                     Service service = connect(collaborationInfo);
                     if (service != null)
@@ -70,7 +70,7 @@ namespace EvlaNex
         /// </summary>
         public Dictionary<CContact, CPresenceInfo> GetPresences()
         {
-            CLogger.InfoLog(filename);
+            CLogger.InfoLog(filename, string.Empty);
 
             try
             {
@@ -117,7 +117,7 @@ namespace EvlaNex
                                         // calendar presence, so the next address is tried instead.
                                         // Presences must be non-null here or the exception skips
                                         // the contact.
-                                        int countCalendars = resource.Contact.Presences.Count(u => u.Type == EPresenceType.Calendar);
+                                        int countCalendars = resource.Contact.Presences.Count(u => u.Type == EPresenceType.CALENDAR);
                                         if (countCalendars == 0)
                                         {
                                             // No previous informations containing calendar
@@ -162,7 +162,7 @@ namespace EvlaNex
 
         public void Disconnect()
         {
-            CLogger.InfoLog(filename);
+            CLogger.InfoLog(filename, string.Empty);
         }
 
         /// <summary>
@@ -212,25 +212,25 @@ namespace EvlaNex
                 p.Status = string.Empty;
                 p.IsPrivate = appointment.IsPrivate;
                 p.Summary = appointment.Subject;
-                p.Type = EPresenceType.Calendar;
+                p.Type = EPresenceType.CALENDAR;
                 p.Start = appointment.StartTime;
                 p.End = appointment.EndTime;
                 switch (appointment.BusyStatus)
                 {
                     case BusyStatus.Busy:
-                        p.StatusBusy = ECalendarState.Busy.ToString();
+                        p.StatusBusy = ECalendarState.BUSY.ToString();
                         break;
                     case BusyStatus.Free:
-                        p.StatusBusy = ECalendarState.Free.ToString();
+                        p.StatusBusy = ECalendarState.FREE.ToString();
                         break;
                     case BusyStatus.OutOfOffice:
-                        p.StatusBusy = ECalendarState.OutOfOffice.ToString();
+                        p.StatusBusy = ECalendarState.OOF.ToString();
                         break;
                     case BusyStatus.Tentative:
-                        p.StatusBusy = ECalendarState.Tentative.ToString();
+                        p.StatusBusy = ECalendarState.TENTATIVE.ToString();
                         break;
                     case BusyStatus.WorkingElsewhere:
-                        p.StatusBusy = ECalendarState.WorkingElsewhere.ToString();
+                        p.StatusBusy = ECalendarState.WORKING_ELSEWHERE.ToString();
                         break;
                     default:
                         // Other states keep the library's enum name as text.
@@ -398,7 +398,7 @@ namespace EvlaNex
                 {
                     // No calendar now, send a "DELETED" to Generic Contact Services to limit interactions
 
-                    presence = new CPresenceInfo() { Status = "DELETED", Type = EPresenceType.Calendar };
+                    presence = new CPresenceInfo() { Status = "DELETED", Type = EPresenceType.CALENDAR };
                 }
 
                 return presence;

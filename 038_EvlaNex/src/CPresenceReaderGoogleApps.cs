@@ -9,7 +9,7 @@ using RaldaNo;
 using TWS_Context;
 using DaldaTor;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
 
     /// <summary>
@@ -22,7 +22,7 @@ namespace EvlaNex
 
         public void Connect()
         {
-            CLogger.InfoLog(filename);
+            CLogger.InfoLog(filename, string.Empty);
 
             var ma = new System.Net.Mail.MailAddress(_collaborationServer.Login);
             string user = ma.User;
@@ -49,7 +49,7 @@ namespace EvlaNex
 
         public void OpenDatabase()
         {
-            CLogger.InfoLog(filename);
+            CLogger.InfoLog(filename, string.Empty);
         }
 
         public Dictionary<CContact, CPresenceInfo> GetPresences()
@@ -121,11 +121,11 @@ namespace EvlaNex
                         }
                         else if (currentContact.Presences != null)
                         {
-                            if (currentContact.Presences.Exists((p) => p.Type == EPresenceType.Google))
+                            if (currentContact.Presences.Exists((p) => p.Type == EPresenceType.CALENDAR))
                             {
                                 cPresenceInfo = new CPresenceInfo()
                                 {
-                                    Type = EPresenceType.Google,
+                                    Type = EPresenceType.CALENDAR,
                                     Status = "DELETED"
                                 };
                             }
@@ -157,8 +157,8 @@ namespace EvlaNex
         {
             return new CPresenceInfo()
             {
-                Type = EPresenceType.Google,
-                StatusBusy = googleCalendar.Status == "transparent" ? ECalendarState.free.ToString() : ECalendarState.busy.ToString(),
+                Type = EPresenceType.CALENDAR,
+                StatusBusy = googleCalendar.Status == "transparent" ? ECalendarState.FREE.ToString() : ECalendarState.BUSY.ToString(),
                 IsPrivate = googleCalendar.Visibility == "private" || googleCalendar.Visibility == "confidential",
                 Status = string.Empty,
                 Start = googleCalendar.StartTime,

@@ -9,7 +9,7 @@ using DaldaTor;
 
 using java.util;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     public class CPresenceReaderLotus : CPresenceReaderBase, IPresencesReader
     {
@@ -171,7 +171,7 @@ namespace EvlaNex
                         // presence gets no entry at all.
                         if (cpi.Status == "DELETED") 
                         {
-                            if (iterator.User.Presences.Count(u => u.Type == EPresenceType.Calendar) == 0)
+                            if (iterator.User.Presences.Count(u => u.Type == EPresenceType.CALENDAR) == 0)
                             {
                                 CLogger.InfoLog(filename, iterator.User.UserInfos.Username + " no new calendar");
                                 continue;
@@ -276,7 +276,7 @@ namespace EvlaNex
                                             twsUser.Customs.Add(new CContactInfo()
                                             {
                                                 Value = lotusfileNameFormated,
-                                                Type = EContactInfoType.Custom
+                                                Type = EContactInfoType.INFO
                                             });
                                             CContext.Database.Save(twsUser);
                                             users.Remove(twsUser);
@@ -326,7 +326,7 @@ namespace EvlaNex
                             user.Customs.Add(new CContactInfo()
                             {
                                 Value = "lotus_nsf_not_found",
-                                Type = EContactInfoType.Custom
+                                Type = EContactInfoType.INFO
                             });
                             CContext.Database.Save(user);
                         }
@@ -390,7 +390,7 @@ namespace EvlaNex
                 // return means an exception was thrown, and no presence is sent.
                 if (mailPresence == null)
                 {
-                    mailPresence = new CPresenceInfo() { Status = "DELETED", Type = EPresenceType.Calendar};
+                    mailPresence = new CPresenceInfo() { Status = "DELETED", Type = EPresenceType.CALENDAR};
                 }
 
                 return mailPresence;
@@ -426,7 +426,7 @@ namespace EvlaNex
                         // Each matching document starts as BUSY with an empty status. It is
                         // returned only if one of its intervals covers the current time; otherwise
                         // the next document is tried.
-                        CPresenceInfo info = new CPresenceInfo() { Type = EPresenceType.Calendar, Status = System.String.Empty, StatusBusy = "BUSY" };
+                        CPresenceInfo info = new CPresenceInfo() { Type = EPresenceType.CALENDAR, Status = System.String.Empty, StatusBusy = "BUSY" };
                         if (doc.hasItem("BookFreeTime"))
                         {
                             var freeTime = doc.getItemValue("BookFreeTime");
@@ -441,7 +441,7 @@ namespace EvlaNex
                             // missing or empty item, or any other value, leaves the default BUSY.
                             if (test == "1")
                             {
-                                info.StatusBusy = ECalendarState.Free.ToString();
+                                info.StatusBusy = ECalendarState.FREE.ToString();
                             }
                         }
 

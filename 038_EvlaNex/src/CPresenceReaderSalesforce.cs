@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using SELDAREX_Database;
-using SELDAREX_Context;
+using TWS_Database;
+using TWS_Context;
 using DaldaTor;
-using SELDAREX_SalesForce;
+using TWS_SalesForce;
 using RaldaNo;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Reads current calendar events from Salesforce and turns them into out-of-office presences
@@ -89,7 +89,7 @@ namespace EvlaNex
 
                     // A user with their own stored Salesforce credentials gets a dedicated
                     // connection, and their emails are then not tried at all.
-                    CCollaborationInfos collaborationInfo = CContext.Database.Queryable<CCollaborationInfos>().FirstOrDefault(u => u.UserGuid == user.Guid && u.ServerType == (int)EDirectoryServerType.SALESFORCE) ;
+                    CCollaborationInfos collaborationInfo = CContext.Database.Queryable<CCollaborationInfos>().FirstOrDefault(u => u.UserGuid == user.Guid && u.ServerType == EServerType.SALESFORCE) ;
 
                     if (collaborationInfo != null)
                     {
@@ -160,10 +160,10 @@ namespace EvlaNex
                     // set deleted if no current calendar entry found & out of office already set
                     if (!presences.ContainsKey(user))
                     {
-                        int count = user.Presences.Count((CPresenceInfo u) => u.Type == EPresenceType.OutOfOffice);
+                        int count = user.Presences.Count((CPresenceInfo u) => u.Type == EPresenceType.CALENDAR);
                         if (count > 0)
                         {
-                            presences.Add(user, new CPresenceInfo() { Status = "DELETED",Type = EPresenceType.OutOfOffice });
+                            presences.Add(user, new CPresenceInfo() { Status = "DELETED",Type = EPresenceType.CALENDAR });
                         }
                     }
 
@@ -187,7 +187,7 @@ namespace EvlaNex
             {
 
                 CPresenceInfo presence = new CPresenceInfo();
-                presence.Type = EPresenceType.OutOfOffice;
+                presence.Type = EPresenceType.CALENDAR;
 
                 DateTime startDateTimeParsed = DateTime.Parse(row["StartDateTime"] as string);
                 DateTime endDateTimeParsed = DateTime.Parse(row["EndDateTime"] as string);
@@ -214,15 +214,15 @@ namespace EvlaNex
                     switch (presence.StatusBusy.ToUpper())
                     {
                         case "BUSY":
-                            presence.StatusBusy = ECalendarState.Busy.ToString();
+                            presence.StatusBusy = ECalendarState.BUSY.ToString();
                             break;
 
                         case "OUTOFOFFICE":
-                            presence.StatusBusy = ECalendarState.Absent.ToString();
+                            presence.StatusBusy = ECalendarState.OOF.ToString();
                             break;
 
                         case "FREE":
-                            presence.StatusBusy = ECalendarState.Free.ToString();
+                            presence.StatusBusy = ECalendarState.FREE.ToString();
                             break;
 
                         default:

@@ -3,18 +3,18 @@ using System.Collections.Generic;
 using System.Linq;
 using RaldaNo;
 using Microsoft.Office.Interop.Outlook;
-using EvlaNex;
+using TWS_ContactsController;
 using DaldaTor;
-using SELDAREX_Database;
-using SELDAREX_Context;
+using TWS_Database;
+using TWS_Context;
 using System.Net;
-using SELDAREX_GenericClass;
+using Telvirex.TWS.GenericClass;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.IO;
 using TZ4Net;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     public class CPresenceReaderZimbra : CPresenceReaderBase, IPresencesReader
     {

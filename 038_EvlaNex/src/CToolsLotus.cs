@@ -1,6 +1,6 @@
 using System;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     public class CToolsLotus
     {
@@ -35,7 +35,7 @@ namespace EvlaNex
         /// </summary>
         public static string GetDomainMailFileFormat(string domainGuid, string directoryNameOrCalendarType)
         {
-            string domainMailFileFormat = SELDAREX_Context.CContext.Controllers.Parameters.GetValue("LotusMailFileFormat", CToolsLotus.DefaultDomainMailFileFormat, domainGuid, "SELDAREX-SRV");
+            string domainMailFileFormat = TWS_Context.CContext.Controllers.Parameters.GetValue("LotusMailFileFormat", CToolsLotus.DefaultDomainMailFileFormat, domainGuid, "SELDAREX-SRV");
             string targetedDomainMailFileFormat = DefaultDomainMailFileFormat;
 
             string[] directoriesMailFileFormat = domainMailFileFormat.Split(';');

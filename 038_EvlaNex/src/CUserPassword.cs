@@ -1,4 +1,4 @@
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// A plain login pair with public fields.

@@ -5,12 +5,12 @@ using System.Net;
 using System.Threading;
 
 using RaldaNo;
-using SELDAREX_Interfaces;
-using SELDAREX_Database;
-using SELDAREX_Context;
+using TWS_Interfaces;
+using TWS_Database;
+using TWS_Context;
 using DaldaTor;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     public partial class CContactsController : IContactsController
     {
@@ -71,7 +71,7 @@ namespace EvlaNex
                         CContext.Database.Save<CPersonalContact>(personnalContact);
                     }
                     else
-                        result.ErrorMessage = EError.DATA_NOT_FOUND.ToString();
+                        result.ErrorMessage = EError.contactNotFound.ToString();
                 }
             }
             catch (Exception ex)

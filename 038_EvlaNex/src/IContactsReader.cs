@@ -1,15 +1,15 @@
 using System;
 using System.Collections.Generic;
-using SELDAREX_Database;
+using TWS_Database;
 using RaldaNo;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Contract for a source that lists directory contacts; callers are expected to connect and
     /// open the database before enumerating, then disconnect.
     /// </summary>
-    public interface IContactsReader
+    public interface IContactsReader : IDisposable
     {
         String SourceContactsOwnerGuid
         {

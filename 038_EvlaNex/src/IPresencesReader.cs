@@ -1,9 +1,9 @@
 using RaldaNo;
-using SELDAREX_Database;
+using TWS_Database;
 using DaldaTor;
 using System.Collections.Generic;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     /// <summary>
     /// Contract for a source that maps each contact to its current presence; the collaboration

@@ -4,7 +4,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 
-namespace EvlaNex
+namespace TWS_ContactsController
 {
     class Loader : MarshalByRefObject
     {

@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using RaldaNo;
+using Telvirex.TWS.GenericClass;
+using TWS_Context;
+using TWS_Database;
+using TWS_Factory;
+using Xunit;
+
+namespace TWS_ContactsController.Tests
+{
+    /// <summary>
+    /// The contacts controller as the programs get it: CFactory.Init on a database folder, then
+    /// CContext.Controllers.Contacts. Each test has its own domain, with a dialing plan that keeps
+    /// the last nine digits of a number for reverse lookups, one private directory and one user
+    /// authorized on it.
+    /// </summary>
+    public class ContactsControllerTests
+    {
+        static ContactsControllerTests()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "TWS_ContactsController.Tests", Guid.NewGuid().ToString());
+            CFactory.Init(folder);
+            CContext.Controllers.Parameters.SetValueForInstall("TWSDataDirectory", folder);
+        }
+
+        private readonly string _domain = Guid.NewGuid().ToString();
+        private readonly CDirectory _directory;
+        private readonly CContact _user;
+
+        public ContactsControllerTests()
+        {
+            CContext.Database.Save(new CDialingPlan { DomainGuid = _domain, InternalLength = 4, InternalReverseLength = 9, ExternalPrefix = "0" });
+            _directory = CContext.Controllers.Contacts.GetDiretoryTemplate(EDirectoryServerType.OUTLOOK);
+            _directory.Guid = Guid.NewGuid().ToString();
+            _directory.DomainGuid = _domain;
+            _directory.Type = EDirectoryType.PRIVATE;
+            CContext.Database.Save(_directory);
+            _user = CContext.Database.Save(new CContact
+            {
+                IsUser = true,
+                DomainGuid = _domain,
+                UserInfos = new CUserInfos { Username = "user" + Guid.NewGuid().ToString("N") },
+                DirectoryInfos = new CDirectoryInfos { InternalKeys = new List<string>() }
+            }).Result;
+            var grant = new CAuthorization { GuidWho = _user.Guid, GuidWhoType = EGuidType.USER, GuidWhat = _directory.Guid, GuidWhatType = EGuidType.DIRECTORY };
+            Assert.True(CContext.Controllers.Authorizations.AddAuthorizations(new[] { grant }, true).Ok);
+        }
+
+        private CContact saveContact(string firstname, string lastname, string company, params CContactInfo[] phones)
+        {
+            var contact = new CContact
+            {
+                DomainGuid = _domain,
+                Firstname = firstname,
+                Lastname = lastname,
+                Company = company,
+                Phones = phones.ToList(),
+                DirectoryInfos = new CDirectoryInfos { DirectoryGuid = _directory.Guid, OwnerGuid = _user.Guid }
+            };
+            CResult<CContact> saved = CContext.Controllers.Contacts.Save(contact);
+            Assert.True(saved.Ok, saved.ErrorMessage);
+            return saved.Result;
+        }
+
+        // The call's remote party, resolved as the generic classes do it for a connection.
+        private CGenericUser resolve(string number)
+        {
+            CContact speaker = new CGenericUser();
+            Assert.True(CContext.Controllers.Contacts.Resolve(ref speaker, number, _user.Guid, _domain).Ok);
+            return (CGenericUser)speaker;
+        }
+
+        [Fact]
+        public void Resolve_CallFromAPersonalContactsNumber_NamesTheCaller()
+        {
+            CContact anna = saveContact("Anna", "Muster", "Acme", new CContactInfo { Key = "mobile", Value = "0221555123" });
+
+            // The call shows the number in its international form: both keep the same last digits.
+            CGenericUser speaker = resolve("+49221555123");
+
+            Assert.Equal("Anna", speaker.Firstname);
+            Assert.Equal("Muster", speaker.Lastname);
+            Assert.Equal(anna.PersonGuid, speaker.PersonGuid);
+        }
+
+        [Fact]
+        public void Resolve_UnknownNumber_LeavesTheSpeakerUnnamed()
+        {
+            saveContact("Anna", "Muster", null, new CContactInfo { Key = "mobile", Value = "0221555123" });
+
+            CGenericUser speaker = resolve("0899999999");
+
+            Assert.Null(speaker.PersonGuid);
+            Assert.Null(speaker.Lastname);
+        }
+
+        [Fact]
+        public void ImportContacts_FromTheMailClient_AreSavedForTheUserAndFoundBySearch()
+        {
+            var sent = new List<object>
+            {
+                new CContactOutlook { FirstName = "Hanna", LastName = "Schmidt", BusinessTelephoneNumber = "0301234567", Email1Address = "hanna@example.org", ExternalKey = "1" },
+                new CContactOutlook { FirstName = "Paul", LastName = "Weber", MobileTelephoneNumber = "0177654321", ExternalKey = "2" }
+            };
+
+            Assert.True(CContext.Controllers.Contacts.ImportContacts(_directory.Guid, _user.Guid, sent, true, true).Ok);
+
+            string token = CContext.Controllers.Tokens.GetTokenByUser(_user.Guid).Guid;
+            CSearchResult found = null;
+            for (int i = 0; i < 100 && (found == null || found.Count == 0); i++)
+            {
+                Thread.Sleep(200);
+                found = CContext.Controllers.Contacts.SearchPeople(token, "schmidt");
+            }
+
+            CContact hanna = Assert.Single(found.Results);
+            Assert.Equal("Hanna", hanna.Firstname);
+            Assert.Equal("0301234567", hanna.Phones.Single().Value);
+            Assert.Equal("Weber", resolve("0177654321").Lastname);
+        }
+
+        [Fact]
+        public void Resolve_AssistantNumbersNever_StandardNumbersOnlyForACompanyEntry()
+        {
+            saveContact("Eva", "Klein", "Acme",
+                new CContactInfo { Key = "assistant", Value = "0301111111" },
+                new CContactInfo { Key = "standard", Value = "0302222222" });
+            saveContact(null, null, "Acme", new CContactInfo { Key = "standard", Value = "0303333333" });
+
+            Assert.Null(resolve("0301111111").PersonGuid);
+            Assert.Null(resolve("0302222222").PersonGuid);
+            Assert.Equal("Acme", resolve("0303333333").Company);
+        }
+
+        [Fact]
+        public void SearchPeople_RedListedNumbers_AreHiddenAndAContactLeftWithoutNumberNorEmailIsDropped()
+        {
+            saveContact("Otto", "Geheim", null, new CContactInfo { Key = "work", Value = "0304444444", RedList = "Y" });
+            CContact ida = saveContact("Ida", "Geheim", null, new CContactInfo { Key = "work", Value = "0305555555", RedList = "Y" });
+            ida.Emails = new List<CContactInfo> { new CContactInfo { Key = "email0", Value = "ida@example.org" } };
+            Assert.True(CContext.Controllers.Contacts.Save(ida).Ok);
+
+            CSearchResult found = CContext.Controllers.Contacts.SearchPeople(CContext.Controllers.Tokens.GetTokenByUser(_user.Guid).Guid, "geheim");
+
+            CContact shown = Assert.Single(found.Results);
+            Assert.Equal("Ida", shown.Firstname);
+            Assert.Empty(shown.Phones);
+        }
+    }
+}
