@@ -12,8 +12,8 @@ namespace TWS_ContactsController
   public partial class CContactsController : IContactsController
   {
     /// <summary>
-    /// Deletes the favourite contact only when its directory is authorized for the user, is served
-    /// by Typo3, and is either private or public with the user as owner; if any check fails, an
+    /// Deletes the favourite contact only when its directory is authorized for the user, is a
+    /// favourites directory, and is either private or public with the user as owner; if any check fails, an
     /// empty successful result is returned.
     /// </summary>
     public CResult DeleteFavorite(string guidToken, string guidContact)

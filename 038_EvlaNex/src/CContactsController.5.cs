@@ -100,7 +100,7 @@ namespace TWS_ContactsController
                             {
                                 continue;
                             }
-                            // Numbers are compared after normalizeNumber with this contact's
+                            // Numbers are compared after reverse normalization (nr) with this contact's
                             // domain, so differently formatted spellings of one number count as
                             // duplicates.
                             if (!mContact.Phones.Exists(ci => nr(contact.DomainGuid, ci.Value) == nr(contact.DomainGuid, phone.Value)))

@@ -11,13 +11,7 @@ namespace Independentsoft.Exchange
     {
         public Service(string url, NetworkCredential credential)
         {
-            Url = url;
-            Credential = credential;
         }
-
-        public string Url { get; private set; }
-
-        public NetworkCredential Credential { get; private set; }
 
         public Folder GetFolder(StandardFolder folder)
         {
@@ -103,10 +97,7 @@ namespace Independentsoft.Exchange
         public StandardFolderId(StandardFolder folder, Mailbox mailbox)
         {
             Id = folder.ToString();
-            Mailbox = mailbox;
         }
-
-        public Mailbox Mailbox { get; private set; }
     }
 
     public class Folder
@@ -183,37 +174,24 @@ namespace Independentsoft.Exchange
 
     public abstract class SourceId
     {
-        protected SourceId(IdFormat format)
-        {
-            Format = format;
-        }
-
-        public IdFormat Format { get; private set; }
     }
 
     public class AlternateId : SourceId
     {
-        public AlternateId(IdFormat format, string id, string mailbox) : base(format)
+        public AlternateId(IdFormat format, string id, string mailbox)
         {
             Id = id;
-            Mailbox = mailbox;
         }
 
         public string Id { get; private set; }
-        public string Mailbox { get; private set; }
         public string ItemId { get; set; }
     }
 
     public class AlternatePublicFolderItemId : SourceId
     {
-        public AlternatePublicFolderItemId(IdFormat format, string folderId, string itemId) : base(format)
+        public AlternatePublicFolderItemId(IdFormat format, string folderId, string itemId)
         {
-            FolderId = folderId;
-            ItemId = itemId;
         }
-
-        public string FolderId { get; private set; }
-        public string ItemId { get; private set; }
     }
 
     public class ConvertIdResponse
@@ -225,10 +203,7 @@ namespace Independentsoft.Exchange
     {
         public PropertyPath(string name)
         {
-            Name = name;
         }
-
-        public string Name { get; private set; }
     }
 
     public static class FolderPropertyPath
@@ -256,12 +231,7 @@ namespace Independentsoft.Exchange
     {
         public CalendarView(DateTime startDate, DateTime endDate)
         {
-            StartDate = startDate;
-            EndDate = endDate;
         }
-
-        public DateTime StartDate { get; private set; }
-        public DateTime EndDate { get; private set; }
     }
 
     public abstract class Restriction

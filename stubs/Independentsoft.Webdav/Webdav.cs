@@ -11,10 +11,7 @@ namespace Independentsoft.Webdav.Exchange
     {
         public WebdavSession(NetworkCredential credential)
         {
-            Credential = credential;
         }
-
-        public NetworkCredential Credential { get; private set; }
 
         public string UserMailbox { get; set; }
     }
@@ -78,10 +75,7 @@ namespace Independentsoft.Webdav.Exchange
     {
         public PropertyName(string name)
         {
-            Name = name;
         }
-
-        public string Name { get; private set; }
     }
 
     public class Property
