@@ -45,26 +45,30 @@ namespace QuateNor.Tests
             }
         }
 
-        private static XmlDocument soap(string action, string body)
+        /// <summary>
+        /// Posts the operation's SOAP request and gives the operation's result element from the
+        /// SOAP response.
+        /// </summary>
+        private static XmlElement soapResult(string operation, string parameters)
         {
-            string envelope = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" + body + "</soap:Body></soap:Envelope>";
-            string response = exchange("POST / HTTP/1.1\r\nHost: localhost\r\nConnection: close\r\nSOAPAction: " + action
+            string envelope = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><" + operation
+                + " xmlns=\"http://www.telvirex.fr\">" + parameters + "</" + operation + "></soap:Body></soap:Envelope>";
+            string response = exchange("POST / HTTP/1.1\r\nHost: localhost\r\nConnection: close\r\nSOAPAction: http://www.telvirex.fr/" + operation
                 + "\r\nContent-Type: text/xml\r\nContent-Length: " + Encoding.UTF8.GetByteCount(envelope) + "\r\n\r\n" + envelope);
             Assert.StartsWith("HTTP/1.1 200", response);
             Assert.Contains("Content-Type: text/xml", response);
             var document = new XmlDocument();
             document.LoadXml(response.Substring(response.IndexOf("\r\n\r\n") + 4));
-            return document;
+            XmlElement result = (XmlElement)document.GetElementsByTagName(operation + "Result", "http://www.telvirex.fr")[0];
+            Assert.Equal(operation + "Response", result.ParentNode.LocalName);
+            return result;
         }
 
         [Fact]
         public void GetName_AnswersTheDirectorysDataSetInItsSoapEnvelope()
         {
-            XmlDocument response = soap("http://www.telvirex.fr/GetName",
-                "<GetName xmlns=\"http://www.telvirex.fr\"><Device>201</Device><Phone>0612345678</Phone></GetName>");
+            XmlElement result = soapResult("GetName", "<Device>201</Device><Phone>0612345678</Phone>");
 
-            XmlElement result = (XmlElement)response.GetElementsByTagName("GetNameResult", "http://www.telvirex.fr")[0];
-            Assert.Equal("GetNameResponse", result.ParentNode.LocalName);
             var dataSet = (DataSet)new XmlSerializer(typeof(DataSet), "www.telvirex.fr").Deserialize(new XmlNodeReader(result.FirstChild));
             Assert.Empty(dataSet.Tables);
         }
@@ -72,11 +76,8 @@ namespace QuateNor.Tests
         [Fact]
         public void GetEntryExt_AnswersTheDirectorysEntryInItsSoapEnvelope()
         {
-            XmlDocument response = soap("http://www.telvirex.fr/GetEntryExt",
-                "<GetEntryExt xmlns=\"http://www.telvirex.fr\"><Guid>g1</Guid><Device>201</Device><Filters>A</Filters><ParamAbo>0</ParamAbo><nbMax>10</nbMax></GetEntryExt>");
+            XmlElement result = soapResult("GetEntryExt", "<Guid>g1</Guid><Device>201</Device><Filters>A</Filters><ParamAbo>0</ParamAbo><nbMax>10</nbMax>");
 
-            XmlElement result = (XmlElement)response.GetElementsByTagName("GetEntryExtResult", "http://www.telvirex.fr")[0];
-            Assert.Equal("GetEntryExtResponse", result.ParentNode.LocalName);
             Assert.Equal("", result.InnerXml);
         }
 
