@@ -47,18 +47,7 @@ namespace TWS_AdminController
 
         public CAdminUser[] GetAllAdminUsers()
         {
-            CAdminUser[] adminUsers = null;
-
-            try
-            {
-                adminUsers = CContext.Database.Queryable<CAdminUser>().OrderBy(a => a.Username).ToArray();
-            }
-            catch (Exception ex)
-            {
-                CLogger.Error(ex);
-            }
-
-            return adminUsers;
+            return getAll<CAdminUser>(a => true)?.OrderBy(a => a.Username).ToArray();
         }
 
         /// <summary>
@@ -95,60 +84,21 @@ namespace TWS_AdminController
 
         public CResult DeleteAdminUsers(string[] guidsAdminUsers)
         {
-            var result = new CResult();
-
-            try
-            {
-                result = CContext.Database.Delete<CAdminUser>(guidsAdminUsers, 10000);
-            }
-            catch (Exception ex)
-            {
-                result.ErrorMessage = ex.Message;
-                CLogger.Error(ex);
-            }
-
-            return result;
+            return deleteAll<CAdminUser>(guidsAdminUsers);
         }
 
         #endregion
-
-        #region Bots groups
 
         public CResult DeleteBotsGroups(string[] guidsBotsGroups)
         {
-            var result = new CResult();
-
-            try
-            {
-                result = CContext.Database.Delete<CBotsGroup>(guidsBotsGroups, 10000);
-            }
-            catch (Exception ex)
-            {
-                result.ErrorMessage = ex.Message;
-                CLogger.Error(ex);
-            }
-
-            return result;
+            return deleteAll<CBotsGroup>(guidsBotsGroups);
         }
-
-        #endregion
 
         #region Phone queues
 
         public CPhoneQueue[] GetPhoneQueuesByDomain(string guidDomain)
         {
-            CPhoneQueue[] phoneQueues = null;
-
-            try
-            {
-                phoneQueues = CContext.Database.Queryable<CPhoneQueue>().Where(pq => pq.DomainGuid == guidDomain).ToArray();
-            }
-            catch (Exception ex)
-            {
-                CLogger.Error(ex);
-            }
-
-            return phoneQueues;
+            return getAll<CPhoneQueue>(pq => pq.DomainGuid == guidDomain);
         }
 
         /// <summary>
@@ -157,42 +107,20 @@ namespace TWS_AdminController
         /// </summary>
         public CResult<CPhoneQueue> SavePhoneQueue(CPhoneQueue phoneQueue)
         {
-            var result = new CResult<CPhoneQueue>();
+            var result = saveInDomain(phoneQueue, phoneQueue.DomainGuid, "phonequeue");
 
-            try
-            {
-                if (string.IsNullOrEmpty(phoneQueue.DomainGuid))
-                    throw new CTwsException("empty_domain_guid_when_saving_phonequeue");
-
-                result = CContext.Database.Save(phoneQueue);
-
-                if (result.Result != null)
-                    CContext.Controllers.Update.SignalUpdate(result.WasNew ? EUpdateWhat.PhoneQueue_CREATE : EUpdateWhat.PhoneQueue_UPDATE, result.Result.Guid);
-            }
-            catch (Exception ex)
-            {
-                result.ErrorMessage = ex.Message;
-                CLogger.Error(ex);
-            }
+            if (result.Result != null)
+                CContext.Controllers.Update.SignalUpdate(result.WasNew ? EUpdateWhat.PhoneQueue_CREATE : EUpdateWhat.PhoneQueue_UPDATE, result.Result.Guid);
 
             return result;
         }
 
         public CResult DeletePhoneQueues(string[] guidsPhoneQueues)
         {
-            var result = new CResult();
+            var result = deleteAll<CPhoneQueue>(guidsPhoneQueues);
 
-            try
-            {
-                result = CContext.Database.Delete<CPhoneQueue>(guidsPhoneQueues, 10000);
-                result.ThrowIfError();
+            if (result.Ok)
                 CContext.Controllers.Update.SignalUpdate(EUpdateWhat.PhoneQueue_DELETE, guidsPhoneQueues);
-            }
-            catch (Exception ex)
-            {
-                result.ErrorMessage = ex.Message;
-                CLogger.Error(ex);
-            }
 
             return result;
         }
@@ -206,55 +134,17 @@ namespace TWS_AdminController
         /// </summary>
         public CScript[] GetScriptsByDomain(string guidDomain)
         {
-            CScript[] scripts = null;
-
-            try
-            {
-                scripts = CContext.Database.Queryable<CScript>().Where(s => s.DomainGuid == guidDomain).OrderBy(s => s.Priority).ToArray();
-            }
-            catch (Exception ex)
-            {
-                CLogger.Error(ex);
-            }
-
-            return scripts;
+            return getAll<CScript>(s => s.DomainGuid == guidDomain)?.OrderBy(s => s.Priority).ToArray();
         }
 
         public CResult<CScript> SaveScript(CScript script)
         {
-            var result = new CResult<CScript>();
-
-            try
-            {
-                if (string.IsNullOrEmpty(script.DomainGuid))
-                    throw new CTwsException("empty_domain_guid_when_saving_script");
-
-                result = CContext.Database.Save(script);
-            }
-            catch (Exception ex)
-            {
-                result.ErrorMessage = ex.Message;
-                CLogger.Error(ex);
-            }
-
-            return result;
+            return saveInDomain(script, script.DomainGuid, "script");
         }
 
         public CResult DeleteScripts(string[] guidsScripts)
         {
-            var result = new CResult();
-
-            try
-            {
-                result = CContext.Database.Delete<CScript>(guidsScripts, 10000);
-            }
-            catch (Exception ex)
-            {
-                result.ErrorMessage = ex.Message;
-                CLogger.Error(ex);
-            }
-
-            return result;
+            return deleteAll<CScript>(guidsScripts);
         }
 
         #endregion
@@ -263,71 +153,22 @@ namespace TWS_AdminController
 
         public CCollaborationServer[] GetCollaborationServersByDomain(string guidDomain)
         {
-            CCollaborationServer[] collaborationServers = null;
-
-            try
-            {
-                collaborationServers = CContext.Database.Queryable<CCollaborationServer>().Where(cs => cs.DomainGuid == guidDomain).ToArray();
-            }
-            catch (Exception ex)
-            {
-                CLogger.Error(ex);
-            }
-
-            return collaborationServers;
+            return getAll<CCollaborationServer>(cs => cs.DomainGuid == guidDomain);
         }
 
         public CCollaborationServer GetCollaborationServerByGuid(string guidCollaborationServer)
         {
-            CCollaborationServer collaborationServer = null;
-
-            try
-            {
-                collaborationServer = CContext.Database.Queryable<CCollaborationServer>().Where(cs => cs.Guid == guidCollaborationServer).FirstOrDefault();
-            }
-            catch (Exception ex)
-            {
-                CLogger.Error(ex);
-            }
-
-            return collaborationServer;
+            return getAll<CCollaborationServer>(cs => cs.Guid == guidCollaborationServer)?.FirstOrDefault();
         }
 
         public CResult<CCollaborationServer> SaveCollaborationServer(CCollaborationServer collaborationServer)
         {
-            var result = new CResult<CCollaborationServer>();
-
-            try
-            {
-                if (string.IsNullOrEmpty(collaborationServer.DomainGuid))
-                    throw new CTwsException("empty_domain_guid_when_saving_collaborationserver");
-
-                result = CContext.Database.Save(collaborationServer);
-            }
-            catch (Exception ex)
-            {
-                result.ErrorMessage = ex.Message;
-                CLogger.Error(ex);
-            }
-
-            return result;
+            return saveInDomain(collaborationServer, collaborationServer.DomainGuid, "collaborationserver");
         }
 
         public CResult DeleteCollaborationServers(string[] guidsCollaborationServers)
         {
-            var result = new CResult();
-
-            try
-            {
-                result = CContext.Database.Delete<CCollaborationServer>(guidsCollaborationServers, 10000);
-            }
-            catch (Exception ex)
-            {
-                result.ErrorMessage = ex.Message;
-                CLogger.Error(ex);
-            }
-
-            return result;
+            return deleteAll<CCollaborationServer>(guidsCollaborationServers);
         }
 
         #endregion
@@ -336,18 +177,7 @@ namespace TWS_AdminController
 
         public CIntercomGroup[] GetIntercomGroupsByDomain(string guidDomain)
         {
-            CIntercomGroup[] intercomGroups = null;
-
-            try
-            {
-                intercomGroups = CContext.Database.Queryable<CIntercomGroup>().Where(ig => ig.DomainGuid == guidDomain).ToArray();
-            }
-            catch (Exception ex)
-            {
-                CLogger.Error(ex);
-            }
-
-            return intercomGroups;
+            return getAll<CIntercomGroup>(ig => ig.DomainGuid == guidDomain);
         }
 
         /// <summary>
@@ -355,42 +185,20 @@ namespace TWS_AdminController
         /// </summary>
         public CResult<CIntercomGroup> SaveIntercomGroup(CIntercomGroup intercomGroup)
         {
-            var result = new CResult<CIntercomGroup>();
+            var result = saveInDomain(intercomGroup, intercomGroup.DomainGuid, "intercomgroup");
 
-            try
-            {
-                if (string.IsNullOrEmpty(intercomGroup.DomainGuid))
-                    throw new CTwsException("empty_domain_guid_when_saving_intercomgroup");
-
-                result = CContext.Database.Save(intercomGroup);
-
-                if (result.Result != null)
-                    CContext.Controllers.Update.SignalUpdate(EUpdateWhat.IntercomGroup_UPDATE, result.Result.Guid);
-            }
-            catch (Exception ex)
-            {
-                result.ErrorMessage = ex.Message;
-                CLogger.Error(ex);
-            }
+            if (result.Result != null)
+                CContext.Controllers.Update.SignalUpdate(EUpdateWhat.IntercomGroup_UPDATE, result.Result.Guid);
 
             return result;
         }
 
         public CResult DeleteIntercomGroups(string[] guidsIntercomGroups)
         {
-            var result = new CResult();
+            var result = deleteAll<CIntercomGroup>(guidsIntercomGroups);
 
-            try
-            {
-                result = CContext.Database.Delete<CIntercomGroup>(guidsIntercomGroups, 10000);
-                result.ThrowIfError();
+            if (result.Ok)
                 CContext.Controllers.Update.SignalUpdate(EUpdateWhat.IntercomGroup_DELETE, guidsIntercomGroups);
-            }
-            catch (Exception ex)
-            {
-                result.ErrorMessage = ex.Message;
-                CLogger.Error(ex);
-            }
 
             return result;
         }
@@ -401,38 +209,12 @@ namespace TWS_AdminController
 
         public CMailServer[] GetMailServersByDomain(string guidDomain)
         {
-            CMailServer[] mailServers = null;
-
-            try
-            {
-                mailServers = CContext.Database.Queryable<CMailServer>().Where(ms => ms.DomainGuid == guidDomain).ToArray();
-            }
-            catch (Exception ex)
-            {
-                CLogger.Error(ex);
-            }
-
-            return mailServers;
+            return getAll<CMailServer>(ms => ms.DomainGuid == guidDomain);
         }
 
         public CResult<CMailServer> SaveMailServer(CMailServer mailServer)
         {
-            var result = new CResult<CMailServer>();
-
-            try
-            {
-                if (string.IsNullOrEmpty(mailServer.DomainGuid))
-                    throw new CTwsException("empty_domain_guid_when_saving_mailserver");
-
-                result = CContext.Database.Save(mailServer);
-            }
-            catch (Exception ex)
-            {
-                result.ErrorMessage = ex.Message;
-                CLogger.Error(ex);
-            }
-
-            return result;
+            return saveInDomain(mailServer, mailServer.DomainGuid, "mailserver");
         }
 
         #endregion
@@ -481,20 +263,67 @@ namespace TWS_AdminController
         /// </summary>
         public CContact GetUserByNumber(string number, string guidDomain)
         {
-            CContact user = null;
+            return getAll<CContact>(u => u.IsUser && u.DomainGuid == guidDomain && u.Devices.Any(d => d.Number == number))?.FirstOrDefault();
+        }
 
+        #endregion
+
+        #region Rows of one kind
+
+        /// <summary>
+        /// Null when the query fails.
+        /// </summary>
+        private T[] getAll<T>(Expression<Func<T, bool>> condition) where T : class
+        {
             try
             {
-                user = CContext.Database.Queryable<CContact>()
-                    .Where(u => u.IsUser && u.DomainGuid == guidDomain && u.Devices.Any(d => d.Number == number))
-                    .FirstOrDefault();
+                return CContext.Database.Queryable<T>().Where(condition).ToArray();
             }
             catch (Exception ex)
             {
                 CLogger.Error(ex);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Every row belongs to a domain: one without is refused before anything is saved.
+        /// </summary>
+        private CResult<T> saveInDomain<T>(T obj, string guidDomain, string what) where T : class
+        {
+            var result = new CResult<T>();
+
+            try
+            {
+                if (string.IsNullOrEmpty(guidDomain))
+                    throw new CTwsException("empty_domain_guid_when_saving_" + what);
+
+                result = CContext.Database.Save(obj);
+            }
+            catch (Exception ex)
+            {
+                result.ErrorMessage = ex.Message;
+                CLogger.Error(ex);
             }
 
-            return user;
+            return result;
+        }
+
+        private CResult deleteAll<T>(string[] guids) where T : class
+        {
+            var result = new CResult();
+
+            try
+            {
+                result = CContext.Database.Delete<T>(guids, 10000);
+            }
+            catch (Exception ex)
+            {
+                result.ErrorMessage = ex.Message;
+                CLogger.Error(ex);
+            }
+
+            return result;
         }
 
         #endregion
