@@ -10,6 +10,8 @@ namespace RaldaNo
 	   toolkit,
        sip,
        msr,
-       phonequeue
+       phonequeue,
+       display,
+       displaybis
     }
 }

@@ -24,6 +24,7 @@ namespace RaldaNo
 		conferenceBridge	= 20,
 		opensipsession     = 21,
 		setPersonnalNumber     = 22,
-		getPersonnalNumber     = 23
+		getPersonnalNumber     = 23,
+		stopMonitor     = 24
     }
 }

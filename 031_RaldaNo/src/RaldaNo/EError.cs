@@ -17,6 +17,7 @@ namespace RaldaNo
 		smsMessageTooLong    = -152,
 		smsSentFromServerFailed = -151,
 		smsConnectionToServerFailed  = -150,
+		methodDeprecated = -101,
 		methodNotImplemented = -100,
 		tokenNotFound        =  -44,
 		personalContactNotFound= -41,

@@ -8,6 +8,8 @@ namespace RaldaNo
 		SiteDisconnected,
 		ProviderLinkNull,
 		inhibited,
-        OutOfService
+        OutOfService,
+        TransportFault,
+        DeviceAlreadyRegistered
     }
 }

@@ -5,6 +5,7 @@ namespace RaldaNo
 		none = 0,
 		starting,
 		running,
-		stopping
+		stopping,
+		stopped
     }
 }

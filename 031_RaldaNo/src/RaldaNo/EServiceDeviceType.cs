@@ -9,6 +9,11 @@ namespace RaldaNo
         other,
         opencall,
         msr,
-        sipcti
+        sipcti,
+        agent,
+        softphone,
+        dialer,
+        callback,
+        virtualset
     }
 }
