@@ -222,6 +222,9 @@ namespace TWS_Database
         [DataMember(EmitDefaultValue = false)]
         public string DomainGuid { get; set; }
 
+        [DataMember(EmitDefaultValue = false)]
+        public string Uri { get; set; }
+
         /// <summary>
         /// DateTime.MinValue is the default for this type, so an unset CreatedOn or UpdatedOn is
         /// left out of the data contract.
@@ -998,6 +1001,9 @@ namespace TWS_Database
         }
 
         private string _cloudInfo;
+
+        [DataMember(EmitDefaultValue = false)]
+        public string Email { get; set; }
     }
 
     #endregion

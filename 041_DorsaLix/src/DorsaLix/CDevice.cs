@@ -101,6 +101,12 @@ namespace TWS_Database
 		[DataMember(EmitDefaultValue = false)]
 		public string AdminPassword { get { return _adminPassword; } set { _adminPassword = value; } }
 
+		[DataMember(EmitDefaultValue = false)]
+		public string Name { get; set; }
+
+		[DataMember(EmitDefaultValue = false)]
+		public string Uri { get; set; }
+
 
 		public event PropertyChangedEventHandler PropertyChanged;
 
