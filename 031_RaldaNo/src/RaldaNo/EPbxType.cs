@@ -66,6 +66,7 @@ namespace RaldaNo
       ASCOM = 57,
       PRESENCE = 58,
       TIM_MIOCCUPATO_CALLCENTER = 59,
-      USERAGENT = 60
+      USERAGENT = 60,
+      ASTERISK_AMI = 61
    }
 }
