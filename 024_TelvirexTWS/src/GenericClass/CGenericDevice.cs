@@ -8,13 +8,15 @@ using System.Text;
 using System.Linq;
 using System.Threading;
 using System.Diagnostics;
-using Telvirex.TWS.Constants;
+using RaldaNo;
 using Telvirex.TWS.Server;
-using Telvirex.TWS.Database;
-using Telvirex.TWS.Context;
-using Telvirex.TWS.Logger;
-using Telvirex.TWS.Interfaces;
+using TWS_Database;
+using TWS_Context;
+using DaldaTor;
+using TWS_Interfaces;
 using System.Collections.Generic;
+using TLSLogger = DaldaTor;
+using TLSTrace = DaldaTor;
 
 namespace Telvirex.TWS.GenericClass
 {
@@ -76,7 +78,7 @@ namespace Telvirex.TWS.GenericClass
 
 		private string _supervisorGuid;
 		[NonSerialized]
-		protected ERingTone m_currentRingTone = ERingTone.None;
+		protected ERingTone m_currentRingTone = ERingTone.none;
 		public string m_CrossId = null;
 
 		[NonSerialized]
@@ -119,7 +121,7 @@ namespace Telvirex.TWS.GenericClass
 		[NonSerialized]
 		public string m_cpNumberOld = null;
 		[NonSerialized]
-		EDeviceAction p_currentAction = EDeviceAction.None;
+		EDeviceAction p_currentAction = EDeviceAction.none;
 		[NonSerialized]
 		int p_vmNumberOfMessage = 0;
 		[NonSerialized]
@@ -144,7 +146,7 @@ namespace Telvirex.TWS.GenericClass
 		int p_conferenceBridgeId = 0;
 		[NonSerialized]
 		protected DateTime m_lastActionDate;
-		protected EDeviceAction m_lastDeviceAction = EDeviceAction.None;
+		protected EDeviceAction m_lastDeviceAction = EDeviceAction.none;
 
 		[NonSerialized]
 		public Boolean isNameServiceEnable = false;
@@ -188,7 +190,7 @@ namespace Telvirex.TWS.GenericClass
 			foreach (CGenericCCo ccoGeneric in p_genericCCos.Values)
 			{
 				// Established State
-				if (ccoGeneric.m_ccoState == ECCoState.Established)
+				if (ccoGeneric.m_ccoState == ECCoState.active)
 				{
 					p_activeCCoId = ccoGeneric.m_ccoId;
 					return ccoGeneric;
@@ -204,28 +206,28 @@ namespace Telvirex.TWS.GenericClass
 		{
 			foreach (CGenericCCo ccoGeneric in p_genericCCos.Values)
 			{
-				if (ccoGeneric.m_ccoState == ECCoState.Established && ccoGeneric.m_Connections.Length > 0)
+				if (ccoGeneric.m_ccoState == ECCoState.active && ccoGeneric.m_Connections.Length > 0)
 				{
-					if (ccoGeneric.m_ccoType == ECCoType.Call)
+					if (ccoGeneric.m_ccoType == ECCoType.simplecall)
 						return (ccoGeneric.m_Connections[0]);
 
-					if (ccoGeneric.m_ccoType == ECCoType.Queued)
+					if (ccoGeneric.m_ccoType == ECCoType.doublecall)
 					{
-						if (ccoGeneric.m_Connections[0] != null && ccoGeneric.m_Connections[0].m_currentState == EConnectionState.Established)
+						if (ccoGeneric.m_Connections[0] != null && ccoGeneric.m_Connections[0].m_currentState == EConnectionState.established)
 							return (ccoGeneric.m_Connections[0]);
-						if (ccoGeneric.m_Connections[1] != null && ccoGeneric.m_Connections[1].m_currentState == EConnectionState.Established)
+						if (ccoGeneric.m_Connections[1] != null && ccoGeneric.m_Connections[1].m_currentState == EConnectionState.established)
 							return (ccoGeneric.m_Connections[1]);
 
 						// Checked only after neither leg was Established.
-						if (ccoGeneric.m_Connections[1] != null && ccoGeneric.m_Connections[1].m_currentState == EConnectionState.Fail)
+						if (ccoGeneric.m_Connections[1] != null && ccoGeneric.m_Connections[1].m_currentState == EConnectionState.failed)
 							return null;
 						continue;
 					}
-					if (ccoGeneric.m_ccoType == ECCoType.Conference)
+					if (ccoGeneric.m_ccoType == ECCoType.conference)
 					{
-						if (ccoGeneric.m_Connections[0] != null && (ccoGeneric.m_Connections[0].m_currentState == EConnectionState.Fail || ccoGeneric.m_Connections[0].m_currentState == EConnectionState.Established))
+						if (ccoGeneric.m_Connections[0] != null && (ccoGeneric.m_Connections[0].m_currentState == EConnectionState.failed || ccoGeneric.m_Connections[0].m_currentState == EConnectionState.established))
 							return (ccoGeneric.m_Connections[0]);
-						if (ccoGeneric.m_Connections[1] != null && (ccoGeneric.m_Connections[1].m_currentState == EConnectionState.Fail || ccoGeneric.m_Connections[1].m_currentState == EConnectionState.Established))
+						if (ccoGeneric.m_Connections[1] != null && (ccoGeneric.m_Connections[1].m_currentState == EConnectionState.failed || ccoGeneric.m_Connections[1].m_currentState == EConnectionState.established))
 							return (ccoGeneric.m_Connections[1]);
 					}
 				}
@@ -241,35 +243,35 @@ namespace Telvirex.TWS.GenericClass
 		{
 			foreach (CGenericCCo ccoGeneric in p_genericCCos.Values)
 			{
-				if (ccoGeneric.m_ccoState == ECCoState.Delivered)
+				if (ccoGeneric.m_ccoState == ECCoState.delivered)
 				{
-					if (ccoGeneric.m_ccoType == ECCoType.Call && ccoGeneric.m_Connections[0].m_connectionDirection == EConnectionDirection.OutPut)
+					if (ccoGeneric.m_ccoType == ECCoType.simplecall && ccoGeneric.m_Connections[0].m_connectionDirection == EConnectionDirection.outgoing)
 					{
 						return (ccoGeneric.m_Connections[0]);
 					}
 
-					if (ccoGeneric.m_ccoType == ECCoType.Queued)
+					if (ccoGeneric.m_ccoType == ECCoType.doublecall)
 					{
-						if (ccoGeneric.m_Connections[0] != null && ccoGeneric.m_Connections[0].m_connectionDirection == EConnectionDirection.OutPut)
+						if (ccoGeneric.m_Connections[0] != null && ccoGeneric.m_Connections[0].m_connectionDirection == EConnectionDirection.outgoing)
 							return (ccoGeneric.m_Connections[0]);
-						if (ccoGeneric.m_Connections[1] != null && ccoGeneric.m_Connections[1].m_connectionDirection == EConnectionDirection.OutPut)
+						if (ccoGeneric.m_Connections[1] != null && ccoGeneric.m_Connections[1].m_connectionDirection == EConnectionDirection.outgoing)
 							return (ccoGeneric.m_Connections[1]);
 					}
 				}
 				// The called device can change the state of to Established while your device is still ringing.
 				// In this case...
-				if (ccoGeneric.m_ccoState == ECCoState.Established)
+				if (ccoGeneric.m_ccoState == ECCoState.active)
 				{
-					if (ccoGeneric.m_ccoType == ECCoType.Call && ((ccoGeneric.m_Connections[0] != null) && (ccoGeneric.m_Connections[0].m_currentState == EConnectionState.Delivered) && ccoGeneric.m_Connections[0].m_connectionDirection == EConnectionDirection.OutPut))
+					if (ccoGeneric.m_ccoType == ECCoType.simplecall && ((ccoGeneric.m_Connections[0] != null) && (ccoGeneric.m_Connections[0].m_currentState == EConnectionState.delivered) && ccoGeneric.m_Connections[0].m_connectionDirection == EConnectionDirection.outgoing))
 					{
 						return (ccoGeneric.m_Connections[0]);
 					}
 
-					if (ccoGeneric.m_ccoType == ECCoType.Queued)
+					if (ccoGeneric.m_ccoType == ECCoType.doublecall)
 					{
-						if ((ccoGeneric.m_Connections[0] != null) && ccoGeneric.m_Connections[0].m_currentState == EConnectionState.Delivered && ccoGeneric.m_Connections[0].m_connectionDirection == EConnectionDirection.OutPut)
+						if ((ccoGeneric.m_Connections[0] != null) && ccoGeneric.m_Connections[0].m_currentState == EConnectionState.delivered && ccoGeneric.m_Connections[0].m_connectionDirection == EConnectionDirection.outgoing)
 							return (ccoGeneric.m_Connections[0]);
-						if ((ccoGeneric.m_Connections[1] != null) && ccoGeneric.m_Connections[1].m_currentState == EConnectionState.Delivered && ccoGeneric.m_Connections[1].m_connectionDirection == EConnectionDirection.OutPut)
+						if ((ccoGeneric.m_Connections[1] != null) && ccoGeneric.m_Connections[1].m_currentState == EConnectionState.delivered && ccoGeneric.m_Connections[1].m_connectionDirection == EConnectionDirection.outgoing)
 							return (ccoGeneric.m_Connections[1]);
 					}
 				}
@@ -284,23 +286,23 @@ namespace Telvirex.TWS.GenericClass
 		{
 			foreach (CGenericCCo ccoGeneric in p_genericCCos.Values)
 			{
-				if (ccoGeneric.m_ccoState == ECCoState.Delivered)
+				if (ccoGeneric.m_ccoState == ECCoState.delivered)
 				{
-					if (ccoGeneric.m_ccoType == ECCoType.Call && ccoGeneric.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+					if (ccoGeneric.m_ccoType == ECCoType.simplecall && ccoGeneric.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
 					{
 						if (!string.IsNullOrEmpty(exceptConnId) && (ccoGeneric.m_Connections[0] == null || ccoGeneric.m_Connections[0].m_connectionId == exceptConnId))
 							continue;
 						return (ccoGeneric.m_Connections[0]);
 					}
 
-					if (ccoGeneric.m_Connections[0] != null && ccoGeneric.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+					if (ccoGeneric.m_Connections[0] != null && ccoGeneric.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
 					{
 						if (!string.IsNullOrEmpty(exceptConnId) && (ccoGeneric.m_Connections[0] == null || ccoGeneric.m_Connections[0].m_connectionId == exceptConnId))
 							continue;
 						return (ccoGeneric.m_Connections[0]);
 					}
 
-					if (ccoGeneric.m_Connections[1] != null && ccoGeneric.m_Connections[1].m_connectionDirection == EConnectionDirection.InPut)
+					if (ccoGeneric.m_Connections[1] != null && ccoGeneric.m_Connections[1].m_connectionDirection == EConnectionDirection.incoming)
 					{
 						if (string.IsNullOrEmpty(exceptConnId) || ccoGeneric.m_Connections[1] != null && ccoGeneric.m_Connections[1].m_connectionId != exceptConnId)
 							return (ccoGeneric.m_Connections[1]);
@@ -319,14 +321,14 @@ namespace Telvirex.TWS.GenericClass
 		{
             switch (m_pbxType)
             {
-                case EPbxType.Cisco:
-                case EPbxType.Welralin:
-                case EPbxType.OXE:
-                case EPbxType.Avaya:
-                case EPbxType.SA800:
-                case EPbxType.OpenTouch:
-                case EPbxType.SA400:
-                case EPbxType.MxOne:
+                case EPbxType.CISCO:
+                case EPbxType.WELRALIN:
+                case EPbxType.LORMEVAN4400:
+                case EPbxType.AVAYA:
+                case EPbxType.A800:
+                case EPbxType.OPENTOUCH:
+                case EPbxType.A400:
+                case EPbxType.ERICSSON_CSTAp3:
                     if (p_activeCCoId == null) return (null);
                      // A stale id that is no longer in the table yields null. It is not cleared.
                      if (p_genericCCos != null && p_genericCCos.ContainsKey(p_activeCCoId))
@@ -336,7 +338,7 @@ namespace Telvirex.TWS.GenericClass
 				    if (p_genericCCos == null) return (null);
 				    foreach (CGenericCCo ccoGeneric in p_genericCCos.Values)
 				    {
-					    if (ccoGeneric.m_ccoState == ECCoState.Established)
+					    if (ccoGeneric.m_ccoState == ECCoState.active)
 					    {
 						    p_activeCCoId = ccoGeneric.m_ccoId;
 						    return ccoGeneric;
@@ -345,7 +347,7 @@ namespace Telvirex.TWS.GenericClass
 
 				    foreach (CGenericCCo ccoGeneric in p_genericCCos.Values)
 				    {
-					    if (ccoGeneric.m_ccoState == ECCoState.Held && ccoGeneric.m_ccoType == ECCoType.Call)
+					    if (ccoGeneric.m_ccoState == ECCoState.held && ccoGeneric.m_ccoType == ECCoType.simplecall)
 					    {
 						    p_activeCCoId = ccoGeneric.m_ccoId;
 						    return ccoGeneric;
@@ -368,7 +370,7 @@ namespace Telvirex.TWS.GenericClass
 
 			if (myCcoGeneric == null)
 				return null;
-			if (myCcoGeneric.m_ccoState == ECCoState.Established || myCcoGeneric.m_ccoState == ECCoState.Delivered)
+			if (myCcoGeneric.m_ccoState == ECCoState.active || myCcoGeneric.m_ccoState == ECCoState.delivered)
 				return (getGenericConnection(myCcoGeneric.m_lastActiveConnexionId));
 
 			return null;
@@ -383,7 +385,7 @@ namespace Telvirex.TWS.GenericClass
 			while (m_Delivered.Count > 0)
 			{
 				deliveredConnection = (CGenericConnection)m_Delivered[0];
-				if (deliveredConnection.m_currentState != EConnectionState.Delivered)
+				if (deliveredConnection.m_currentState != EConnectionState.delivered)
 				{
 					m_Delivered.RemoveAt(0);
 					continue;
@@ -404,7 +406,7 @@ namespace Telvirex.TWS.GenericClass
 			while (m_Held.Count > 0)
 			{
 				lastHeldConnection = (CGenericConnection)m_Held[0];
-				if (lastHeldConnection.m_currentState != EConnectionState.Held)
+				if (lastHeldConnection.m_currentState != EConnectionState.held)
 				{
 					m_Held.RemoveAt(0);
 					continue;
@@ -448,9 +450,9 @@ namespace Telvirex.TWS.GenericClass
 			{
 				m_NextActionCallId = gc.m_connectionId;
 				gc.m_NextActionCall = szAction;
-				return (EError.Ok);
+				return (EError.ok);
 			}
-			return (EError.Failed);
+			return (EError.actionFailed);
 		}
 		public EError SetNextActionCallActive(string szAction)
 		{
@@ -460,9 +462,9 @@ namespace Telvirex.TWS.GenericClass
 			{
 				m_NextActionCallId = generic.m_connectionId;
 				generic.m_NextActionCall = szAction;
-				return (EError.Ok);
+				return (EError.ok);
 			}
-			return (EError.Failed);
+			return (EError.actionFailed);
 		}
 		public string GetNextActionCall(string szCall)
 		{
@@ -497,7 +499,7 @@ namespace Telvirex.TWS.GenericClass
             int n = 0;
 			foreach (CGenericCCo ccoGeneric in p_genericCCos.Values)
             {
-                if (ccoGeneric.m_ccoState == ECCoState.Delivered)
+                if (ccoGeneric.m_ccoState == ECCoState.delivered)
                 {
                     queueArray[n] = new CGenericQueuedCCo();
                     queueArray[n].m_ccoId = ccoGeneric.m_ccoId;
@@ -529,7 +531,7 @@ namespace Telvirex.TWS.GenericClass
             {
                 if (connection.m_connectionId == ccoGeneric.m_Connections[0].m_connectionId)
                 {
-                    if (ccoGeneric.m_ccoState == ECCoState.Delivered)
+                    if (ccoGeneric.m_ccoState == ECCoState.delivered)
                     {
                         queueArray[0] = new CGenericQueuedCCo();
                         queueArray[0].m_ccoId = ccoGeneric.m_ccoId;
@@ -797,7 +799,7 @@ namespace Telvirex.TWS.GenericClass
 				if (p_genericCCos == null)
 					p_genericCCos = new Hashtable();
 				CGenericCCo[] genericccos = new CGenericCCo[p_genericCCos.Count];
-				m_currentRingTone = ERingTone.None;
+				m_currentRingTone = ERingTone.none;
 				foreach (DictionaryEntry entry in p_genericCCos)
 				{
 					genericccos[n] = (CGenericCCo)entry.Value;
@@ -807,7 +809,7 @@ namespace Telvirex.TWS.GenericClass
 				// rules for one call look at the other calls on the device.
 				for (n = 0; n < genericccos.Length; n++)
 				{
-					if (m_ProtocolType == EProtocol.Generic)
+					if (m_ProtocolType == EProtocol.VTIXML)
 						updateCallActionVTI(genericccos[n]);
 					else
 						updateCallActionCSTA(genericccos, n);
@@ -977,7 +979,7 @@ namespace Telvirex.TWS.GenericClass
 		/// </summary>
 		private void updateCallActionVTI(CGenericCCo genericcco)
 		{
-			if (genericcco.m_ccoType == ECCoType.Call)
+			if (genericcco.m_ccoType == ECCoType.simplecall)
 			{
 				if (genericcco.m_Connections[0].m_callAction == null)
 					genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -985,20 +987,20 @@ namespace Telvirex.TWS.GenericClass
 				genericcco.m_Connections[0].m_callAction.reset();
 				switch (genericcco.m_Connections[0].m_currentState)
 				{
-					case EConnectionState.Cleared:
+					case EConnectionState.cleared:
 						break;
-					case EConnectionState.Delivered:
-						if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+					case EConnectionState.delivered:
+						if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
 							genericcco.m_Connections[0].m_callAction.Answer = true;
 						else
 							genericcco.m_Connections[0].m_callAction.Release = true;
 						break;
-					case EConnectionState.Established:
+					case EConnectionState.established:
 						genericcco.m_Connections[0].m_callAction.Hold = true;
 						genericcco.m_Connections[0].m_callAction.Release = true;
 						break;
-					case EConnectionState.Held:
-						if (genericcco.m_ccoState == ECCoState.Held)
+					case EConnectionState.held:
+						if (genericcco.m_ccoState == ECCoState.held)
 							genericcco.m_Connections[0].m_callAction.UnHold = true;
 						else
 						{
@@ -1006,14 +1008,14 @@ namespace Telvirex.TWS.GenericClass
 							genericcco.m_Connections[0].m_callAction.Hold = true;
 						}
 						break;
-					case EConnectionState.Offered:
+					case EConnectionState.predelivered:
 						genericcco.m_Connections[0].m_callAction.Release = true;
 						break;
 					default:
 						break;
 				}
 			}
-			else if (genericcco.m_ccoType == ECCoType.None)
+			else if (genericcco.m_ccoType == ECCoType.free)
 			{
 				foreach (CGenericConnection genericConnection in genericcco.m_Connections)
 				{
@@ -1022,7 +1024,7 @@ namespace Telvirex.TWS.GenericClass
 					genericConnection.m_callAction.reset();
 				}
 			}
-			else if (genericcco.m_ccoType == ECCoType.Queued)
+			else if (genericcco.m_ccoType == ECCoType.doublecall)
 			{
 				if (genericcco.m_Connections[0].m_callAction == null)
 					genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -1035,8 +1037,8 @@ namespace Telvirex.TWS.GenericClass
 				// hold; otherwise on the second leg.
 				switch (genericcco.m_ccoState)
 				{
-					case ECCoState.Held:
-						if (genericcco.m_Connections[0].m_lastState == EConnectionState.Established)
+					case ECCoState.held:
+						if (genericcco.m_Connections[0].m_lastState == EConnectionState.established)
 						{
 							genericcco.m_Connections[0].m_callAction.UnHold = true;
 						}
@@ -1046,15 +1048,15 @@ namespace Telvirex.TWS.GenericClass
 					default:
 						// In a consultation pair the held leg gets Recover. The other leg's state
 						// decides Release, Transfer, Hold, Swaphold and Conference.
-						if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held)
+						if (genericcco.m_Connections[0].m_currentState == EConnectionState.held)
 						{
 							genericcco.m_Connections[0].m_callAction.Recover = true;
-							if (genericcco.m_Connections[1].m_currentState == EConnectionState.Delivered)
+							if (genericcco.m_Connections[1].m_currentState == EConnectionState.delivered)
 							{
 								genericcco.m_Connections[1].m_callAction.Release = true;
 								genericcco.m_Connections[1].m_callAction.Transfer = true;
 							}
-							if (genericcco.m_Connections[1].m_currentState == EConnectionState.Established)
+							if (genericcco.m_Connections[1].m_currentState == EConnectionState.established)
 							{
 								genericcco.m_Connections[1].m_callAction.Release = true;
 								genericcco.m_Connections[1].m_callAction.Transfer = true;
@@ -1062,19 +1064,19 @@ namespace Telvirex.TWS.GenericClass
 								genericcco.m_Connections[1].m_callAction.Swaphold = true;
 								genericcco.m_Connections[1].m_callAction.Conference = true;
 							}
-							if (genericcco.m_Connections[1].m_currentState == EConnectionState.Offered)
+							if (genericcco.m_Connections[1].m_currentState == EConnectionState.predelivered)
 								genericcco.m_Connections[1].m_callAction.Release = true;
 						}
 						else
 						{
 							genericcco.m_Connections[1].m_callAction.Recover = true;
-							if (genericcco.m_Connections[0].m_currentState == EConnectionState.Delivered)
+							if (genericcco.m_Connections[0].m_currentState == EConnectionState.delivered)
 							{
 								genericcco.m_Connections[0].m_callAction.Release = true;
 								genericcco.m_Connections[0].m_callAction.Transfer = true;
 								genericcco.m_Connections[0].m_callAction.Recover = true;
 							}
-							if (genericcco.m_Connections[0].m_currentState == EConnectionState.Established)
+							if (genericcco.m_Connections[0].m_currentState == EConnectionState.established)
 							{
 								genericcco.m_Connections[0].m_callAction.Release = true;
 								genericcco.m_Connections[0].m_callAction.Transfer = true;
@@ -1082,13 +1084,13 @@ namespace Telvirex.TWS.GenericClass
 								genericcco.m_Connections[0].m_callAction.Swaphold = true;
 								genericcco.m_Connections[0].m_callAction.Conference = true;
 							}
-							if (genericcco.m_Connections[1].m_currentState == EConnectionState.Offered)
+							if (genericcco.m_Connections[1].m_currentState == EConnectionState.predelivered)
 								genericcco.m_Connections[0].m_callAction.Release = true;
 						}
 						break;
 				}
 			}
-			else if (genericcco.m_ccoType == ECCoType.Conference)
+			else if (genericcco.m_ccoType == ECCoType.conference)
 			{
 				foreach (CGenericConnection genericConnection in genericcco.m_Connections)
 				{
@@ -1100,12 +1102,12 @@ namespace Telvirex.TWS.GenericClass
 				{
 					switch (genericConnection.m_currentState)
 					{
-						case EConnectionState.Established:
+						case EConnectionState.established:
 							genericConnection.m_callAction.Hold = true;
 							genericConnection.m_callAction.Release = true;
 							genericConnection.m_callAction.Recover = true;
 							break;
-						case EConnectionState.Held:
+						case EConnectionState.held:
 							genericConnection.m_callAction.UnHold = true;
 							break;
 					}
@@ -1119,37 +1121,37 @@ namespace Telvirex.TWS.GenericClass
 		private void updateCallActionCSTA(CGenericCCo[] genericccos, int i)
 		{
 			CGenericCCo genericcco = genericccos[i];
-			if (m_pbxType == EPbxType.Yelastix)
+			if (m_pbxType == EPbxType.Yealink)
 			{
 				updateCallActionYlk(genericcco, genericccos.Length);
 				return;
 			}
-            if (m_pbxType == EPbxType.MxOne)
+            if (m_pbxType == EPbxType.ERICSSON_CSTAp3)
             {
                 updateCallActionMxOne(genericccos, i);
                 return;
             }
-            if (m_pbxType == EPbxType.CSTASIEMENS)
+            if (m_pbxType == EPbxType.SIEMENS_CSTAp3)
             {
                 updateCallActionCSTASNom(genericcco, genericccos, i);
                 return;
             }
-            if (m_pbxType == EPbxType.SA800)
+            if (m_pbxType == EPbxType.A800)
             {
                 updateCallActionCSTASA800(genericcco, genericccos, i);
                 return;
             }
-            if (m_pbxType == EPbxType.SA400)
+            if (m_pbxType == EPbxType.A400)
             {
                 updateCallActionCSTASA400(genericcco, genericccos, i);
                 return;
             }
-			if (m_pbxType == EPbxType.OXE)
+			if (m_pbxType == EPbxType.LORMEVAN4400)
 			{
 				updateCallActionCSTAOXE(genericcco, genericccos, i);
 				return;
 			}
-            if (m_pbxType == EPbxType.OSV)
+            if (m_pbxType == EPbxType.SIEMENS_OSV)
             {
                 updateCallActionCSTASIEMENS_OSV(genericcco, genericccos, i);
                 return;
@@ -1163,7 +1165,7 @@ namespace Telvirex.TWS.GenericClass
 		/// </summary>
 		private void updateCallActionCSTAOXE(CGenericCCo genericcco, CGenericCCo[] genericccos, int i)
 		{
-			if (genericcco.m_ccoType == ECCoType.Call)
+			if (genericcco.m_ccoType == ECCoType.simplecall)
 			{
 				if (genericcco.m_Connections[0].m_callAction == null)
 					genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -1171,10 +1173,10 @@ namespace Telvirex.TWS.GenericClass
 				genericcco.m_Connections[0].m_callAction.reset();
 				switch (genericcco.m_Connections[0].m_currentState)
 				{
-					case EConnectionState.Cleared:
+					case EConnectionState.cleared:
 						break;
-					case EConnectionState.Delivered:
-						if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+					case EConnectionState.delivered:
+						if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
 							genericcco.m_Connections[0].m_callAction.Answer = true;
 						else
 						{
@@ -1183,7 +1185,7 @@ namespace Telvirex.TWS.GenericClass
 								genericcco.m_Connections[0].m_callAction.Transfer = true;
 						}
 						break;
-					case EConnectionState.Established:
+					case EConnectionState.established:
 						if (genericcco.m_Connections[0].m_currentReason != EStateReason.Block)
 							genericcco.m_Connections[0].m_callAction.Hold = true;
 						genericcco.m_Connections[0].m_callAction.Release = true;
@@ -1193,8 +1195,8 @@ namespace Telvirex.TWS.GenericClass
 							genericcco.m_Connections[0].m_callAction.Conference = true;
 						}
 						break;
-					case EConnectionState.Held:
-						if (genericcco.m_ccoState == ECCoState.Held)
+					case EConnectionState.held:
+						if (genericcco.m_ccoState == ECCoState.held)
 						{
 							if (allowActionsForConference(genericccos, i))
 								genericcco.m_Connections[0].m_callAction.UnHold = true;
@@ -1205,17 +1207,17 @@ namespace Telvirex.TWS.GenericClass
 							genericcco.m_Connections[0].m_callAction.Hold = true;
 						}
 						break;
-					case EConnectionState.Offered:
+					case EConnectionState.predelivered:
 						genericcco.m_Connections[0].m_callAction.Release = true;
 						break;
-					case EConnectionState.Fail:
+					case EConnectionState.failed:
 						genericcco.m_Connections[0].m_callAction.Release = true;
 						break;
 					default:
 						break;
 				}
 			}
-			else if (genericcco.m_ccoType == ECCoType.None)
+			else if (genericcco.m_ccoType == ECCoType.free)
 			{
 				foreach (CGenericConnection genericConnection in genericcco.m_Connections)
 				{
@@ -1224,7 +1226,7 @@ namespace Telvirex.TWS.GenericClass
 					genericConnection.m_callAction.reset();
 				}
 			}
-			else if (genericcco.m_ccoType == ECCoType.Queued)
+			else if (genericcco.m_ccoType == ECCoType.doublecall)
 			{
 				if (genericcco.m_Connections[0].m_callAction == null)
 					genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -1241,20 +1243,20 @@ namespace Telvirex.TWS.GenericClass
 
 				switch (genericcco.m_Connections[0].m_currentState)
 				{
-					case EConnectionState.Delivered:
-						if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+					case EConnectionState.delivered:
+						if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
 						{
 							genericcco.m_Connections[0].m_callAction.Answer = true;
 							break;
 						}
 						// This test sits inside the Delivered case, so leg 0 cannot be Held here
 						// and this Transfer is never granted.
-						if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held)
+						if (genericcco.m_Connections[0].m_currentState == EConnectionState.held)
 							genericcco.m_Connections[1].m_callAction.Transfer = true;
 						genericcco.m_Connections[0].m_callAction.Release = true;
 						break;
-					case EConnectionState.Established:
-						if (genericcco.m_Connections[1].m_currentState == EConnectionState.Held)
+					case EConnectionState.established:
+						if (genericcco.m_Connections[1].m_currentState == EConnectionState.held)
 						{
 							genericcco.m_Connections[1].m_callAction.Recover = true;
 							genericcco.m_Connections[0].m_callAction.Release = true;
@@ -1267,10 +1269,10 @@ namespace Telvirex.TWS.GenericClass
 							genericcco.m_Connections[0].m_callAction.Release = true;
 						}
 						break;
-					case EConnectionState.Held:
-						if (genericcco.m_ccoState == ECCoState.Held)
+					case EConnectionState.held:
+						if (genericcco.m_ccoState == ECCoState.held)
 						{
-							if (genericcco.m_Connections[0].m_lastState == EConnectionState.Established)
+							if (genericcco.m_Connections[0].m_lastState == EConnectionState.established)
 							{
 								genericcco.m_Connections[0].m_callAction.UnHold = true;
 							}
@@ -1279,33 +1281,33 @@ namespace Telvirex.TWS.GenericClass
 								genericcco.m_Connections[0].m_callAction.UnHold = true;
 							}
 						}
-						else if (genericcco.m_Connections[1].m_currentState == EConnectionState.Established)
+						else if (genericcco.m_Connections[1].m_currentState == EConnectionState.established)
 						{
 							genericcco.m_Connections[1].m_callAction.Swaphold = true;
 						}
 						break;
-					case EConnectionState.Offered:
+					case EConnectionState.predelivered:
 						genericcco.m_Connections[0].m_callAction.Release = true;
 						break;
-					case EConnectionState.Cleared:
+					case EConnectionState.cleared:
 						break;
 				}
 				switch (genericcco.m_Connections[1].m_currentState)
 				{
-					case EConnectionState.Cleared:
+					case EConnectionState.cleared:
 						break;
-					case EConnectionState.Delivered:
-						if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.InPut)
+					case EConnectionState.delivered:
+						if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.incoming)
 						{
 							genericcco.m_Connections[1].m_callAction.Answer = true;
 							break;
 						}
-						if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held)
+						if (genericcco.m_Connections[0].m_currentState == EConnectionState.held)
 							genericcco.m_Connections[1].m_callAction.Transfer = true;
 						genericcco.m_Connections[1].m_callAction.Release = true;
 						break;
-					case EConnectionState.Established:
-						if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held)
+					case EConnectionState.established:
+						if (genericcco.m_Connections[0].m_currentState == EConnectionState.held)
 						{
 							genericcco.m_Connections[0].m_callAction.Recover = true;
 							genericcco.m_Connections[1].m_callAction.Release = true;
@@ -1315,10 +1317,10 @@ namespace Telvirex.TWS.GenericClass
 						else
 							genericcco.m_Connections[1].m_callAction.Release = true;
 						break;
-					case EConnectionState.Held:
-						if (genericcco.m_ccoState == ECCoState.Held)
+					case EConnectionState.held:
+						if (genericcco.m_ccoState == ECCoState.held)
 						{
-							if (genericcco.m_Connections[1].m_lastState == EConnectionState.Established)
+							if (genericcco.m_Connections[1].m_lastState == EConnectionState.established)
 							{
 								genericcco.m_Connections[1].m_callAction.UnHold = true;
 							}
@@ -1327,17 +1329,17 @@ namespace Telvirex.TWS.GenericClass
 								genericcco.m_Connections[1].m_callAction.UnHold = true;
 							}
 						}
-						else if (genericcco.m_Connections[0].m_currentState == EConnectionState.Established)
+						else if (genericcco.m_Connections[0].m_currentState == EConnectionState.established)
 						{
 							genericcco.m_Connections[0].m_callAction.Swaphold = true;
 						}
 						break;
-					case EConnectionState.Offered:
+					case EConnectionState.predelivered:
 						genericcco.m_Connections[1].m_callAction.Release = true;
 						break;
 				}
 			}
-			else if (genericcco.m_ccoType == ECCoType.Conference)
+			else if (genericcco.m_ccoType == ECCoType.conference)
 			{
 				foreach (CGenericConnection genericConnection in genericcco.m_Connections)
 				{
@@ -1349,13 +1351,13 @@ namespace Telvirex.TWS.GenericClass
 				{
 					switch (genericConnection.m_currentState)
 					{
-						case EConnectionState.Established:
+						case EConnectionState.established:
 							genericConnection.m_callAction.Release = true;
 							break;
-						case EConnectionState.Fail:
+						case EConnectionState.failed:
 							genericConnection.m_callAction.Release = true;
 							break;
-						case EConnectionState.Held:
+						case EConnectionState.held:
 							genericConnection.m_callAction.UnHold = true;
 							break;
 					}
@@ -1394,7 +1396,7 @@ namespace Telvirex.TWS.GenericClass
 		/// </summary>
 		private void updateCallActionCSTAOther(CGenericCCo genericcco, CGenericCCo[] genericccos, int i)
 		{
-			if (genericcco.m_ccoType == ECCoType.Call)
+			if (genericcco.m_ccoType == ECCoType.simplecall)
 			{
 				if (genericcco.m_Connections[0].m_callAction == null)
 					genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -1402,10 +1404,10 @@ namespace Telvirex.TWS.GenericClass
 				genericcco.m_Connections[0].m_callAction.reset();
 				switch (genericcco.m_Connections[0].m_currentState)
 				{
-					case EConnectionState.Cleared:
+					case EConnectionState.cleared:
 						break;
-					case EConnectionState.Delivered:
-						if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+					case EConnectionState.delivered:
+						if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
 						{
 							if (allowActionsForConference(genericccos, i))
 								genericcco.m_Connections[0].m_callAction.Answer = true;
@@ -1417,7 +1419,7 @@ namespace Telvirex.TWS.GenericClass
 								genericcco.m_Connections[0].m_callAction.Transfer = true;
 						}
 						break;
-					case EConnectionState.Established:
+					case EConnectionState.established:
 						if (genericcco.m_Connections[0].m_currentReason != EStateReason.Block)
 							genericcco.m_Connections[0].m_callAction.Hold = true;
 						genericcco.m_Connections[0].m_callAction.Release = true;
@@ -1427,8 +1429,8 @@ namespace Telvirex.TWS.GenericClass
 							genericcco.m_Connections[0].m_callAction.Conference = true;
 						}
 						break;
-					case EConnectionState.Held:
-						if (genericcco.m_ccoState == ECCoState.Held)
+					case EConnectionState.held:
+						if (genericcco.m_ccoState == ECCoState.held)
 						{
 							if (allowActionsForConference(genericccos, i))
 								genericcco.m_Connections[0].m_callAction.UnHold = true;
@@ -1439,17 +1441,17 @@ namespace Telvirex.TWS.GenericClass
 							genericcco.m_Connections[0].m_callAction.Hold = true;
 						}
 						break;
-					case EConnectionState.Offered:
+					case EConnectionState.predelivered:
 						genericcco.m_Connections[0].m_callAction.Release = true;
 						break;
-					case EConnectionState.Fail:
+					case EConnectionState.failed:
 						genericcco.m_Connections[0].m_callAction.Release = true;
 						break;
 					default:
 						break;
 				}
 			}
-			else if (genericcco.m_ccoType == ECCoType.None)
+			else if (genericcco.m_ccoType == ECCoType.free)
 			{
 				foreach (CGenericConnection genericConnection in genericcco.m_Connections)
 				{
@@ -1459,7 +1461,7 @@ namespace Telvirex.TWS.GenericClass
 				}
 
 			}
-			else if (genericcco.m_ccoType == ECCoType.Queued)
+			else if (genericcco.m_ccoType == ECCoType.doublecall)
 			{
 				if (genericcco.m_Connections[0].m_callAction == null)
 					genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -1472,8 +1474,8 @@ namespace Telvirex.TWS.GenericClass
 				genericcco.m_Connections[1].m_callAction.reset();
 				switch (genericcco.m_Connections[0].m_currentState)
 				{
-					case EConnectionState.Delivered:
-						if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+					case EConnectionState.delivered:
+						if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
 						{
 							genericcco.m_Connections[0].m_callAction.Answer = true;
 							break;
@@ -1483,12 +1485,12 @@ namespace Telvirex.TWS.GenericClass
 							genericcco.m_Connections[0].m_callAction.Release = true;
 							break;
 						}
-					case EConnectionState.Established:
-						if (genericcco.m_Connections[1].m_currentState == EConnectionState.Held)
+					case EConnectionState.established:
+						if (genericcco.m_Connections[1].m_currentState == EConnectionState.held)
 						{
 							// On Cisco and CiscoCME an established leg whose partner is held gets
 							// no Hold, only Release, Transfer and Conference.
-							if (m_pbxType != EPbxType.Cisco && m_pbxType != EPbxType.CiscoCME)
+							if (m_pbxType != EPbxType.CISCO && m_pbxType != EPbxType.CISCO_CME)
 								genericcco.m_Connections[0].m_callAction.Hold = true;
 							genericcco.m_Connections[0].m_callAction.Release = true;
 							genericcco.m_Connections[0].m_callAction.Transfer = true;
@@ -1500,8 +1502,8 @@ namespace Telvirex.TWS.GenericClass
 							genericcco.m_Connections[0].m_callAction.Release = true;
 						}
 						break;
-					case EConnectionState.Held:
-						if (genericcco.m_Connections[1].m_currentState == EConnectionState.Delivered)
+					case EConnectionState.held:
+						if (genericcco.m_Connections[1].m_currentState == EConnectionState.delivered)
 						{
 							genericcco.m_Connections[0].m_callAction.Recover = true;
 							// Transfer to a ringing consultation leg is offered only when that leg
@@ -1511,15 +1513,15 @@ namespace Telvirex.TWS.GenericClass
 								genericcco.m_Connections[1].m_callAction.Transfer = true;
 							}
 						}
-						else if (genericcco.m_Connections[1].m_currentState == EConnectionState.Established)
+						else if (genericcco.m_Connections[1].m_currentState == EConnectionState.established)
 						{
 							genericcco.m_Connections[0].m_callAction.Recover = true;
 						}
-						else if (genericcco.m_Connections[1].m_currentState == EConnectionState.Held)
+						else if (genericcco.m_Connections[1].m_currentState == EConnectionState.held)
 						{
 							// With both legs held, the leg last Established gets UnHold. Failing
 							// that, each leg keeps UnHold only if it had it before the reset.
-							if (genericcco.m_Connections[0].m_lastState == EConnectionState.Established)
+							if (genericcco.m_Connections[0].m_lastState == EConnectionState.established)
 							{
 								genericcco.m_Connections[0].m_callAction.UnHold = true;
 							}
@@ -1529,7 +1531,7 @@ namespace Telvirex.TWS.GenericClass
 								{
 									genericcco.m_Connections[0].m_callAction.UnHold = true;
 								}
-								if (genericcco.m_Connections[1].m_lastState == EConnectionState.Established)
+								if (genericcco.m_Connections[1].m_lastState == EConnectionState.established)
 								{
 									genericcco.m_Connections[1].m_callAction.UnHold = true;
 								}
@@ -1540,18 +1542,18 @@ namespace Telvirex.TWS.GenericClass
 							}
 						}
 						break;
-					case EConnectionState.Offered:
+					case EConnectionState.predelivered:
 						genericcco.m_Connections[0].m_callAction.Release = true;
 						break;
-					case EConnectionState.Cleared:
+					case EConnectionState.cleared:
 						break;
 				}
 				switch (genericcco.m_Connections[1].m_currentState)
 				{
-					case EConnectionState.Cleared:
+					case EConnectionState.cleared:
 						break;
-					case EConnectionState.Delivered:
-						if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.InPut)
+					case EConnectionState.delivered:
+						if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.incoming)
 						{
 							genericcco.m_Connections[1].m_callAction.Answer = true;
 							break;
@@ -1561,10 +1563,10 @@ namespace Telvirex.TWS.GenericClass
 							genericcco.m_Connections[1].m_callAction.Release = true;
 							break;
 						}
-					case EConnectionState.Established:
-						if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held)
+					case EConnectionState.established:
+						if (genericcco.m_Connections[0].m_currentState == EConnectionState.held)
 						{
-							if (m_pbxType != EPbxType.Cisco && m_pbxType != EPbxType.CiscoCME)
+							if (m_pbxType != EPbxType.CISCO && m_pbxType != EPbxType.CISCO_CME)
 								genericcco.m_Connections[1].m_callAction.Hold = true;
 							genericcco.m_Connections[1].m_callAction.Release = true;
 							genericcco.m_Connections[1].m_callAction.Transfer = true;
@@ -1576,23 +1578,23 @@ namespace Telvirex.TWS.GenericClass
 							genericcco.m_Connections[1].m_callAction.Release = true;
 						}
 						break;
-					case EConnectionState.Held:
-						if (genericcco.m_Connections[0].m_currentState == EConnectionState.Established)
+					case EConnectionState.held:
+						if (genericcco.m_Connections[0].m_currentState == EConnectionState.established)
 						{
 							genericcco.m_Connections[1].m_callAction.UnHold = true;
 						}
-						else if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held && genericcco.m_Connections[1].m_lastState == EConnectionState.Established)
+						else if (genericcco.m_Connections[0].m_currentState == EConnectionState.held && genericcco.m_Connections[1].m_lastState == EConnectionState.established)
 						{
 							genericcco.m_Connections[1].m_callAction.UnHold = true;
 						}
 
 						break;
-					case EConnectionState.Offered:
+					case EConnectionState.predelivered:
 						genericcco.m_Connections[1].m_callAction.Release = true;
 						break;
 				}
 			}
-			else if (genericcco.m_ccoType == ECCoType.Conference)
+			else if (genericcco.m_ccoType == ECCoType.conference)
 			{
 				foreach (CGenericConnection genericConnection in genericcco.m_Connections)
 				{
@@ -1604,19 +1606,19 @@ namespace Telvirex.TWS.GenericClass
 				{
 					switch (genericConnection.m_currentState)
 					{
-						case EConnectionState.Established:
+						case EConnectionState.established:
 							// Conference legs get no Hold on Cisco or OpenTouch, and no Recover on
 							// those or on CSTASIEMENS.
-							if (m_pbxType != EPbxType.Cisco && m_pbxType != EPbxType.OpenTouch)
+							if (m_pbxType != EPbxType.CISCO && m_pbxType != EPbxType.OPENTOUCH)
 								genericConnection.m_callAction.Hold = true;
 							genericConnection.m_callAction.Release = true;
-							if (m_pbxType != EPbxType.CSTASIEMENS && m_pbxType != EPbxType.Cisco && m_pbxType != EPbxType.OpenTouch)
+							if (m_pbxType != EPbxType.SIEMENS_CSTAp3 && m_pbxType != EPbxType.CISCO && m_pbxType != EPbxType.OPENTOUCH)
 								genericConnection.m_callAction.Recover = true;
 							break;
-						case EConnectionState.Fail:
+						case EConnectionState.failed:
 							genericConnection.m_callAction.Release = true;
 							break;
-						case EConnectionState.Held:
+						case EConnectionState.held:
 							genericConnection.m_callAction.UnHold = true;
 							break;
 					}
@@ -1634,10 +1636,10 @@ namespace Telvirex.TWS.GenericClass
 			for (int i = 0; i < genericccos.Length; i++)
 			{
 				if (i == n) continue;
-				if (genericccos[i].m_ccoType == ECCoType.Call)
+				if (genericccos[i].m_ccoType == ECCoType.simplecall)
 				{
-					if (genericccos[i].m_Connections[0].m_currentState == EConnectionState.Held ||
-						(genericccos[i].m_Connections[0].m_currentState == EConnectionState.Delivered && genericccos[i].m_Connections[0].m_connectionDirection == EConnectionDirection.OutPut))
+					if (genericccos[i].m_Connections[0].m_currentState == EConnectionState.held ||
+						(genericccos[i].m_Connections[0].m_currentState == EConnectionState.delivered && genericccos[i].m_Connections[0].m_connectionDirection == EConnectionDirection.outgoing))
 						allow = true;
 				}
 			}
@@ -1653,7 +1655,7 @@ namespace Telvirex.TWS.GenericClass
 			for (int i = 0; i < genericccos.Length; i++)
 			{
 				if (i == n) continue;
-				if (genericccos[i].m_ccoType == ECCoType.Call && genericccos[i].m_Connections[0].m_currentState == EConnectionState.Held)
+				if (genericccos[i].m_ccoType == ECCoType.simplecall && genericccos[i].m_Connections[0].m_currentState == EConnectionState.held)
 				{
 					allow = true;
 				}
@@ -1670,7 +1672,7 @@ namespace Telvirex.TWS.GenericClass
 			for (int i = 0; i < genericccos.Length; i++)
 			{
 				if (i == n) continue;
-				if (genericccos[i].m_ccoType == ECCoType.Conference && genericccos[i].m_ccoState == ECCoState.Established)
+				if (genericccos[i].m_ccoType == ECCoType.conference && genericccos[i].m_ccoState == ECCoState.active)
 				{
 					allow = false;
 				}
@@ -1684,7 +1686,7 @@ namespace Telvirex.TWS.GenericClass
         /// </summary>
         private void updateCallActionCSTASNom(CGenericCCo genericcco, CGenericCCo[] genericccos, int i)
         {
-            if (genericcco.m_ccoType == ECCoType.Call)
+            if (genericcco.m_ccoType == ECCoType.simplecall)
             {
                 if (genericcco.m_Connections[0].m_callAction == null)
                     genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -1692,10 +1694,10 @@ namespace Telvirex.TWS.GenericClass
                 genericcco.m_Connections[0].m_callAction.reset();
                 switch (genericcco.m_Connections[0].m_currentState)
                 {
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
                             genericcco.m_Connections[0].m_callAction.Answer = true;
                         else
                         {
@@ -1704,7 +1706,7 @@ namespace Telvirex.TWS.GenericClass
                                 genericcco.m_Connections[0].m_callAction.Transfer = true;
                         }
                         break;
-                    case EConnectionState.Established:
+                    case EConnectionState.established:
                         genericcco.m_Connections[0].m_callAction.Hold = true;
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         if (allowTransferForEstablished(genericccos, i))
@@ -1713,8 +1715,8 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Conference = true;
                         }
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_ccoState == ECCoState.Held)
+                    case EConnectionState.held:
+                        if (genericcco.m_ccoState == ECCoState.held)
                             genericcco.m_Connections[0].m_callAction.UnHold = true;
                         else
                         {
@@ -1722,14 +1724,14 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Hold = true;
                         }
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
                     default:
                         break;
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.None)
+            else if (genericcco.m_ccoType == ECCoType.free)
             {
                 foreach (CGenericConnection genericConnection in genericcco.m_Connections)
                 {
@@ -1738,7 +1740,7 @@ namespace Telvirex.TWS.GenericClass
                     genericConnection.m_callAction.reset();
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.Queued)
+            else if (genericcco.m_ccoType == ECCoType.doublecall)
             {
                 if (genericcco.m_Connections[0].m_callAction == null)
                     genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -1749,8 +1751,8 @@ namespace Telvirex.TWS.GenericClass
                 genericcco.m_Connections[1].m_callAction.reset();
                 switch (genericcco.m_Connections[0].m_currentState)
                 {
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
                         {
                             genericcco.m_Connections[0].m_callAction.Answer = true;
                             break;
@@ -1760,10 +1762,10 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Release = true;
                             break;
                         }
-                    case EConnectionState.Established:
-                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.Held)
+                    case EConnectionState.established:
+                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.held)
                         {
-							if (m_pbxType != EPbxType.Cisco && m_pbxType != EPbxType.CiscoCME)
+							if (m_pbxType != EPbxType.CISCO && m_pbxType != EPbxType.CISCO_CME)
                                 genericcco.m_Connections[0].m_callAction.Hold = true;
                             genericcco.m_Connections[0].m_callAction.Release = true;
                             genericcco.m_Connections[0].m_callAction.Transfer = true;
@@ -1775,8 +1777,8 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Release = true;
                         }
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.Delivered)
+                    case EConnectionState.held:
+                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.delivered)
                         {
                             genericcco.m_Connections[0].m_callAction.Recover = true;
                             if (genericcco.m_Connections[1].m_Users[0] != null)
@@ -1784,27 +1786,27 @@ namespace Telvirex.TWS.GenericClass
                                 genericcco.m_Connections[0].m_callAction.Transfer = true;
                             }
                         }
-                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.Established)
+                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.established)
                         {
                             genericcco.m_Connections[0].m_callAction.UnHold = true;
                         }
-                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.Held && genericcco.m_Connections[0].m_lastState == EConnectionState.Established)
+                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.held && genericcco.m_Connections[0].m_lastState == EConnectionState.established)
                         {
                             genericcco.m_Connections[0].m_callAction.UnHold = true;
                         }
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
                 }
                 switch (genericcco.m_Connections[1].m_currentState)
                 {
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.incoming)
                         {
                             genericcco.m_Connections[1].m_callAction.Answer = true;
                             break;
@@ -1814,10 +1816,10 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[1].m_callAction.Release = true;
                             break;
                         }
-                    case EConnectionState.Established:
-                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held)
+                    case EConnectionState.established:
+                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.held)
                         {
-							if (m_pbxType != EPbxType.Cisco && m_pbxType != EPbxType.CiscoCME)
+							if (m_pbxType != EPbxType.CISCO && m_pbxType != EPbxType.CISCO_CME)
                                 genericcco.m_Connections[1].m_callAction.Hold = true;
                             genericcco.m_Connections[1].m_callAction.Release = true;
                             genericcco.m_Connections[1].m_callAction.Transfer = true;
@@ -1829,23 +1831,23 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[1].m_callAction.Release = true;
                         }
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.Established)
+                    case EConnectionState.held:
+                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.established)
                         {
                             genericcco.m_Connections[1].m_callAction.UnHold = true;
                         }
-                        else if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held && genericcco.m_Connections[1].m_lastState == EConnectionState.Established)
+                        else if (genericcco.m_Connections[0].m_currentState == EConnectionState.held && genericcco.m_Connections[1].m_lastState == EConnectionState.established)
                         {
                             genericcco.m_Connections[1].m_callAction.UnHold = true;
                         }
 
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[1].m_callAction.Release = true;
                         break;
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.Conference)
+            else if (genericcco.m_ccoType == ECCoType.conference)
             {
                 foreach (CGenericConnection genericConnection in genericcco.m_Connections)
                 {
@@ -1857,14 +1859,14 @@ namespace Telvirex.TWS.GenericClass
                 {
                     switch (genericConnection.m_currentState)
                     {
-                        case EConnectionState.Established:
-                            if (m_pbxType != EPbxType.Cisco)
+                        case EConnectionState.established:
+                            if (m_pbxType != EPbxType.CISCO)
                                 genericConnection.m_callAction.Hold = true;
                             genericConnection.m_callAction.Release = true;
-							if (m_pbxType != EPbxType.CSTASIEMENS && m_pbxType != EPbxType.Cisco)
+							if (m_pbxType != EPbxType.SIEMENS_CSTAp3 && m_pbxType != EPbxType.CISCO)
                                 genericConnection.m_callAction.Recover = true;
                             break;
-                        case EConnectionState.Held:
+                        case EConnectionState.held:
                             genericConnection.m_callAction.UnHold = true;
                             break;
                     }
@@ -1878,7 +1880,7 @@ namespace Telvirex.TWS.GenericClass
         /// </summary>
         private void updateCallActionCSTASA400(CGenericCCo genericcco, CGenericCCo[] genericccos, int i)
         {
-            if (genericcco.m_ccoType == ECCoType.Call)
+            if (genericcco.m_ccoType == ECCoType.simplecall)
             {
                 if (genericcco.m_Connections[0].m_callAction == null)
                     genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -1886,10 +1888,10 @@ namespace Telvirex.TWS.GenericClass
                 genericcco.m_Connections[0].m_callAction.reset();
                 switch (genericcco.m_Connections[0].m_currentState)
                 {
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
                             genericcco.m_Connections[0].m_callAction.Answer = true;
                         else
                         {
@@ -1898,7 +1900,7 @@ namespace Telvirex.TWS.GenericClass
                                 genericcco.m_Connections[0].m_callAction.Transfer = true;
                         }
                         break;
-                    case EConnectionState.Established:
+                    case EConnectionState.established:
                         genericcco.m_Connections[0].m_callAction.Hold = true;
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         if (allowTransferForEstablished(genericccos, i))
@@ -1907,8 +1909,8 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Conference = true;
                         }
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_ccoState == ECCoState.Held)
+                    case EConnectionState.held:
+                        if (genericcco.m_ccoState == ECCoState.held)
                             genericcco.m_Connections[0].m_callAction.UnHold = true;
                         else
                         {
@@ -1916,14 +1918,14 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Hold = true;
                         }
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
                     default:
                         break;
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.None)
+            else if (genericcco.m_ccoType == ECCoType.free)
             {
                 foreach (CGenericConnection genericConnection in genericcco.m_Connections)
                 {
@@ -1932,7 +1934,7 @@ namespace Telvirex.TWS.GenericClass
                     genericConnection.m_callAction.reset();
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.Queued)
+            else if (genericcco.m_ccoType == ECCoType.doublecall)
             {
                 if (genericcco.m_Connections[0].m_callAction == null)
                     genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -1943,8 +1945,8 @@ namespace Telvirex.TWS.GenericClass
                 genericcco.m_Connections[1].m_callAction.reset();
                 switch (genericcco.m_Connections[0].m_currentState)
                 {
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
                         {
                             genericcco.m_Connections[0].m_callAction.Answer = true;
                             break;
@@ -1954,8 +1956,8 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Release = true;
                             break;
                         }
-                    case EConnectionState.Established:
-                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.Held)
+                    case EConnectionState.established:
+                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.held)
                         {
                             genericcco.m_Connections[0].m_callAction.Recover = true;
                             genericcco.m_Connections[0].m_callAction.Release = true;
@@ -1968,24 +1970,24 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Release = true;
                         }
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.Established)
+                    case EConnectionState.held:
+                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.established)
                         {
                             genericcco.m_Connections[0].m_callAction.Swaphold = true;
                         }
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
                 }
                 switch (genericcco.m_Connections[1].m_currentState)
                 {
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.incoming)
                         {
                             genericcco.m_Connections[1].m_callAction.Answer = true;
                             break;
@@ -1995,8 +1997,8 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[1].m_callAction.Release = true;
                             break;
                         }
-                    case EConnectionState.Established:
-                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held)
+                    case EConnectionState.established:
+                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.held)
                         {
                             genericcco.m_Connections[1].m_callAction.Release = true;
                             genericcco.m_Connections[1].m_callAction.Transfer = true;
@@ -2008,18 +2010,18 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[1].m_callAction.Release = true;
                         }
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.Established)
+                    case EConnectionState.held:
+                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.established)
                         {
                             genericcco.m_Connections[1].m_callAction.Swaphold = true;
                         }
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[1].m_callAction.Release = true;
                         break;
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.Conference)
+            else if (genericcco.m_ccoType == ECCoType.conference)
             {
                 foreach (CGenericConnection genericConnection in genericcco.m_Connections)
                 {
@@ -2031,10 +2033,10 @@ namespace Telvirex.TWS.GenericClass
                 {
                     switch (genericConnection.m_currentState)
                     {
-						case EConnectionState.Established:
+						case EConnectionState.established:
 							genericConnection.m_callAction.Release = true;
                             break;
-                        case EConnectionState.Held:
+                        case EConnectionState.held:
                             genericConnection.m_callAction.UnHold = true;
                             break;
                     }
@@ -2048,7 +2050,7 @@ namespace Telvirex.TWS.GenericClass
         /// </summary>
         private void updateCallActionCSTASA800(CGenericCCo genericcco, CGenericCCo[] genericccos, int i)
         {
-            if (genericcco.m_ccoType == ECCoType.Call)
+            if (genericcco.m_ccoType == ECCoType.simplecall)
             {
                 if (genericcco.m_Connections[0].m_callAction == null)
                     genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -2056,10 +2058,10 @@ namespace Telvirex.TWS.GenericClass
                 genericcco.m_Connections[0].m_callAction.reset();
                 switch (genericcco.m_Connections[0].m_currentState)
                 {
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
                             genericcco.m_Connections[0].m_callAction.Answer = true;
                         else
                         {
@@ -2068,7 +2070,7 @@ namespace Telvirex.TWS.GenericClass
                                 genericcco.m_Connections[0].m_callAction.Transfer = true;
                         }
                         break;
-                    case EConnectionState.Established:
+                    case EConnectionState.established:
                         genericcco.m_Connections[0].m_callAction.Hold = true;
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         if (allowTransferForEstablished(genericccos, i))
@@ -2077,8 +2079,8 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Conference = true;
                         }
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_ccoState == ECCoState.Held)
+                    case EConnectionState.held:
+                        if (genericcco.m_ccoState == ECCoState.held)
                             genericcco.m_Connections[0].m_callAction.UnHold = true;
                         else
                         {
@@ -2086,14 +2088,14 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Hold = true;
                         }
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
                     default:
                         break;
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.None)
+            else if (genericcco.m_ccoType == ECCoType.free)
             {
                 foreach (CGenericConnection genericConnection in genericcco.m_Connections)
                 {
@@ -2102,7 +2104,7 @@ namespace Telvirex.TWS.GenericClass
                     genericConnection.m_callAction.reset();
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.Queued)
+            else if (genericcco.m_ccoType == ECCoType.doublecall)
             {
                 if (genericcco.m_Connections[0].m_callAction == null)
                     genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -2113,8 +2115,8 @@ namespace Telvirex.TWS.GenericClass
                 genericcco.m_Connections[1].m_callAction.reset();
                 switch (genericcco.m_Connections[0].m_currentState)
                 {
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
                         {
                             genericcco.m_Connections[0].m_callAction.Answer = true;
                             break;
@@ -2124,10 +2126,10 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Release = true;
                             break;
                         }
-                    case EConnectionState.Established:
-                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.Held)
+                    case EConnectionState.established:
+                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.held)
                         {
-							if (m_pbxType != EPbxType.Cisco && m_pbxType != EPbxType.CiscoCME)
+							if (m_pbxType != EPbxType.CISCO && m_pbxType != EPbxType.CISCO_CME)
                                 genericcco.m_Connections[0].m_callAction.Hold = true;
                             genericcco.m_Connections[0].m_callAction.Release = true;
                             genericcco.m_Connections[0].m_callAction.Transfer = true;
@@ -2139,8 +2141,8 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Release = true;
                         }
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.Delivered)
+                    case EConnectionState.held:
+                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.delivered)
                         {
                             genericcco.m_Connections[0].m_callAction.Recover = true;
                             if (genericcco.m_Connections[1].m_Users[0] != null)
@@ -2148,27 +2150,27 @@ namespace Telvirex.TWS.GenericClass
                                 genericcco.m_Connections[0].m_callAction.Transfer = true;
                             }
                         }
-                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.Established)
+                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.established)
                         {
                             genericcco.m_Connections[0].m_callAction.UnHold = true;
                         }
-                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.Held && genericcco.m_Connections[0].m_lastState == EConnectionState.Established)
+                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.held && genericcco.m_Connections[0].m_lastState == EConnectionState.established)
                         {
                             genericcco.m_Connections[0].m_callAction.UnHold = true;
                         }
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
                 }
                 switch (genericcco.m_Connections[1].m_currentState)
                 {
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.incoming)
                         {
                             genericcco.m_Connections[1].m_callAction.Answer = true;
                             break;
@@ -2178,10 +2180,10 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[1].m_callAction.Release = true;
                             break;
                         }
-                    case EConnectionState.Established:
-                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held)
+                    case EConnectionState.established:
+                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.held)
                         {
-							if (m_pbxType != EPbxType.Cisco && m_pbxType != EPbxType.CiscoCME)
+							if (m_pbxType != EPbxType.CISCO && m_pbxType != EPbxType.CISCO_CME)
                                 genericcco.m_Connections[1].m_callAction.Hold = true;
                             genericcco.m_Connections[1].m_callAction.Release = true;
                             genericcco.m_Connections[1].m_callAction.Transfer = true;
@@ -2193,23 +2195,23 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[1].m_callAction.Release = true;
                         }
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.Established)
+                    case EConnectionState.held:
+                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.established)
                         {
                             genericcco.m_Connections[1].m_callAction.UnHold = true;
                         }
-                        else if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held && genericcco.m_Connections[1].m_lastState == EConnectionState.Established)
+                        else if (genericcco.m_Connections[0].m_currentState == EConnectionState.held && genericcco.m_Connections[1].m_lastState == EConnectionState.established)
                         {
                             genericcco.m_Connections[1].m_callAction.UnHold = true;
                         }
 
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[1].m_callAction.Release = true;
                         break;
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.Conference)
+            else if (genericcco.m_ccoType == ECCoType.conference)
             {
                 foreach (CGenericConnection genericConnection in genericcco.m_Connections)
                 {
@@ -2221,10 +2223,10 @@ namespace Telvirex.TWS.GenericClass
                 {
                     switch (genericConnection.m_currentState)
                     {
-                        case EConnectionState.Established:
+                        case EConnectionState.established:
 							genericConnection.m_callAction.Release = true;
                             break;
-                        case EConnectionState.Held:
+                        case EConnectionState.held:
                             genericConnection.m_callAction.UnHold = true;
                             break;
                     }
@@ -2238,7 +2240,7 @@ namespace Telvirex.TWS.GenericClass
         /// </summary>
         private void updateCallActionCSTASIEMENS_OSV(CGenericCCo genericcco, CGenericCCo[] genericccos, int i)
         {
-            if (genericcco.m_ccoType == ECCoType.Call)
+            if (genericcco.m_ccoType == ECCoType.simplecall)
             {
                 if (genericcco.m_Connections[0].m_callAction == null)
                     genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -2246,10 +2248,10 @@ namespace Telvirex.TWS.GenericClass
                 genericcco.m_Connections[0].m_callAction.reset();
                 switch (genericcco.m_Connections[0].m_currentState)
                 {
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
                             genericcco.m_Connections[0].m_callAction.Answer = true;
                         else
                         {
@@ -2258,7 +2260,7 @@ namespace Telvirex.TWS.GenericClass
                                 break; // no transfer for Siemens/OSV
                         }
                         break;
-                    case EConnectionState.Established:
+                    case EConnectionState.established:
                         genericcco.m_Connections[0].m_callAction.Hold = true;
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         if (allowTransferForEstablished(genericccos, i))
@@ -2267,8 +2269,8 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Conference = true;
                         }
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_ccoState == ECCoState.Held)
+                    case EConnectionState.held:
+                        if (genericcco.m_ccoState == ECCoState.held)
                             genericcco.m_Connections[0].m_callAction.UnHold = true;
                         else
                         {
@@ -2276,17 +2278,17 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Hold = true;
                         }
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
-                    case EConnectionState.Fail:
+                    case EConnectionState.failed:
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
                     default:
                         break;
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.None)
+            else if (genericcco.m_ccoType == ECCoType.free)
             {
                 foreach (CGenericConnection genericConnection in genericcco.m_Connections)
                 {
@@ -2295,7 +2297,7 @@ namespace Telvirex.TWS.GenericClass
                     genericConnection.m_callAction.reset();
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.Queued)
+            else if (genericcco.m_ccoType == ECCoType.doublecall)
             {
                 if (genericcco.m_Connections[0].m_callAction == null)
                     genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -2306,8 +2308,8 @@ namespace Telvirex.TWS.GenericClass
                 genericcco.m_Connections[1].m_callAction.reset();
                 switch (genericcco.m_Connections[0].m_currentState)
                 {
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
                         {
                             genericcco.m_Connections[0].m_callAction.Answer = true;
                             break;
@@ -2319,32 +2321,32 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Recover = true;
                             break;
                         }
-                    case EConnectionState.Established:
+                    case EConnectionState.established:
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         genericcco.m_Connections[0].m_callAction.Transfer = true;
                         genericcco.m_Connections[0].m_callAction.Swaphold = true;
                         genericcco.m_Connections[0].m_callAction.Recover = true;
-                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.Held)
+                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.held)
                         {
                             genericcco.m_Connections[0].m_callAction.Conference = true;
                         }
                         break;
-                    case EConnectionState.Held:
+                    case EConnectionState.held:
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
                 }
                 switch (genericcco.m_Connections[1].m_currentState)
                 {
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
-                    case EConnectionState.Held:
+                    case EConnectionState.held:
                         break;
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.incoming)
                         {
                             genericcco.m_Connections[1].m_callAction.Answer = true;
                             break;
@@ -2356,22 +2358,22 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[1].m_callAction.Recover = true;
                             break;
                         }
-                    case EConnectionState.Established:
+                    case EConnectionState.established:
                         genericcco.m_Connections[1].m_callAction.Release = true;
                         genericcco.m_Connections[1].m_callAction.Transfer = true;
                         genericcco.m_Connections[1].m_callAction.Swaphold = true;
                         genericcco.m_Connections[1].m_callAction.Recover = true;
-                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held)
+                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.held)
                         {
                             genericcco.m_Connections[1].m_callAction.Conference = true;
                         }
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[1].m_callAction.Release = true;
                         break;
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.Conference)
+            else if (genericcco.m_ccoType == ECCoType.conference)
             {
                 foreach (CGenericConnection genericConnection in genericcco.m_Connections)
                 {
@@ -2383,13 +2385,13 @@ namespace Telvirex.TWS.GenericClass
                 {
                     switch (genericConnection.m_currentState)
                     {
-                        case EConnectionState.Established:
+                        case EConnectionState.established:
                             genericConnection.m_callAction.Release = true;
                             break;
-                        case EConnectionState.Fail:
+                        case EConnectionState.failed:
                             genericConnection.m_callAction.Release = true;
                             break;
-                        case EConnectionState.Held:
+                        case EConnectionState.held:
                             genericConnection.m_callAction.UnHold = true;
                             break;
                     }
@@ -2403,7 +2405,7 @@ namespace Telvirex.TWS.GenericClass
         /// </summary>
         private void updateCallActionYlk(CGenericCCo genericcco, int ccoLength)
         {
-            if (genericcco.m_ccoType == ECCoType.Call)
+            if (genericcco.m_ccoType == ECCoType.simplecall)
             {
                 if (genericcco.m_Connections[0].m_callAction == null)
                     genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -2411,20 +2413,20 @@ namespace Telvirex.TWS.GenericClass
                 genericcco.m_Connections[0].m_callAction.reset();
                 switch (genericcco.m_Connections[0].m_currentState)
                 {
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
                             genericcco.m_Connections[0].m_callAction.Answer = true;
                         else
                             genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
-                    case EConnectionState.Established:
+                    case EConnectionState.established:
                         genericcco.m_Connections[0].m_callAction.Hold = true;
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_ccoState == ECCoState.Held)
+                    case EConnectionState.held:
+                        if (genericcco.m_ccoState == ECCoState.held)
                             genericcco.m_Connections[0].m_callAction.UnHold = true;
                         else
                         {
@@ -2432,14 +2434,14 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Hold = true;
                         }
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
                     default:
                         break;
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.None)
+            else if (genericcco.m_ccoType == ECCoType.free)
             {
                 foreach (CGenericConnection genericConnection in genericcco.m_Connections)
                 {
@@ -2448,7 +2450,7 @@ namespace Telvirex.TWS.GenericClass
                     genericConnection.m_callAction.reset();
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.Queued)
+            else if (genericcco.m_ccoType == ECCoType.doublecall)
             {
                 if (genericcco.m_Connections[0].m_callAction == null)
                     genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -2459,8 +2461,8 @@ namespace Telvirex.TWS.GenericClass
                 genericcco.m_Connections[1].m_callAction.reset();
                 switch (genericcco.m_Connections[0].m_currentState)
                 {
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
                         {
                             genericcco.m_Connections[0].m_callAction.Answer = true;
                             break;
@@ -2470,8 +2472,8 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Release = true;
                             break;
                         }
-                    case EConnectionState.Established:
-                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.Held)
+                    case EConnectionState.established:
+                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.held)
                         {
                             genericcco.m_Connections[0].m_callAction.Hold = true;
                             genericcco.m_Connections[0].m_callAction.Release = true;
@@ -2483,32 +2485,32 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Release = true;
                         }
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.Delivered)
+                    case EConnectionState.held:
+                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.delivered)
                         {
                             genericcco.m_Connections[0].m_callAction.Transfer = true;
                         }
-                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.Established)
+                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.established)
                         {
                             genericcco.m_Connections[0].m_callAction.UnHold = true;
                         }
-                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.Held && genericcco.m_Connections[0].m_lastState == EConnectionState.Established)
+                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.held && genericcco.m_Connections[0].m_lastState == EConnectionState.established)
                         {
                             genericcco.m_Connections[0].m_callAction.UnHold = true;
                         }
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
                 }
                 switch (genericcco.m_Connections[1].m_currentState)
                 {
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.incoming)
                         {
                             genericcco.m_Connections[1].m_callAction.Answer = true;
                             break;
@@ -2518,8 +2520,8 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[1].m_callAction.Release = true;
                             break;
                         }
-                    case EConnectionState.Established:
-                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held)
+                    case EConnectionState.established:
+                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.held)
                         {
                             genericcco.m_Connections[1].m_callAction.Hold = true;
                             genericcco.m_Connections[1].m_callAction.Release = true;
@@ -2531,23 +2533,23 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[1].m_callAction.Release = true;
                         }
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.Established)
+                    case EConnectionState.held:
+                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.established)
                         {
                             genericcco.m_Connections[1].m_callAction.UnHold = true;
                         }
-                        else if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held && genericcco.m_Connections[1].m_lastState == EConnectionState.Established)
+                        else if (genericcco.m_Connections[0].m_currentState == EConnectionState.held && genericcco.m_Connections[1].m_lastState == EConnectionState.established)
                         {
                             genericcco.m_Connections[1].m_callAction.UnHold = true;
                         }
 
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[1].m_callAction.Release = true;
                         break;
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.Conference)
+            else if (genericcco.m_ccoType == ECCoType.conference)
             {
                 foreach (CGenericConnection genericConnection in genericcco.m_Connections)
                 {
@@ -2559,14 +2561,14 @@ namespace Telvirex.TWS.GenericClass
                 {
                     switch (genericConnection.m_currentState)
                     {
-                        case EConnectionState.Established:
-                            if (m_pbxType != EPbxType.Cisco)
+                        case EConnectionState.established:
+                            if (m_pbxType != EPbxType.CISCO)
                                 genericConnection.m_callAction.Hold = true;
                             genericConnection.m_callAction.Release = true;
-							if (m_pbxType != EPbxType.CSTASIEMENS && m_pbxType != EPbxType.Cisco)
+							if (m_pbxType != EPbxType.SIEMENS_CSTAp3 && m_pbxType != EPbxType.CISCO)
                                 genericConnection.m_callAction.Recover = true;
                             break;
-                        case EConnectionState.Held:
+                        case EConnectionState.held:
                             genericConnection.m_callAction.UnHold = true;
                             break;
                     }
@@ -2580,7 +2582,7 @@ namespace Telvirex.TWS.GenericClass
         private void updateCallActionMxOne(CGenericCCo[] genericccos, int i)
         {
             CGenericCCo genericcco = genericccos[i];
-            if (genericcco.m_ccoType == ECCoType.Call)
+            if (genericcco.m_ccoType == ECCoType.simplecall)
             {
                 if (genericcco.m_Connections[0].m_callAction == null)
                     genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -2588,28 +2590,28 @@ namespace Telvirex.TWS.GenericClass
                 genericcco.m_Connections[0].m_callAction.reset();
                 switch (genericcco.m_Connections[0].m_currentState)
                 {
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
                             genericcco.m_Connections[0].m_callAction.Answer = true;
                         else
                             genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
-                    case EConnectionState.Established:
+                    case EConnectionState.established:
                         genericcco.m_Connections[0].m_callAction.Hold = true;
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         // Without braces the else pairs with the inner if, so the i == 1 test runs
                         // only when i is not 0 or the first call is not held.
                         if (genericccos.Length == 2)
-                            if (i == 0 && genericccos[1].m_ccoState == ECCoState.Held)
+                            if (i == 0 && genericccos[1].m_ccoState == ECCoState.held)
                                 genericcco.m_Connections[0].m_callAction.Transfer = true;
                             else
-                                if (i == 1 && genericccos[0].m_ccoState == ECCoState.Held)
+                                if (i == 1 && genericccos[0].m_ccoState == ECCoState.held)
                                     genericcco.m_Connections[0].m_callAction.Transfer = true;
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_ccoState == ECCoState.Held)
+                    case EConnectionState.held:
+                        if (genericcco.m_ccoState == ECCoState.held)
                             genericcco.m_Connections[0].m_callAction.UnHold = true;
                         else
                         {
@@ -2617,14 +2619,14 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Hold = true;
                         }
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
                     default:
                         break;
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.None)
+            else if (genericcco.m_ccoType == ECCoType.free)
             {
                 foreach (CGenericConnection genericConnection in genericcco.m_Connections)
                 {
@@ -2633,7 +2635,7 @@ namespace Telvirex.TWS.GenericClass
                     genericConnection.m_callAction.reset();
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.Queued)
+            else if (genericcco.m_ccoType == ECCoType.doublecall)
             {
                 if (genericcco.m_Connections[0].m_callAction == null)
                     genericcco.m_Connections[0].m_callAction = new CCallAction();
@@ -2644,8 +2646,8 @@ namespace Telvirex.TWS.GenericClass
                 genericcco.m_Connections[1].m_callAction.reset();
                 switch (genericcco.m_Connections[0].m_currentState)
                 {
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
                         {
                             genericcco.m_Connections[0].m_callAction.Answer = true;
                             break;
@@ -2655,8 +2657,8 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Release = true;
                             break;
                         }
-                    case EConnectionState.Established:
-                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.Held)
+                    case EConnectionState.established:
+                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.held)
                         {
                             genericcco.m_Connections[0].m_callAction.Hold = true;
                             genericcco.m_Connections[0].m_callAction.Release = true;
@@ -2669,32 +2671,32 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[0].m_callAction.Release = true;
                         }
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.Delivered)
+                    case EConnectionState.held:
+                        if (genericcco.m_Connections[1].m_currentState == EConnectionState.delivered)
                         {
                             genericcco.m_Connections[0].m_callAction.Transfer = true;
                         }
-                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.Established)
+                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.established)
                         {
                             genericcco.m_Connections[0].m_callAction.UnHold = true;
                         }
-                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.Held && genericcco.m_Connections[0].m_lastState == EConnectionState.Established)
+                        else if (genericcco.m_Connections[1].m_currentState == EConnectionState.held && genericcco.m_Connections[0].m_lastState == EConnectionState.established)
                         {
                             genericcco.m_Connections[0].m_callAction.UnHold = true;
                         }
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[0].m_callAction.Release = true;
                         break;
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
                 }
                 switch (genericcco.m_Connections[1].m_currentState)
                 {
-                    case EConnectionState.Cleared:
+                    case EConnectionState.cleared:
                         break;
-                    case EConnectionState.Delivered:
-                        if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.InPut)
+                    case EConnectionState.delivered:
+                        if (genericcco.m_Connections[1].m_connectionDirection == EConnectionDirection.incoming)
                         {
                             genericcco.m_Connections[1].m_callAction.Answer = true;
                             break;
@@ -2704,8 +2706,8 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[1].m_callAction.Release = true;
                             break;
                         }
-                    case EConnectionState.Established:
-                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held)
+                    case EConnectionState.established:
+                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.held)
                         {
                             genericcco.m_Connections[1].m_callAction.Hold = true;
                             genericcco.m_Connections[1].m_callAction.Release = true;
@@ -2718,23 +2720,23 @@ namespace Telvirex.TWS.GenericClass
                             genericcco.m_Connections[1].m_callAction.Release = true;
                         }
                         break;
-                    case EConnectionState.Held:
-                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.Established)
+                    case EConnectionState.held:
+                        if (genericcco.m_Connections[0].m_currentState == EConnectionState.established)
                         {
                             genericcco.m_Connections[1].m_callAction.UnHold = true;
                         }
-                        else if (genericcco.m_Connections[0].m_currentState == EConnectionState.Held && genericcco.m_Connections[1].m_lastState == EConnectionState.Established)
+                        else if (genericcco.m_Connections[0].m_currentState == EConnectionState.held && genericcco.m_Connections[1].m_lastState == EConnectionState.established)
                         {
                             genericcco.m_Connections[1].m_callAction.UnHold = true;
                         }
 
                         break;
-                    case EConnectionState.Offered:
+                    case EConnectionState.predelivered:
                         genericcco.m_Connections[1].m_callAction.Release = true;
                         break;
                 }
             }
-            else if (genericcco.m_ccoType == ECCoType.Conference)
+            else if (genericcco.m_ccoType == ECCoType.conference)
             {
                 foreach (CGenericConnection genericConnection in genericcco.m_Connections)
                 {
@@ -2746,12 +2748,12 @@ namespace Telvirex.TWS.GenericClass
                 {
                     switch (genericConnection.m_currentState)
                     {
-                        case EConnectionState.Established:
-                            if (m_pbxType != EPbxType.Cisco)
+                        case EConnectionState.established:
+                            if (m_pbxType != EPbxType.CISCO)
                                 genericConnection.m_callAction.Hold = true;
                             genericConnection.m_callAction.Release = true;
                             break;
-                        case EConnectionState.Held:
+                        case EConnectionState.held:
                             genericConnection.m_callAction.UnHold = true;
                             break;
                     }
@@ -2766,7 +2768,7 @@ namespace Telvirex.TWS.GenericClass
 		/// </summary>
 		public CGenericDevice()
 		{
-			m_DeviceType = EServiceDeviceType.ACD;
+			m_DeviceType = EServiceDeviceType.queue;
 			m_Delivered = new ArrayList();
 			m_Held 		= new ArrayList();
 			m_UserName = "TWS";
@@ -2776,7 +2778,7 @@ namespace Telvirex.TWS.GenericClass
 			m_forwardInfo = new CForwardInfo();
 			OnDeviceEvent = null;
 			m_lastActionDate = DateTime.Now;
-			m_lastDeviceAction = EDeviceAction.None;
+			m_lastDeviceAction = EDeviceAction.none;
 			m_fakeSingleStepTrans = false;
 			m_vmNumberOfMessage = 0;
 			isNameServiceAsync = true;
@@ -2800,7 +2802,7 @@ namespace Telvirex.TWS.GenericClass
 			m_forwardInfo = new CForwardInfo();
 			OnDeviceEvent = null;
 			m_lastActionDate = DateTime.Now;
-			m_lastDeviceAction = EDeviceAction.None;
+			m_lastDeviceAction = EDeviceAction.none;
 			isNameServiceAsync = true;
 			m_domainGuid = domain.Guid;
 			m_genericApplication = genericApplication;
@@ -2809,9 +2811,9 @@ namespace Telvirex.TWS.GenericClass
 			m_vmNumberOfMessage = 0;
 			getMyProperties();
 			getMyProvider();
-			if (deviceType  == EServiceDeviceType.ACD)
+			if (deviceType  == EServiceDeviceType.queue)
 			{
-				m_DeviceType = EServiceDeviceType.ACD;
+				m_DeviceType = EServiceDeviceType.queue;
 			}
 		}
 		/// <summary>
@@ -2822,7 +2824,7 @@ namespace Telvirex.TWS.GenericClass
 		{
 			TLSTrace.ClTrace.WriteLine("CGenericDevice->CGenericDevice({0}-{1})", device.Number, domain.Name);
 			m_Device = device.Number;
-			m_DeviceType = EServiceDeviceType.User;
+			m_DeviceType = EServiceDeviceType.local;
 			m_WebClients = new CGenericWebClientList();
 			m_Delivered = new ArrayList();
 			m_Held 		= new ArrayList();
@@ -2833,7 +2835,7 @@ namespace Telvirex.TWS.GenericClass
 			m_forwardInfo = new CForwardInfo();
 			OnDeviceEvent = null;
 			m_lastActionDate = DateTime.Now;
-			m_lastDeviceAction = EDeviceAction.None;
+			m_lastDeviceAction = EDeviceAction.none;
 			isNameServiceAsync = true;
 			m_domainGuid = device.DomainGuid;
 			m_genericApplication = genericApplication;
@@ -2857,11 +2859,11 @@ namespace Telvirex.TWS.GenericClass
 			isStatsEnable 			= false;
 			if (!string.IsNullOrEmpty(m_UserGuid))
 			{
-				string[] Guids = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(m_UserGuid, Telvirex.TWS.Constants.EGuidType.Application);
+				string[] Guids = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(m_UserGuid, RaldaNo.EGuidType.APPLICATION);
 				CGenericMonitor myMonitor = m_genericApplication.m_genericMonitor as CGenericMonitor;
 				if (myMonitor != null)
 				{
-					foreach (Telvirex.TWS.Database.CApplication application in myMonitor.m_applicationsList)
+					foreach (TWS_Database.CApplication application in myMonitor.m_applicationsList)
 					{
 						foreach (string guid in Guids)
 						{
@@ -2891,11 +2893,11 @@ namespace Telvirex.TWS.GenericClass
 		public void getMyProperties()
 		{
 			TLSTrace.ClTrace.WriteLine("CGenericDevice()->getMyProperties()->TODO");
-			if (m_DeviceType == EServiceDeviceType.User || m_DeviceType == EServiceDeviceType.Agent
-				|| m_DeviceType == EServiceDeviceType.Phone || m_DeviceType == EServiceDeviceType.ACD
-				|| m_DeviceType == EServiceDeviceType.SipDevice)
+			if (m_DeviceType == EServiceDeviceType.local || m_DeviceType == EServiceDeviceType.agent
+				|| m_DeviceType == EServiceDeviceType.local || m_DeviceType == EServiceDeviceType.queue
+				|| m_DeviceType == EServiceDeviceType.voip)
 			{
-				CDevice device = CContext.Controllers.Admin.GetDeviceByNumber(m_Device, m_domainGuid, EGuidType.Device);
+				CDevice device = CContext.Controllers.Admin.GetDeviceByNumber(m_Device, m_domainGuid, EGuidType.DEVICE);
 				m_CDevice = device;
 				if (device != null)
 				{
@@ -2922,8 +2924,8 @@ namespace Telvirex.TWS.GenericClass
 					m_DeviceGuid = device.Guid;
 					m_ProtocolType = device.Protocole;
 					m_ccoNumber = device.Cco;
-					if (device.Type == EDeviceType.SIP)
-						m_DeviceType = EServiceDeviceType.SipDevice;
+					if (device.Type == EDeviceType.SIPVIDEO)
+						m_DeviceType = EServiceDeviceType.voip;
 					if (!String.IsNullOrWhiteSpace(device.Ip))
 					{
 						IPAddress ip		= IPAddress.Parse(device.Ip);
@@ -2975,7 +2977,7 @@ namespace Telvirex.TWS.GenericClass
 						{
 							m_monitorSet = 1;
 						}
-						m_intercomGroups 		= CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(user.Guid, EGuidType.IntercomGroup);
+						m_intercomGroups 		= CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(user.Guid, EGuidType.INTERCOMGROUP);
 						p_VMTWSFIRST  			= CContext.Controllers.Authorizations.IsUserAuthorizedToApplication(CTwsApplicationsGuids.MAL, m_UserGuid);
 					}
 					// A missing or empty value means missed-call notification is on. A value that
@@ -2987,7 +2989,7 @@ namespace Telvirex.TWS.GenericClass
 				}
 				else
 				{
-					device = CContext.Controllers.Admin.GetDeviceByNumber(m_Device, m_domainGuid, EGuidType.PhoneQueue);
+					device = CContext.Controllers.Admin.GetDeviceByNumber(m_Device, m_domainGuid, EGuidType.PHONEQUEUE);
 					m_CDevice = device;
 					if (device != null)
 					{
@@ -2998,7 +3000,7 @@ namespace Telvirex.TWS.GenericClass
 					}
 					else
 					{
-						device = CContext.Controllers.Admin.GetDeviceByNumber(m_Device, m_domainGuid, EGuidType.IntercomGroup);
+						device = CContext.Controllers.Admin.GetDeviceByNumber(m_Device, m_domainGuid, EGuidType.INTERCOMGROUP);
 						if (device != null)
 						{
 							m_DevicePassword = CHelps.Uncrypt(device.Pass, null);
@@ -3049,8 +3051,8 @@ namespace Telvirex.TWS.GenericClass
 				m_DeviceGuid = device.Guid;
 				m_ProtocolType = device.Protocole;
 				m_ccoNumber = device.Cco;
-				if (device.Type == EDeviceType.SIP)
-					m_DeviceType = EServiceDeviceType.SipDevice;
+				if (device.Type == EDeviceType.SIPVIDEO)
+					m_DeviceType = EServiceDeviceType.voip;
 				if (!String.IsNullOrWhiteSpace(device.Ip))
 				{
 					IPAddress ip		= IPAddress.Parse(device.Ip);
@@ -3069,7 +3071,7 @@ namespace Telvirex.TWS.GenericClass
 					{
 						m_monitorSet = 1;
 					}
-					m_intercomGroups 		= CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(user.Guid, EGuidType.IntercomGroup);
+					m_intercomGroups 		= CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(user.Guid, EGuidType.INTERCOMGROUP);
 					p_VMTWSFIRST  			= CContext.Controllers.Authorizations.IsUserAuthorizedToApplication(CTwsApplicationsGuids.MAL, m_UserGuid);
 					string str = CContext.Controllers.Parameters.GetValue<string>("NotificationNoAnswerCall", true.ToString(), m_UserGuid, null);
 					if (string.IsNullOrEmpty(str))
@@ -3137,8 +3139,8 @@ namespace Telvirex.TWS.GenericClass
 				m_DeviceGuid = device.Guid;
 				m_ProtocolType = device.Protocole;
 				m_ccoNumber = device.Cco;
-				if (device.Type == EDeviceType.SIP)
-					m_DeviceType = EServiceDeviceType.SipDevice;
+				if (device.Type == EDeviceType.SIPVIDEO)
+					m_DeviceType = EServiceDeviceType.voip;
 				if (!String.IsNullOrWhiteSpace(device.Ip))
 				{
 					IPAddress ip		= IPAddress.Parse(device.Ip);
@@ -3148,7 +3150,7 @@ namespace Telvirex.TWS.GenericClass
 				m_user 			= user;
 				m_UserGuid 		= user.Guid;
 				m_UserName 		= user.UserInfos.Username;
-				m_intercomGroups 		= CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(user.Guid, EGuidType.IntercomGroup);
+				m_intercomGroups 		= CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(user.Guid, EGuidType.INTERCOMGROUP);
 				p_VMTWSFIRST  			= CContext.Controllers.Authorizations.IsUserAuthorizedToApplication(CTwsApplicationsGuids.MAL, m_UserGuid);
 				string str = CContext.Controllers.Parameters.GetValue<string>("NotificationNoAnswerCall", true.ToString(), m_UserGuid, null);
 				if (string.IsNullOrEmpty(str))
@@ -3163,8 +3165,8 @@ namespace Telvirex.TWS.GenericClass
 			// Returns ProviderNotFound when the monitor assigns no provider number.
 			m_cpNumber = m_genericApplication.m_genericMonitor.GetMyProvider(this, true);
 			if (m_cpNumber == null)
-				return (EError.ProviderNotFound);
-			return (EError.Ok);
+				return (EError.providerNotFound);
+			return (EError.ok);
 		}
 		/// <summary>
 		/// Falls back to "0000" when the stored password is empty or no device is found.
@@ -3202,9 +3204,9 @@ namespace Telvirex.TWS.GenericClass
 		{
 			string customVmNumber = string.Empty;
 			string szVmNumber = string.Empty;
-			this.m_VMTWSFIRST = CContext.Controllers.Authorizations.IsUserAuthorizedToApplication(Telvirex.TWS.Constants.CTwsApplicationsGuids.MAL, this.m_UserGuid);
+			this.m_VMTWSFIRST = CContext.Controllers.Authorizations.IsUserAuthorizedToApplication(RaldaNo.CTwsApplicationsGuids.MAL, this.m_UserGuid);
 			customVmNumber = CContext.Controllers.Parameters.GetValue<string>("vmNumber", this.m_UserGuid, null, null);
-			if (m_ProtocolType == EProtocol.SipThomson && string.IsNullOrEmpty(m_vmNumber))
+			if (m_ProtocolType == EProtocol.SIPTHOMSON && string.IsNullOrEmpty(m_vmNumber))
 			{
 				m_vmNumber = "vmNumber";
 			}
@@ -3256,7 +3258,7 @@ namespace Telvirex.TWS.GenericClass
 		public EError ForwardUpdate()
 		{
 			getMyForwardRules();
-			return (EError.Ok);
+			return (EError.ok);
 		}
 		/// <summary>
 		/// Returns the MAC of the up interface that owns the given IPv4 address. Returns twelve
@@ -3335,7 +3337,7 @@ namespace Telvirex.TWS.GenericClass
 					register.From = new Independentsoft.Sip.ContactInfo("sip:" + m_CDevice.Number + "@" + m_CDevice.SipConfiguration.Proxy);
 					register.Contact = new Independentsoft.Sip.Contact("sip:" + m_CDevice.Number + "@" + sipClient.LocalIPEndPoint.ToString());
 					register.To = new Independentsoft.Sip.ContactInfo("sip:" + m_CDevice.Number + "@" + m_CDevice.SipConfiguration.Proxy);
-					if (m_pbxType == EPbxType.Welralin || m_pbxType == EPbxType.MITEL)
+					if (m_pbxType == EPbxType.WELRALIN || m_pbxType == EPbxType.MITEL)
 						register.Header.Add("X-Welralin-Id", @"type=""28"" model=""04"" version=""" + CContext.Version + @""" mac=""" + getMacAddress(sipClient.LocalIPEndPoint.Address.ToString()) + @"""");
 					register.Expires = m_SIPRegisteringTimeout;
 					Independentsoft.Sip.RequestResponse rr = sipClient.SendRequest(register);
@@ -3444,7 +3446,7 @@ namespace Telvirex.TWS.GenericClass
 					register.From = new Independentsoft.Sip.ContactInfo("sip:" + m_CDevice.Number + "@" + m_CDevice.SipConfiguration.Proxy);
 					register.Contact = new Independentsoft.Sip.Contact("sip:" + m_CDevice.Number + "@" + sipClient.LocalIPEndPoint.ToString());
 					register.To = new Independentsoft.Sip.ContactInfo("sip:" + m_CDevice.Number + "@" + m_CDevice.SipConfiguration.Proxy);
-					if (m_pbxType == EPbxType.Welralin || m_pbxType == EPbxType.MITEL)
+					if (m_pbxType == EPbxType.WELRALIN || m_pbxType == EPbxType.MITEL)
 						register.Header.Add("X-Welralin-Id", @"type=""28"" model=""04"" version=""" + CContext.Version + @""" mac=""" + getMacAddress(sipClient.LocalIPEndPoint.Address.ToString()) + @"""");
 					// Expires 0 asks the registrar to drop this binding.
 					register.Expires = 0;
@@ -3550,10 +3552,10 @@ namespace Telvirex.TWS.GenericClass
 			if (connection != null)
 			{
 				string szDirection;
-				if (connection.m_connectionDirection == EConnectionDirection.OutPut)
-					szDirection = CnDir.Out.ToString();
+				if (connection.m_connectionDirection == EConnectionDirection.outgoing)
+					szDirection = CnDir.cout.ToString();
 				else
-					szDirection = CnDir.In.ToString();
+					szDirection = CnDir.cin.ToString();
 				int n = alertType;
 
 				message = "<TWS_SERVER>";
@@ -3579,7 +3581,7 @@ namespace Telvirex.TWS.GenericClass
 				message = message + "<Type>Device</Type>";
 				message = message + "<MainDevice>" + m_Device + "</MainDevice>";
 				message = message + "<Device>" + m_Device + "</Device>";
-				message = message + "<State>" + EConnectionState.Null + "</State>";
+				message = message + "<State>" + EConnectionState.none + "</State>";
 				message = message + "</TWS_SERVER>";
 			}
 			return (message);
@@ -3871,13 +3873,13 @@ namespace Telvirex.TWS.GenericClass
 					{
 						foreach (CGenericConnection connection in this.p_genericConnections.Values)
 						{
-							connection.m_eventReason = EEventReason.STARTING;
+							connection.m_eventReason = EEventReason.Initialize;
 						}
 						CGenericEvent genericEvent = new CGenericEvent(m_UserGuid, m_DeviceGuid, m_Device, objectEvent);
 						m_genericApplication.m_genericEventProvider.sendGenericEvent(genericEvent);
 						foreach (CGenericConnection connection in this.p_genericConnections.Values)
 						{
-							connection.m_eventReason = EEventReason.NONE;
+							connection.m_eventReason = EEventReason.Normal;
 						}
 					}
 				}
@@ -3971,18 +3973,18 @@ namespace Telvirex.TWS.GenericClass
 						System.Collections.IEnumerator enumerator = this.p_genericCCos.Values.GetEnumerator();
 						enumerator.MoveNext();
 						CGenericCCo ccoGeneric = enumerator.Current as CGenericCCo;
-						if (ccoGeneric.m_ccoState == ECCoState.Terminated)
+						if (ccoGeneric.m_ccoState == ECCoState.free)
 						{
-							connectionSupervison.m_currentState = EConnectionState.Cleared;
+							connectionSupervison.m_currentState = EConnectionState.cleared;
 						}
 						else
 						{
-							if (ccoGeneric.m_ccoState == ECCoState.Delivered)
+							if (ccoGeneric.m_ccoState == ECCoState.delivered)
 							{
 								if (!displayCstaDeliveredEvents)
 									connectionSupervison.m_Users[0] = new CGenericUser();
 
-								connectionSupervison.m_currentState = EConnectionState.Delivered;
+								connectionSupervison.m_currentState = EConnectionState.delivered;
 							}
 							else
 							{
@@ -3996,7 +3998,7 @@ namespace Telvirex.TWS.GenericClass
 									String szUserNumber = establishedConnection.m_Users[0] == null ? "" : establishedConnection.m_Users[0].m_rawUserNumber;
 									connectionSupervison.m_Users[0] = new CGenericUser(establishedConnection.m_domainGuid, establishedConnection.m_connectionDirection, szUserNumber);
 								}
-								connectionSupervison.m_currentState = EConnectionState.Established;
+								connectionSupervison.m_currentState = EConnectionState.established;
 							}
 						}
 					}
@@ -4008,26 +4010,26 @@ namespace Telvirex.TWS.GenericClass
 							// When one leg clears while another call is up, the event is resent
 							// for a ringing incoming call or else for the established one, and
 							// this one is dropped. OpenTouch always resends the established call.
-							if (connectionSupervison.m_currentState == EConnectionState.Cleared)
+							if (connectionSupervison.m_currentState == EConnectionState.cleared)
 							{
 								CGenericConnection deliveredConnection = this.getGenericDeliveredInConnection();
-								if (deliveredConnection != null && this.m_pbxType != EPbxType.OpenTouch)
+								if (deliveredConnection != null && this.m_pbxType != EPbxType.OPENTOUCH)
 								{
-									this.sendGenericSupervisionEvent(deliveredConnection, ECCoState.Established);
+									this.sendGenericSupervisionEvent(deliveredConnection, ECCoState.active);
 								}
 								else
 								{
-									this.sendGenericSupervisionEvent(establishedConnection, ECCoState.Established);
+									this.sendGenericSupervisionEvent(establishedConnection, ECCoState.active);
 								}
 								return;
 							}
 							else
 							{
-								if (!displayCstaDeliveredEvents || this.m_pbxType == EPbxType.OpenTouch || connection.m_currentState != EConnectionState.Delivered || connection.m_connectionDirection != EConnectionDirection.InPut)
+								if (!displayCstaDeliveredEvents || this.m_pbxType == EPbxType.OPENTOUCH || connection.m_currentState != EConnectionState.delivered || connection.m_connectionDirection != EConnectionDirection.incoming)
 								{
 									String szUserNumber = establishedConnection.m_Users[0] == null ? "" : establishedConnection.m_Users[0].m_rawUserNumber;
 									connectionSupervison.m_Users[0] = new CGenericUser(establishedConnection.m_domainGuid, establishedConnection.m_connectionDirection, szUserNumber);
-									connectionSupervison.m_currentState = EConnectionState.Established;
+									connectionSupervison.m_currentState = EConnectionState.established;
 								}
 							}
 						}
@@ -4042,11 +4044,11 @@ namespace Telvirex.TWS.GenericClass
 							CGenericConnection deliveredConnection = this.getGenericDeliveredOutConnection();
 							if (deliveredConnection == null)
 							{
-								connectionSupervison.m_currentState = EConnectionState.Delivered;
+								connectionSupervison.m_currentState = EConnectionState.delivered;
 							}
 							else
 							{
-								connectionSupervison.m_currentState = EConnectionState.Established;
+								connectionSupervison.m_currentState = EConnectionState.established;
 							}
 							CGenericConnection dConnection2 = this.getGenericDeliveredInConnection(connection.m_connectionId);
 							if (dConnection2 != null)
@@ -4057,7 +4059,7 @@ namespace Telvirex.TWS.GenericClass
 					}
 					else
 					{
-						connectionSupervison.m_currentState = EConnectionState.Cleared;
+						connectionSupervison.m_currentState = EConnectionState.cleared;
 					}
 
 					for (int n = 0; n < m_intercomGroups.Length; n++)
@@ -4128,7 +4130,7 @@ namespace Telvirex.TWS.GenericClass
 							CSpeaker tHold2 = CGenericConnection.getSpeakerFromContact(genericConnexion.genericForwardedUser, genericConnexion);
 							if (tHold2 != null)
 							{
-								tHold2.Cause = ESpeakerCause.FORWARDED;
+								tHold2.Cause = ESpeakerCause.Forwarded;
 								genericConnexion.m_speakers.Add(tHold2);
 							}
 						}
@@ -4143,7 +4145,7 @@ namespace Telvirex.TWS.GenericClass
 								CSpeaker tHold3 = CGenericConnection.getSpeakerFromContact(genericConnexion.genericLastRedirectedUser, genericConnexion);
 								if (tHold3 != null)
 								{
-									tHold3.Cause = ESpeakerCause.REDIRECTED;
+									tHold3.Cause = ESpeakerCause.Redirected;
 									genericConnexion.m_speakers.Add(tHold3);
 								}
 							}
@@ -4153,7 +4155,7 @@ namespace Telvirex.TWS.GenericClass
 						// afterwards.
 						if (genericConnexion.m_speakers.Count >= 1)
 						{
-							genericConnexion.m_eventReason = EEventReason.UPDATE;
+							genericConnexion.m_eventReason = EEventReason.NameResolved;
 
 							CGenericCCo[] genericccos = this.genericCCos;
 							if (genericccos.Length > 0)
@@ -4161,23 +4163,23 @@ namespace Telvirex.TWS.GenericClass
 								this.sendGenericEvent(genericccos);
 							}
 						}
-						else if (genericConnexion.m_connectionDirection == EConnectionDirection.InPut)
+						else if (genericConnexion.m_connectionDirection == EConnectionDirection.incoming)
 						{
-							genericConnexion.m_eventReason = EEventReason.UPDATE;
+							genericConnexion.m_eventReason = EEventReason.NameResolved;
 
 							CGenericCCo[] genericccos = this.genericCCos;
 							if (genericccos.Length > 0)
 							{
 								this.sendGenericEvent(genericccos);
 							}
-							genericConnexion.m_eventReason = EEventReason.NONE;
+							genericConnexion.m_eventReason = EEventReason.Normal;
 						}
 					}
 				}
 			}
 			// A speaker is added on a state change, or always on Elastix, unless it repeats the
 			// last one with the same cause and person.
-			if ((genericConnexion.m_currentState != genericConnexion.m_lastState) || (this.m_pbxType == EPbxType.Elastix))
+			if ((genericConnexion.m_currentState != genericConnexion.m_lastState) || (this.m_pbxType == EPbxType.ASTERISK))
 			{
 				CSpeaker speaker = CGenericConnection.getSpeakerFromContact(genericConnexion.getGenericSpeaker(0), genericConnexion);
 				if (speaker != null)
@@ -4244,10 +4246,10 @@ namespace Telvirex.TWS.GenericClass
 					wc = (CGenericWebClient)entry.Value;
 					if (wc.m_IP.Address.Equals(0L)) continue;
 					TLSLogger.CLogger.Info("CDevice({0})->WebClientSendVoiceOrderEvent {1} - {2}", m_Device, wc.m_IP, wc.m_Port);
-					if (wc.m_ClientType == EClientType.HOME ||
-						wc.m_ClientType == EClientType.PHONECX ||
-						wc.m_ClientType == EClientType.DISPLAY ||
-						wc.m_ClientType == EClientType.DISPLAYBIS)
+					if (wc.m_ClientType == EClientType.voicephone ||
+						wc.m_ClientType == EClientType.phone ||
+						wc.m_ClientType == EClientType.display ||
+						wc.m_ClientType == EClientType.displaybis)
 					{
 						String xmlString = getXMLVoiceOrderEvent(wc.m_App);
 						if (wc.m_EPVoice != null)
@@ -4332,184 +4334,184 @@ namespace Telvirex.TWS.GenericClass
 		}
 		public virtual EError AlternateCall(String szActiveCall, String szHeldCall)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError AlternateCallActive()
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError RejectOfferingCall(String szCall)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError AcceptOfferingCall(String szCall)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError AcceptOfferingCallWithForwardInfo(String szCall, String szForwardNumber, int delay)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError AnswerCall(String szCall)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError AnswerCall(String szCall, bool enablevideo)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError AnswerCallQueued()
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError AutoAnswerCallFrom(String szFrom)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError ClearConnectionActive()
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError ClearConnection(String szCall)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError ConferenceCall(String szActiveCall, String szHeldCall)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError ConferenceCallActive()
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError ConsultationCall(String szCall, String szTo, Boolean isTransfer = false)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError ConsultationCallActive(String szTo)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError DivertCall(String szCall, String szTo)
 		{
-			return EError.ServiceNotAvailable;
+			return EError.methodNotImplemented;
 		}
 		public virtual EError DivertCallFromQueue(String szCall, String szTo)
 		{
-			return EError.ServiceNotAvailable;
+			return EError.methodNotImplemented;
 		}
 		public virtual EError DivertCallActive(String szTo)
 		{
-			return EError.ServiceNotAvailable;
+			return EError.methodNotImplemented;
 		}
 		public virtual EError DivertCallQueued(String szTo)
 		{
-			return EError.ServiceNotAvailable;
+			return EError.methodNotImplemented;
 		}
 		public virtual EError IntrudeConnectionActive()
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError IntrudeConnection(String szCall)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError HoldCall(String szCall)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError HoldCallActive()
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError MakeCallTovmNumber()
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError MakeCall(String szTo)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError MakeCall2ForConference(String szTo, Boolean enableMerge)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError MakeCallVideo(String szTo, int type, string ipAddress, string id)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError MakeCallWithID(String szTo, string id)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError MakeCall2WithIDForConference(String szTo, string id, Boolean enableMerge)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 
 		public virtual EError OpenMakeCall(String szTo)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError Bis()
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError InterceptCall(String szTo)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 
 		public virtual EError ReconnectCall(String szCall)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError ReconnectCallActive()
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError RetrieveCall(String szCall)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError RetrieveCallHeld()
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError SingleStepTransfer(String szCall, String szTo)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError SingleStepTransferActive(String szTo)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError TransferCall(String szCall, String szHeldCall)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError TransferCallActive()
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError SnapshotDevice()
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError QueryDevice(Int16 intFeature, ref long Id)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError SetForward(Int16 intFeature, Int16 intForwardType, String szForwardNum, ref long Id)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual CForwardInfo SetAllForwards(CForwardInfo fwdToDelete, CForwardInfo fwdToSet) {
 			return null;
 		}
 		public virtual EError SetMessageLight(Boolean bState)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		/// <summary>
 		/// -1 means the agent state is unknown or not supported by this device type.
@@ -4520,42 +4522,42 @@ namespace Telvirex.TWS.GenericClass
 		}
 		public virtual EError ActionSendDTMFCallActive(String szDTMF)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError CallbackConnection(String szCall)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 
 		// V9
 		public virtual EError CallbackConnectionActive()
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		// V9
 		public virtual EError JoinConferenceCall(String conferenceId, String szCall)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		// V9
 		public virtual EError ConferenceAnswerCall(String conferenceId, String szCall)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		/// <summary>
 		/// Fallback list for devices that do not override it: a single default set with id "0".
 		/// </summary>
 		public virtual CGenericDeviceSet[] getMyDeviceSetList()
 		{
-			return (new CGenericDeviceSet[] { new CGenericDeviceSet("0", "DefaultDevice", Telvirex.TWS.Constants.EPbxType.Welralin, Telvirex.TWS.Constants.EProtocol.Generic, String.Empty, true, "") });
+			return (new CGenericDeviceSet[] { new CGenericDeviceSet("0", "DefaultDevice", RaldaNo.EPbxType.WELRALIN, RaldaNo.EProtocol.VTIXML, String.Empty, true, "") });
 		}
 		public virtual EError setMyActiveDeviceSet(String szId)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual EError setMyActiveDeviceSetByName(String szName)
 		{
-			return (EError.ServiceNotAvailable);
+			return (EError.methodNotImplemented);
 		}
 		public virtual void WatchDogCall() { }
 		public virtual void createFakeCall(string calling)

@@ -61,7 +61,7 @@ namespace Telvirex.TWS.GenericClass {
 			{
 				// Only non-virtual devices are counted down; the count drops whenever such a key
 				// is found, even if nothing raised it, so it can go negative.
-				if(deviceRemove.m_DeviceType != EServiceDeviceType.SET_VIRTUAL)
+				if(deviceRemove.m_DeviceType != EServiceDeviceType.virtualset)
 				{
 					m_LocalDevice--;
 				}

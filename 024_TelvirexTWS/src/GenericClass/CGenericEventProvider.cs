@@ -90,7 +90,7 @@ namespace Telvirex.TWS.GenericClass
             {
                 // The parameter is read once on first use and cached for the life of the instance.
                 if (!_checkCallSupervisionResolver.HasValue)
-                    _checkCallSupervisionResolver = CContext.Controllers.Parameters.GetValue<bool>("CheckCallSupervisionResolver");
+                    _checkCallSupervisionResolver = CContext.Controllers.Parameters.GetValue<bool>("CheckCallSupervisionResolver", false);
                 return (bool)_checkCallSupervisionResolver;
             }
         }
@@ -102,9 +102,9 @@ namespace Telvirex.TWS.GenericClass
             m_onConnected = null;
             m_polling = null;
             m_genericEventSerializer = new CGenericEventSerializer();
-            _traceCallEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallEvent");
-            _traceCallSupEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallSupEvent");
-            _traceCallQueueEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallQueueEvent");
+            _traceCallEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallEvent", false);
+            _traceCallSupEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallSupEvent", false);
+            _traceCallQueueEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallQueueEvent", false);
 
             _countReconnectionList = new Dictionary<long, int>();
         }
@@ -122,9 +122,9 @@ namespace Telvirex.TWS.GenericClass
             {
                 try
                 {
-                    _traceCallEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallEvent");
-                    _traceCallSupEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallSupEvent");
-                    _traceCallQueueEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallQueueEvent");
+                    _traceCallEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallEvent", false);
+                    _traceCallSupEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallSupEvent", false);
+                    _traceCallQueueEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallQueueEvent", false);
                 }
                 catch (Exception ex)
                 {
@@ -154,9 +154,9 @@ namespace Telvirex.TWS.GenericClass
         {
             m_genericEventSerializer = new CGenericEventSerializer();
             m_isClient = isClient;
-            _traceCallEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallEvent");
-            _traceCallSupEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallSupEvent");
-            _traceCallQueueEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallQueueEvent");
+            _traceCallEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallEvent", false);
+            _traceCallSupEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallSupEvent", false);
+            _traceCallQueueEvent = CContext.Controllers.Parameters.GetValue<bool>("CGenericEventProvider-TraceCallQueueEvent", false);
 
             if (eventDelegate != null)
                 FOnEventDelegate += eventDelegate;
@@ -421,8 +421,8 @@ namespace Telvirex.TWS.GenericClass
                             device.Ip = null;
                         if (device.IsOneNumber != false)
                             device.IsOneNumber = false;
-                        if (device.MediaProtocole != EMediaProtocol.UNKNOWNProtocol)
-                            device.MediaProtocole = EMediaProtocol.UNKNOWNProtocol;
+                        if (device.MediaProtocole != EMediaProtocol.NONE)
+                            device.MediaProtocole = EMediaProtocol.NONE;
                         if (device.Parent != EGuidType.USER)
                             device.Parent = EGuidType.USER;
                         if (device.Pass != null)
@@ -431,12 +431,12 @@ namespace Telvirex.TWS.GenericClass
                             device.PbxDomain = null;
                         if (device.PbxLinkGuid != null)
                             device.PbxLinkGuid = null;
-                        if (device.Protocole != EProtocol.DESKTOP)
-                            device.Protocole = EProtocol.DESKTOP;
+                        if (device.Protocole != EProtocol.CSTA)
+                            device.Protocole = EProtocol.CSTA;
                         if (device.SipConfiguration != null)
                             device.SipConfiguration = null;
-                        if (device.Type != EDeviceType.UNKNOWN)
-                            device.Type = EDeviceType.UNKNOWN;
+                        if (device.Type != EDeviceType.NOTYPE)
+                            device.Type = EDeviceType.NOTYPE;
                     }
                 }
 

@@ -10,14 +10,13 @@ using System.Runtime.Remoting.Lifetime;
 using System.ServiceModel;
 using System.Text;
 using System.Threading;
-using Telvirex.TWS.Constants;
-using Telvirex.TWS.Context;
-using Telvirex.TWS.Database;
-using Telvirex.TWS.Interfaces;
-using Telvirex.TWS.Logger;
+using RaldaNo;
+using TWS_Context;
+using TWS_Database;
+using TWS_Interfaces;
+using DaldaTor;
+using CTrace = DaldaTor;
 using Telvirex.TWS.Server;
-using Telvirex.TWS.Sockets;
-using Telvirex.TWS.SSD;
 using Independentsoft.Sip;
 using Independentsoft.Sip.Methods;
 
@@ -278,7 +277,7 @@ namespace Telvirex.TWS.GenericClass
 									// The reason is set only while the event is sent and is reset
 									// afterwards, so later events on this connection carry no
 									// status-update reason.
-									genericConnexion.m_eventReason = EEventReason.EV_REASON_CALL_STATUS_UPDATE;
+									genericConnexion.m_eventReason = EEventReason.NameResolved;
 									CGenericCCo[] ccoActives = ctx.m_genericDevice.genericCCos;
 									// No event is sent when the device has no active call-control
 									// objects.
@@ -286,7 +285,7 @@ namespace Telvirex.TWS.GenericClass
 									{
 										ctx.m_genericDevice.sendGenericEvent(ccoActives);
 									}
-									genericConnexion.m_eventReason = EEventReason.EV_REASON_NO_REASON;
+									genericConnexion.m_eventReason = EEventReason.Normal;
 
 									CTrace.ClTrace.WriteLine("CGenericMonitor()->speakerUpdateWorkerThread->End({0})", ctx.m_genericDevice.m_Device);
 								}
@@ -328,13 +327,13 @@ namespace Telvirex.TWS.GenericClass
                             genericConnexion.getGenericSpeaker(0).m_rawUserNumber);
 						CGenericConnection.updateSpeakerInfo(genericConnexion);
 
-						genericConnexion.m_eventReason = EEventReason.EV_REASON_CALL_STATUS_UPDATE;
+						genericConnexion.m_eventReason = EEventReason.NameResolved;
 						CGenericCCo[] ccoActives = ctx.m_genericDevice.genericCCos;
 						if (ccoActives.Length > 0)
 						{
 							ctx.m_genericDevice.sendGenericEvent(ccoActives);
 						}
-						genericConnexion.m_eventReason = EEventReason.EV_REASON_NO_REASON;
+						genericConnexion.m_eventReason = EEventReason.Normal;
 
 						CTrace.ClTrace.WriteLine("CGenericMonitor()->speakerUpdateWorkerThread->End({0})", ctx.m_genericDevice.m_Device);
 					}
@@ -391,9 +390,9 @@ namespace Telvirex.TWS.GenericClass
 							CTrace.ClTrace.WriteLine("speakerQueueUpdateThread()->CGenericConversation->updateSpeakerInfo->End()");
 
 							// The reason is set only for the queue event and reset right after it.
-							genericConnexion.m_eventReason = EEventReason.EV_REASON_CALL_STATUS_UPDATE;
+							genericConnexion.m_eventReason = EEventReason.NameResolved;
 							ctx.m_genericDevice.sendGenericQueueEvent();
-							genericConnexion.m_eventReason = EEventReason.EV_REASON_NO_REASON;
+							genericConnexion.m_eventReason = EEventReason.Normal;
                         }
                     }
                     catch (System.Threading.ThreadAbortException)
@@ -428,9 +427,9 @@ namespace Telvirex.TWS.GenericClass
 					CGenericConnection.updateQueueSpeakerInfo(genericConnexion);
 					CTrace.ClTrace.WriteLine("speakerQueueUpdateThread()->CGenericConversation->updateSpeakerInfo->End()");
 
-					genericConnexion.m_eventReason = EEventReason.EV_REASON_CALL_STATUS_UPDATE;
+					genericConnexion.m_eventReason = EEventReason.NameResolved;
 					ctx.m_genericDevice.sendGenericQueueEvent();
-					genericConnexion.m_eventReason = EEventReason.EV_REASON_NO_REASON;
+					genericConnexion.m_eventReason = EEventReason.Normal;
 					CTrace.ClTrace.WriteLine("CGenericMonitor()->speakerQueueUpdateThread->End({0})", ctx.m_genericDevice.m_Device);
 				}
 			}
@@ -473,7 +472,7 @@ namespace Telvirex.TWS.GenericClass
 				CTrace.ClTrace.WriteLine("Lease RenewOnCallTime: {0}", lease.RenewOnCallTime);
 				CTrace.ClTrace.WriteLine("Lease SponsorshipTimeout: {0}", lease.SponsorshipTimeout);
 
-				m_Status = EServerStatus.STATUS_STARTING;
+				m_Status = EServerStatus.starting;
 
 				m_monitorType = monitorType;
 
@@ -588,7 +587,7 @@ namespace Telvirex.TWS.GenericClass
 			CTrace.ClTrace.WriteLine("CGenericMonitor->Start(restore: {0})", RestoreMonitor);
 			m_RestoreMonitor = RestoreMonitor;
 
-			m_Status = EServerStatus.STATUS_STARTING;
+			m_Status = EServerStatus.starting;
 
 			try
 			{
@@ -612,7 +611,7 @@ namespace Telvirex.TWS.GenericClass
 
 							// special case for mitel "driver" from midle 2015 
 							// waiting connection on thrift client on SDSAPIMonitor
-							if (p.m_pbxType == EPbxType.PBX_MITELCAP)
+							if (p.m_pbxType == EPbxType.MITELCAP)
 							{
 								CTrace.ClTrace.WriteLine("CGenericMonitor->Start()->Waitfor->m_evtProviderStarted");
 								// For Mitel CAP, Start also waits up to 10 s for
@@ -655,7 +654,7 @@ namespace Telvirex.TWS.GenericClass
 			thProvider.Start();
 			thProvider.Join(5000);
 	
-			if (gn.m_pbxType == EPbxType.PBX_MITELCAP)
+			if (gn.m_pbxType == EPbxType.MITELCAP)
 			{
 				CTrace.ClTrace.WriteLine("CGenericMonitor->Start()->Waitfor->m_evtProviderStarted");
 				m_evtProviderStarted.WaitOne(10000);
@@ -682,19 +681,19 @@ namespace Telvirex.TWS.GenericClass
 					foreach (System.Collections.DictionaryEntry iDevice in this.Devices)
 					{
 						// Spy devices are left untouched and are not marked as link down.
-						if (((CGenericDevice)iDevice.Value).m_DeviceType != EServiceDeviceType.DEVICE_SPY)
+						if (((CGenericDevice)iDevice.Value).m_DeviceType != EServiceDeviceType.opencall)
 						{
 							// Only Lormevan Linux devices whose link was healthy are stopped
 							// explicitly. This test reads m_LastError before the line below
 							// overwrites it with LINK_DOWN, so the order matters.
-							if (((CGenericDevice)iDevice.Value).m_LastError == EServerError.DEVICE_ERROR_OK &&
-								((CGenericDevice)iDevice.Value).m_pbxType == EPbxType.PBX_LORMEVAN_LINUX)
+							if (((CGenericDevice)iDevice.Value).m_LastError == EServerError.Connected &&
+								((CGenericDevice)iDevice.Value).m_pbxType == EPbxType.LORMEVAN_LINUX)
 							{
 								((CGenericDevice)iDevice.Value).StopMonitor();
 							}
 
-							((CGenericDevice)iDevice.Value).WebClientSendServerErrorEvent(EServerError.DEVICE_ERROR_LINK_DOWN);
-							((CGenericDevice)iDevice.Value).m_LastError = EServerError.DEVICE_ERROR_LINK_DOWN;
+							((CGenericDevice)iDevice.Value).WebClientSendServerErrorEvent(EServerError.ProviderLinkNull);
+							((CGenericDevice)iDevice.Value).m_LastError = EServerError.ProviderLinkNull;
 						}
 					}
 				}
@@ -728,7 +727,7 @@ namespace Telvirex.TWS.GenericClass
 					m_thLogIncomingCall.Join(5000);
 				}
 
-				m_Status = EServerStatus.STATUS_STOPPED;
+				m_Status = EServerStatus.stopped;
 
 				// The loop casts every provider to CGenericProvider. An entry of another
 				// IGenericProvider type would throw an InvalidCastException here.
@@ -737,7 +736,7 @@ namespace Telvirex.TWS.GenericClass
 					provider.Shutdown();
 				}
 
-				m_Status = EServerStatus.STATUS_STOPPED;
+				m_Status = EServerStatus.stopped;
 			}
 		}
 		#endregion
@@ -757,7 +756,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if (iDevice != null)
 				return iDevice.SetNextActionCall(szCall, szAction);
-		    return EError.ERR_INVALID_DEVICE;
+		    return EError.deviceNotFound;
 		}
 
 		public EError SetNextActionCallActive(string szDevice, string szAction)
@@ -766,7 +765,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.SetNextActionCallActive(szAction);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public string GetNextActionCall(string szCall, string szDevice)
@@ -798,11 +797,11 @@ namespace Telvirex.TWS.GenericClass
 					// A dialer on a PBX_OTHER system is never monitored. It is marked
 					// DEVICE_ERROR_START and reported as success, and the reconnect thread applies
 					// the same rule.
-					if(genericDevice.m_pbxType == EPbxType.PBX_OTHER && genericDevice.m_DeviceType == EServiceDeviceType.DEVICE_DIALER)
+					if(genericDevice.m_pbxType == EPbxType.OTHER && genericDevice.m_DeviceType == EServiceDeviceType.dialer)
 					{
-						genericDevice.m_LastError = EServerError.DEVICE_ERROR_START;
+						genericDevice.m_LastError = EServerError.inhibited;
 						genericDevice.ResetConnections();
-						return EError.ERR_NONE;
+						return EError.ok;
 					}
 
 					// Without a provider for the device, monitoring cannot start and
@@ -810,7 +809,7 @@ namespace Telvirex.TWS.GenericClass
 					string gn = ((IGenericMonitor)this).GetMyProvider(genericDevice, true);
 					if (gn == null)
 					{
-						return EError.ERR_INVALID_ARG;
+						return EError.invalidParameter;
 					}
 
 					// Connections are cleared before monitoring restarts, so calls from an earlier
@@ -819,7 +818,7 @@ namespace Telvirex.TWS.GenericClass
 
 					// SIP devices are not sent the last error here; the other protocols report
 					// their current state to web clients before the restart.
-					if (genericDevice.m_ProtocolType != EProtocol.PROTOCOL_SIP)
+					if (genericDevice.m_ProtocolType != EProtocol.SIP)
 					{
 						genericDevice.WebClientSendServerErrorEvent(genericDevice.m_LastError);
 					}
@@ -830,15 +829,15 @@ namespace Telvirex.TWS.GenericClass
 				}
 				else
 				{
-					return EError.ERR_DEVICE_NOT_FOUND;
+					return EError.deviceNotFound;
 				}
 			}
 			catch (Exception e)
 			{
 				writeException(e, "StartMonitor()", genericDevice.m_Device);
-				return EError.ERR_START_MONITOR;
+				return EError.serverException;
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		public EError StartMonitorOnly(IGenericDevice genericDevice)
@@ -848,22 +847,22 @@ namespace Telvirex.TWS.GenericClass
 				if(genericDevice != null &&genericDevice.m_Device != "0000")
 				{
 					CTrace.ClTrace.WriteLine("CGenericMonitor({0})->StartMonitorOnly({1})", m_domain.Name, genericDevice.m_Device);
-					if(genericDevice.m_pbxType == EPbxType.PBX_OTHER && genericDevice.m_DeviceType == EServiceDeviceType.DEVICE_DIALER)
+					if(genericDevice.m_pbxType == EPbxType.OTHER && genericDevice.m_DeviceType == EServiceDeviceType.dialer)
 					{
-						genericDevice.m_LastError = EServerError.DEVICE_ERROR_START;
+						genericDevice.m_LastError = EServerError.inhibited;
 						genericDevice.ResetConnections();
-						return EError.ERR_NONE;
+						return EError.ok;
 					}
 
 					string gn = ((IGenericMonitor)this).GetMyProvider(genericDevice, true);
 					if (gn == null)
 					{
-						return EError.ERR_INVALID_ARG;
+						return EError.invalidParameter;
 					}
 
 					genericDevice.ResetConnections();
 
-					if (genericDevice.m_ProtocolType != EProtocol.PROTOCOL_SIP)
+					if (genericDevice.m_ProtocolType != EProtocol.SIP)
 					{
 						genericDevice.WebClientSendServerErrorEvent(genericDevice.m_LastError);
 					}
@@ -874,15 +873,15 @@ namespace Telvirex.TWS.GenericClass
 				}
 				else
 				{
-					return EError.ERR_DEVICE_NOT_FOUND;
+					return EError.deviceNotFound;
 				}
 			}
 			catch (Exception e)
 			{
 				writeException(e, "StartMonitorOnly()", genericDevice.m_Device);
-				return EError.ERR_START_MONITOR;
+				return EError.serverException;
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		public EError StartAdminMonitor(IGenericDevice genericDevice, string pbxLinkGuid = "")
@@ -892,11 +891,11 @@ namespace Telvirex.TWS.GenericClass
 				if(genericDevice != null &&genericDevice.m_Device != "0000")
 				{
 					CTrace.ClTrace.WriteLine("CGenericMonitor({0})->StartAdminMonitor({1})", m_domain.Name, genericDevice.m_Device);
-					if(genericDevice.m_pbxType == EPbxType.PBX_OTHER && genericDevice.m_DeviceType == EServiceDeviceType.DEVICE_DIALER)
+					if(genericDevice.m_pbxType == EPbxType.OTHER && genericDevice.m_DeviceType == EServiceDeviceType.dialer)
 					{
-						genericDevice.m_LastError = EServerError.DEVICE_ERROR_START;
+						genericDevice.m_LastError = EServerError.inhibited;
 						genericDevice.ResetConnections();
-						return EError.ERR_NONE;
+						return EError.ok;
 					}
 
 					string provider = ((IGenericMonitor)this).GetMyProvider(genericDevice, true);
@@ -904,22 +903,22 @@ namespace Telvirex.TWS.GenericClass
 					// provider id, ignoring case.
 					if (string.IsNullOrEmpty(provider) || (string.IsNullOrEmpty(pbxLinkGuid) == false && provider.ToLower() != pbxLinkGuid.ToLower()))
 					{
-						return EError.ERR_INVALID_ARG;
+						return EError.invalidParameter;
 					}
 
 					genericDevice.ResetConnections();
 
 					// A SIP OneNumber device on an Welralin PBX reached through a CSTA provider is
 					// only reset, not monitored, and the call still returns ERR_NONE.
-					if (((CGenericDevice)genericDevice).m_provider.m_ProtocolType == EProtocol.PROTOCOL_CSTA &&
-						genericDevice.m_pbxType == EPbxType.PBX_WelraLin &&
-						genericDevice.m_ProtocolType == EProtocol.PROTOCOL_SIPONENUMBER)
+					if (((CGenericDevice)genericDevice).m_provider.m_ProtocolType == EProtocol.CSTA &&
+						genericDevice.m_pbxType == EPbxType.WELRALIN &&
+						genericDevice.m_ProtocolType == EProtocol.SIPONENUMBER)
 					{
 						CTrace.ClTrace.WriteLine("CGenericMonitor()->StartAdminMonitor({0}) this not a CSTA device, this is a SIP OneNumber on Welralin PBX", genericDevice.m_Device);
 					}
 					else 
 					{
-						if (genericDevice.m_ProtocolType != EProtocol.PROTOCOL_SIP)
+						if (genericDevice.m_ProtocolType != EProtocol.SIP)
 						{
 							genericDevice.WebClientSendServerErrorEvent(genericDevice.m_LastError);
 						}
@@ -928,15 +927,15 @@ namespace Telvirex.TWS.GenericClass
 				}
 				else
 				{
-					return EError.ERR_DEVICE_NOT_FOUND;
+					return EError.deviceNotFound;
 				}
 			}
 			catch (Exception e)
 			{
 				writeException(e, "StartMonitor()", genericDevice.m_Device);
-				return EError.ERR_START_MONITOR;
+				return EError.serverException;
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 
@@ -955,12 +954,12 @@ namespace Telvirex.TWS.GenericClass
 					string gn = ((IGenericMonitor)this).GetMyProvider(genericDevice, true);
 					if (gn == null)
 					{
-						return EError.ERR_INVALID_ARG;
+						return EError.invalidParameter;
 					}
 
 					genericDevice.ResetConnections();
 
-					if (genericDevice.m_ProtocolType != EProtocol.PROTOCOL_SIP)
+					if (genericDevice.m_ProtocolType != EProtocol.SIP)
 					{						
 						genericDevice.WebClientSendServerErrorEvent(genericDevice.m_LastError);
 					}
@@ -968,15 +967,15 @@ namespace Telvirex.TWS.GenericClass
 				}
 				else
 				{
-					return EError.ERR_DEVICE_NOT_FOUND;
+					return EError.deviceNotFound;
 				}
 			}
 			catch (Exception e)
 			{
 				writeException(e, "StartMonitor()", genericDevice.m_Device);
-				return EError.ERR_START_MONITOR;
+				return EError.serverException;
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		public EError StopMonitor(IGenericDevice genericDevice)
@@ -990,15 +989,15 @@ namespace Telvirex.TWS.GenericClass
 				}
 				else
 				{
-					return EError.ERR_DEVICE_NOT_FOUND;
+					return EError.deviceNotFound;
 				}
 			}
 			catch (Exception e)
 			{
 				writeException(e, "StopMonitor()", genericDevice.m_Device);
-				return EError.ERR_STOP_MONITOR;
+				return EError.serverException;
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		public EError ResetMonitor(IGenericDevice genericDevice)
@@ -1014,15 +1013,15 @@ namespace Telvirex.TWS.GenericClass
 				}
 				else
 				{
-					return EError.ERR_DEVICE_NOT_FOUND;
+					return EError.deviceNotFound;
 				}
 			}
 			catch (Exception e)
 			{
 				writeException(e, "ResetMonitor()", genericDevice.m_Device);
-				return EError.ERR_RESET_MONITOR;
+				return EError.serverException;
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		/// <summary>
@@ -1051,7 +1050,7 @@ namespace Telvirex.TWS.GenericClass
 						CGenericApplication application = new CGenericApplication((IGenericMonitor)this, m_genericEventProvider);
 						// An unknown number is created as a DEVICE_SERVICE device and started. A
 						// known device only reloads its properties.
-						genericDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.DEVICE_SERVICE, ref application);
+						genericDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.cti, ref application);
 						bStart = true;
 					}
 					else
@@ -1075,7 +1074,7 @@ namespace Telvirex.TWS.GenericClass
 
 					// A known, healthy device sends its current call state so that a newly
 					// connected client gets in sync.
-					if (bStart == false && genericDevice.m_LastError == EServerError.DEVICE_ERROR_OK)
+					if (bStart == false && genericDevice.m_LastError == EServerError.Connected)
 					{
 						CGenericDevice te = genericDevice as CGenericDevice;
 						te.sendGenericEvent(te.genericCCos);
@@ -1091,25 +1090,25 @@ namespace Telvirex.TWS.GenericClass
 						if (genericDevice.m_vmNumberOfMessage == 1)
 						{
 							genericDevice.m_genericApplication.m_genericEventProvider.sendGenericEvent(
-								new CGenericEvent(EEventType.EV_TYPE_VOICE_MAIL_NOTIFICATION, genericDevice.m_UserGuid,
+								new CGenericEvent(EEventType.VoiceMailEvent, genericDevice.m_UserGuid,
 								genericDevice.m_DeviceGuid, genericDevice.m_Device,
 								"<numberMsg>*</numberMsg>"), true);
 						}
 						else
 						{
 							genericDevice.m_genericApplication.m_genericEventProvider.sendGenericEvent(
-								new CGenericEvent(EEventType.EV_TYPE_VOICE_MAIL_NOTIFICATION, genericDevice.m_UserGuid,
+								new CGenericEvent(EEventType.VoiceMailEvent, genericDevice.m_UserGuid,
 								genericDevice.m_DeviceGuid, genericDevice.m_Device,
 								"<numberMsg>" + genericDevice.m_vmNumberOfMessage.ToString() + "</numberMsg>"), true);
 						}
 					}
 					// This overload returns ERR_DEPRECATED even after the device was started.
-					return EError.ERR_DEPRECATED;
+					return EError.methodDeprecated;
 				}
 				catch (Exception e)
 				{
 					writeException(e,"WebStartCTIMonitor()",szDevice);
-					return EError.ERR_START_MONITOR;
+					return EError.serverException;
 				}
 			}
 		}
@@ -1127,7 +1126,7 @@ namespace Telvirex.TWS.GenericClass
 					if (genericDevice == null)
 					{
 						CGenericApplication application = new CGenericApplication((IGenericMonitor)this, m_genericEventProvider);
-						genericDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.DEVICE_SERVICE, ref application);
+						genericDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.cti, ref application);
 						bStart = true;
 					}
 					else
@@ -1144,8 +1143,8 @@ namespace Telvirex.TWS.GenericClass
 				    // The monitor restarts when the device is new, auto-reset is on, the device is
 				    // SIP OneNumber or a queue, or its last error is not OK. Otherwise the current
 				    // state is replayed to clients.
-				    if(bStart == true || m_bAutoResetMonitor == true || genericDevice.m_ProtocolType == EProtocol.PROTOCOL_SIPONENUMBER ||
-						genericDevice.m_DeviceType == EServiceDeviceType.DEVICE_QUEUE || genericDevice.m_LastError != EServerError.DEVICE_ERROR_OK)
+				    if(bStart == true || m_bAutoResetMonitor == true || genericDevice.m_ProtocolType == EProtocol.SIPONENUMBER ||
+						genericDevice.m_DeviceType == EServiceDeviceType.queue || genericDevice.m_LastError != EServerError.Connected)
 					{
 						// currentStartMonitor holds the number of the device being started for
 						// code that reads it while the start runs.
@@ -1155,7 +1154,7 @@ namespace Telvirex.TWS.GenericClass
 					else
 					{
 						cgDevice.WebClientSendServerErrorEvent(cgDevice.m_LastError);
-						if (genericDevice.m_LastError == EServerError.DEVICE_ERROR_OK)
+						if (genericDevice.m_LastError == EServerError.Connected)
 						{
 							cgDevice.sendGenericEventWhenStarting(cgDevice.genericCCos);
 						}
@@ -1165,7 +1164,7 @@ namespace Telvirex.TWS.GenericClass
 
 					// A logon failure gets one more reset and start in the same call. A second
 					// failure is not retried here.
-					if(genericDevice.m_LastError == EServerError.DEVICE_ERROR_LOGON_FAILED)
+					if(genericDevice.m_LastError == EServerError.InvalidPassword)
 					{
 						genericDevice.ResetConnections();
 						((IGenericMonitor)this).StartMonitor(genericDevice);
@@ -1178,25 +1177,25 @@ namespace Telvirex.TWS.GenericClass
 						if (genericDevice.m_vmNumberOfMessage == 1)
 						{
 							genericDevice.m_genericApplication.m_genericEventProvider.sendGenericEvent(
-								new CGenericEvent(EEventType.EV_TYPE_VOICE_MAIL_NOTIFICATION, genericDevice.m_UserGuid,
+								new CGenericEvent(EEventType.VoiceMailEvent, genericDevice.m_UserGuid,
 								genericDevice.m_DeviceGuid, genericDevice.m_Device,
 								"<numberMsg>*</numberMsg>"), true);
 						}
 						else
 						{
 							genericDevice.m_genericApplication.m_genericEventProvider.sendGenericEvent(
-								new CGenericEvent(EEventType.EV_TYPE_VOICE_MAIL_NOTIFICATION, genericDevice.m_UserGuid,
+								new CGenericEvent(EEventType.VoiceMailEvent, genericDevice.m_UserGuid,
 								genericDevice.m_DeviceGuid, genericDevice.m_Device,
 								"<numberMsg>" + genericDevice.m_vmNumberOfMessage.ToString() + "</numberMsg>"), true);
 						}
 					}
 
-					return EError.ERR_NONE;
+					return EError.ok;
 				}
 				catch (Exception e)
 				{
 					writeException(e,"WebStartCTIMonitor()",szDevice);
-					return EError.ERR_START_MONITOR;
+					return EError.serverException;
 				}
 			}
 		}
@@ -1213,7 +1212,7 @@ namespace Telvirex.TWS.GenericClass
 			if (user == null)
 			{
 				CTrace.ClTrace.WriteLine("CGenericMonitor()->WebStartCTIMonitorUserOneDevice()-> user null");
-				return EError.ERR_INVALID_USER;
+				return EError.invalidParameter;
 			}
 			CTrace.ClTrace.WriteLine("CGenericMonitor()->WebStartCTIMonitorUserOneDevice()->Enter {0}",
 				user.UserInfos.Username);
@@ -1259,8 +1258,8 @@ namespace Telvirex.TWS.GenericClass
 					cgDevice.UnsetVirtualSipRegister();
 				}
 
-				if(bStart == true || m_bAutoResetMonitor == true || genericDevice.m_ProtocolType == EProtocol.PROTOCOL_SIPONENUMBER ||
-					genericDevice.m_DeviceType == EServiceDeviceType.DEVICE_QUEUE || genericDevice.m_LastError != EServerError.DEVICE_ERROR_OK)
+				if(bStart == true || m_bAutoResetMonitor == true || genericDevice.m_ProtocolType == EProtocol.SIPONENUMBER ||
+					genericDevice.m_DeviceType == EServiceDeviceType.queue || genericDevice.m_LastError != EServerError.Connected)
 				{
 					CTrace.ClTrace.WriteLine("WebStartCTIMonitorUserOneDevice()->StartMonitor()-> {0}", user.UserInfos.Username);
 					currentStartMonitor = genericDevice.m_Device;
@@ -1270,7 +1269,7 @@ namespace Telvirex.TWS.GenericClass
 				{
 					CTrace.ClTrace.WriteLine("WebStartCTIMonitorUserOneDevice()->WebClientSendServerErrorEvent()-> {0}", user.UserInfos.Username);
 					cgDevice.WebClientSendServerErrorEvent(cgDevice.m_LastError);
-					if (genericDevice.m_LastError == EServerError.DEVICE_ERROR_OK)
+					if (genericDevice.m_LastError == EServerError.Connected)
 					{
 						cgDevice.sendGenericEventWhenStarting(cgDevice.genericCCos);
 					}
@@ -1281,7 +1280,7 @@ namespace Telvirex.TWS.GenericClass
 				// setting to the device.
 				cgDevice.m_autoClearedOnDisconnect = m_bAutoClearedOnDisconnect;
 
-				if(genericDevice.m_LastError == EServerError.DEVICE_ERROR_LOGON_FAILED)
+				if(genericDevice.m_LastError == EServerError.InvalidPassword)
 				{
 					genericDevice.ResetConnections();
 					((IGenericMonitor)this).StartMonitor(genericDevice);
@@ -1295,14 +1294,14 @@ namespace Telvirex.TWS.GenericClass
 					if (genericDevice.m_vmNumberOfMessage == 1)
 					{
 						genericDevice.m_genericApplication.m_genericEventProvider.sendGenericEvent(
-							new CGenericEvent(EEventType.EV_TYPE_VOICE_MAIL_NOTIFICATION, genericDevice.m_UserGuid,
+							new CGenericEvent(EEventType.VoiceMailEvent, genericDevice.m_UserGuid,
 							genericDevice.m_DeviceGuid, genericDevice.m_Device,
 							"<numberMsg>*</numberMsg>"), true);
 					}
 					else
 					{
 						genericDevice.m_genericApplication.m_genericEventProvider.sendGenericEvent(
-							new CGenericEvent(EEventType.EV_TYPE_VOICE_MAIL_NOTIFICATION, genericDevice.m_UserGuid,
+							new CGenericEvent(EEventType.VoiceMailEvent, genericDevice.m_UserGuid,
 							genericDevice.m_DeviceGuid, genericDevice.m_Device,
 							"<numberMsg>" + genericDevice.m_vmNumberOfMessage.ToString() + "</numberMsg>"), true);
 					}
@@ -1311,10 +1310,10 @@ namespace Telvirex.TWS.GenericClass
 			catch (Exception e)
 			{
 				writeException(e,"WebStartCTIMonitorUserOneDevice()", device.Number);
-				return EError.ERR_START_MONITOR;
+				return EError.serverException;
 			}
 			CTrace.ClTrace.WriteLine("WebStartCTIMonitorUserOneDevice()->Exit()-> {0}", user.UserInfos.Username);
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		/// <summary>
@@ -1348,7 +1347,7 @@ namespace Telvirex.TWS.GenericClass
 				writeException(e,"WebStartCTIMonitorByToken()", tokenGuid);
 				if (blMonitorLock)
 					Monitor.Exit(this);
-				return EError.ERR_START_MONITOR;
+				return EError.serverException;
 			}
 
 			if (blMonitorLock)
@@ -1356,7 +1355,7 @@ namespace Telvirex.TWS.GenericClass
 
 			CTrace.ClTrace.WriteLine("CGenericMonitor({0})->WebStartCTIMonitorByToken->Monitor.Exit({1}-{2})", m_domain.Name, szApp, tokenGuid);
 
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		/// <summary>
@@ -1382,7 +1381,7 @@ namespace Telvirex.TWS.GenericClass
 
 					if (genericDevice == null)
 					{
-						return EError.ERR_DEVICE_NOT_FOUND;
+						return EError.deviceNotFound;
 					}
 
 					// Only this client's registration is removed; the device and its monitor stay
@@ -1392,10 +1391,10 @@ namespace Telvirex.TWS.GenericClass
 				catch (Exception e)
 				{
 					writeException(e,"WebStopVTIMonitor()", szDevice);
-					return EError.ERR_STOP_MONITOR;
+					return EError.serverException;
 				}
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		public EError WebStopCTIMonitor(string szApp, string szDevice)
@@ -1413,16 +1412,16 @@ namespace Telvirex.TWS.GenericClass
 
 					if (genericDevice == null)
 					{
-						return EError.ERR_DEVICE_NOT_FOUND;
+						return EError.deviceNotFound;
 					}
 				}
 				catch (Exception e)
 				{
 					writeException(e, "WebStopVTIMonitor()", szDevice);
-					return EError.ERR_STOP_MONITOR;
+					return EError.serverException;
 				}
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		/// <summary>
@@ -1433,11 +1432,11 @@ namespace Telvirex.TWS.GenericClass
 		/// <returns></returns>
 		public EError WebStopCTIMonitorUserOneDevice(CContact user, CDevice device)
 		{	
-			EError ret = EError.ERR_NONE;
+			EError ret = EError.ok;
 			if (user == null)
 			{
 				CTrace.ClTrace.WriteLine("CGenericMonitor()->WebStopCTIMonitorUserOneDevice()-> user null");
-				return EError.ERR_INVALID_USER;
+				return EError.invalidParameter;
 			}
 			CTrace.ClTrace.WriteLine("CGenericMonitor()->WebStopCTIMonitorUserOneDevice()->Enter {0}",
 				user.UserInfos.Username);
@@ -1451,7 +1450,7 @@ namespace Telvirex.TWS.GenericClass
 			catch (Exception e)
 			{
 				writeException(e,"WebStopCTIMonitorUserOneDevice()", device.Number);
-				ret = EError.ERR_STOP_MONITOR;
+				ret = EError.serverException;
 			}
 			CTrace.ClTrace.WriteLine("WebStopCTIMonitorUserOneDevice()->Exit()-> {0}", user.UserInfos.Username);
 			return ret;
@@ -1488,7 +1487,7 @@ namespace Telvirex.TWS.GenericClass
 					Monitor.Exit(this);
 				// A failure while stopping returns ERR_START_MONITOR, the same code the start path
 				// uses.
-				return EError.ERR_START_MONITOR;
+				return EError.serverException;
 			}
 
 			if (blMonitorLock)
@@ -1496,7 +1495,7 @@ namespace Telvirex.TWS.GenericClass
 
 			CTrace.ClTrace.WriteLine("CGenericMonitor({0})->WebStopCTIMonitorByToken->Monitor.Exit({1}-{2})", m_domain.Name, szApp, tokenGuid);
 
-			return EError.ERR_NONE; 
+			return EError.ok; 
 		}
 
 		/// <summary>
@@ -1516,15 +1515,15 @@ namespace Telvirex.TWS.GenericClass
 				{
 					// Resets are refused while the server is not STARTED, which includes the whole
 					// time RestartMonitoredDevice is running.
-					if(this.m_Status != EServerStatus.STATUS_STARTED)
+					if(this.m_Status != EServerStatus.running)
 					{
-						return EError.ERR_INVALID_STATE;
+						return EError.serverNotRunning;
 					}
 					genericDevice = (IGenericDevice)this.Devices[szDevice];
 
 					if(genericDevice == null)
 					{
-						return EError.ERR_DEVICE_NOT_FOUND;
+						return EError.deviceNotFound;
 					}
 
 					genericDevice.ResetMonitor();
@@ -1532,10 +1531,10 @@ namespace Telvirex.TWS.GenericClass
 				catch(Exception e)
 				{
 					writeException(e,"WebResetDeviceMonitor()", szDevice);
-					return EError.ERR_RESET_MONITOR;
+					return EError.serverException;
 				}
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		/// <summary>
@@ -1546,11 +1545,11 @@ namespace Telvirex.TWS.GenericClass
 		/// <returns></returns>
 		public EError WebResetCTIMonitorUserOneDevice(CContact user, CDevice device)
 		{	
-			EError ret = EError.ERR_NONE;
+			EError ret = EError.ok;
 			if (user == null)
 			{
 				CTrace.ClTrace.WriteLine("CGenericMonitor()->WebResetCTIMonitorUserOneDevice()-> user null");
-				return EError.ERR_INVALID_USER;
+				return EError.invalidParameter;
 			}
 			CTrace.ClTrace.WriteLine("CGenericMonitor()->WebResetCTIMonitorUserOneDevice()->Enter {0}",
 				user.UserInfos.Username);
@@ -1564,7 +1563,7 @@ namespace Telvirex.TWS.GenericClass
 			catch (Exception e)
 			{
 				writeException(e,"WebResetCTIMonitorUserOneDevice()", device.Number);
-				ret = EError.ERR_RESET_MONITOR;
+				ret = EError.serverException;
 			}
 			CTrace.ClTrace.WriteLine("WebResetCTIMonitorUserOneDevice()->Exit()-> {0}", user.UserInfos.Username);
 			return ret;
@@ -1597,7 +1596,7 @@ namespace Telvirex.TWS.GenericClass
 				writeException(e,"WebResetCTIMonitorByToken()", tokenGuid);
 				if (blMonitorLock)
 					Monitor.Exit(this);
-				return EError.ERR_RESET_MONITOR;
+				return EError.serverException;
 			}
 
 			if (blMonitorLock)
@@ -1605,7 +1604,7 @@ namespace Telvirex.TWS.GenericClass
 
 			CTrace.ClTrace.WriteLine("CGenericMonitor({0})->WebResetCTIMonitorByToken->Monitor.Exit({1}-{2})", m_domain.Name, szApp, tokenGuid);
 
-			return EError.ERR_NONE; 
+			return EError.ok; 
 		}
 
 		public EError StopMonitor(string genericDevice)
@@ -1614,9 +1613,9 @@ namespace Telvirex.TWS.GenericClass
 
 			try
 			{
-				if(this.m_Status != EServerStatus.STATUS_STARTED)
+				if(this.m_Status != EServerStatus.running)
 				{
-					return EError.ERR_INVALID_STATE;
+					return EError.serverNotRunning;
 				}
 				IGenericDevice itrDevice = (IGenericDevice)this.Devices[genericDevice];
 
@@ -1629,15 +1628,15 @@ namespace Telvirex.TWS.GenericClass
 				}
 				else
 				{
-					return EError.ERR_DEVICE_NOT_FOUND;
+					return EError.deviceNotFound;
 				}
 			}
 			catch (Exception e)
 			{
 				writeException(e, "StopMonitor()", genericDevice);
-				return EError.ERR_STOP_MONITOR;
+				return EError.serverException;
 			}
-			return EError.ERR_NONE;	
+			return EError.ok;	
 		}
 
 		public EError ResetMonitor(string genericDevice)
@@ -1646,9 +1645,9 @@ namespace Telvirex.TWS.GenericClass
 
 			try
 			{
-				if(this.m_Status != EServerStatus.STATUS_STARTED)
+				if(this.m_Status != EServerStatus.running)
 				{
-					return EError.ERR_INVALID_STATE;
+					return EError.serverNotRunning;
 				}
 				IGenericDevice itrDevice = (IGenericDevice)this.Devices[genericDevice];
 
@@ -1658,15 +1657,15 @@ namespace Telvirex.TWS.GenericClass
 				}
 				else
 				{
-					return EError.ERR_DEVICE_NOT_FOUND;
+					return EError.deviceNotFound;
 				}
 			}
 			catch (Exception e)
 			{
 				writeException(e, "ResetMonitor()", genericDevice);
-				return EError.ERR_RESET_MONITOR;
+				return EError.serverException;
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		/// <summary>
@@ -1690,7 +1689,7 @@ namespace Telvirex.TWS.GenericClass
 					if (genericDevice == null)
 					{
 						CGenericApplication application = new CGenericApplication((IGenericMonitor)this, m_genericEventProvider);
-						genericDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.DEVICE_SERVICE, ref application);
+						genericDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.cti, ref application);
 						bStart = true;
 					}
 					else
@@ -1741,10 +1740,10 @@ namespace Telvirex.TWS.GenericClass
 				catch (Exception e)
 				{
 					writeException(e, "WebRegisterVirtualSip()", szDevice);
-					return EError.ERR_START_MONITOR;
+					return EError.serverException;
 				}
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		/// <summary>
@@ -1779,10 +1778,10 @@ namespace Telvirex.TWS.GenericClass
 				catch (Exception e)
 				{
 					writeException(e, "WebUnRegisterVirtualSip()", szDevice);
-					return EError.ERR_START_MONITOR;
+					return EError.serverException;
 				}
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		public void StartVirtualSipRegisterThread()
@@ -1865,7 +1864,7 @@ namespace Telvirex.TWS.GenericClass
 			// 0 means no limit: fake calls go on until the server stops.
 			int maxCallFakeNumber = CContext.Controllers.Parameters.GetValue<int>("WatchDogCallStartFakeNumber", 0, m_domain.Guid, "TWS-SRV");
 			int currentFakeCall = 0;
-			while (this.m_Status != EServerStatus.STATUS_STOPPED)
+			while (this.m_Status != EServerStatus.stopped)
 			{
 				// Fake calls are spaced by a random 10 to 20 s.
 				Thread.Sleep(rand.Next(10000, 20000));
@@ -1899,7 +1898,7 @@ namespace Telvirex.TWS.GenericClass
 			// computed once, when the thread starts.
 			int waitTime = (60 / devicesNumber) * 1000;
 
-			while (this.m_Status != EServerStatus.STATUS_STOPPED)
+			while (this.m_Status != EServerStatus.stopped)
 			{
 				Thread.Sleep(waitTime);
 				// Each pass works on a copy of the list, so devices added or removed meanwhile do
@@ -1931,11 +1930,11 @@ namespace Telvirex.TWS.GenericClass
 					foreach (System.Collections.DictionaryEntry iDevice in this.Devices)
 					{
 						if (((CGenericDevice)iDevice.Value).m_cpNumber == guid &&
-							((CGenericDevice)iDevice.Value).m_DeviceType != EServiceDeviceType.DEVICE_SPY)
+							((CGenericDevice)iDevice.Value).m_DeviceType != EServiceDeviceType.opencall)
 						{
-							((IGenericDevice)iDevice.Value).WebClientSendServerErrorEvent(EServerError.DEVICE_ERROR_LINK_DOWN);
+							((IGenericDevice)iDevice.Value).WebClientSendServerErrorEvent(EServerError.ProviderLinkNull);
 							((IGenericDevice)iDevice.Value).ResetConnections();
-							((IGenericDevice)iDevice.Value).m_LastError = EServerError.DEVICE_ERROR_LINK_DOWN;
+							((IGenericDevice)iDevice.Value).m_LastError = EServerError.ProviderLinkNull;
 						}
 					}
 				}
@@ -1984,7 +1983,7 @@ namespace Telvirex.TWS.GenericClass
 				{
 					// Nothing is reconnected while the server is not STARTED, for example during
 					// RestartMonitoredDevice.
-					if (m_Status == EServerStatus.STATUS_STARTED)
+					if (m_Status == EServerStatus.running)
 					{
 						lock (Devices.SyncRoot)
 						{
@@ -1993,7 +1992,7 @@ namespace Telvirex.TWS.GenericClass
 							for (int i = 0; i < Devices.Count; i++)
 							{
 								// A stop during the pass ends the thread at once.
-								if (m_Status == EServerStatus.STATUS_STOPPED)
+								if (m_Status == EServerStatus.stopped)
 								{
 									return;
 								}
@@ -2001,37 +2000,37 @@ namespace Telvirex.TWS.GenericClass
 								IGenericDevice itrDevice = (IGenericDevice)((SortedList)Devices).GetByIndex(i);
 
 								// Devices that are being reset or stopped are left to that action.
-								if ((itrDevice.m_currentAction == EDeviceAction.DEVICE_ACTION_RESET) ||
-									(itrDevice.m_currentAction == EDeviceAction.DEVICE_ACTION_STOP))
+								if ((itrDevice.m_currentAction == EDeviceAction.resetMonitor) ||
+									(itrDevice.m_currentAction == EDeviceAction.stopMonitor))
 								{
 									continue;
 								}
 
 								// Only link-down and transport-fault devices are retried. Other
 								// errors are left alone.
-								if (itrDevice.m_LastError == EServerError.DEVICE_ERROR_LINK_DOWN ||
-									itrDevice.m_LastError == EServerError.CSTA_CMD_CV_TRANSPORT_FAULT)
+								if (itrDevice.m_LastError == EServerError.ProviderLinkNull ||
+									itrDevice.m_LastError == EServerError.TransportFault)
 								{
 									if (itrDevice.m_cpNumber != null)
 									{
 										// check if the xx is under monitor (for pbx with driver - even if cstaCxState = false)
-										if (itrDevice.m_DeviceType == EServiceDeviceType.DEVICE_SOFTPHONE)
+										if (itrDevice.m_DeviceType == EServiceDeviceType.softphone)
 										{
 											((IGenericMonitor)this).RestoreSoftphoneMonitor(itrDevice.m_Device);
 										}
 										else
 										{
-											if (itrDevice.m_DeviceType == EServiceDeviceType.DEVICE_SPY)
+											if (itrDevice.m_DeviceType == EServiceDeviceType.opencall)
 											{
 												// Spy devices are never restarted.
 												continue;
 											}
 	
-											if (itrDevice.m_DeviceType == EServiceDeviceType.DEVICE_DIALER && itrDevice.m_pbxType == EPbxType.PBX_OTHER)
+											if (itrDevice.m_DeviceType == EServiceDeviceType.dialer && itrDevice.m_pbxType == EPbxType.OTHER)
 											{
 												// A PBX_OTHER dialer is marked as started without
 												// any call to the PBX, matching StartMonitor.
-												itrDevice.m_LastError = EServerError.DEVICE_ERROR_START;
+												itrDevice.m_LastError = EServerError.inhibited;
 												continue;
 											}
 
@@ -2041,8 +2040,8 @@ namespace Telvirex.TWS.GenericClass
 											// and Lormevan systems so they are not flooded with
 											// start requests.
 											m_evtServiceCx.WaitOne(2000, false);
-											if (itrDevice.m_pbxType == EPbxType.PBX_AMIS3 ||
-												itrDevice.m_pbxType == EPbxType.PBX_LORMEVAN)
+											if (itrDevice.m_pbxType == EPbxType.AMIS3 ||
+												itrDevice.m_pbxType == EPbxType.LORMEVAN4400)
 											{
 												Thread.Sleep(500);
 											}
@@ -2050,13 +2049,13 @@ namespace Telvirex.TWS.GenericClass
 									}
 									else
 									{
-										if (itrDevice.m_DeviceType == EServiceDeviceType.DEVICE_SOFTPHONE)
+										if (itrDevice.m_DeviceType == EServiceDeviceType.softphone)
 										{
 											((IGenericMonitor)this).RestoreSoftphoneMonitor(itrDevice.m_Device);
 										}
 										else
 										{
-											if (itrDevice.m_DeviceType == EServiceDeviceType.DEVICE_SPY)
+											if (itrDevice.m_DeviceType == EServiceDeviceType.opencall)
 											{
 												continue;
 											}
@@ -2070,8 +2069,8 @@ namespace Telvirex.TWS.GenericClass
 											// The wait runs only when the device has a link
 											// number, since the signal is tied to that link.
 											m_evtServiceCx.WaitOne(2000, false);
-											if (itrDevice.m_pbxType == EPbxType.PBX_AMIS3 ||
-												itrDevice.m_pbxType == EPbxType.PBX_LORMEVAN)
+											if (itrDevice.m_pbxType == EPbxType.AMIS3 ||
+												itrDevice.m_pbxType == EPbxType.LORMEVAN4400)
 											{
 												Thread.Sleep(500);
 											}
@@ -2108,7 +2107,7 @@ namespace Telvirex.TWS.GenericClass
 					{
 						foreach (System.Collections.DictionaryEntry iDevice in this.Devices)
 						{
-							if (m_Status == EServerStatus.STATUS_STOPPED)
+							if (m_Status == EServerStatus.stopped)
 							{
 								// If the server is stopped, the loop returns before the line that
 								// sets STARTED, so the status stays STOPPED.
@@ -2116,7 +2115,7 @@ namespace Telvirex.TWS.GenericClass
 							}
 							// STARTING during the restore makes the string-based stop and reset
 							// calls return ERR_INVALID_STATE until every device has been handled.
-							m_Status = EServerStatus.STATUS_STARTING;
+							m_Status = EServerStatus.starting;
 							try
 							{
 								itrDevice = (IGenericDevice)iDevice.Value;
@@ -2128,7 +2127,7 @@ namespace Telvirex.TWS.GenericClass
 								// Otherwise only devices on the matching provider are restarted.
 								if (cpNumber == null || cpNumber == ((CGenericDevice)iDevice.Value).m_provider.m_Id)
 								{
-									if (itrDevice.m_DeviceType != EServiceDeviceType.DEVICE_SOFTPHONE)
+									if (itrDevice.m_DeviceType != EServiceDeviceType.softphone)
 									{
 										// Normal devices go through the admin start, which always
 										// passes true. Softphones are restored instead.
@@ -2139,14 +2138,14 @@ namespace Telvirex.TWS.GenericClass
 										result = ((IGenericMonitor)this).RestoreSoftphoneMonitor(itrDevice.m_Device);
 									}
 
-									if (result == EError.ERR_NONE)
+									if (result == EError.ok)
 									{
 										// Like the reconnect thread, the restore waits up to 2 s
 										// per device and adds 500 ms for AMIS3 and Lormevan. The
 										// wait is skipped when the start failed.
 										m_evtServiceCx.WaitOne(2000, false);
-										if (itrDevice.m_pbxType == EPbxType.PBX_AMIS3 ||
-											itrDevice.m_pbxType == EPbxType.PBX_LORMEVAN)
+										if (itrDevice.m_pbxType == EPbxType.AMIS3 ||
+											itrDevice.m_pbxType == EPbxType.LORMEVAN4400)
 										{
 											Thread.Sleep(500);
 										}
@@ -2168,7 +2167,7 @@ namespace Telvirex.TWS.GenericClass
 					}
 					// STARTED is set even after an exception in the loop, so a failed restore does
 					// not leave the server in STARTING.
-					m_Status = EServerStatus.STATUS_STARTED;
+					m_Status = EServerStatus.running;
 				}
 			}
 			catch (Exception exc)
@@ -2192,7 +2191,7 @@ namespace Telvirex.TWS.GenericClass
 
 		public EError StopDeviceMonitor(string szDeviceGuid)
 		{
-			EError ret = EError.ERR_NONE;
+			EError ret = EError.ok;
 			try
 			{
 				CTrace.ClTrace.WriteLine("CGenericMonitor()->StopDeviceMonitor({0})", szDeviceGuid);
@@ -2217,14 +2216,14 @@ namespace Telvirex.TWS.GenericClass
 			catch (Exception ex)
 			{
 				writeException(ex, "StopDeviceMonitor()","");
-				return EError.ERR_INTERNAL;
+				return EError.serverException;
 			}
 			return ret;
 		}
 
 		public EError StopUserMonitor(string szUserGuid)
 		{
-			EError ret = EError.ERR_NONE;
+			EError ret = EError.ok;
 			try
 			{
 				CTrace.ClTrace.WriteLine("CGenericMonitor()->StopUserMonitor({0})", szUserGuid);
@@ -2245,7 +2244,7 @@ namespace Telvirex.TWS.GenericClass
 			catch (Exception ex)
 			{
 				writeException(ex, "StopUserMonitor()","");
-				return EError.ERR_INTERNAL;
+				return EError.serverException;
 			}
 			return ret;
 		}
@@ -2285,15 +2284,15 @@ namespace Telvirex.TWS.GenericClass
 				catch (Exception e)
 				{
 					writeException(e,"StartSupervisorMonitor()",szDevice);
-					return EError.ERR_START_MONITOR;
+					return EError.serverException;
 				}
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		public EError StopSupervisorMonitor(string szIntercomGuid)
 		{
-			EError ret = EError.ERR_NONE;
+			EError ret = EError.ok;
 			try
 			{
 				CTrace.ClTrace.WriteLine("CGenericMonitor()->StopSupervisorMonitor({0})", szIntercomGuid);
@@ -2314,7 +2313,7 @@ namespace Telvirex.TWS.GenericClass
 			catch (Exception ex)
 			{
 				writeException(ex, "StopSupervisorMonitor()","");
-				return EError.ERR_INTERNAL;
+				return EError.serverException;
 			}
 			return ret;
 		}
@@ -2332,7 +2331,7 @@ namespace Telvirex.TWS.GenericClass
 					if (genericDevice == null)
 					{
 						CGenericApplication application = new CGenericApplication((IGenericMonitor)this, m_genericEventProvider);
-						genericDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.DEVICE_SIPMONITOR, ref application);
+						genericDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.msr, ref application);
 						bStart = true;
 					}
 					else
@@ -2350,10 +2349,10 @@ namespace Telvirex.TWS.GenericClass
 				catch (Exception e)
 				{
 					writeException(e,"StartSIPMonitorForMSR()",szDevice);
-					return EError.ERR_START_MONITOR;
+					return EError.serverException;
 				}
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		/// <summary>
@@ -2376,10 +2375,10 @@ namespace Telvirex.TWS.GenericClass
 				catch (Exception e)
 				{
 					writeException(e,"WebStartSupervisorMonitor()",szDevice);
-					return EError.ERR_START_MONITOR;
+					return EError.serverException;
 				}
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		/// <summary>
@@ -2407,10 +2406,10 @@ namespace Telvirex.TWS.GenericClass
 				catch (Exception e)
 				{
 					writeException(e,"WebStartSupervisorMonitor()",szDevice);
-					return EError.ERR_START_MONITOR;
+					return EError.serverException;
 				}
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		public EError StartQueueMonitor(string szDevice, string queueGuid, EServiceDeviceType deviceType)
@@ -2423,21 +2422,21 @@ namespace Telvirex.TWS.GenericClass
 				{
 					// Only service and callback devices are handled. Other types return ERR_NONE
 					// and do nothing.
-					if (deviceType == EServiceDeviceType.DEVICE_SERVICE)
+					if (deviceType == EServiceDeviceType.cti)
 					{
 						IGenericDevice genericDevice = (IGenericDevice)this.Devices[szDevice];
 						bool bStart = false;
 						if (genericDevice == null)
 						{
 							CGenericApplication application = new CGenericApplication((IGenericMonitor)this, m_genericEventProvider);
-							genericDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.DEVICE_SERVICE, ref application);
+							genericDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.cti, ref application);
 							bStart = true;
 						}
 						else
 						{
 							// An existing device is switched to DEVICE_SERVICE before its
 							// properties are reloaded.
-							genericDevice.m_DeviceType = EServiceDeviceType.DEVICE_SERVICE;
+							genericDevice.m_DeviceType = EServiceDeviceType.cti;
 							genericDevice.getMyProperties();
 						}
 
@@ -2451,7 +2450,7 @@ namespace Telvirex.TWS.GenericClass
 
 						// PBX_OTHER queues are not monitored; they are marked DEVICE_ERROR_START,
 						// and StopQueueMonitor skips the stop for them.
-						if (genericDevice.m_pbxType != EPbxType.PBX_OTHER)
+						if (genericDevice.m_pbxType != EPbxType.OTHER)
 						{
 							if (bStart == true)
 							{
@@ -2460,17 +2459,17 @@ namespace Telvirex.TWS.GenericClass
 						}
 						else
 						{
-							genericDevice.m_LastError = EServerError.DEVICE_ERROR_START;
+							genericDevice.m_LastError = EServerError.inhibited;
 						}
 					}
-					else if (deviceType == EServiceDeviceType.DEVICE_CALLBACK)
+					else if (deviceType == EServiceDeviceType.callback)
 					{
 						IGenericDevice genericDevice = (IGenericDevice)this.Devices[szDevice];
 						bool bStart = false;
 						if (genericDevice == null)
 						{
 							CGenericApplication application = new CGenericApplication((IGenericMonitor)this, m_genericEventProvider);
-							genericDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.DEVICE_CALLBACK, ref application);
+							genericDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.callback, ref application);
 							bStart = true;
 						}
 						else
@@ -2493,15 +2492,15 @@ namespace Telvirex.TWS.GenericClass
 				catch (Exception e)
 				{
 					writeException(e,"StartQueueMonitor()",szDevice);
-					return EError.ERR_START_MONITOR;
+					return EError.serverException;
 				}
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		public EError StopQueueMonitor(string szQueueGuid)
 		{
-			EError ret = EError.ERR_NONE;
+			EError ret = EError.ok;
 			try
 			{
 				CTrace.ClTrace.WriteLine("CGenericMonitor()->StopQueueMonitor({0})", szQueueGuid);
@@ -2515,7 +2514,7 @@ namespace Telvirex.TWS.GenericClass
 						{
 							// PBX_OTHER queue devices were never monitored, so they are only
 							// removed from Devices.
-							if (iDevice.m_pbxType != EPbxType.PBX_OTHER)
+							if (iDevice.m_pbxType != EPbxType.OTHER)
 							{
 								ret = StopMonitor(iDevice);
 							}
@@ -2527,7 +2526,7 @@ namespace Telvirex.TWS.GenericClass
 			catch (Exception ex)
 			{
 				writeException(ex, "StopSupervisorMonitor()","");
-				return EError.ERR_INTERNAL;
+				return EError.serverException;
 			}
 			return ret;
 		}
@@ -2542,14 +2541,14 @@ namespace Telvirex.TWS.GenericClass
 				{
 					// Only softphone devices are handled here. Other types return ERR_NONE and do
 					// nothing.
-					if (deviceType == EServiceDeviceType.DEVICE_SOFTPHONE)
+					if (deviceType == EServiceDeviceType.softphone)
 					{
 						IGenericDevice genericDevice = (IGenericDevice)this.Devices[szDevice];
 						bool bStart = false;
 						if (genericDevice == null)
 						{
 							CGenericApplication application = new CGenericApplication((IGenericMonitor)this, m_genericEventProvider);
-							genericDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.DEVICE_SOFTPHONE, ref application);
+							genericDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.softphone, ref application);
 							bStart = true;
 						}
 						else
@@ -2566,10 +2565,10 @@ namespace Telvirex.TWS.GenericClass
 				catch (Exception e)
 				{
 					writeException(e,"StartCallbackDeviceMonitor()",szDevice);
-					return EError.ERR_START_MONITOR;
+					return EError.serverException;
 				}
 			}
-			return EError.ERR_NONE;
+			return EError.ok;
 		}
 
 		public void SomethingsCacheUPDATE()
@@ -2591,7 +2590,7 @@ namespace Telvirex.TWS.GenericClass
 						// use only when service start
 						if (tmpDevice.m_UserGuid != null)
 						{
-							tmpDevice.m_intercomGroups = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(tmpDevice.m_UserGuid, EGuidType.TWS_TYPE_INTERCOM_GROUP);
+							tmpDevice.m_intercomGroups = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(tmpDevice.m_UserGuid, EGuidType.INTERCOMGROUP);
 						}
 					}
 				}
@@ -2616,7 +2615,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szActiveDev);
 			if(iDevice != null)
 				return(iDevice.AlternateCall(szActiveCall, szHeldCall));
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
         public EError AlternateCallActive(string szDevice)
@@ -2625,7 +2624,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.AlternateCallActive();
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError RejectOfferingCall(string szCall, string szDevice)
@@ -2634,7 +2633,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.RejectOfferingCall(szCall);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError AcceptOfferingCall(string szCall, string szDevice)
@@ -2643,7 +2642,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.AcceptOfferingCall(szCall);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError AcceptOfferingCallWithForwardInfo(string szCall, string szDevice, string szForwardNumber, int delay)
@@ -2652,7 +2651,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.AcceptOfferingCallWithForwardInfo(szCall, szForwardNumber, delay);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError AnswerCall(string szCall, string szDevice)
@@ -2661,12 +2660,12 @@ namespace Telvirex.TWS.GenericClass
 
 			// A null call id is refused before the device lookup.
 			if(szCall == null)
-				return EError.ERR_INVALID_CALL;
+				return EError.invalidParameter;
 			
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.AnswerCall(szCall);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError AnswerCallQueued(string szDevice)
@@ -2675,7 +2674,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if (iDevice != null)
 				return iDevice.AnswerCallQueued();
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError AutoAnswerCallFrom(string szDevice, string szFrom)
@@ -2685,7 +2684,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.AutoAnswerCallFrom(szFrom);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 		
 		public EError ClearConnectionActive(string szDevice)
@@ -2695,7 +2694,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.ClearConnectionActive();
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError ClearConnection(string szCall, string szDevice)
@@ -2705,7 +2704,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.ClearConnection(szCall);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError ConferenceCall(string szActiveCall, string szActiveDev, string szHeldCall, string szHeldDev)
@@ -2715,7 +2714,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szActiveDev);
 			if(iDevice != null)
 				return iDevice.ConferenceCall(szActiveCall, szHeldCall);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError ConferenceCallActive(string szDevice)
@@ -2725,7 +2724,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.ConferenceCallActive();
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError ConsultationCall(string szCall, string szDevice, string szTo)
@@ -2738,7 +2737,7 @@ namespace Telvirex.TWS.GenericClass
 				iDevice.m_lastCalledNumber = szTo;
 				return iDevice.ConsultationCall(szCall, szTo, false);
 			}
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError ConsultationCallActive(string szDevice, string szTo)
@@ -2748,7 +2747,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.ConsultationCallActive(szTo);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError DivertCall(string szCall, string szDevice, string szTo)
@@ -2758,7 +2757,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.DivertCall(szCall, szTo);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError DivertCallFromQueue(string szCall, string szQueue, string szTo)
@@ -2769,7 +2768,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDeviceDest = GetDevice(szTo);
 		    // A missing source is refused. A destination that is not monitored does not block the
 		    // divert; it is just not told to auto-answer.
-		    if (iDeviceSource == null) return (EError.ERR_INVALID_DEVICE);
+		    if (iDeviceSource == null) return (EError.deviceNotFound);
 
 		    // Diverting a queued call to the queue's own number answers it instead.
 		    if (iDeviceSource.m_Device != szTo)
@@ -2778,9 +2777,9 @@ namespace Telvirex.TWS.GenericClass
 		        {
 		            // The destination is told what to auto-answer before the divert is sent: the
 		            // queue number on Multi, Mitel and Welralin systems, the call id on the others.
-		            if (iDeviceDest.m_pbxType == EPbxType.PBX_MULTI ||
-		                iDeviceDest.m_pbxType == EPbxType.PBX_MITEL ||
-		                iDeviceDest.m_pbxType == EPbxType.PBX_WelraLin)
+		            if (iDeviceDest.m_pbxType == EPbxType.MULTI ||
+		                iDeviceDest.m_pbxType == EPbxType.MITEL ||
+		                iDeviceDest.m_pbxType == EPbxType.WELRALIN)
 		            {
 		                iDeviceDest.m_autoAnswerFrom = szQueue;
 		            }
@@ -2802,7 +2801,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.DivertCallActive(szTo);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError DivertCallQueued(string szDevice, string szTo)
@@ -2812,7 +2811,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.DivertCallQueued(szTo);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError IntrudeConnectionActive(string szDevice)
@@ -2821,7 +2820,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.IntrudeConnectionActive();
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError IntrudeConnection(string szCall, string szDevice)
@@ -2831,7 +2830,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.IntrudeConnection(szCall);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError HoldCall(string szCall, string szDevice)
@@ -2841,7 +2840,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.HoldCall(szCall);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError HoldCallActive(string szDevice)
@@ -2851,7 +2850,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.HoldCallActive();
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		/// <summary>
@@ -2860,12 +2859,12 @@ namespace Telvirex.TWS.GenericClass
 		/// </summary>
 		public EError MakeCallWithID(string szDevice, string szTo, string id)
 		{
-		    return EError.ERR_INVALID_FEATURE;
+		    return EError.methodNotImplemented;
 		}
 
 	    public EError MakeCall2WithIDForConference(string szDevice, string szTo, string id, bool enableMerge)
 		{
-            return EError.ERR_INVALID_FEATURE;
+            return EError.methodNotImplemented;
         }
 
 		public EError MakeCallTovmNumber(string szDevice)
@@ -2873,7 +2872,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return (iDevice.MakeCallTovmNumber());
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError MakeCall(string szDevice, string szTo)
@@ -2884,7 +2883,7 @@ namespace Telvirex.TWS.GenericClass
 			if (szTo.Length > 20) // le 20 est en double dans le ccBox
 			{
 				CTrace.ClTrace.WriteLine("CMonitor()->MakeCall({0})->Bad dial number", szDevice);
-				return (EError.ERR_BAD_NUMBER);
+				return (EError.invalidParameter);
 			}
 
 			if(iDevice != null)
@@ -2894,12 +2893,12 @@ namespace Telvirex.TWS.GenericClass
 				iDevice.m_lastCalledNumber = szTo;
 				return(iDevice.MakeCall(szTo));
 			}
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 	    public EError MakeCall2ForConference(string szDevice, string szTo, bool enableMerge)
 		{
-            return EError.ERR_INVALID_FEATURE;
+            return EError.methodNotImplemented;
         }
 
 		/// <summary>
@@ -2908,13 +2907,13 @@ namespace Telvirex.TWS.GenericClass
 		/// </summary>
 		public virtual EError OpenMakeCall(string szDevice, string szTo) 
 		{   
-			EError result = EError.ERR_NONE;
+			EError result = EError.ok;
 			CTrace.ClTrace.WriteLine("CMonitor()->OpenMakeCall({0})", szDevice);
 
 			if (szTo.Length > 20)
 			{
 				CTrace.ClTrace.WriteLine("CMonitor()->OpenMakeCall({0})->Bad dial number", szDevice);
-				return (EError.ERR_BAD_NUMBER);
+				return (EError.invalidParameter);
 			}
 
 			IGenericDevice iDevice = GetDevice(szDevice);
@@ -2923,11 +2922,11 @@ namespace Telvirex.TWS.GenericClass
 			{
 				CGenericApplication application = new CGenericApplication((IGenericMonitor)this, m_genericEventProvider);
 				// A spy device created here stays in Devices after the call.
-				iDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.DEVICE_SPY, ref application);
+				iDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.opencall, ref application);
 			}
 
 			if(iDevice == null)
-				return EError.ERR_INVALID_DEVICE;
+				return EError.deviceNotFound;
 
 			result = iDevice.OpenMakeCall(szTo);
 			// The number is saved after OpenMakeCall, whatever its result.
@@ -2957,14 +2956,14 @@ namespace Telvirex.TWS.GenericClass
 				return iDevice.MakeCall(iDevice.m_lastCalledNumber);
 			}	
 			else
-				return EError.ERR_INVALID_DEVICE;
+				return EError.deviceNotFound;
 		}
 
         /// <summary>
         /// Not supported in this class; it always returns ERR_INVALID_DEVICE.
         /// </summary>
         public EError MakeCallExt(string szDevice, string szTo, string suu, string callOrigin) {
-            return EError.ERR_INVALID_DEVICE;
+            return EError.deviceNotFound;
         }
 
 		public EError InterceptCall(string szDevice, string szTo)
@@ -2972,7 +2971,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.InterceptCall(szTo);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError ReconnectCall(string szCall, string szDevice)
@@ -2982,7 +2981,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.ReconnectCall(szCall);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError ReconnectCallActive(string szDevice)
@@ -2992,7 +2991,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.ReconnectCallActive();
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError RetrieveCall(string szCall, string szDevice)
@@ -3002,7 +3001,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.RetrieveCall(szCall);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError RetrieveCallHeld(string szDevice)
@@ -3012,7 +3011,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.RetrieveCallHeld();
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError SingleStepTransfer(string szCall, string szDevice, string szTo)
@@ -3022,7 +3021,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.SingleStepTransfer(szCall, szTo);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError SingleStepTransferActive(string szDevice, string szTo)
@@ -3032,7 +3031,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.SingleStepTransferActive(szTo);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError TransferCall(string szCall, string szDevice, string szHeldCall, string szHeldDev)
@@ -3042,7 +3041,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.TransferCall(szCall, szHeldCall);
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError TransferCallActive(string szDevice)
@@ -3052,12 +3051,12 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDevice);
 			if(iDevice != null)
 				return iDevice.TransferCallActive();
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError QueryDevice(string szDevice, short intFeature, out long Id)
 		{
-			EError ret = EError.ERR_NONE;
+			EError ret = EError.ok;
 
 			Id = 0;
 			if(szDevice != null)
@@ -3070,7 +3069,7 @@ namespace Telvirex.TWS.GenericClass
 				{
 					CGenericApplication application = new CGenericApplication((IGenericMonitor)this, m_genericEventProvider);
 					// An unknown device is created as a spy device so the query can reach the PBX.
-					iDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.DEVICE_SPY, ref application);
+					iDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.opencall, ref application);
 				}
 
 				ret = iDevice.QueryDevice(intFeature, ref Id);	// Id = FwdFlags in case of feature FEATURE_FORWARDING_INFO
@@ -3078,7 +3077,7 @@ namespace Telvirex.TWS.GenericClass
 			else
 			{
 				CTrace.ClTrace.WriteLine("CMonitor()->QueryDevice({NULL Device})");
-				return EError.ERR_BAD_NUMBER;
+				return EError.invalidParameter;
 			}
 
 			return ret;	
@@ -3097,13 +3096,13 @@ namespace Telvirex.TWS.GenericClass
 				if (iDevice == null)
 				{
 					CGenericApplication application = new CGenericApplication((IGenericMonitor)this, m_genericEventProvider);
-					iDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.DEVICE_SPY, ref application);
+					iDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.opencall, ref application);
 				}
 
 				long Id = 0;
 				// The forward info is returned only when the query succeeds. Otherwise the result
 				// is null.
-				if(iDevice != null && iDevice.QueryDevice(2, ref Id) == EError.ERR_NONE)
+				if(iDevice != null && iDevice.QueryDevice(2, ref Id) == EError.ok)
 				{
 					forwardInfo = iDevice.m_ForwardInfo;
 				}
@@ -3124,12 +3123,12 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = GetDevice(szDev);
 			if(iDevice != null)
 				return iDevice.SnapshotDevice();
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError SetForward(string szDevice, short intFeature, short intForwardType, string szForwardNum, out long Id)
 		{
-			EError ret = EError.ERR_NONE;
+			EError ret = EError.ok;
 
 			Id = 0;
 
@@ -3142,11 +3141,11 @@ namespace Telvirex.TWS.GenericClass
 				CGenericApplication application = new CGenericApplication((IGenericMonitor)this, m_genericEventProvider);
 				// Forwarding can be set on a number that is not monitored; a spy device is created
 				// for it and kept.
-				iDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.DEVICE_SPY, ref application);
+				iDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.opencall, ref application);
 			}
 
 			if(iDevice == null)
-				return EError.ERR_INVALID_DEVICE;
+				return EError.deviceNotFound;
 
 			ret = iDevice.SetForward(intFeature, intForwardType, szForwardNum, ref Id);
 
@@ -3162,7 +3161,7 @@ namespace Telvirex.TWS.GenericClass
 			if (iDevice == null)
 			{
 				CGenericApplication application = new CGenericApplication((IGenericMonitor)this, m_genericEventProvider);
-				iDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.DEVICE_SPY, ref application);
+				iDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.opencall, ref application);
 			}
 
 			if(iDevice == null)
@@ -3175,7 +3174,7 @@ namespace Telvirex.TWS.GenericClass
 
 		public EError SetMessageLight(string szDevice, bool bState)
 		{
-			EError ret = EError.ERR_NONE;
+			EError ret = EError.ok;
 
 			CTrace.ClTrace.WriteLine("CMonitor()->SetMessageLight({0})", szDevice);
 
@@ -3184,11 +3183,11 @@ namespace Telvirex.TWS.GenericClass
 			if (iDevice == null)
 			{
 				CGenericApplication application = new CGenericApplication((IGenericMonitor)this, m_genericEventProvider);
-				iDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.DEVICE_SPY, ref application);
+				iDevice = Devices.createDevice(szDevice, m_domain, EServiceDeviceType.opencall, ref application);
 			}
 
 			if(iDevice == null)
-				return EError.ERR_INVALID_DEVICE;
+				return EError.deviceNotFound;
 
 			ret = iDevice.SetMessageLight(bState);
 
@@ -3197,14 +3196,14 @@ namespace Telvirex.TWS.GenericClass
 
 		public EError ForwardUpdate(string szDevice)
 		{
-			EError ret = EError.ERR_NONE;
+			EError ret = EError.ok;
 
 			CTrace.ClTrace.WriteLine("CMonitor()->ForwardUpdate({0})", szDevice);
 
 			IGenericDevice iDevice = GetDevice(szDevice);
 
 			if(iDevice == null)
-				return EError.ERR_INVALID_DEVICE;
+				return EError.deviceNotFound;
 
 			ret = iDevice.ForwardUpdate();
 
@@ -3275,7 +3274,7 @@ namespace Telvirex.TWS.GenericClass
 			{
 				CLogger.Error(e, true);
 			}
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError CallbackConnection(string szCall, string szDevice)
@@ -3286,7 +3285,7 @@ namespace Telvirex.TWS.GenericClass
 			{
 				iDevice.CallbackConnection(szCall);
 			}
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError CallbackConnectionActive(string szDevice)
@@ -3297,7 +3296,7 @@ namespace Telvirex.TWS.GenericClass
 			{
 				iDevice.CallbackConnectionActive();
 			}
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public CGenericDeviceSet[] getMyDeviceSetList(string szDevice)
@@ -3319,7 +3318,7 @@ namespace Telvirex.TWS.GenericClass
 			{
 				return iDevice.setMyActiveDeviceSet(szId);
 			}
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
 		public EError setMyActiveDeviceSetByName(string szDevice, string szName)
@@ -3330,7 +3329,7 @@ namespace Telvirex.TWS.GenericClass
 			{
 				return iDevice.setMyActiveDeviceSetByName(szName);
 			}
-			return EError.ERR_INVALID_DEVICE;
+			return EError.deviceNotFound;
 		}
 
         /// <summary>
@@ -3346,7 +3345,7 @@ namespace Telvirex.TWS.GenericClass
         public virtual EError StartVoipMonitor(string szApp, string szDevice, string szIpVoice, int iPortVoice, string szCodec, int frameRate)
         {
             // Not supported in this class; derived monitors override it.
-            return EError.ERR_INVALID_FEATURE;
+            return EError.methodNotImplemented;
         }
 
         #region Device request event when asynchrone
@@ -3382,7 +3381,7 @@ namespace Telvirex.TWS.GenericClass
 
         public virtual EError waitResponseEvent(long requestId)
         {
-            return EError.ERR_INVALID_FEATURE;
+            return EError.methodNotImplemented;
         }
 
         #endregion

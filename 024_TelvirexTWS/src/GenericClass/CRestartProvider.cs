@@ -1,9 +1,8 @@
 using System.Threading;
-using Telvirex.TWS.Database;
-using Telvirex.TWS.Interfaces;
-using Telvirex.TWS.Constants;
-using Telvirex.TWS.ConcreteCommands;
-using Telvirex.TWS.Context;
+using TWS_Database;
+using TWS_Interfaces;
+using RaldaNo;
+using TWS_Context;
 
 namespace Telvirex.TWS.GenericClass
 {

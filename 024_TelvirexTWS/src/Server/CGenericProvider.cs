@@ -12,7 +12,6 @@ using RaldaNo;
 using DaldaTor;
 using TWS_Database;
 using TWS_Context;
-using Independentsoft.Sip;
 
 namespace Telvirex.TWS.Server
 {
@@ -135,7 +134,7 @@ namespace Telvirex.TWS.Server
 				switch (m_pbxType)
 				{
 					case EPbxType.B2BUA:
-					case EPbxType.UA_CSTA:
+					case EPbxType.uaCSTA:
 					case EPbxType.XMPP:
 					case EPbxType.HTTP:
 						return true;
@@ -281,7 +280,7 @@ namespace Telvirex.TWS.Server
 						pbxLink.Port = System.Convert.ToInt32(ConfigurationManager.AppSettings["AsteriskServerPort"]);
 					}
 				}
-				if (m_pbxLink.PbxType == EPbxType.UA_CSTA)
+				if (m_pbxLink.PbxType == EPbxType.uaCSTA)
 				{
 					// Only UA_CSTA gets the table of accepted client sockets, keyed by remote
 					// endpoint text; Stop checks it for null for the other types.
@@ -302,7 +301,7 @@ namespace Telvirex.TWS.Server
 
 				ClTrace.WriteLine("CGenericProvider->CGenericProvider(): Id {0}, maxDev: {1}", m_szId, m_maxDevices);
 
-				this.m_Status = EProviderStatus.Disconnected;
+				this.m_Status = EProviderStatus.starting;
 				host = IPAddress.Parse(pbxLink.Ip);
 				endPoint = new IPEndPoint(host, pbxLink.Port);
 				m_msOut = new MemoryStream(m_PduOut);
@@ -313,7 +312,7 @@ namespace Telvirex.TWS.Server
 				this.restartEventHandler = null;
 				// Status briefly becomes Disconnected above and is then set to Created here; Start
 				// later moves it back to Disconnected.
-				this.m_Status = EProviderStatus.Created;
+				this.m_Status = EProviderStatus.none;
 
 				this.m_tosValue = 0;
 				this.m_evtConnected = new AutoResetEvent(false);
@@ -418,7 +417,7 @@ namespace Telvirex.TWS.Server
 			// nothing.
 			if (oThRead != null)
 				return;
-			m_Status = EProviderStatus.Disconnected;
+			m_Status = EProviderStatus.starting;
 
 			if (this.m_maxDevices == -1)
 				return;
@@ -440,7 +439,7 @@ namespace Telvirex.TWS.Server
 
 				// Set even when Connect ended through a caught exception or an abort, and
 				// DelayedLogin runs either way.
-				m_Status = EProviderStatus.Connected;
+				m_Status = EProviderStatus.running;
 				this.DelayedLogin();
 			}
 			catch(Exception e)
@@ -456,7 +455,7 @@ namespace Telvirex.TWS.Server
             ClTraceEvt.WriteEvt("CGenericProvider({0})->Restart()", System.Diagnostics.EventLogEntryType.Error, m_szId);
             
 
-			this.m_Status = EProviderStatus.Disconnected;
+			this.m_Status = EProviderStatus.starting;
 
 			if (this.m_maxDevices == -1)
 				return;
@@ -499,7 +498,7 @@ namespace Telvirex.TWS.Server
                     // Waits 20 s after the reconnect before login and the restart event.
                     System.Threading.Thread.Sleep(20000);
 
-					this.m_Status = EProviderStatus.Connected;
+					this.m_Status = EProviderStatus.running;
 					this.DelayedLogin();
 					if(this.restartEventHandler!=null)
 					{
@@ -511,7 +510,7 @@ namespace Telvirex.TWS.Server
                     ClTrace.WriteLine("CGenericProvider({0})->Waiting before send m_RestartEvent()", m_szId);
                     System.Threading.Thread.Sleep(60000);
 
-					this.m_Status = EProviderStatus.Connected;
+					this.m_Status = EProviderStatus.running;
 					this.DelayedLogin();
 					if(this.restartEventHandler!=null)
 					{
@@ -520,7 +519,7 @@ namespace Telvirex.TWS.Server
 				}
 				else
 				{
-					this.m_Status = EProviderStatus.Connected;
+					this.m_Status = EProviderStatus.running;
 					this.DelayedLogin();
 					if(this.restartEventHandler!=null)
 					{
@@ -545,7 +544,7 @@ namespace Telvirex.TWS.Server
 			ClTrace.WriteLine("CGenericProvider({0})->Stop()", m_szId);
 			try
 			{
-				m_Status = EProviderStatus.Stopped;
+				m_Status = EProviderStatus.stopping;
 
 				// Aborts the connect thread before closing s, so the retry loop cannot open a new
 				// socket after the close.
@@ -628,7 +627,7 @@ namespace Telvirex.TWS.Server
 			if(m_pbxType != EPbxType.AGENT_WORKFLOW
 				&& m_pbxType != EPbxType.AGENT_CALLCENTER
 				&& m_pbxType != EPbxType.USERAGENT
-				&& m_pbxType != EPbxType.UA_CSTA
+				&& m_pbxType != EPbxType.uaCSTA
                 && m_pbxType != EPbxType.XMPP)
 			{
 				s = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp );
@@ -679,7 +678,7 @@ namespace Telvirex.TWS.Server
 					}
 				}
 			}
-            else if (m_pbxType == EPbxType.UA_CSTA)
+            else if (m_pbxType == EPbxType.uaCSTA)
             {
                 try
                 {
@@ -706,7 +705,7 @@ namespace Telvirex.TWS.Server
                     this.localEndPoint = new IPEndPoint(ip, 5090);
                     udpClient = new UdpClient(localEndPoint);
                     s = udpClient.Client;
-                    m_Status = EProviderStatus.Connected;
+                    m_Status = EProviderStatus.running;
                     oThRead = new Thread(new ThreadStart(ReceivePdu));
                     oThRead.IsBackground = true;
                     oThRead.Start();
@@ -765,7 +764,7 @@ namespace Telvirex.TWS.Server
 
             // UA_CSTA has no s. For the others, s can still be null after a Stop or a failed bind,
             // and this line would then throw.
-            if (m_pbxLink.PbxType != EPbxType.UA_CSTA)
+            if (m_pbxLink.PbxType != EPbxType.uaCSTA)
             {
                 ClTrace.WriteLine("CGenericProvider->Connected: {0}-{1}", m_szId, s.Connected);
                 ClTraceEvt.WriteEvt("CGenericProvider->Connected: {0}-{1}", System.Diagnostics.EventLogEntryType.Information, m_szId, s.Connected);

@@ -1,6 +1,4 @@
 using System;
-using Telvirex.TWS.Generic.Services.Contract;
-using Telvirex.TWS.Generic.Services.Data;
 
 namespace Telvirex.TWS.Server
 {
