@@ -109,7 +109,7 @@ namespace TWS_Controllers.Tests
             Assert.Equal(made, Assert.Single(callLogs.GetAllCall(user.Guid)).Guid);
         }
 
-        [Fact(Skip = "The media file controller builds once CGenericSocketClient (024) does; then its project joins this test project's references.")]
+        [Fact]
         public void MediaFiles_AnnouncementSavedFromAClient_ReadBackByItsGuid()
         {
             CContact user = newUser(Guid.NewGuid().ToString());
