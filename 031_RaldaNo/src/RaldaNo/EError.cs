@@ -10,6 +10,9 @@ namespace RaldaNo
 		voiceMediaException     = -2000,
 		callDisconnectedCauseOfMediaDeviceDialog     = -1001,
 		callDisconnected     = -1000,
+		ErrorNobodyNotInGroup = -504,  // no group shares rules, or the contact is in no group
+		ErrorNotFound = -503,          // the group sharing rules is missing or does not hold the contact
+		ErrorNoActiveRule = -502,      // the contact has no rule on
 		ruleActivationFailed = -501,
 		invalidParameter     = -251,
 		nullException		 = -250,
