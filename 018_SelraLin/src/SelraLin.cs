@@ -648,7 +648,7 @@ namespace SelraLin
                 {
                     return 0;
                 }
-                else if (res.ErrorMessage == EError.TWS_E_OVERFULL_GROUP.ToString())
+                else if (res.ErrorMessage == EError.licenceLimitOverflow.ToString())
                 {
                     return -11;
                 }
@@ -672,7 +672,7 @@ namespace SelraLin
                 {
                     return 0;
                 }
-                else if (res.ErrorMessage == EError.TWS_E_OVERFULL_GROUP.ToString())
+                else if (res.ErrorMessage == EError.licenceLimitOverflow.ToString())
                 {
                     return -11;
                 }
@@ -1641,7 +1641,7 @@ namespace SelraLin
             {
                 return 0;
             }
-            else if (res.ErrorMessage == EError.TWS_E_OVERFULL_GROUP.ToString())
+            else if (res.ErrorMessage == EError.licenceLimitOverflow.ToString())
             {
                 return -11;
             }

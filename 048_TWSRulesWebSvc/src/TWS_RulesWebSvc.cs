@@ -5,7 +5,7 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Threading;
 using System.Web.Services;
-using Telvirex.TWS.ScriptService;
+using TWS_RulesController;
 using RaldaNo;
 using TWS_Context;
 using TWS_Database;
@@ -31,7 +31,7 @@ namespace TWS_RulesWebSvc
 
         #region private members
 
-        private static CScriptManager _scriptManager = null;
+        private static CRulesController _scriptManager = null;
         private static Thread _thInitScriptRemoting = null;
         private static bool _isRemotingTestValid = false;
         private static bool _isThreadStarted = false;
@@ -80,7 +80,7 @@ namespace TWS_RulesWebSvc
                 if (!_isRemotingTestValid)
                 {
                     // Else create the script manager
-                    CScriptManager scriptManager = new CScriptManager();
+                    CRulesController scriptManager = new CRulesController();
 
                     // Test remoting
                     scriptManager.RemotingTest();
@@ -495,7 +495,7 @@ namespace TWS_RulesWebSvc
                                     }
                                     else if (ite.Result != null && ite.Result.Rules != null && ite.Result.Rules.Count > 0)
                                     {
-                                        var taken = ite.Result.Rules.FirstOrDefault(r => r.ActivationState == ERuleActivationState.Taken);
+                                        var taken = ite.Result.Rules.FirstOrDefault(r => r.ActivationState == ERuleActivationState.on);
                                         if (taken != null)
                                         {
                                             var displayNumber = CContext.Controllers.Parameters.GetValue<bool>("AuthorizedRulesDisplayNumber", true, guidUserContact, "TWS-CAL");

@@ -650,6 +650,14 @@ namespace BelmeRa
         }
 
         /// <summary>
+        ///     Declared by the contract, called by no client: device passwords are only set
+        /// </summary>
+        public CResult<CDeviceInfos> TWS_GetUserDevicePassword(string guidToken, string deviceNumber, string newPassword)
+        {
+            return new CResult<CDeviceInfos> { ErrorMessage = EError.methodNotImplemented.ToString() };
+        }
+
+        /// <summary>
         ///     Change user's voice-mail password
         /// </summary>
         /// <param name="guidToken">user token</param>

@@ -7,12 +7,11 @@ using System.Net.Mail;
 using System.Security.Principal;
 
 
-using SELDAREX_Database;
-using SELDAREX_Factory;
-using SELDAREX_Interfaces;
-using SELDAREX_Context;
-using SELDAREX_GenericClass;
-using SELDAREX_GenericServicesClass;
+using TWS_Database;
+using TWS_Factory;
+using TWS_Interfaces;
+using TWS_Context;
+using Telvirex.TWS.GenericClass;
 using DaldaTor;
 using RaldaNo;
 
@@ -22,7 +21,7 @@ namespace BelmeRa
     /// Adds no members, so every operation comes from the base service; keeping it empty lets this
     /// host expose the same contract under its own endpoint.
     /// </summary>
-    public class BelmeRaS : BelmeRa, SELDAREX_Interfaces.IUserService
+    public class BelmeRaS : BelmeRa, TWS_Interfaces.IUserService
     {
     }
 }

@@ -7,12 +7,11 @@ using System.Net.Mail;
 using System.Security.Principal;
 
 
-using SELDAREX_Database;
-using SELDAREX_Factory;
-using SELDAREX_Interfaces;
-using SELDAREX_Context;
-using SELDAREX_GenericClass;
-using SELDAREX_GenericServicesClass;
+using TWS_Database;
+using TWS_Factory;
+using TWS_Interfaces;
+using TWS_Context;
+using Telvirex.TWS.GenericClass;
 using DaldaTor;
 using RaldaNo;
 
@@ -22,7 +21,7 @@ namespace BelmeRa
     /// Empty on purpose: the authenticated host reuses base behaviour unchanged, so members added
     /// here would make it diverge from the plain endpoint.
     /// </summary>
-    public class BelmeRa_Auth : BelmeRa, SELDAREX_Interfaces.IUserService
+    public class BelmeRa_Auth : BelmeRa, TWS_Interfaces.IUserService
     {
     }
 }
