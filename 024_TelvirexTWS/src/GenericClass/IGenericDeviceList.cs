@@ -12,6 +12,7 @@ namespace Telvirex.TWS.GenericClass
     {
         object GetByIndex(int index);
         void Add(object newDev);
+        bool AddSupervisor(string szApp, string szDevice, string szIpClient, int iPort, int iAlertType);
         IGenericDevice createDevice(string szDevice, CDomain domain, EServiceDeviceType deviceType, ref CGenericApplication genericApplication);
         IGenericDevice createDevice(CContact user, CDevice device, CDomain domain, ref CGenericApplication genericApplication);
     }
