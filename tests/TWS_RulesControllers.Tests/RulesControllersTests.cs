@@ -150,5 +150,130 @@ namespace TWS_RulesControllers.Tests
         }
 
         #endregion
+
+        #region Notifications
+
+        private static CNotification notification(CContact owner, CContact to, EActionType actionType, DateTime createdAt)
+        {
+            return new CNotification { ActionType = actionType, CreatedAt = createdAt, OwnerGuid = owner.Guid, ToGuid = to.Guid, Summary = actionType.ToString(), Acls = new List<string> { to.Guid } };
+        }
+
+        [Fact]
+        public void Notifications_NotificationSentToAUser_IsListedForThem()
+        {
+            CContact owner = newUser();
+            CContact to = newUser(owner.DomainGuid);
+
+            Assert.True(CContext.Controllers.Notifications.SendNotification(notification(owner, to, EActionType.UPDATE_USER, DateTime.Now), false).Ok);
+
+            CNotification listed = Assert.Single(CContext.Controllers.Notifications.GetNotifications(to.Guid));
+            Assert.Equal(EActionType.UPDATE_USER, listed.ActionType);
+            Assert.Equal(owner.Guid, listed.OwnerGuid);
+            Assert.Empty(CContext.Controllers.Notifications.GetNotifications(owner.Guid));
+        }
+
+        [Fact]
+        public void Notifications_ListedNewestFirst_ShownByKind_AndGoneOnceEveryRecipientAcknowledged()
+        {
+            CContact owner = newUser();
+            CContact to = newUser(owner.DomainGuid);
+            var notifications = CContext.Controllers.Notifications;
+            notifications.SendNotification(notification(owner, to, EActionType.UPDATE_USER, DateTime.Now.AddHours(-1)), true);
+            notifications.SendNotification(notification(owner, to, EActionType.UPDATE_PICTURE, DateTime.Now), false);
+
+            Assert.Equal(new[] { EActionType.UPDATE_PICTURE, EActionType.UPDATE_USER }, notifications.GetNotifications(to.Guid).Select(n => n.ActionType).ToArray());
+            // Another user's picture change is not shown.
+            Assert.Equal(EActionType.UPDATE_USER, Assert.Single(notifications.GetNotificationViews(to.Guid)).ActionType);
+
+            string guidShared = notifications.GetNotifications(owner.Guid).Single().NotifGuid;
+            Assert.True(notifications.AcknowledgeNotifications(to.Guid, new[] { guidShared }).Ok);
+            Assert.Single(notifications.GetNotifications(owner.Guid));
+            Assert.True(notifications.AcknowledgeNotifications(owner.Guid, new[] { guidShared }).Ok);
+            Assert.Empty(notifications.GetNotifications(owner.Guid));
+            Assert.Single(notifications.GetNotifications(to.Guid));
+        }
+
+        #endregion
+
+        #region Rules
+
+        /// <summary>
+        /// A user allowed to the rules application (RUL), with a rule forwarding every call to
+        /// forwardNumber while the call date is within the coming hours.
+        /// </summary>
+        private static CContact newRulesUser()
+        {
+            CContact user = newUser();
+            var grant = new CAuthorization { GuidWho = user.Guid, GuidWhoType = EGuidType.USER, GuidWhat = CTwsApplicationsGuids.RUL, GuidWhatType = EGuidType.APPLICATION };
+            Assert.True(CContext.Controllers.Authorizations.AddAuthorizations(new[] { grant }, true).Ok);
+            return user;
+        }
+
+        private static CRule forwardRule(CContact user, string forwardNumber, EForwardTypeOrigin origin = EForwardTypeOrigin.ALL)
+        {
+            return new CRule
+            {
+                Name = "forward",
+                UserGuid = user.Guid,
+                DomainGuid = user.DomainGuid,
+                ApplicationShortName = "TWS-RUL",
+                ForwardNumber = forwardNumber,
+                ForwardTypeShort = EForwardTypeShort.IMMEDIATE,
+                ForwardTypeOrigin = origin,
+                ActivationState = ERuleActivationState.on,
+                IsDateFiltered = true,
+                IsRangeDateFiltered = true,
+                DateStart = DateTime.Now.AddHours(-1),
+                DateEnd = DateTime.Now.AddHours(3)
+            };
+        }
+
+        [Fact]
+        public void Rules_RuleSavedForAUser_IsTheActiveRuleFoundForACall()
+        {
+            CContact user = newRulesUser();
+
+            CProfile profile = CContext.Controllers.Rules.SaveRule(CTwsApplicationsGuids.CAL, "", forwardRule(user, "0612345678")).Result;
+
+            CRule found = CContext.Controllers.Rules.FindTheRuleForRULScript(user.Guid, DateTime.Now, "0198765432", "", ENumMapNumberType.EXT).Result;
+            Assert.NotNull(found);
+            Assert.Equal("0612345678", found.ForwardNumber);
+            Assert.Equal(ERuleActivationState.on, found.ActivationState);
+            Assert.Contains(found.Guid, profile.RulesGuids);
+            Assert.Equal(found.Guid, CContext.Database.Queryable<CRule>().Single(r => r.UserGuid == user.Guid).Guid);
+        }
+
+        [Fact]
+        public void Rules_FoundOnlyWithinTheirDates_ForTheirCallers_AndNotToTheCallersOwnNumber()
+        {
+            CContact user = newRulesUser();
+            var rules = CContext.Controllers.Rules;
+            rules.SaveRule(CTwsApplicationsGuids.CAL, "", forwardRule(user, "0612345678", EForwardTypeOrigin.INTERNAL));
+
+            Assert.NotNull(rules.FindTheRuleForRULScript(user.Guid, DateTime.Now, "1234", "", ENumMapNumberType.INT).Result);
+            // An internal-calls forward does not apply to an external caller.
+            Assert.Null(rules.FindTheRuleForRULScript(user.Guid, DateTime.Now, "0198765432", "", ENumMapNumberType.EXT).Result);
+            // Outside its dates the rule does not apply.
+            Assert.Null(rules.FindTheRuleForRULScript(user.Guid, DateTime.Now.AddDays(1), "1234", "", ENumMapNumberType.INT).Result);
+            // A call from the forward number itself is not sent back to it.
+            Assert.Null(rules.FindTheRuleForRULScript(user.Guid, DateTime.Now, "0612345678", "", ENumMapNumberType.INT).Result);
+        }
+
+        [Fact]
+        public void Rules_RuleSwitchedOff_IsNoLongerFound_AndLeavesTheProfile()
+        {
+            CContact user = newRulesUser();
+            var rules = CContext.Controllers.Rules;
+            CProfile profile = rules.SaveRule(CTwsApplicationsGuids.CAL, "", forwardRule(user, "0612345678")).Result;
+            string guidRule = profile.RulesGuids.Single();
+
+            CProfile off = rules.SetActivationState(CTwsApplicationsGuids.CAL, "", user.Guid, guidRule, ERuleActivationState.disabled).Result;
+
+            Assert.DoesNotContain(guidRule, off.RulesGuids);
+            Assert.Null(rules.FindTheRuleForRULScript(user.Guid, DateTime.Now, "0198765432", "", ENumMapNumberType.EXT).Result);
+            Assert.Equal(ERuleActivationState.disabled, CContext.Database.Queryable<CRule>().Single(r => r.Guid == guidRule).ActivationState);
+        }
+
+        #endregion
     }
 }
