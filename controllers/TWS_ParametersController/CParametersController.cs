@@ -106,13 +106,21 @@ namespace TWS_ParametersController
             return parameter == null ? null : parameter.DefaultValue;
         }
 
+        /// <summary>
+        /// A parameter that does not exist is created with defaultValue as its install value, so
+        /// the first default read is the one that stays.
+        /// </summary>
         public string GetValue(string parameterName, string defaultValue, string guidUserOrDomain = null, string applicationShortName = null)
         {
             try
             {
                 CParameter parameter = getParameter(parameterName);
                 if (parameter == null)
+                {
+                    if (defaultValue != null)
+                        SetValueForInstall(parameterName, defaultValue, applicationShortName);
                     return defaultValue;
+                }
 
                 return getTargetedValue(parameter, guidUserOrDomain) ?? parameter.DefaultValue ?? defaultValue;
             }
@@ -129,7 +137,7 @@ namespace TWS_ParametersController
         /// </summary>
         public T GetValue<T>(string parameterName, T defaultValue, string guidUserOrDomain = null, string applicationShortName = null)
         {
-            string value = GetValue(parameterName, null, guidUserOrDomain, applicationShortName);
+            string value = GetValue(parameterName, defaultValue == null ? null : toString(defaultValue), guidUserOrDomain, applicationShortName);
             if (value == null)
                 return defaultValue;
 

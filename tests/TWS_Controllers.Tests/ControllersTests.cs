@@ -50,6 +50,18 @@ namespace TWS_Controllers.Tests
         }
 
         [Fact]
+        public void Parameters_AbsentKeyRead_StoresItsDefaultAsTheInstallValue()
+        {
+            var parameters = CContext.Controllers.Parameters;
+
+            Assert.Equal(30, parameters.GetValue<int>("TestStoredOnRead", 30, Guid.NewGuid().ToString()));
+
+            Assert.Equal("30", parameters.GetDefaultValue("TestStoredOnRead"));
+            // The first default stored is the one read afterwards.
+            Assert.Equal(30, parameters.GetValue<int>("TestStoredOnRead", 5));
+        }
+
+        [Fact]
         public void Tokens_TokenOfAUser_ResolvesBackToTheUser()
         {
             CContact user = newUser(Guid.NewGuid().ToString());
