@@ -3205,7 +3205,7 @@ namespace Telvirex.TWS.GenericClass
 			string customVmNumber = string.Empty;
 			string szVmNumber = string.Empty;
 			this.m_VMTWSFIRST = CContext.Controllers.Authorizations.IsUserAuthorizedToApplication(RaldaNo.CTwsApplicationsGuids.MAL, this.m_UserGuid);
-			customVmNumber = CContext.Controllers.Parameters.GetValue<string>("vmNumber", this.m_UserGuid, null, null);
+			customVmNumber = CContext.Controllers.Parameters.GetValue<string>("vmNumber", string.Empty, this.m_UserGuid, null);
 			if (m_ProtocolType == EProtocol.SIPTHOMSON && string.IsNullOrEmpty(m_vmNumber))
 			{
 				m_vmNumber = "vmNumber";
