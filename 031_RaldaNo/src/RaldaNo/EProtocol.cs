@@ -15,6 +15,8 @@ namespace RaldaNo
 		ESL			= 10,	// event socket
 		CONNECTION_BEIN_CALL = 11,	// the protocol the contacts controller gives every device of a user it saves
 		SIPONENUMBER = 12,
-		SIPTHOMSON = 13
+		SIPTHOMSON = 13,
+		H323 = 14,
+		NONE = 15	// a user with no device
     }
 }

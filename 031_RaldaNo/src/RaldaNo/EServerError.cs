@@ -10,6 +10,7 @@ namespace RaldaNo
 		inhibited,
         OutOfService,
         TransportFault,
-        DeviceAlreadyRegistered
+        DeviceAlreadyRegistered,
+        NOK	// a device state that is not OK: the script service sets its forwards again
     }
 }

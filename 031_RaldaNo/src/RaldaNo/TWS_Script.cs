@@ -14,6 +14,7 @@ namespace RaldaNo
 		EXE  ,
 		DLL  ,
 		NONE ,
-		SERVER
+		SERVER ,
+		CSHARP , JS , VBS	// source scripts, which the script service does not run
     }
 }
