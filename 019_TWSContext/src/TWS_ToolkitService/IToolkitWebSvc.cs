@@ -20,6 +20,9 @@ namespace TWS_ToolkitService {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IToolkitWebSvc/TWS_SetMessageLight", ReplyAction="http://tempuri.org/IToolkitWebSvc/TWS_SetMessageLightResponse")]
         int TWS_SetMessageLight(string tokenGuid, string userGuid, bool bState);
         
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IToolkitWebSvc/TWS_DivertCall", ReplyAction="http://tempuri.org/IToolkitWebSvc/TWS_DivertCallResponse")]
+        int TWS_DivertCall(string tokenGuid, string szCall, string szDevice, string szTo);
+        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IToolkitWebSvc/TWS_GetDevicesState", ReplyAction="http://tempuri.org/IToolkitWebSvc/TWS_GetDevicesStateResponse")]
         TWS_Database.CDeviceInfos[] TWS_GetDevicesState(string domainGuid, RaldaNo.EProtocol protocol, string firstNumber, string lastNumber);
     }

@@ -24,6 +24,10 @@ namespace TWS_ToolkitService {
             return base.Channel.TWS_SetMessageLight(tokenGuid, userGuid, bState);
         }
         
+        public int TWS_DivertCall(string tokenGuid, string szCall, string szDevice, string szTo) {
+            return base.Channel.TWS_DivertCall(tokenGuid, szCall, szDevice, szTo);
+        }
+        
         public TWS_Database.CDeviceInfos[] TWS_GetDevicesState(string domainGuid, RaldaNo.EProtocol protocol, string firstNumber, string lastNumber) {
             return base.Channel.TWS_GetDevicesState(domainGuid, protocol, firstNumber, lastNumber);
         }
