@@ -1,0 +1,174 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using RaldaNo;
+using TWS_Context;
+using TWS_Database;
+using TWS_Factory;
+using TWS_Interfaces;
+using TWS_RulesService;
+using TWS_WebServices;
+using Xunit;
+
+namespace TWS_WebServices.Tests
+{
+    /// <summary>
+    /// The host's service hosts on free ports of this machine, called over SOAP: the rules service
+    /// through the context's RulesServiceClient, the admin and user services through their
+    /// contracts (the context's admin and user clients declare no operation).
+    /// </summary>
+    public class WebServicesTests
+    {
+        private static readonly string _http = "http://localhost:" + freePort() + "/";
+        private static readonly string _tcp = "net.tcp://localhost:" + freePort() + "/";
+
+        static WebServicesTests()
+        {
+            string database = ConfigurationManager.AppSettings["DatabaseConnectionString"];
+            if (Directory.Exists(database))
+                Directory.Delete(database, true);
+            CFactory.Init(database);
+            new WebServicesService().Open(_http, _tcp);
+        }
+
+        private static int freePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        /// <summary>
+        /// A new channel is a new session of the admin service.
+        /// </summary>
+        private static IAdminService admin()
+        {
+            return new ChannelFactory<IAdminService>(new NetTcpBinding(SecurityMode.None), _tcp + "tws/SelraLin/SelraLin.svc").CreateChannel();
+        }
+
+        private static IUserService user()
+        {
+            return new ChannelFactory<IUserService>(new BasicHttpBinding(), _http + "tws/BelmeRa/BelmeRa.svc").CreateChannel();
+        }
+
+        private static RulesServiceClient rules()
+        {
+            return new RulesServiceClient(new BasicHttpBinding(), new EndpointAddress(_http + "tws/TWS_RulesWebSvc/TWS_RulesWebSvc.asmx"));
+        }
+
+        private static CAdminUser newAdmin(bool isSuperUser, params string[] guidsCompanies)
+        {
+            var adminUser = new CAdminUser { Username = "admin" + Guid.NewGuid().ToString("N"), Password = "secret", IsSuperUser = isSuperUser, CompaniesGuids = guidsCompanies.ToList() };
+            return CContext.Controllers.Admin.SaveAdminUser(adminUser).Result;
+        }
+
+        private static CContact newUser(string password = "secret")
+        {
+            var contact = new CContact { IsUser = true, DomainGuid = Guid.NewGuid().ToString(), UserInfos = new CUserInfos { Username = "user" + Guid.NewGuid().ToString("N"), Password = password, Enabled = true } };
+            return CContext.Database.Save(contact).Result;
+        }
+
+        [Fact]
+        public void Admin_SignedInAdmin_SavesADomain_AndReadsItBackByItsCompany()
+        {
+            IAdminService service = admin();
+            string guidCompany = Guid.NewGuid().ToString();
+
+            Assert.NotNull(service.TWS_CheckAdminUser(newAdmin(true).Username, "secret"));
+            CDomain saved = service.TWS_SaveDomain(new CDomain { Name = "example", CompanyGuid = guidCompany });
+
+            CDomain read = Assert.Single(service.TWS_GetDomainsByCompany(guidCompany));
+            Assert.Equal(saved.Guid, read.Guid);
+            Assert.Equal("example", read.Name);
+        }
+
+        [Fact]
+        public void Admin_CallsWithoutSignIn_WithABadPassword_OrForAnotherCompany_AreRefused()
+        {
+            string guidCompany = Guid.NewGuid().ToString();
+            CAdminUser companyAdmin = newAdmin(false, guidCompany);
+
+            Assert.Null(admin().TWS_SaveDomain(new CDomain { Name = "refused", CompanyGuid = guidCompany }));
+            IAdminService badPassword = admin();
+            Assert.Null(badPassword.TWS_CheckAdminUser(companyAdmin.Username, "wrong"));
+            Assert.Null(badPassword.TWS_GetDomainsByCompany(guidCompany));
+            IAdminService signedIn = admin();
+            Assert.NotNull(signedIn.TWS_CheckAdminUser(companyAdmin.Username, "secret"));
+            Assert.Empty(signedIn.TWS_GetDomainsByCompany(guidCompany));
+            Assert.Null(signedIn.TWS_GetDomainsByCompany(Guid.NewGuid().ToString()));
+            Assert.Empty(CContext.Controllers.Admin.GetDomainsByCompany(guidCompany));
+        }
+
+        [Fact]
+        public void User_SignsIn_AndGetsTheirProfile()
+        {
+            CContact contact = newUser();
+            IUserService service = user();
+
+            CToken token = service.TWS_GetMyToken(contact.UserInfos.Username, "secret");
+            CUserProfile profile = service.TWS_GetMyProfile(token.Guid);
+
+            Assert.Equal(contact.Guid, profile.User.Guid);
+            Assert.NotEmpty(profile.Profiles);
+        }
+
+        [Fact]
+        public void User_BadPassword_GetsNoToken_AndABadTokenNoProfile()
+        {
+            CContact contact = newUser();
+            IUserService service = user();
+
+            Assert.Null(service.TWS_GetMyToken(contact.UserInfos.Username, "wrong"));
+            Assert.Null(service.TWS_GetMyProfile(Guid.NewGuid().ToString()));
+        }
+
+        private static CRule forwardRule(CContact contact)
+        {
+            return new CRule
+            {
+                Name = "forward",
+                UserGuid = contact.Guid,
+                DomainGuid = contact.DomainGuid,
+                ApplicationShortName = "TWS-CAL",
+                ForwardNumber = "0612345678",
+                ForwardTypeShort = EForwardTypeShort.IMMEDIATE,
+                ForwardTypeOrigin = EForwardTypeOrigin.ALL,
+                ActivationState = ERuleActivationState.on
+            };
+        }
+
+        [Fact]
+        public void Rules_UserSavesARule_AndReadsItBackInTheirProfile()
+        {
+            CContact contact = newUser();
+            string token = CContext.Controllers.Tokens.GetTokenByUser(contact.Guid).Guid;
+            RulesServiceClient client = rules();
+
+            CResult<CProfile> saved = client.TWS_SaveRule("TWS-CAL", "", token, forwardRule(contact));
+            CResult<CProfile> read = client.TWS_GetUserRules("TWS-CAL", saved.Result.Guid, token);
+
+            Assert.True(read.Ok, read.ErrorMessage);
+            CRule rule = Assert.Single(read.Result.Rules);
+            Assert.Equal("forward", rule.Name);
+            Assert.Equal("0612345678", rule.ForwardNumber);
+        }
+
+        [Fact]
+        public void Rules_ABadTokenOrApplication_SavesNothing()
+        {
+            CContact contact = newUser();
+            string token = CContext.Controllers.Tokens.GetTokenByUser(contact.Guid).Guid;
+            RulesServiceClient client = rules();
+
+            Assert.Null(client.TWS_SaveRule("TWS-CAL", "", Guid.NewGuid().ToString(), forwardRule(contact)).Result);
+            Assert.Null(client.TWS_SaveRule("NOTHING", "", token, forwardRule(contact)).Result);
+            Assert.Empty(CContext.Database.Queryable<CRule>().Where(r => r.UserGuid == contact.Guid));
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceProcess;
+using System.Xml;
+using DaldaTor;
+using RaldaNo;
+using TWS_Factory;
+using TWS_Interfaces;
+
+namespace TWS_WebServices
+{
+    /// <summary>
+    /// The web services' Windows service: one WCF ServiceHost per web service, answering SOAP at
+    /// the paths the clients use below the base addresses of the settings.
+    /// </summary>
+    public class WebServicesService : ServiceBase
+    {
+        private readonly List<ServiceHost> _hosts = new List<ServiceHost>();
+
+        public WebServicesService()
+        {
+            this.ServiceName = CTwsWindowsServices.Web;
+        }
+
+        static void Main()
+        {
+            ServiceBase.Run(new WebServicesService());
+        }
+
+        protected override void OnStart(string[] args)
+        {
+            CLogger.Info("WebServices Service started");
+            // The database is the one the DatabaseConnectionString setting names.
+            CFactory.Init();
+            Open(ConfigurationManager.AppSettings["WebServicesBaseAddress"], ConfigurationManager.AppSettings["WebServicesTcpBaseAddress"]);
+        }
+
+        protected override void OnStop()
+        {
+            Close();
+            CLogger.Info("WebServices Service stopped");
+        }
+
+        /// <summary>
+        /// The admin service keeps its sign-in in the service instance: it answers on net.tcp too,
+        /// where one instance serves one client's session.
+        /// </summary>
+        public void Open(string baseAddress, string tcpBaseAddress)
+        {
+            open(typeof(SelraLin.SelraLin), typeof(IAdminService), "tws/SelraLin/SelraLin.svc", baseAddress, tcpBaseAddress);
+            open(typeof(BelmeRa.BelmeRa), typeof(IUserService), "tws/BelmeRa/BelmeRa.svc", baseAddress);
+            open(typeof(BelmeRa.BelmeRa_Auth), typeof(IUserService), "tws_auth/BelmeRa/BelmeRa.svc", baseAddress);
+            open(typeof(TWS_RulesWebSvc.TWS_RulesWebSvc), typeof(IRulesService), "tws/TWS_RulesWebSvc/TWS_RulesWebSvc.asmx", baseAddress);
+        }
+
+        public void Close()
+        {
+            foreach (var host in _hosts)
+            {
+                host.Close();
+            }
+            _hosts.Clear();
+        }
+
+        private void open(Type service, Type contract, string path, params string[] baseAddresses)
+        {
+            var host = new ServiceHost(service);
+            foreach (var baseAddress in baseAddresses)
+            {
+                // Messages as large as the clients' own bindings allow (pictures, files).
+                Binding binding;
+                if (baseAddress.StartsWith("net.tcp:"))
+                {
+                    binding = new NetTcpBinding(SecurityMode.None) { MaxReceivedMessageSize = int.MaxValue, ReaderQuotas = XmlDictionaryReaderQuotas.Max };
+                }
+                else
+                {
+                    binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, ReaderQuotas = XmlDictionaryReaderQuotas.Max };
+                }
+                host.AddServiceEndpoint(contract, binding, new Uri(new Uri(baseAddress), path));
+            }
+            host.Open();
+            _hosts.Add(host);
+            CLogger.Info("{0} opened", service.Name);
+        }
+    }
+}
