@@ -6,6 +6,10 @@ namespace RaldaNo
 		TWS, 
 		HMP,
 		FLASH,
-		RTP
+		RTP,
+		TAPI,	// the CSTA service's queue devices, by their media
+		CTI,
+		SIP,	// the VTI-XML service's queue, group and callback devices, by their media
+		IMS
     }
 }
