@@ -49,9 +49,9 @@ namespace Telvirex.TWS.ScriptService
             return new CScript()
             {
                 ApplicationGuid = CTwsApplicationsGuids.RUL,
-                EventName = EScriptStartEvent.OnReceivedCall,
+                EventName = EScriptStartEvent.DELIVERED_IN,
                 File = string.Empty,
-                Type = EScriptType.DllLocation
+                Type = EScriptType.DLL
             };
         }
         /// <summary>
@@ -85,7 +85,7 @@ namespace Telvirex.TWS.ScriptService
                         conn = null;
                         scripts = null;
 
-                        if (cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState == EConnectionState.Established)
+                        if (cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState == EConnectionState.established)
                         {
                             // One unauthorized established connection stops the whole call,
                             // including connections not yet visited.
@@ -131,8 +131,8 @@ namespace Telvirex.TWS.ScriptService
                                         // Direction A runs received-call scripts and direction B
                                         // runs placed-call scripts; && binds tighter than ||, so
                                         // each pair is tested together.
-                                        if (   conn.m_connectionDirection == EConnectionDirection.A  && script.EventName == EScriptStartEvent.OnReceivedCall
-                                            || conn.m_connectionDirection == EConnectionDirection.B  && script.EventName == EScriptStartEvent.OnPlacedCall)
+                                        if (   conn.m_connectionDirection == EConnectionDirection.incoming  && script.EventName == EScriptStartEvent.DELIVERED_IN
+                                            || conn.m_connectionDirection == EConnectionDirection.outgoing  && script.EventName == EScriptStartEvent.DELIVERED_OUT)
                                         {
                                             StartRulesScript(script.Type, script.File, script.ApplicationGuid, cco, i);
                                         }
@@ -162,13 +162,13 @@ namespace Telvirex.TWS.ScriptService
                 {
                     switch (ScriptType)
                     {
-                        case EScriptType.Csharp:                            
+                        case EScriptType.CSHARP:                            
                         case EScriptType.EXE:                            
                         case EScriptType.JS:                            
                         case EScriptType.VBS:                            
                         break;
 
-                        case EScriptType.DllLocation:
+                        case EScriptType.DLL:
                             // Each script run gets its own background thread, so a slow script
                             // neither blocks call processing nor keeps the process alive at
                             // shutdown.

@@ -102,7 +102,7 @@ namespace Telvirex.TWS.ScriptService
                     var usersAppAllowed = CContext.Controllers.Authorizations.IsUserAuthorizedToApplication(CTwsApplicationsGuids.CAL, user.Guid);
                     if (usersAppAllowed && user.UserInfos!=null && user.UserInfos.Enabled)
                     {
-                        EProtocol protocol = EProtocol.None;
+                        EProtocol protocol = EProtocol.NONE;
                         if (user.Devices != null && user.Devices.Count() > 0 && user.Devices[0] != null)
                         {
                             protocol = user.Devices[0].Protocole;
@@ -111,8 +111,8 @@ namespace Telvirex.TWS.ScriptService
 
                         // Only SIP and H.323 devices are checked; users with other or no devices
                         // are logged as not allowed.
-                        if (protocol == EProtocol.ClassicSIP ||
-                            protocol == EProtocol.ClassicH323)
+                        if (protocol == EProtocol.SIP ||
+                            protocol == EProtocol.H323)
                         {
                             // verify if device has not forwards active in Node
                             CDeviceInfos[] res = TWS_Context.CContext.Services.Toolkit(user.DomainGuid).TWS_GetDevicesState(user.DomainGuid, protocol, user.Devices[0].Number, user.Devices[0].Number);
@@ -281,7 +281,7 @@ namespace Telvirex.TWS.ScriptService
                         cGenericRuleEvent.UserGuid = userguid;
                     cGenericRuleEvent.UpdateAll = true;
 
-                    CGenericEvent genericEvent = new CGenericEvent(EEventType.UpdateRulesData, userguid, string.Empty,
+                    CGenericEvent genericEvent = new CGenericEvent(EEventType.RuleActivationEvent, userguid, string.Empty,
                         string.Empty, cGenericRuleEvent);
                     _genericSendEventProvider.SendGenericEvent(genericEvent);
         }

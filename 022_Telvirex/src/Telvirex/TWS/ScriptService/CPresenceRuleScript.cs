@@ -96,11 +96,11 @@ namespace Telvirex.TWS.ScriptService
                     {
                         // This toggles the stored state. Any state other than activated or
                         // deactivated becomes deactivated.
-                        ERuleActivationState newActivationState = ERuleActivationState.RuleIsDeactivated; // by default
-                        if (r.ActivationState == ERuleActivationState.RuleIsActivated)
-                            newActivationState = ERuleActivationState.RuleIsDeactivated;
-                        else if (r.ActivationState == ERuleActivationState.RuleIsDeactivated)
-                            newActivationState = ERuleActivationState.RuleIsActivated;
+                        ERuleActivationState newActivationState = ERuleActivationState.enabled; // by default
+                        if (r.ActivationState == ERuleActivationState.on)
+                            newActivationState = ERuleActivationState.enabled;
+                        else if (r.ActivationState == ERuleActivationState.enabled)
+                            newActivationState = ERuleActivationState.on;
                         
                         var set = CContext.Controllers.Rules.SetActivationState(CTwsApplicationsGuids.CAL, string.Empty, r.UserGuid,
                             r.Guid, newActivationState);
@@ -131,7 +131,7 @@ namespace Telvirex.TWS.ScriptService
             string userGuid = string.Empty;
             // Only CALENDAR and TWSField presences carry a user guid. Any other type gives an
             // empty guid, and then every entry is skipped and no event is sent.
-            if (presence.PresenceType == EPresenceType.CALENDAR || presence.PresenceType == EPresenceType.TWSField)
+            if (presence.PresenceType == EPresenceType.CALENDAR || presence.PresenceType == EPresenceType.TWS)
                 userGuid = presence.ObjectGuid;
             return userGuid;
         }
@@ -141,7 +141,7 @@ namespace Telvirex.TWS.ScriptService
         {
             try
             {
-                string[] usersGuids = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(CTwsApplicationsGuids.CAL, EGuidType.User);
+                string[] usersGuids = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(CTwsApplicationsGuids.CAL, EGuidType.USER);
                 foreach (string userGuid in usersGuids)
                 {
                     CContext.Controllers.Rules.VerifyUserRulesAndPBXForwardSetAndCreate(userGuid, null, string.Empty, null);
@@ -199,7 +199,7 @@ namespace Telvirex.TWS.ScriptService
                         // Entries must have Updated == "1". The one exception is a CALENDAR entry
                         // with a blank Updated inside a batch of several entries led by a TWSField
                         // entry.
-                        if (!((presences[0].PresenceType == EPresenceType.TWSField) && presences.Length > 1 && p.PresenceType == EPresenceType.CALENDAR && string.IsNullOrWhiteSpace(p.Updated)))
+                        if (!((presences[0].PresenceType == EPresenceType.TWS) && presences.Length > 1 && p.PresenceType == EPresenceType.CALENDAR && string.IsNullOrWhiteSpace(p.Updated)))
                         {
                             ClTrace.WriteLine("no presence update");
                             continue;
@@ -251,7 +251,7 @@ namespace Telvirex.TWS.ScriptService
 
                     int numPref = CContext.Controllers.Rules.GetInstantIntByPresenceString(p.PresenceType, p.StatusBusy);
 
-                    CContext.Controllers.Rules.GetInstantInt(EPresenceType.TWSField, ETWSState.TON);
+                    CContext.Controllers.Rules.GetInstantInt(EPresenceType.TWS, ETWSState.ONLINE);
                     if (!ruleUserAuthorized && !callUserAuthorized)
                     {
                         ClTrace.WriteLine("no rules and no caller");
@@ -267,7 +267,7 @@ namespace Telvirex.TWS.ScriptService
 
                     // A room-reserved calendar event disables rules instead of activating them. It
                     // skips the cache update below.
-                    if (p.PresenceType == EPresenceType.CALENDAR && p.Status == ECalendarEventState.RoomReserved.ToString())
+                    if (p.PresenceType == EPresenceType.CALENDAR && p.Status == ECalendarEventState.ROOMRESERVED.ToString())
                     {
                         var ret = CContext.Controllers.Rules.DisableUserRulesOnPresence(userGuid, numPref);
                         if (ret.Ok)
@@ -278,7 +278,7 @@ namespace Telvirex.TWS.ScriptService
                         continue;
                     }
 
-                    int nValueONuNocalltrigger = CContext.Controllers.Rules.GetInstantInt(EPresenceType.TWSField, ETWSState.UNO);
+                    int nValueONuNocalltrigger = CContext.Controllers.Rules.GetInstantInt(EPresenceType.TWS, ETWSState.ABSENT);
 
                     // The flag is true only for a presence mapping to the UNO value with status
                     // INACTIVITYUPDATE.
@@ -313,21 +313,21 @@ namespace Telvirex.TWS.ScriptService
 
         /// <summary>
         /// ruleGuid is only traced. The event always asks for all of the user's rules to be
-        /// updated, and the result is always EError.None.
+        /// updated, and the result is always EError.ok.
         /// </summary>
         EError SendRuleActivationEvents(string userGuid, string ruleGuid)
         {
-            EError err = EError.None;
+            EError err = EError.ok;
             if (_genericSendEventProvider == null)
             {
                 // The client is created lazily when the constructor was given null.
-                _genericSendEventProvider = new CGenericSocketClient("4BCBA9C6-0003-ffff-ffff-ffffffffffff", null, false, true, ESocketServerType.RulesServer, null, 0);
+                _genericSendEventProvider = new CGenericSocketClient("4BCBA9C6-0003-ffff-ffff-ffffffffffff", null, false, true, ESocketServerType.ESST_SERVICELISTENER, null, 0);
             }
             CGenericRuleEvent rule = new CGenericRuleEvent();
             rule.UserGuid = userGuid;
             rule.UpdateAll = true;
 
-            CGenericEvent ev = new CGenericEvent(EEventType.Rules, userGuid, string.Empty, string.Empty, rule);
+            CGenericEvent ev = new CGenericEvent(EEventType.RuleActivationEvent, userGuid, string.Empty, string.Empty, rule);
 
             _genericSendEventProvider.SendGenericEvent(ev);
             ClTrace.WriteLine("(userGuid={0}, ruleGuid={1}) - event SENT", userGuid, ruleGuid);

@@ -123,9 +123,9 @@ namespace Telvirex.TWS.ScriptService
             if (conn != null)
             {
                 DaldaTor.ClTrace.WriteLine("connState={0} - callLogId={1} - dir={2} - userGuid={3}", conn.m_currentState, conn.m_callLogId, conn.m_connectionDirection, conn.m_userGuid);
-                if (conn.m_currentState == RaldaNo.EConnectionState.CSTATE_DELIVERED
+                if (conn.m_currentState == RaldaNo.EConnectionState.delivered
                 && !String.IsNullOrEmpty(conn.m_callLogId)
-                && conn.m_connectionDirection == RaldaNo.EConnectionDirection.OUTGOING
+                && conn.m_connectionDirection == RaldaNo.EConnectionDirection.outgoing
                 && !String.IsNullOrEmpty(conn.m_userGuid)
                     )
                 {
