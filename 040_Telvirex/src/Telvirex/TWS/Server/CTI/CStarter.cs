@@ -16,6 +16,7 @@ using TWS_Context;
 using TWS_Database;
 using TWS_Factory;
 using TWS_LCSProxy;
+using TWS_CSTAMonitorServiceDll;
 using DaldaTor;
 
 namespace Telvirex.TWS.Server.CTI
@@ -158,7 +159,7 @@ namespace Telvirex.TWS.Server.CTI
             ClTrace.WriteLine("CStarter->startDomainWorkerThread({0})", domain.Name);
             try
             {
-                CPbxLink[] links = CContext.Controllers.Admin.GetPbxLinksByProtocol(domain.Guid, EProtocol.PROTOCOL_TAPI);
+                CPbxLink[] links = CContext.Controllers.Admin.GetPbxLinksByProtocol(domain.Guid, EProtocol.CSTA);
                 if (links.Length != 0)
                 {
                     // Passwords are decrypted in place on the objects passed to the monitor, so
@@ -173,7 +174,7 @@ namespace Telvirex.TWS.Server.CTI
                     // type cause no harm.
                     for (int x = 0; x < links.Length; x++)
                     {
-                        if (links[x].PbxType == EPbxType.PBXTYPE_CISCO)
+                        if (links[x].PbxType == EPbxType.CISCOSERVER)
                         {
                             StartCiscoService();
                         }
@@ -181,7 +182,7 @@ namespace Telvirex.TWS.Server.CTI
 
                     for (int x = 0; x < links.Length; x++)
                     {
-                        if (links[x].PbxType == EPbxType.PBXTYPE_MITEL)
+                        if (links[x].PbxType == EPbxType.MITAI)
                         {
                             StartMitaiService();
                         }
@@ -190,8 +191,8 @@ namespace Telvirex.TWS.Server.CTI
 
                     // The monitor is registered under the domain GUID before it is started. Change
                     // handlers and StartPhoneQueues look it up by that key.
-                    CMonitor monitor = new CMonitor(EMonitorType.TMS);
-                    monitor.Init(ref m_genericEventProvider, domain, links);
+                    CMonitor monitor = new CMonitor(EMonitorType.TWS_CSTA);
+                    monitor.Init(m_genericEventProvider, domain, links);
                     m_CMonitors.Add(domain.Guid, monitor);
 
                     monitor.Start(true, "");
@@ -243,13 +244,13 @@ namespace Telvirex.TWS.Server.CTI
             CPhoneQueue[] queues = CContext.Controllers.Admin.GetPhoneQueuesByDomain(szDomain);
             for (int i = 0; i < queues.Length; i++)
             {
-                if (queues[i].Device != null && queues[i].Device.Protocole == EProtocol.PROTOCOL_TAPI)
+                if (queues[i].Device != null && queues[i].Device.Protocole == EProtocol.CSTA)
                 {
-                    if (queues[i].Device.MediaProtocole == EMediaProtocol.MEDIA_PROTO_TAPI)
-                        monitor.StartQueueMonitor(queues[i].Device.Number, queues[i].Guid, RaldaNo.EServiceDeviceType.SDT_TAPI_QUEUE);
+                    if (queues[i].Device.MediaProtocole == EMediaProtocol.TAPI)
+                        monitor.StartQueueMonitor(queues[i].Device.Number, queues[i].Guid, RaldaNo.EServiceDeviceType.cti);
                     else
-                        if (queues[i].Device.MediaProtocole == EMediaProtocol.MEDIA_PROTO_CTI)
-                        monitor.StartQueueMonitor(queues[i].Device.Number, queues[i].Guid, RaldaNo.EServiceDeviceType.SDT_CTI_QUEUE);
+                        if (queues[i].Device.MediaProtocole == EMediaProtocol.CTI)
+                        monitor.StartQueueMonitor(queues[i].Device.Number, queues[i].Guid, RaldaNo.EServiceDeviceType.cti);
                 }
             }
         }
@@ -296,19 +297,19 @@ namespace Telvirex.TWS.Server.CTI
             ClTrace.WriteLine("WatchConfig ()");
             ClTrace.WriteLine("CStarter()->WatchConfig ()");
 
-            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.TWS_TABLE_PbxLinks_CREATE, PbxLinks_CREATE);
-            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.TWS_TABLE_PbxLinksCSTA_UPDATE, PbxLinks_UPDATE);
-            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.TWS_TABLE_PbxLinksCSTA_DELETE, PbxLinks_DELETE);
+            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.PbxLinksCSTA_CREATE, PbxLinks_CREATE);
+            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.PbxLinksCSTA_UPDATE, PbxLinks_UPDATE);
+            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.PbxLinksCSTA_DELETE, PbxLinks_DELETE);
 
-            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.TWS_TABLE_User_DELETE, User_DELETE);
-            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.TWS_TABLE_User_SUPERVISION_UPDATE, User_SUPERVISION_UPDATE);
-            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.TWS_TABLE_User_CREATE, User_CREATE);
+            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.User_DELETE, User_DELETE);
+            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.User_SUPERVISION_UPDATE, User_SUPERVISION_UPDATE);
+            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.User_CREATE, User_CREATE);
 
-            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.TWS_TABLE_PhoneQueue_DELETE, PhoneQueue_DELETE);
-            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.TWS_TABLE_PhoneQueue_UPDATE, PhoneQueue_UPDATE);
-            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.TWS_TABLE_PhoneQueue_CREATE, PhoneQueue_CREATE);
+            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.PhoneQueue_DELETE, PhoneQueue_DELETE);
+            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.PhoneQueue_UPDATE, PhoneQueue_UPDATE);
+            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.PhoneQueue_CREATE, PhoneQueue_CREATE);
 
-            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.TWS_TABLE_SomethingsCache_UPDATE, SomethingsCache_UPDATE);
+            CContext.Controllers.Update.Subscribe((RaldaNo.EUpdateWhat)EUpdateWhat.SomethingsCache_UPDATE, SomethingsCache_UPDATE);
         }
 
         /// <summary>
@@ -429,7 +430,7 @@ namespace Telvirex.TWS.Server.CTI
 
                     if (contact != null)
                     {
-                        string[] guids = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(contact.Guid, EGuidType.TGT_USER);
+                        string[] guids = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(contact.Guid, EGuidType.USER);
                         if (guids != null && guids.Length > 0)
                         {
                             // Only users authorized for the SRV application get a server-side CTI
@@ -462,7 +463,7 @@ namespace Telvirex.TWS.Server.CTI
 
                     if (contact != null)
                     {
-                        CPresenceInfo neededForCsta = contact.Presences.Where(p => p.Type == EPresenceType.TGT_TERMINAL).FirstOrDefault();
+                        CPresenceInfo neededForCsta = contact.Presences.Where(p => p.Type == EPresenceType.TELEPHONY).FirstOrDefault();
                         CGenericMonitor monitor = (CGenericMonitor)m_CMonitors.getControl(contact.DomainGuid);
                         // Any existing monitor for the user is stopped first, so the restart below
                         // reflects the new supervision settings, or leaves none if SRV rights were
@@ -470,7 +471,7 @@ namespace Telvirex.TWS.Server.CTI
                         if (monitor != null)
                             monitor.StopUserMonitor(contact.Guid);
 
-                        string[] guids = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(contact.Guid, EGuidType.TGT_USER);
+                        string[] guids = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(contact.Guid, EGuidType.USER);
                         if (guids != null && guids.Length > 0)
                         {
                             if (guids.Any(a => a == CTwsApplicationsGuids.SRV))
@@ -504,12 +505,12 @@ namespace Telvirex.TWS.Server.CTI
                 // SIP queues are never monitored. Unlike StartPhoneQueues, only the TAPI media
                 // protocol starts a monitor here; a queue with CTI media is not started by a
                 // create or update event.
-                if (pq.Device.Protocole == EProtocol.PROTOCOL_SIP)
+                if (pq.Device.Protocole == EProtocol.SIP)
                     return;
 
 
-                if (pq.Device.MediaProtocole == EMediaProtocol.MEDIA_PROTO_TAPI)
-                    monitor.StartQueueMonitor(pq.Device.Number, pq.Guid, RaldaNo.EServiceDeviceType.SDT_TAPI_QUEUE);
+                if (pq.Device.MediaProtocole == EMediaProtocol.TAPI)
+                    monitor.StartQueueMonitor(pq.Device.Number, pq.Guid, RaldaNo.EServiceDeviceType.cti);
             }
             catch (Exception e)
             {
