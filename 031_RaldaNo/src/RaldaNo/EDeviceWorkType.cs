@@ -7,6 +7,7 @@ namespace RaldaNo
 		Idle = 0,
 		Playing = 1,
 		Recording = 2,
-		VideoCalling = 3    
+		VideoCalling = 3,
+		Unknown = -1    // no channel to tell of
     }
 }

@@ -7,6 +7,10 @@ namespace RaldaNo
 		/// Errors are negative and ok is 0. makeCallMobile is the only positive code.
 		/// </summary>
 		fileConversionException     = -2010,
+		NoMediaDeviceForSessionId = -2004,  // the media service session holds no media channel
+		NoFreeChannelAvailable = -2003,     // no media channel of the domain and application is free
+		VoicemailUseChannel = -2002,        // the domain's calls go to its application's head channel, not to a media channel
+		NotEnoughChannelsRequested = -2001, // a conference asked for fewer media channels than it needs
 		voiceMediaException     = -2000,
 		callDisconnectedCauseOfMediaDeviceDialog     = -1001,
 		callDisconnected     = -1000,

@@ -8,6 +8,7 @@ namespace RaldaNo
 		dtmfEvent		= 3,
 		clearEvent		= 4,
 		conferenceEvent		= 5,
-		countEvent		= 6
+		countEvent		= 6,
+		Register		= 7	// the registration of a media device on its server
     }
 }
