@@ -32,6 +32,7 @@ namespace Telvirex.TWS.GenericClass
         CGenericCCo GetActiveCCo(string szDevice);
         CGenericConnection GetActiveConnection(string szDevice);
         string GetBisNumber(string szDevice);
+        IGenericDevice GetDevice(string szDevice);
         CDeviceInfos[] GetDevicesState(string firstNumber, string lastNumber);
         string GetDevicevmNumber(string szDevice);
         string GetMyProvider(IGenericDevice genericDevice, bool bInit);
