@@ -71,6 +71,9 @@ namespace TWS_Context
         }
 
 
+        public static CContextTools Tools { get; } = new CContextTools();
+
+
         public static CCaches Caches
         {
             get
