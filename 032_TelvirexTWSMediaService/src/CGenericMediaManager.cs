@@ -8,7 +8,6 @@ using System.IO;
 using System.Net;
 
 using DaldaTor;
-using TWS_Sockets;
 
 using Telvirex.TWS.GenericClass;
 using Telvirex.TWS.Server;
@@ -277,7 +276,7 @@ namespace Telvirex.TWS.MediaService
                             }
                         }
                     }
-                    else if (((gEvent.objectEvent != null) && (gEvent.objectEvent is CGenericMediaDeviceEvent)) || ((gEvent.genericDTMFEvent != null) && (gEvent.eventType == (EEventType.DTMF.ToString()))))
+                    else if (((gEvent.objectEvent != null) && (gEvent.objectEvent is CGenericMediaDeviceEvent)) || ((gEvent.genericDTMFEvent != null) && (gEvent.eventType == (EEventType.DTMFEvent.ToString()))))
                     {
                         // Media-device and DTMF events belong to an existing call and are only
                         // looked up, never given a new channel.
@@ -292,16 +291,16 @@ namespace Telvirex.TWS.MediaService
                         // dispatched.
                         if ((!string.IsNullOrWhiteSpace(sessionId))
                             && ((gEvent.genericCallEvent != null) && (gEvent.genericCallEvent.Length > 0))
-                            || ((gEvent.genericDTMFEvent != null) && (gEvent.eventType == (EEventType.DTMF.ToString())))
+                            || ((gEvent.genericDTMFEvent != null) && (gEvent.eventType == (EEventType.DTMFEvent.ToString())))
                             ||
                             ((((gEvent.objectEvent != null) && (gEvent.objectEvent is CGenericMediaDeviceEvent))
-                            && (((CGenericMediaDeviceEvent)gEvent.objectEvent)._eventType == EGenericMediaDeviceEventType.CONVERSATION)
-                            && (gEvent.genericDTMFEvent != null) && (gEvent.eventType == (EEventType.DTMF.ToString())))))
+                            && (((CGenericMediaDeviceEvent)gEvent.objectEvent)._eventType == EGenericMediaDeviceEventType.callEvent)
+                            && (gEvent.genericDTMFEvent != null) && (gEvent.eventType == (EEventType.DTMFEvent.ToString())))))
                         {
                             string deviceNumber = "";
                             if (((gEvent.objectEvent != null) && (gEvent.objectEvent is CGenericMediaDeviceEvent))
-                                && (((CGenericMediaDeviceEvent)gEvent.objectEvent)._eventType == EGenericMediaDeviceEventType.CONVERSATION)
-                                && (gEvent.genericDTMFEvent != null) && (gEvent.eventType == (EEventType.DTMF.ToString())))
+                                && (((CGenericMediaDeviceEvent)gEvent.objectEvent)._eventType == EGenericMediaDeviceEventType.callEvent)
+                                && (gEvent.genericDTMFEvent != null) && (gEvent.eventType == (EEventType.DTMFEvent.ToString())))
                             {
                                 // For a DTMF-in-conversation event, objectName carries the device
                                 // number. A call event on the next check overrides it.
@@ -339,7 +338,7 @@ namespace Telvirex.TWS.MediaService
                     }
 
                 }
-                else if ((gEvent != null) && (string.IsNullOrWhiteSpace(gEvent.objectGuid)) && (gEvent.eventType == (EEventType.Server.ToString())))
+                else if ((gEvent != null) && (string.IsNullOrWhiteSpace(gEvent.objectGuid)) && (gEvent.eventType == (EEventType.ServerEvent.ToString())))
                 {
                     if ((string.IsNullOrWhiteSpace(gEvent.objectName)) && (string.IsNullOrWhiteSpace(gEvent.userGuid)))
                     {
@@ -386,7 +385,7 @@ namespace Telvirex.TWS.MediaService
                         }
                     }
                 }
-                else if ((gEvent != null) && (string.IsNullOrWhiteSpace(gEvent.objectGuid)) && (gEvent.eventType == (EEventType.User.ToString())))
+                else if ((gEvent != null) && (string.IsNullOrWhiteSpace(gEvent.objectGuid)) && (gEvent.eventType == (EEventType.UserEvent.ToString())))
                 {
                     if (!string.IsNullOrWhiteSpace(gEvent.objectName) && !string.IsNullOrWhiteSpace(gEvent.userGuid))
                     {
@@ -466,7 +465,7 @@ namespace Telvirex.TWS.MediaService
             if (mediaRoom != null)
             {
                 mediaRoom.StartDeviceMonitorEvent(userGuid);
-                bRes = EError.NoError;
+                bRes = EError.ok;
             }
             else
             {
@@ -477,7 +476,7 @@ namespace Telvirex.TWS.MediaService
                     if (CSessionDeviceIDCache.Instance.ContainsKey(sessionId))
                     {
                         CSessionDeviceIDCache.Instance[sessionId].UserGuid = userGuid;
-                        bRes = EError.NoError;
+                        bRes = EError.ok;
                         ClTrace.WriteLine("(sessionId={0}, userGuid={1}) userguid saved", sessionId, userGuid);
                     }
                 }
@@ -493,7 +492,7 @@ namespace Telvirex.TWS.MediaService
             if (mediaRoom != null)
             {
                 mediaRoom.StopDeviceMonitorEvent();
-                bRes = EError.NoError;
+                bRes = EError.ok;
             }
             return bRes;
         }
@@ -506,7 +505,7 @@ namespace Telvirex.TWS.MediaService
             {
                 ClTrace.WriteLine("(sessionId={0}, dev={1})", sessionId, mediaRoom._deviceNumber);
                 mediaRoom.CancelBookingDevice();
-                bRes = EError.NoError;
+                bRes = EError.ok;
             }
             return bRes;
         }
@@ -1241,7 +1240,7 @@ namespace Telvirex.TWS.MediaService
         /// </summary>
         public Int32 ResetDevice(string domainGuid, string deviceNumber)
         {
-            EError ret = EError.NoError;
+            EError ret = EError.ok;
             ClTrace.WriteLine("({0}, {1})", domainGuid, deviceNumber);
             try
             {
@@ -1255,13 +1254,13 @@ namespace Telvirex.TWS.MediaService
                 }
                 else
                 {
-                    ret = EError.DeviceNotFound;
+                    ret = EError.deviceNotFound;
                 }
             }
             catch (Exception E)
             {
                 CLogger.Error(E, true);
-                ret = EError.ExceptionError;
+                ret = EError.serverException;
             }
             return (int)ret;
         }
@@ -1827,7 +1826,7 @@ namespace Telvirex.TWS.MediaService
             {
                 return mediaRoomR.Result.CurrentWork;
             }
-            return EDeviceWorkType.Unkonwn;
+            return EDeviceWorkType.Unknown;
 
 	    }//GetDeviceCurrentWork
 	
@@ -1846,7 +1845,7 @@ namespace Telvirex.TWS.MediaService
                 return mediaRoomR.Result.CCoState;
             }
             // IDLE is returned both for an idle channel and for a session with no channel.
-            return ECCoState.IDLE;
+            return ECCoState.free;
         }//GetDeviceState
 
         public CGenericCCo GetCurrentCco(string sessionId)
@@ -1962,6 +1961,33 @@ namespace Telvirex.TWS.MediaService
 
         /* MEDIA SERVICE METHODS*/
 
+        /// <summary>
+        /// Creates the media room of one device of a bots group of the domain (its number, the
+        /// group's application), run by the monitor, and lists its number and guid for the domain.
+        /// </summary>
+        public void StartMediaDevices(string domainGuid, string deviceGuid, IGenericMonitor genericMonitor)
+        {
+            CBotsGroup botsGroup = CContext.Database.Queryable<CBotsGroup>().ToArray()
+                .FirstOrDefault(g => g.DomainGuid == domainGuid && g.Devices != null && g.Devices.Any(d => d.Guid == deviceGuid));
+            ClTrace.WriteLine("(domain={0}, device={1}) - bots group found = {2}", domainGuid, deviceGuid, botsGroup != null);
+            if (botsGroup == null)
+            {
+                return;
+            }
+            CDevice device = botsGroup.Devices.First(d => d.Guid == deviceGuid);
+            lock (_mediaDevices)
+            {
+                _mediaDevices[deviceGuid + ":0"] = new CMediaRoom(deviceGuid, "0", device.Number, domainGuid, CTwsApplicationsGuids.Parse(botsGroup.ApplicationGuid), genericMonitor);
+                if (!_mediaDevicesList.ContainsKey(domainGuid))
+                {
+                    _mediaDevicesList[domainGuid] = new List<string>();
+                    _mediaDevicesIdList[domainGuid] = new List<string>();
+                }
+                _mediaDevicesList[domainGuid].Add(device.Number);
+                _mediaDevicesIdList[domainGuid].Add(deviceGuid);
+            }
+        }//StartMediaDevices
+
         public int CountFreeMediaDevice(string appShortName)
         {
             int count = 0;
@@ -2000,11 +2026,11 @@ namespace Telvirex.TWS.MediaService
                     // Each wait uses only the time left before the fixed deadline, so several
                     // short waits never exceed timeOut in total.
                     sentTimeSpan = timeOutDate.Subtract(startDate);
-                    evtA = mediaRoomR.Result.WaitForANYEvent((EEventType.DevEx).GetHashCode(), Convert.ToInt32(sentTimeSpan.TotalMilliseconds));
+                    evtA = mediaRoomR.Result.WaitForANYEvent((EEventType.CGenericMediaDeviceEvent).GetHashCode(), Convert.ToInt32(sentTimeSpan.TotalMilliseconds));
                     // A null result, or a single unsuccessful NONE event, means the wait timed
                     // out.
                     if (evtA == null
-                        || ((evtA.Length == 1) && (evtA[0]._eventType == EGenericMediaDeviceEventType.NONE) && evtA[0]._success == false))
+                        || ((evtA.Length == 1) && (evtA[0]._eventType == EGenericMediaDeviceEventType.nil) && evtA[0]._success == false))
                     {
                         ClTrace.WriteLine("(id = {0} - timeout = {1}) - GenericMediaDevice.WaitForANYEvent return TIMEOUT", sessionId, timeOut);
                         break;
@@ -2025,10 +2051,10 @@ namespace Telvirex.TWS.MediaService
                         {
                             // Keeps CONFERENCE and CONVERSATION events, and VOICE events only for
                             // member joined, member left or conference created.
-                            if ((!(evtA[i]._eventType == EGenericMediaDeviceEventType.CONFERENCE
-                                || evtA[i]._eventType == EGenericMediaDeviceEventType.CONVERSATION || evtA[i]._eventType == EGenericMediaDeviceEventType.VOICE))
-                                || (evtA[i]._eventType == EGenericMediaDeviceEventType.VOICE
-                                && (!(evtA[i]._confEvent == EGenericConferenceEvent.MEMBER_JOINED_CONFERENCE || evtA[i]._confEvent == EGenericConferenceEvent.MEMBER_LEFT_CONFERENCE || evtA[i]._confEvent == EGenericConferenceEvent.CONFERENCE_CREATED))))
+                            if ((!(evtA[i]._eventType == EGenericMediaDeviceEventType.conferenceEvent
+                                || evtA[i]._eventType == EGenericMediaDeviceEventType.callEvent || evtA[i]._eventType == EGenericMediaDeviceEventType.voiceEvent))
+                                || (evtA[i]._eventType == EGenericMediaDeviceEventType.voiceEvent
+                                && (!(evtA[i]._confEvent == EGenericConferenceEvent.confereeAdded || evtA[i]._confEvent == EGenericConferenceEvent.confereeLeaved || evtA[i]._confEvent == EGenericConferenceEvent.conferenceStarted))))
                             {
                                 remliste.Add(i);
                                 continue;
@@ -2036,11 +2062,11 @@ namespace Telvirex.TWS.MediaService
 
                             evtA[i]._device = mediaRoomR.Result._deviceNumber;
                             evtA[i]._numberOfFreeChannels = (int)numChan;
-                            if (evtA[i]._eventType == EGenericMediaDeviceEventType.VOICE)
+                            if (evtA[i]._eventType == EGenericMediaDeviceEventType.voiceEvent)
                             {
                                 ClTrace.WriteLine(" - evt[{0}].type = {1} - evt[{0}].confevt = {2}", i, evtA[i]._eventType.ToString(), evtA[i]._confEvent.ToString());
                             }
-                            else if ((evtA[i]._eventType == EGenericMediaDeviceEventType.CONVERSATION) || (evtA[i]._eventType == EGenericMediaDeviceEventType.CONFERENCE))
+                            else if ((evtA[i]._eventType == EGenericMediaDeviceEventType.callEvent) || (evtA[i]._eventType == EGenericMediaDeviceEventType.conferenceEvent))
                             {
                                 if (evtA != null && evtA.Length > 0 && evtA[i] != null && evtA[i]._cco != null
                                     && evtA[i]._cco.m_Connections.Length > 0 && evtA[i]._cco.m_Connections[0] != null)
@@ -2085,7 +2111,7 @@ namespace Telvirex.TWS.MediaService
             CResult<CMediaRoom> mediaRoomR = GetFreeOrExistingMediaRoomAndReserve(sessionId);
             if (mediaRoomR != null && mediaRoomR.Ok && mediaRoomR.Result != null)
             {
-                evtA = mediaRoomR.Result.WaitForANYEvent((EEventType.DevEx).GetHashCode(), timeOut);
+                evtA = mediaRoomR.Result.WaitForANYEvent((EEventType.CGenericMediaDeviceEvent).GetHashCode(), timeOut);
             }
             for (Int32 i = 0; evtA != null && i < evtA.Length; i++)
             {
@@ -2117,7 +2143,7 @@ namespace Telvirex.TWS.MediaService
             CResult<CMediaRoom> mediaRoomR = GetFreeOrExistingMediaRoomAndReserve(sessionId);
             if ((mediaRoomR != null) && (mediaRoomR.Ok) && (mediaRoomR.Result != null))
             {
-                evtA = mediaRoomR.Result.waitForCallEvent((Int32)EEventType.DevEx, EConnectionState.Any, timeOut);
+                evtA = mediaRoomR.Result.waitForCallEvent((Int32)EEventType.CGenericMediaDeviceEvent, EConnectionState.all, timeOut);
             }
 
 
@@ -2194,7 +2220,7 @@ namespace Telvirex.TWS.MediaService
             CResult<CMediaRoom> mediaRoomR = GetFreeOrExistingMediaRoomAndReserve(sessionId);
             if ((mediaRoomR != null) && (mediaRoomR.Ok) && (mediaRoomR.Result != null))
             {
-                evtA = mediaRoomR.Result.waitForCallEventInternal((Int32)EEventType.DevEx, EConnectionState.Any, timeOut, "internal", "");
+                evtA = mediaRoomR.Result.waitForCallEventInternal((Int32)EEventType.CGenericMediaDeviceEvent, EConnectionState.all, timeOut, "internal", "");
             }
 
 
@@ -2273,7 +2299,7 @@ namespace Telvirex.TWS.MediaService
             CResult<CMediaRoom> mediaRoomR = GetFreeOrExistingMediaRoomAndReserve(sessionId);
             if ((mediaRoomR != null) && (mediaRoomR.Ok) && (mediaRoomR.Result != null))
             {
-                evtA = mediaRoomR.Result.waitForCallEventInternal((Int32)EEventType.DevEx, state, timeOut, "internal", "");
+                evtA = mediaRoomR.Result.waitForCallEventInternal((Int32)EEventType.CGenericMediaDeviceEvent, state, timeOut, "internal", "");
             }
 
 
@@ -2350,7 +2376,7 @@ namespace Telvirex.TWS.MediaService
             CResult<CMediaRoom> mediaRoomR = GetFreeOrExistingMediaRoomAndReserve(sessionId);
             if ((mediaRoomR != null) && (mediaRoomR.Ok) && (mediaRoomR.Result != null))
             {
-                evtA = mediaRoomR.Result.waitForCallEvent((Int32)EEventType.DevEx, state, timeOut);
+                evtA = mediaRoomR.Result.waitForCallEvent((Int32)EEventType.CGenericMediaDeviceEvent, state, timeOut);
             }
             else
             {
@@ -2429,7 +2455,7 @@ namespace Telvirex.TWS.MediaService
             CResult<CMediaRoom> mediaRoomR = GetFreeOrExistingMediaRoomAndReserve(sessionId);
             if ((mediaRoomR != null) && (mediaRoomR.Ok) && (mediaRoomR.Result != null))
             {
-                evtA = mediaRoomR.Result.WaitForVoiceEvent((Int32)EEventType.DevEx, voiceEvent, timeOut);
+                evtA = mediaRoomR.Result.WaitForVoiceEvent((Int32)EEventType.CGenericMediaDeviceEvent, voiceEvent, timeOut);
             }
             return (evtA);
 
@@ -2443,7 +2469,7 @@ namespace Telvirex.TWS.MediaService
             CResult<CMediaRoom> mediaRoomR = GetFreeOrExistingMediaRoomAndReserve(sessionId);
             if ((mediaRoomR != null) && (mediaRoomR.Ok) && (mediaRoomR.Result != null))
             {
-                evtA = mediaRoomR.Result.WaitForVoiceEventInternal((Int32)EEventType.DevEx, voiceEvent, timeOut, "internal");
+                evtA = mediaRoomR.Result.WaitForVoiceEventInternal((Int32)EEventType.CGenericMediaDeviceEvent, voiceEvent, timeOut, "internal");
             }
             return (evtA);
 
@@ -2464,7 +2490,7 @@ namespace Telvirex.TWS.MediaService
             CResult<CMediaRoom> mediaRoomR = GetFreeOrExistingMediaRoomAndReserve(sessionId);
             if ((mediaRoomR != null) && (mediaRoomR.Ok) && (mediaRoomR.Result != null))
             {
-                evtA = mediaRoomR.Result.WaitForConferenceEvent((Int32)EEventType.DevEx, confEvent, timeOut);
+                evtA = mediaRoomR.Result.WaitForConferenceEvent((Int32)EEventType.CGenericMediaDeviceEvent, confEvent, timeOut);
             }
             return (evtA);
 
@@ -2503,7 +2529,7 @@ namespace Telvirex.TWS.MediaService
             CResult<CMediaRoom> mediaRoomR = GetFreeOrExistingMediaRoomAndReserve(sessionId);
             if ((mediaRoomR != null) && (mediaRoomR.Ok) && (mediaRoomR.Result != null))
             {
-                evtA = mediaRoomR.Result.waitForCallEvent((Int32)EEventType.DevEx, EConnectionState.Idle, timeout);
+                evtA = mediaRoomR.Result.waitForCallEvent((Int32)EEventType.CGenericMediaDeviceEvent, EConnectionState.idle, timeout);
             }
             return (evtA);
 		}//WaitForIdle
@@ -2533,7 +2559,7 @@ namespace Telvirex.TWS.MediaService
 		    // A null or empty file name returns EmptyFile without reserving a channel.
 		    if(strFileName == null || strFileName == "")
 		    {
-                 res = (int)EError.EmptyFile;
+                 res = (int)EError.fileNotFound;
 		    }
             // Raises the calling thread's priority before the media command. The priority stays
             // raised after return because it is never restored.
@@ -2580,7 +2606,7 @@ namespace Telvirex.TWS.MediaService
             
             if(strFileName == null || strFileName == "")
 		    {
-                 res = (int)EError.EmptyFile;
+                 res = (int)EError.fileNotFound;
 		    }
             Thread.CurrentThread.Priority = ThreadPriority.Highest;
             if (res == 0)
@@ -2666,7 +2692,7 @@ namespace Telvirex.TWS.MediaService
             Thread.CurrentThread.Priority = ThreadPriority.Highest;
 		    if(strFileName == null || strFileName == "")
 		    {
-                 res = (int)EError.EmptyFile;
+                 res = (int)EError.fileNotFound;
 		    }
 		    if (res == 0)
 		    {
@@ -2710,7 +2736,7 @@ namespace Telvirex.TWS.MediaService
             Thread.CurrentThread.Priority = ThreadPriority.Highest;
 		    if(strFileName == null || strFileName == "")
 		    {
-                 res = (int)EError.EmptyFile;
+                 res = (int)EError.fileNotFound;
 		    }
 
             if (res == 0)
@@ -2786,7 +2812,7 @@ namespace Telvirex.TWS.MediaService
             CResult<CMediaRoom> mediaRoomR = GetFreeOrExistingMediaRoomAndReserve(sessionId);
             if ((mediaRoomR != null) && (mediaRoomR.Ok) && (mediaRoomR.Result != null))
             {
-                return mediaRoomR.Result.StartRecordForRec(mediaRoomR.Result._deviceNumber, ERecordingMode.DEVICE, audioFileName);
+                return mediaRoomR.Result.StartRecordForRec(mediaRoomR.Result._deviceNumber, ERecordingMode.DAT, audioFileName);
             }
             return string.Empty;
 
@@ -3278,7 +3304,7 @@ namespace Telvirex.TWS.MediaService
                 Int32 numberMedia = (Int32)(v.Count<CMediaRoom>());
 
                 CGenericMediaDeviceEvent chanEvt = new CGenericMediaDeviceEvent(numberOfUsedAndReserved, numberOfFree, (Int32)numberMedia);
-                CGenericEvent gEvent = new CGenericEvent(EEventType.Channel,string.Empty, conferenceId.ToString(), extSessionId, chanEvt);
+                CGenericEvent gEvent = new CGenericEvent(EEventType.CGenericMediaDeviceEvent,string.Empty, conferenceId.ToString(), extSessionId, chanEvt);
                 _genericServerConferenceProvider.sendGenericEvent(gEvent, false);
             }
         }//SendCountMediaChannel
