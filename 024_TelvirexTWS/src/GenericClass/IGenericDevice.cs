@@ -17,6 +17,7 @@ namespace Telvirex.TWS.GenericClass
         EError AnswerCall(string szCall, bool enablevideo);
         EError AnswerCallQueued();
         EError AutoAnswerCallFrom(string szFrom);
+        EError Bis();
         EError CallbackConnection(string szCall);
         EError CallbackConnectionActive();
         EError ClearConnection(string szCall);

@@ -67,6 +67,7 @@ namespace RaldaNo
       PRESENCE = 58,
       TIM_MIOCCUPATO_CALLCENTER = 59,
       USERAGENT = 60,
-      ASTERISK_AMI = 61
+      ASTERISK_AMI = 61,
+      CS_SIP_MEDIA_SERVER_1 = 62  // the SIP media server of the media service
    }
 }
