@@ -15,6 +15,7 @@ using Telvirex.TWS.GenericClass;
 using Telvirex.TWS.Server.SocketsEx;
 
 using TWS_Database;
+using TWS_CSTAMonitorServiceDll;
 
 using RaldaNo;
 using System.ServiceModel;
@@ -89,7 +90,7 @@ namespace Telvirex.TWS.Server.VTI
                 stopServiceOnLicenceOverflow = CContext.Controllers.Parameters.GetValue<bool>("TWS_GLOBAL-DongleInfo", true);
                     idProfil = CContext.Controllers.Parameters.GetValue<string>("TWS_INSTANCE-" + szServerListen, string.Empty);
                     string fileNameRemote;
-                    fileNameRemote = System.AppDomain.CurrentDomain.BaseDirectory + "TWS_VTIXMLRemoteSvc_Remote.Config";
+                    fileNameRemote = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "TWS_VTIXMLRemoteSvc_Remote.Config");
                     if (fileNameRemote != "")
                     {
                         System.Runtime.Remoting.RemotingConfiguration.Configure(fileNameRemote, false);
@@ -209,7 +210,7 @@ namespace Telvirex.TWS.Server.VTI
                 }
                 //Instanciate monitor
                 ClTrace.WriteLine("CStarter->m_CMonitors->Add({0}-{1})", d.Guid, d.Name);
-                CMonitor aMonitor = new CMonitor(EMonitorType.VTIXML);
+                CMonitor aMonitor = new CMonitor(EMonitorType.TWS_VTIXML);
 
                 aMonitor.Init(m_genericEventProvider, d, PbxLinks);
 
@@ -318,15 +319,15 @@ namespace Telvirex.TWS.Server.VTI
                     {
                         if (intercomGroups[i].Devices[j].Protocole == EProtocol.VTIXML)
                         {
-                            if (intercomGroups[i].Devices[j].MediaProtocole == EMediaProtocol.Sip)
+                            if (intercomGroups[i].Devices[j].MediaProtocole == EMediaProtocol.SIP)
                             {
                                 // The monitor is keyed by the group Guid and not the device Guid,
                                 // which is what IntercomGroup_DELETE stops by.
-                                aMonitor.StartSupervisorMonitor(intercomGroups[i].Devices[j].Number, intercomGroups[i].Guid, EServiceDeviceType.SIP);
+                                aMonitor.StartSupervisorMonitor(intercomGroups[i].Devices[j].Number, intercomGroups[i].Guid, EServiceDeviceType.cti);
                             }
-                            else if (intercomGroups[i].Devices[j].MediaProtocole == EMediaProtocol.Ims)
+                            else if (intercomGroups[i].Devices[j].MediaProtocole == EMediaProtocol.IMS)
                             {
-                                aMonitor.StartSupervisorMonitor(intercomGroups[i].Devices[j].Number, intercomGroups[i].Guid, EServiceDeviceType.ims);
+                                aMonitor.StartSupervisorMonitor(intercomGroups[i].Devices[j].Number, intercomGroups[i].Guid, EServiceDeviceType.cti);
                             }
                            
 
@@ -359,15 +360,15 @@ namespace Telvirex.TWS.Server.VTI
                     {
 
 
-                        if (phoneQueues[i].Device.MediaProtocole == EMediaProtocol.Sip)
+                        if (phoneQueues[i].Device.MediaProtocole == EMediaProtocol.SIP)
                         {
                             // The queue monitor is keyed by the queue Guid, matching what
                             // PhoneQueue_DELETE stops by.
-                            aMonitor.StartQueueMonitor(phoneQueues[i].Device.Number, phoneQueues[i].Guid, EServiceDeviceType.SIP);
+                            aMonitor.StartQueueMonitor(phoneQueues[i].Device.Number, phoneQueues[i].Guid, EServiceDeviceType.cti);
                         }
-                        else if (phoneQueues[i].Device.MediaProtocole == EMediaProtocol.Ims)
+                        else if (phoneQueues[i].Device.MediaProtocole == EMediaProtocol.IMS)
                         {
-                            aMonitor.StartQueueMonitor(phoneQueues[i].Device.Number, phoneQueues[i].Guid, EServiceDeviceType.ims);
+                            aMonitor.StartQueueMonitor(phoneQueues[i].Device.Number, phoneQueues[i].Guid, EServiceDeviceType.cti);
                         }
 
                     }
@@ -395,8 +396,8 @@ namespace Telvirex.TWS.Server.VTI
                     {
                         if (PhoneQueues[i].Devices[j].Protocole == EProtocol.VTIXML)
                         {
-                            if (PhoneQueues[i].Devices[j].MediaProtocole == EMediaProtocol.Ims)
-                                aMonitor.StartCallbackDeviceMonitor(PhoneQueues[i].Devices[j].Number, PhoneQueues[i].Devices[j].Guid, EServiceDeviceType.ims);
+                            if (PhoneQueues[i].Devices[j].MediaProtocole == EMediaProtocol.IMS)
+                                aMonitor.StartCallbackDeviceMonitor(PhoneQueues[i].Devices[j].Number, PhoneQueues[i].Devices[j].Guid, EServiceDeviceType.softphone);
                         }
                     }
                 }
@@ -408,9 +409,9 @@ namespace Telvirex.TWS.Server.VTI
             ClTrace.WriteLine("CStarter()->WatchConfig ()");
             //Subscribe to Vtixml update
 
-            CContext.Controllers.Update.Subscribe(EUpdateWhat.PbxLinks_Vtixml_Create, PbxLinksVtixml_CREATE);
-            CContext.Controllers.Update.Subscribe(EUpdateWhat.PbxLinks_Vtixml_UPDATE, PbxLinksVtixml_UPDATE);
-            CContext.Controllers.Update.Subscribe(EUpdateWhat.PbxLinks_Vtixml_DELETE, PbxLinksVtixml_DELETE);
+            CContext.Controllers.Update.Subscribe(EUpdateWhat.PbxLinksVtixml_CREATE, PbxLinksVtixml_CREATE);
+            CContext.Controllers.Update.Subscribe(EUpdateWhat.PbxLinksVtixml_UPDATE, PbxLinksVtixml_UPDATE);
+            CContext.Controllers.Update.Subscribe(EUpdateWhat.PbxLinksVtixml_DELETE, PbxLinksVtixml_DELETE);
 
             //Subscribe delete user
             CContext.Controllers.Update.Subscribe(EUpdateWhat.User_DELETE, User_DELETE);
@@ -421,8 +422,8 @@ namespace Telvirex.TWS.Server.VTI
             CContext.Controllers.Update.Subscribe(EUpdateWhat.PhoneQueue_UPDATE, PhoneQueue_UPDATE);
 
             //Subscribe to intercom group update
-            CContext.Controllers.Update.Subscribe(EUpdateWhat.intercomGroup_DELETE, IntercomGroup_DELETE);
-            CContext.Controllers.Update.Subscribe(EUpdateWhat.intercomGroup_UPDATE, IntercomGroup_UPDATE);
+            CContext.Controllers.Update.Subscribe(EUpdateWhat.IntercomGroup_DELETE, IntercomGroup_DELETE);
+            CContext.Controllers.Update.Subscribe(EUpdateWhat.IntercomGroup_UPDATE, IntercomGroup_UPDATE);
 
             //Subscribe to Something Cache update
             CContext.Controllers.Update.Subscribe(EUpdateWhat.SomethingsCache_UPDATE, SomethingsCache_UPDATE);
@@ -564,13 +565,13 @@ namespace Telvirex.TWS.Server.VTI
                 if (phoneQueue.Device.Protocole != EProtocol.VTIXML)
                     return;
 
-                if (phoneQueue.Device.MediaProtocole == EMediaProtocol.Sip)
+                if (phoneQueue.Device.MediaProtocole == EMediaProtocol.SIP)
                 {
-                    aMonitor.StartQueueMonitor(phoneQueue.Device.Number, phoneQueue.Guid, EServiceDeviceType.SIP);
+                    aMonitor.StartQueueMonitor(phoneQueue.Device.Number, phoneQueue.Guid, EServiceDeviceType.cti);
                 }
-                else if (phoneQueue.Device.MediaProtocole == EMediaProtocol.Ims)
+                else if (phoneQueue.Device.MediaProtocole == EMediaProtocol.IMS)
                 {
-                    aMonitor.StartQueueMonitor(phoneQueue.Device.Number, phoneQueue.Guid, EServiceDeviceType.ims);
+                    aMonitor.StartQueueMonitor(phoneQueue.Device.Number, phoneQueue.Guid, EServiceDeviceType.cti);
                 }
 
             }
@@ -650,13 +651,13 @@ namespace Telvirex.TWS.Server.VTI
                 {
                     if (intercomGroup.Devices[i].Protocole == EProtocol.VTIXML)
                     {
-                        if (intercomGroup.Devices[i].MediaProtocole == EMediaProtocol.Sip)
+                        if (intercomGroup.Devices[i].MediaProtocole == EMediaProtocol.SIP)
                         {
-                            aMonitor.StartSupervisorMonitor(intercomGroup.Devices[i].Number, intercomGroup.Guid, EServiceDeviceType.SIP);
+                            aMonitor.StartSupervisorMonitor(intercomGroup.Devices[i].Number, intercomGroup.Guid, EServiceDeviceType.cti);
                         }
-                        else if (intercomGroup.Devices[i].MediaProtocole == EMediaProtocol.Ims)
+                        else if (intercomGroup.Devices[i].MediaProtocole == EMediaProtocol.IMS)
                         {
-                            aMonitor.StartSupervisorMonitor(intercomGroup.Devices[i].Number, intercomGroup.Guid, EServiceDeviceType.ims);
+                            aMonitor.StartSupervisorMonitor(intercomGroup.Devices[i].Number, intercomGroup.Guid, EServiceDeviceType.cti);
                         }
                     }
 

@@ -58,7 +58,7 @@ namespace Telvirex.TWS.Server.CTI
                     }
                 }
 
-                string configPath = AppDomain.CurrentDomain.BaseDirectory + "TWS_CSTARemoteSvc_Remote.Config";
+                string configPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TWS_CSTARemoteSvc_Remote.Config");
 
                 if (configPath != "")
                     RemotingConfiguration.Configure(configPath, false);
