@@ -39,6 +39,10 @@ namespace Telvirex.TWS.Server
 
         }
 
+        public CDevice(CContact user, TWS_Database.CDevice device, CDomain domain, ref CGenericApplication genericApplication) : base(user, device, domain, ref genericApplication)
+        {
+        }
+
         /// <summary>
         /// Must be called before InitAccount or any call command, because every outgoing message
         /// copies accountId and the other SIP fields from these members. The object GUID also
@@ -110,7 +114,7 @@ namespace Telvirex.TWS.Server
             String szPDU = CTools.XmlSerialize(addvideoOnCall);
 
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
         public EError StopVideoOnCall(string szCall)
         {
@@ -120,7 +124,7 @@ namespace Telvirex.TWS.Server
             String szPDU = CTools.XmlSerialize(stopvideoOnCall);
 
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
         public void StartPlay(string connectionId, string audioFileName, bool stopByRecvDTMF)
         {
@@ -228,7 +232,7 @@ namespace Telvirex.TWS.Server
             
             String szPDU = CTools.XmlSerialize(makeConf);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         public EError DropConference(string conferenceId)
@@ -239,7 +243,7 @@ namespace Telvirex.TWS.Server
 
             String szPDU = CTools.XmlSerialize(drop);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
 
@@ -247,7 +251,7 @@ namespace Telvirex.TWS.Server
         {
             ClTrace.WriteLine("{0} - ({1})", m_Device, szCall);
 
-            if (string.IsNullOrEmpty(szCall)) { return EError.INVALID_PARAMETER; }
+            if (string.IsNullOrEmpty(szCall)) { return EError.invalidParameter; }
 
             JoinConferenceCall joi = new JoinConferenceCall();
             joi.AccountId = accountId;
@@ -256,7 +260,7 @@ namespace Telvirex.TWS.Server
 
             String szPDU = CTools.XmlSerialize(joi);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         /// <summary>
@@ -273,7 +277,7 @@ namespace Telvirex.TWS.Server
                 leaveconf.Action = "clear";
             String szPDU = CTools.XmlSerialize(leaveconf);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
         public int MuteChannel(string conferenceId, bool mute)
         {
@@ -333,7 +337,7 @@ namespace Telvirex.TWS.Server
         {
            StartPlay(szCall, audioFileName, stopByRecvDTMF);
 
-           return EError.SUCCESS;
+           return EError.ok;
         }
 
         /// <summary>
@@ -343,7 +347,7 @@ namespace Telvirex.TWS.Server
         {
             StartRecord(szCall, audioFileName);
 
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         public void SetMediaControlEventHandler(MediaService.OnMediaEventHandler eventHandler)
@@ -365,14 +369,14 @@ namespace Telvirex.TWS.Server
         {
             StopPlay(szCall);
 
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         public RaldaNo.EError StopCurrentRecord(string szCall)
         {
             StopRecord(szCall);
             
-            return EError.SUCCESS; 
+            return EError.ok; 
         }
 
         public RaldaNo.EError StopGetDigits(string szCall)
@@ -423,7 +427,7 @@ namespace Telvirex.TWS.Server
             ClTrace.WriteLine("{0} - ({1})", m_Device, szCall);
 
             // A null or empty call id returns INVALID_PARAMETER and nothing is sent.
-            if (string.IsNullOrEmpty(szCall)) { return EError.INVALID_PARAMETER; }
+            if (string.IsNullOrEmpty(szCall)) { return EError.invalidParameter; }
 
             AnswerCall answer = new AnswerCall();
             answer.AccountId = accountId;
@@ -432,14 +436,14 @@ namespace Telvirex.TWS.Server
             
             String szPDU = CTools.XmlSerialize(answer);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         public override EError AnswerCall(string szCall, bool enableVideo)
         {
             ClTrace.WriteLine("{0} - ({1})", m_Device, szCall);
 
-            if (string.IsNullOrEmpty(szCall)) { return EError.INVALID_PARAMETER; }
+            if (string.IsNullOrEmpty(szCall)) { return EError.invalidParameter; }
 
             AnswerCall answer = new AnswerCall();
             answer.AccountId = accountId;
@@ -448,7 +452,7 @@ namespace Telvirex.TWS.Server
 
             String szPDU = CTools.XmlSerialize(answer);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         /// <summary>
@@ -458,7 +462,7 @@ namespace Telvirex.TWS.Server
         {
             ClTrace.WriteLine("{0} - ({1})", m_Device, szCall);
 
-            if (string.IsNullOrEmpty(szCall)) { return EError.INVALID_PARAMETER; }
+            if (string.IsNullOrEmpty(szCall)) { return EError.invalidParameter; }
 
             ConferenceAnswerCall answer = new ConferenceAnswerCall();
             answer.AccountId = accountId;
@@ -468,7 +472,7 @@ namespace Telvirex.TWS.Server
 
             String szPDU = CTools.XmlSerialize(answer);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
 
@@ -505,7 +509,7 @@ namespace Telvirex.TWS.Server
         {
             ClTrace.WriteLine("{0} - ({1})", m_Device, szCall);
 
-            if (szCall == null) { return EError.INVALID_PARAMETER; }
+            if (szCall == null) { return EError.invalidParameter; }
 
             ClearCall clcall = new ClearCall();
             clcall.AccountId = accountId;
@@ -513,7 +517,7 @@ namespace Telvirex.TWS.Server
 
             String szPDU = CTools.XmlSerialize(clcall);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         /// <summary>
@@ -529,7 +533,7 @@ namespace Telvirex.TWS.Server
 
             String szPDU = CTools.XmlSerialize(clcall);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         EError IGenericDevice.ConferenceCall(string szActiveCall, string szHeldCall)
@@ -566,7 +570,7 @@ namespace Telvirex.TWS.Server
         {
             ClTrace.WriteLine("{0} - ({1})", m_Device, szCall);
 
-            if (szCall == null) { return EError.INVALID_PARAMETER; }
+            if (szCall == null) { return EError.invalidParameter; }
 
             DivertCall divert = new DivertCall();
             divert.AccountId = accountId;
@@ -575,7 +579,7 @@ namespace Telvirex.TWS.Server
 
             String szPDU = CTools.XmlSerialize(divert);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         EError IGenericDevice.DivertCallActive(string szTo)
@@ -597,7 +601,7 @@ namespace Telvirex.TWS.Server
         {
             ClTrace.WriteLine("{0} - ({1})", m_Device, szCall);
 
-            if (szCall == null) { return EError.INVALID_PARAMETER; }
+            if (szCall == null) { return EError.invalidParameter; }
 
             HoldCall hold = new HoldCall();
             hold.AccountId = accountId;
@@ -605,7 +609,7 @@ namespace Telvirex.TWS.Server
 
             String szPDU = CTools.XmlSerialize(hold);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         EError IGenericDevice.HoldCallActive()
@@ -639,9 +643,9 @@ namespace Telvirex.TWS.Server
 
 
             // Audio calls go through MakeCallWithID, so ipAddress is not used for them.
-            if (type == (int)EMakeCall.DEFAULT || type == (int)EMakeCall.AUDIO) { return MakeCallWithID(szTo, id); }
+            if (type == (int)EMediaType.None || type == (int)EMediaType.Audio) { return MakeCallWithID(szTo, id); }
 
-            else if (type == (int)EMakeCall.VIDEO)
+            else if (type == (int)EMediaType.Video)
             {
                 MakeCallDirect muakeCallDir = new MakeCallDirect();
                 muakeCallDir.AccountId = accountId;
@@ -654,13 +658,13 @@ namespace Telvirex.TWS.Server
 
                 String szPDU = CTools.XmlSerialize(muakeCallDir);
                 base.m_provider.SendPDU(szPDU);
-                return EError.SUCCESS;
+                return EError.ok;
             }
-            else if(type == (int)EMakeCall.CONSULT_SEAMLESS){
+            else if(type == (int)EMediaType.AudioVideo){
                 // The third argument is enableVideo, so this path starts the call with video on.
                 return MakeCallWithID(szTo, id, true);
             }
-            return EError.SIP_ERROR;
+            return EError.actionFailed;
         }
 
         /// <summary>
@@ -678,7 +682,7 @@ namespace Telvirex.TWS.Server
 
                 String szPDU = CTools.XmlSerialize(makeCall);
                 base.m_provider.SendPDU(szPDU);
-                return EError.SUCCESS;
+                return EError.ok;
         }
 
         /// <summary>
@@ -697,7 +701,7 @@ namespace Telvirex.TWS.Server
 
             String szPDU = CTools.XmlSerialize(makeCall);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         /// <summary>
@@ -715,7 +719,7 @@ namespace Telvirex.TWS.Server
 
                 String szPDU = CTools.XmlSerialize(makeCall);
                 base.m_provider.SendPDU(szPDU);
-                return EError.SUCCESS;
+                return EError.ok;
         }
         public EError MakeCall2WithIDForConference(string szTo, string id, bool enableVideo=false, bool enableMerge=false)
         {
@@ -731,7 +735,7 @@ namespace Telvirex.TWS.Server
 
             String szPDU = CTools.XmlSerialize(makeCall);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         /// <summary>
@@ -786,7 +790,7 @@ namespace Telvirex.TWS.Server
 
             String szPDU = CTools.XmlSerialize(reconnect);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         public override EError ReconnectCallActive()
@@ -798,7 +802,7 @@ namespace Telvirex.TWS.Server
 
             String szPDU = CTools.XmlSerialize(reconnect);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         /// <summary>
@@ -814,7 +818,7 @@ namespace Telvirex.TWS.Server
         {
             ClTrace.WriteLine("{0} - ({1})", m_Device, szCall);
 
-            if (szCall == null) { return EError.INVALID_PARAMETER; }
+            if (szCall == null) { return EError.invalidParameter; }
 
             RetrieveCall rtrCall = new RetrieveCall();
             rtrCall.AccountId = accountId;
@@ -822,7 +826,7 @@ namespace Telvirex.TWS.Server
 
             String szPDU = CTools.XmlSerialize(rtrCall);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         EError IGenericDevice.RetrieveCallHeld()
@@ -865,7 +869,7 @@ namespace Telvirex.TWS.Server
 
             String szPDU = CTools.XmlSerialize(transfer);
             base.m_provider.SendPDU(szPDU);
-            return EError.SUCCESS;
+            return EError.ok;
         }
 
         /// <summary>

@@ -33,7 +33,9 @@ namespace Telvirex.TWS.Server
 
         public IGenericDevice createDevice(CContact user, TWS_Database.CDevice device, CDomain domain, ref CGenericApplication genericApplication)
         {
-            throw new NotImplementedException();
+            IGenericDevice newDevice = new CDevice(user, device, domain, ref genericApplication);
+            this.Add((Object)newDevice);
+            return newDevice;
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 
-using TWS_GenericServicesClass;
 using RaldaNo;
 using TWS_Interfaces;
 
@@ -43,7 +42,7 @@ namespace Telvirex.TWS.Server
         /// <returns></returns>
         public int Open()
         {
-            return (int)RaldaNo.EError.EOK;
+            return (int)RaldaNo.EError.ok;
         }
         /// <summary>
         /// Open Device
@@ -52,7 +51,7 @@ namespace Telvirex.TWS.Server
         /// <returns></returns>
         public int Open(string name, int defaultPort)
         {
-            return (int)RaldaNo.EError.EOK;
+            return (int)RaldaNo.EError.ok;
         }
 
         /// <summary>
@@ -63,7 +62,7 @@ namespace Telvirex.TWS.Server
         /// <returns></returns>
         public int Open(string ipmName, string voiceName, int defaultPort)
         {
-            return (int)RaldaNo.EError.EOK;
+            return (int)RaldaNo.EError.ok;
         }
 
 
@@ -90,17 +89,17 @@ namespace Telvirex.TWS.Server
                int _distantcodecSubType,
                int _distantframesLength)
         {
-            return (int)RaldaNo.EError.EOK;
+            return (int)RaldaNo.EError.ok;
         }
 
         public int StopMedia()
         {
-            return (int)RaldaNo.EError.EOK;
+            return (int)RaldaNo.EError.ok;
         }
 
         public int PauseMedia()
         {
-            return (int)RaldaNo.EError.EOK;
+            return (int)RaldaNo.EError.ok;
         }
 
         public RaldaNo.EError PlayMedia(string szCall, string audioFileName, int type, bool stopByRecvDTMF)

@@ -1,4 +1,3 @@
-using Telvirex.TWS.GenericCircularQueues;
 using Telvirex.TWS.GenericClass;
 using Telvirex.TWS.MediaService;
 using System;
@@ -18,22 +17,23 @@ using PlugIn;
 
 namespace Telvirex.TWS.Server
 {
-    public class CSipMediaMonitor : IGenericMonitor
+    /// <summary>
+    /// The monitor of a domain's SIP media server: over CGenericMonitor, whose device list is the
+    /// media devices' (CSipMediaControl.Devices), as are its domain and event provider.
+    /// </summary>
+    public class CSipMediaMonitor : CGenericMonitor, IGenericMonitor
     {
         protected Dictionary<string, object> genericProvider;
         protected Hashtable genericCCosByDevice;
 
-        public CDomain m_domain;
         public RestartEvent m_RestartEvent;
         public DisconnectedEvent m_DisconnectedEvent;
-        protected CGenericEventProvider m_genericEventProvider;
         protected EServerStatus m_Status;
         protected int m_ProviderLength;
         protected int m_Trace;
         protected bool bPduTrace = false;
         protected string m_pduDeviceToTrace = null;
         protected List<string> m_providerUsedIDList = null;
-        protected EMonitorType m_monitorType;
 
         private static object lockPduTrace = new object();
         private CSipMediaControl mediaControl;
@@ -43,26 +43,28 @@ namespace Telvirex.TWS.Server
         // Création d'un template pour le désérialisation :
         private static DataContractSerializer serializer = new DataContractSerializer(typeof(CGenericEvent));
 
-        public CSipMediaMonitor()
+        public CSipMediaMonitor() : base(EMonitorType.TWS_MSR)
         {
-            m_Status = EServerStatus.ssStarting;
+            m_Status = EServerStatus.starting;
 
             if (CSipMediaControl.Devices == null)
             {
                 CSipMediaControl.Devices = new CDeviceList();
             }
+            Devices = CSipMediaControl.Devices;
             m_providerUsedIDList = new List<string>();
         }
 
-        public CSipMediaMonitor(EMonitorType monitorType)
+        public CSipMediaMonitor(EMonitorType monitorType) : base(monitorType)
         {
-            m_Status = EServerStatus.ssStarting;
+            m_Status = EServerStatus.starting;
             m_monitorType = monitorType;
 
             if (CSipMediaControl.Devices == null)
             {
                 CSipMediaControl.Devices = new CDeviceList();
             }
+            Devices = CSipMediaControl.Devices;
             m_providerUsedIDList = new List<string>();
         }
                         
@@ -270,7 +272,7 @@ namespace Telvirex.TWS.Server
             if (genericProvider == null)
                 return;
 
-            m_Status = EServerStatus.ssStarting;
+            m_Status = EServerStatus.starting;
 
             // Each provider starts on its own background thread and the loop waits at most 5
             // seconds per provider, so with 3 providers Start can block up to 15 seconds; a
@@ -284,7 +286,7 @@ namespace Telvirex.TWS.Server
                 gpTread.Join(5000);
             }
 
-            m_Status = EServerStatus.ssRunning;
+            m_Status = EServerStatus.running;
 
             DaldaTor.ClTrace.WriteLine("->Status: {0}", m_Status);
         }
@@ -356,7 +358,7 @@ namespace Telvirex.TWS.Server
         {
             DaldaTor.ClTrace.WriteLine("({0})", providerId);
 
-            m_Status = EServerStatus.ssRunning;
+            m_Status = EServerStatus.running;
 
             if (option != "RestartOnlyUninitiatedDevices")
                 InitMedia(providerId);
@@ -404,17 +406,17 @@ namespace Telvirex.TWS.Server
         {
             DaldaTor.ClTrace.WriteLine("CGenericMonitor()->Disconnected({0})", providerId);
 
-            m_Status = EServerStatus.ssDown;
+            m_Status = EServerStatus.stopped;
 
             lock (CSipMediaControl.Devices.SyncRoot)
             {
                 foreach (DictionaryEntry dvEntry in CSipMediaControl.Devices)
                 {
-                    if (((IGenericDevice)dvEntry.Value).m_cpNumber == providerId && ((CGenericDevice)dvEntry.Value).m_DeviceType != EServiceDeviceType.DS_ACD_AGENT_MONITORING)
+                    if (((IGenericDevice)dvEntry.Value).m_cpNumber == providerId && ((CGenericDevice)dvEntry.Value).m_DeviceType != EServiceDeviceType.agent)
                     {
-                        ((IGenericDevice)dvEntry.Value).WebClientSendServerErrorEvent(EServerError.SE_SERVER_DOWN);
+                        ((IGenericDevice)dvEntry.Value).WebClientSendServerErrorEvent(EServerError.ProviderLinkNull);
                         ((IGenericDevice)dvEntry.Value).ResetConnections();
-                        ((IGenericDevice)dvEntry.Value).m_LastError = EServerError.SE_SERVER_DOWN;
+                        ((IGenericDevice)dvEntry.Value).m_LastError = EServerError.ProviderLinkNull;
                         ((IGenericDevice)dvEntry.Value).m_isSIPDeviceInitiated = false;
                     }
                 }
@@ -551,14 +553,14 @@ namespace Telvirex.TWS.Server
                 if (device != null)
                 {
                     var vDevEvt = new CGenericServerEvent(message, reason);
-                    var evt = new CGenericEvent(EEventType.ET_SERVER_EVENT, device.userGuid, "", device.accountId, vDevEvt);
+                    var evt = new CGenericEvent(EEventType.ServerEvent, device.userGuid, "", device.accountId, vDevEvt);
                     m_genericEventProvider.sendGenericEvent(evt, false);
                 }
             }
             else
             {
                 var vDevEvt = new CGenericServerEvent(message, reason);
-                var evt = new CGenericEvent(EEventType.ET_SERVER_EVENT, "", "", "", vDevEvt);
+                var evt = new CGenericEvent(EEventType.ServerEvent, "", "", "", vDevEvt);
                 m_genericEventProvider.sendGenericEvent(evt, false);
             }
         }
@@ -570,7 +572,7 @@ namespace Telvirex.TWS.Server
                 if (device != null)
                 {
                     var vDevEvt = new CGenericMessageEvent(command, "", message);
-                    var evt = new CGenericEvent(EEventType.ET_MESSAGE_EVENT, device.userGuid, "", device.accountId, vDevEvt);
+                    var evt = new CGenericEvent(EEventType.MessageEvent, device.userGuid, "", device.accountId, vDevEvt);
                     m_genericEventProvider.sendGenericEvent(evt, false);
                 }
             }
@@ -586,7 +588,7 @@ namespace Telvirex.TWS.Server
                 // event.
                 if (evt.Command == "RecordStop" && evt.Result == "0")
                 {
-                    SendMediaDeviceEvent(evt.AccountId, evt.cid, EGenericVoiceEvent.RECORD_STOP);
+                    SendMediaDeviceEvent(evt.AccountId, evt.cid, EGenericVoiceEvent.stopRecord);
                 }
                 if (evt.Command == "Register")
                 {
@@ -626,7 +628,7 @@ namespace Telvirex.TWS.Server
                     // for the PlayEofEvent reply.
                     if (evt.Result != "0")
                     {
-                        SendMediaDeviceEvent(evt.AccountId, evt.cid, EGenericVoiceEvent.PLAY_STOP);
+                        SendMediaDeviceEvent(evt.AccountId, evt.cid, EGenericVoiceEvent.stopPlay);
                     }
                 }
             }
@@ -635,7 +637,7 @@ namespace Telvirex.TWS.Server
                 var evt = (PlugIn.PlayEofEventResp)msg;
                 if (evt.Command == "PlayEofEvent" && evt.Result == "0")
                 {
-                    SendMediaDeviceEvent(evt.AccountId, evt.cid, EGenericVoiceEvent.PLAY_END, evt.FileName);
+                    SendMediaDeviceEvent(evt.AccountId, evt.cid, EGenericVoiceEvent.stopPlay, evt.FileName);
                 }
             }
             else if (msg is PlugIn.InternalExceptionMessage)
@@ -786,7 +788,7 @@ namespace Telvirex.TWS.Server
         public EError QueryDevice(string szDevice, short intFeature, out long Id)
         {
             Id = 0;
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
         public CForwardInfo QueryDeviceForwardInfo(string szDevice)
         {
@@ -800,7 +802,7 @@ namespace Telvirex.TWS.Server
 
         public EError ResetSIPMonitor(string szDevice)
         {
-            EError Error = EError.EC_C_OK;
+            EError Error = EError.ok;
 
             IGenericDevice device = GetDevice(szDevice);
 
@@ -810,19 +812,19 @@ namespace Telvirex.TWS.Server
             }
             else
             {
-                Error = EError.EC_E_DEVICE_NOT_FOUND;
+                Error = EError.deviceNotFound;
             }
             return (Error);
         }
 
         public EError ResetMonitor(IGenericDevice genericDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError RestoreSoftphoneMonitor(string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public void SendMessageEvent(string userGuid, string Class, string Application, string xmlEvent)
@@ -837,12 +839,12 @@ namespace Telvirex.TWS.Server
         public EError SetForward(string szDevice, short intFeature, short intForwardType, string szForwardNum, out long Id)
         {
             Id = 0;
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError SetMessageLight(string szDevice, bool bState)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public void Shutdown()
@@ -852,23 +854,23 @@ namespace Telvirex.TWS.Server
 
         public EError SnapshotDevice(string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError StartAdminMonitor(IGenericDevice genericDevice, string pbxLinkGuid = "")
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError StartMonitor(IGenericDevice device)
         {
             device.StartMonitor(true);
-            return (EError.EC_C_OK);
+            return (EError.ok);
         }
 
         public EError StartMonitorOnly(IGenericDevice device)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public void StartSysLog(string Ip)
@@ -877,17 +879,17 @@ namespace Telvirex.TWS.Server
 
         public EError StartVoipMonitor(string szApp, string szDevice, string szIpVoice, int iPortVoice, string szCodec, int frameRate)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError StopMonitor(IGenericDevice device)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError StopMonitor(string genericDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public void StopSysLog()
@@ -912,36 +914,36 @@ namespace Telvirex.TWS.Server
 
         public EError WebResetDeviceMonitor(string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError WebStartCTIMonitor(string szApp, string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
         public EError WebStartCTIMonitor(string szApp, string szDevice, string szIpClient, int iPort, int iAlertType)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError WebStartVoipMonitor(string szApp, string szDevice, string szIpVoice, int iPortVoice, string szCodec, int frameRate)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError WebStopCTIMonitor(string szApp, string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError WebStopVoipMonitor(string szApp, string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError WebStopVTIMonitor(string szApp, string szDevice, string szIpClient, int iPort)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         #endregion
@@ -957,7 +959,7 @@ namespace Telvirex.TWS.Server
         {
             lock (this)
             {
-                EError res = EError.EC_C_OK;
+                EError res = EError.ok;
 
                 try
                 {
@@ -966,7 +968,7 @@ namespace Telvirex.TWS.Server
                         DaldaTor.ClTrace.WriteLine("({0}-{1}-{2})", _deviceNumber, _accountId, _userName);
 
                         // res is always EC_C_OK here, so this block always runs.
-                        if (res == EError.EC_C_OK)
+                        if (res == EError.ok)
                         {
                             // Get the client object
                             CDevice device = (CDevice)CSipMediaControl.Devices[_deviceNumber];
@@ -975,7 +977,7 @@ namespace Telvirex.TWS.Server
                             if (device == null)
                             {
                                 CGenericApplication app = new CGenericApplication(this, m_genericEventProvider);
-                                device = (CDevice)CSipMediaControl.Devices.createDevice(_deviceNumber, m_domain, EServiceDeviceType.DS_MACHINE_SIP, ref app);                                
+                                device = (CDevice)CSipMediaControl.Devices.createDevice(_deviceNumber, m_domain, EServiceDeviceType.msr, ref app);                                
                                 // CTI properties
                                 device.SetSIPproperties(_accountId,_userName, _password,_proxy,_userGuid,_objectGuid, isVideoOn);
                                 // Add it to the device list
@@ -989,7 +991,7 @@ namespace Telvirex.TWS.Server
 
                             // An existing device found under this number is forced to the SIP
                             // machine type as well.
-                            device.m_DeviceType = EServiceDeviceType.DS_MACHINE_SIP;
+                            device.m_DeviceType = EServiceDeviceType.msr;
 
                             lock (genericProvider)
                             {
@@ -1006,9 +1008,9 @@ namespace Telvirex.TWS.Server
                 catch (Exception ex)
                 {
                     writeException(ex, "StartSIPMonitor()");
-                    return (EError.EC_E_ERROR);
+                    return (EError.serverException);
                 }
-                return (EError.EC_C_OK);
+                return (EError.ok);
             }
         }
 
@@ -1032,27 +1034,27 @@ namespace Telvirex.TWS.Server
 
         public EError AcceptOfferingCall(string szCall, string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError AcceptOfferingCallWithForwardInfo(string szCall, string szDevice, string szForwardNumber, int delay)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError ActionSendDTMFCallActive(string szDevice, string szDTMF)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError AlternateCall(string szActiveCall, string szActiveDev, string szHeldCall, string szHeldDev)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError AlternateCallActive(string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError AnswerCall(string szCall, string szDevice)
@@ -1062,13 +1064,13 @@ namespace Telvirex.TWS.Server
             // A null call id is rejected before the device lookup, so it returns
             // EC_E_INVALID_PARAMETER even for an unknown device.
             if (szCall == null)
-                return (EError.EC_E_INVALID_PARAMETER);
+                return (EError.invalidParameter);
             IGenericDevice device = GetDevice(szDevice);
             if (device != null)
             {
                 return device.AnswerCall(szCall);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError AnswerCall(string szCall, string szDevice, bool enableVideo)
@@ -1076,13 +1078,13 @@ namespace Telvirex.TWS.Server
             DaldaTor.ClTrace.WriteLine("CMonitor()->AnswerCall({0}-{1}-{2})", szCall, szDevice, enableVideo);
 
             if (szCall == null)
-                return (EError.EC_E_INVALID_PARAMETER);
+                return (EError.invalidParameter);
             IGenericDevice device = GetDevice(szDevice);
             if (device != null)
             {
                 return device.AnswerCall(szCall, enableVideo);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError ConferenceAnswerCall(string conferenceId, string szCall, string szDevice)
@@ -1090,40 +1092,40 @@ namespace Telvirex.TWS.Server
             DaldaTor.ClTrace.WriteLine("({0}-{1})", szCall, szDevice);
 
             if (szCall == null)
-                return (EError.EC_E_INVALID_PARAMETER);
+                return (EError.invalidParameter);
             IGenericDevice device = GetDevice(szDevice);
             if (device != null)
             {
                 return device.ConferenceAnswerCall(conferenceId, szCall);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError AnswerCallQueued(string szDevice)
         {
             DaldaTor.ClTrace.WriteLine("({0})", szDevice);
 
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError AutoAnswerCallFrom(string szDevice, string szFrom)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError Bis(string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError CallbackConnection(string szCall, string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError CallbackConnectionActive(string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError ClearConnection(string szCall, string szDevice)
@@ -1131,13 +1133,13 @@ namespace Telvirex.TWS.Server
             DaldaTor.ClTrace.WriteLine("({0}-{1})", szCall, szDevice);
 
             if (szCall == null)
-                return (EError.EC_E_INVALID_PARAMETER);
+                return (EError.invalidParameter);
             IGenericDevice device = GetDevice(szDevice);
             if (device != null)
             {
                 return device.ClearConnection(szCall);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError ClearConnectionActive(string szDevice)
@@ -1149,17 +1151,17 @@ namespace Telvirex.TWS.Server
             {
                 return device.ClearConnectionActive();
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError ConferenceCall(string szActiveCall, string szActiveDev, string szHeldCall, string szHeldDev)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError ConferenceCallActive(string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError ConsultationCall(string szCall, string szDevice, string szTo)
@@ -1171,7 +1173,7 @@ namespace Telvirex.TWS.Server
             {
                 return device.ConsultationCall(szCall, szTo, false);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError ConsultationCallActive(string szDevice, string szTo)
@@ -1183,7 +1185,7 @@ namespace Telvirex.TWS.Server
             {
                 return device.ConsultationCallActive(szTo);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError DivertCall(string szCall, string szDevice, string szTo)
@@ -1195,47 +1197,47 @@ namespace Telvirex.TWS.Server
             {
                 return device.DivertCall(szCall, szTo);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError DivertCallActive(string szDevice, string szTo)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError DivertCallFromQueue(string szCall, string szDevice, string szTo)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError DivertCallQueued(string szDevice, string szTo)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError HoldCall(string szCall, string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError HoldCallActive(string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError InterceptCall(string szDevice, string szTo)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError IntrudeConnection(string szCall, string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError IntrudeConnectionActive(string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError MakeCallVideo(string szDevice, string szTo, EMediaType type, string ipAddress, string id)
@@ -1247,7 +1249,7 @@ namespace Telvirex.TWS.Server
             {
                 return device.MakeCallVideo(szTo, (int)type, ipAddress, id);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError MakeCall(string szDevice, string szTo)
@@ -1259,7 +1261,7 @@ namespace Telvirex.TWS.Server
             {
                 return device.MakeCall(szTo);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError MakeCallWithID(string szDevice, string szTo, string id)
@@ -1271,7 +1273,7 @@ namespace Telvirex.TWS.Server
             {
                 return device.MakeCallWithID(szTo, id);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError MakeCall2ForConference(string szDevice, string szTo)
@@ -1283,7 +1285,7 @@ namespace Telvirex.TWS.Server
             {
                 return device.MakeCall2ForConference(szTo, true);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError MakeCall2WithIDForConference(string szDevice, string szTo, string id)
@@ -1295,17 +1297,17 @@ namespace Telvirex.TWS.Server
             {
                 return device.MakeCall2WithIDForConference(szTo, id, true);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError MakeCallTovmNumber(string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError OpenMakeCall(string szDevice, string szTo)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
 
@@ -1321,12 +1323,12 @@ namespace Telvirex.TWS.Server
             {
                 return device.RetrieveCall(szCall);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError ReconnectCallActive(string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError RejectOfferingCall(string szCall, string szDevice)
@@ -1338,7 +1340,7 @@ namespace Telvirex.TWS.Server
             {
                 return device.RejectOfferingCall(szCall);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError RetrieveCall(string szCall, string szDevice)
@@ -1350,22 +1352,22 @@ namespace Telvirex.TWS.Server
             {
                 return device.RetrieveCall(szCall);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError RetrieveCallHeld(string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError SingleStepTransfer(string szCall, string szDevice, string szTo)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError SingleStepTransferActive(string szDevice, string szTo)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError TransferCall(string szCall, string szDevice, string szHeldCall, string szHeldDevice)
@@ -1377,7 +1379,7 @@ namespace Telvirex.TWS.Server
             {
                 return device.TransferCall(szCall, szHeldCall);
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         public EError TransferCallActive(string szDevice)
@@ -1389,7 +1391,7 @@ namespace Telvirex.TWS.Server
             {
                 return device.TransferCallActive();
             }
-            return (EError.EC_E_DEVICE_NOT_FOUND);
+            return (EError.deviceNotFound);
         }
 
         #endregion
@@ -1437,12 +1439,12 @@ namespace Telvirex.TWS.Server
 
         public object findDeviceRequestObject(long requestId)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError ForwardUpdate(string szDevice)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public object getDeviceByNumber(string deviceNumber)
@@ -1487,22 +1489,22 @@ namespace Telvirex.TWS.Server
 
         public EError setMyActiveDeviceSet(string device, string szId)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError setMyActiveDeviceSetByName(string device, string szName)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError SetNextActionCall(string szCall, string szDevice, string szAction)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public EError SetNextActionCallActive(string szDevice, string szAction)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         public void TWS_StopRawPduTrace()
@@ -1511,7 +1513,7 @@ namespace Telvirex.TWS.Server
 
         public EError waitResponseEvent(long requestId)
         {
-            return (EError.EC_E_UNKNOW);
+            return (EError.methodNotImplemented);
         }
 
         #endregion

@@ -12,8 +12,6 @@ using RaldaNo;
 using TWS_Context;
 using TWS_Database;
 using DaldaTor;
-using Telvirex.TWS.GenericServicesClass;
-using Telvirex.TWS.Database;
 using System.Linq;
 
 
@@ -176,12 +174,12 @@ namespace Telvirex.TWS.Server
 
 
                 DaldaTor.ClTrace.WriteLine("Proxy-Id {0}, maxDevOfPBXLink: {1}, MediaServerSIP ID : {2}", m_szId, m_maxDevices, (string)(mediaServerSIPIp + "-" + mediaServerSIPPort));
-                m_Status = EProviderStatus.CONNECTING;
+                m_Status = EProviderStatus.starting;
                 host = IPAddress.Parse(mediaServerSIPIp);
                 endPoint = new IPEndPoint(host, mediaServerSIPPort);
                 m_DeconnexionNumber = 0;
                 m_RestartEvent = null;
-                m_Status = EProviderStatus.CONFIGURING;
+                m_Status = EProviderStatus.starting;
 
                 m_tosValue = 0;
                 _isDisconnected = true;
@@ -223,12 +221,12 @@ namespace Telvirex.TWS.Server
 
 
                 DaldaTor.ClTrace.WriteLine("Proxy-Id {0}, maxDevOfPBXLink: {1}, MediaServerSIP ID : {2}", m_szId, m_maxDevices, (string)(mediaServerSIPIp + "-" + mediaServerSIPPort));
-                m_Status = EProviderStatus.CONNECTING;
+                m_Status = EProviderStatus.starting;
                 host = IPAddress.Parse(mediaServerSIPIp);
                 endPoint = new IPEndPoint(host, mediaServerSIPPort);
                 m_DeconnexionNumber = 0;
                 m_RestartEvent = null;
-                m_Status = EProviderStatus.CONFIGURING;
+                m_Status = EProviderStatus.starting;
 
                 m_tosValue = 0;
                 _isDisconnected = true;
@@ -287,7 +285,7 @@ namespace Telvirex.TWS.Server
         }
         public void Start()
         {
-            m_Status = EProviderStatus.CONNECTING;
+            m_Status = EProviderStatus.starting;
             // A capacity of -1 marks this link as unused. No socket is ever opened, and the status
             // stays CONNECTING.
             if (m_maxDevices == -1)
@@ -310,7 +308,7 @@ namespace Telvirex.TWS.Server
                 // which sets the event.
                 m_evtConnected.WaitOne();
                 DaldaTor.ClTrace.WriteLine("({0})->WaitforConnectionJoined()->Joined", new Object[1] { m_szId });
-                m_Status = EProviderStatus.RUNNING;
+                m_Status = EProviderStatus.running;
             }
             catch (Exception ex)
             {
@@ -323,7 +321,7 @@ namespace Telvirex.TWS.Server
         {
             DaldaTor.CLogger.Error("({0})->Disconnect()", new String[1] { m_szId });
             DaldaTor.ClTraceEvt.WriteEvt("({0})->Disconnect()", EventLogEntryType.Error, new Object[1] { m_szId });
-            m_Status = EProviderStatus.CONNECTING;
+            m_Status = EProviderStatus.starting;
             // This is the same unused-link check as in Start. DisconnectedEvent is not raised for
             // such links.
             if (m_maxDevices == -1)
@@ -355,7 +353,7 @@ namespace Telvirex.TWS.Server
                 // unlike Start, which uses a separate thread.
                 Connect();
                 m_evtConnected.WaitOne();
-                m_Status = EProviderStatus.RUNNING;
+                m_Status = EProviderStatus.running;
                 if (m_Connected && m_RestartEvent != null)
                 {
                     m_RestartEvent(m_Id);
