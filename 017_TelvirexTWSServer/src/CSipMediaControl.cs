@@ -24,6 +24,11 @@ namespace Telvirex.TWS.Server
         }
 
         /// <summary>
+        /// The list the devices are looked up in: Devices, or the list of a derived control.
+        /// </summary>
+        protected virtual Telvirex.TWS.GenericClass.IGenericDeviceList DeviceList { get { return Devices; } }
+
+        /// <summary>
         /// Returns whatever the list holds under the number. A null entry passes through the cast
         /// as null, but a non-null entry of another type throws InvalidCastException.
         /// </summary>
@@ -31,7 +36,7 @@ namespace Telvirex.TWS.Server
         {
             Telvirex.TWS.GenericClass.IGenericDevice aDevice;
 
-            aDevice = (Telvirex.TWS.GenericClass.IGenericDevice)Devices[szDevice];
+            aDevice = (Telvirex.TWS.GenericClass.IGenericDevice)DeviceList[szDevice];
 
             return aDevice;
         }

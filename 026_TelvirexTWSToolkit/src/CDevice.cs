@@ -39,6 +39,11 @@ namespace Telvirex.TWS.Toolkit
          
         }
 
+        public CDevice(CContact user, TWS_Database.CDevice device, CDomain domain, ref CGenericApplication genericApplication)
+            : base(user, device, domain, ref genericApplication)
+        {
+        }
+
         ///////////////////////////////////////////////////////////
         public void SetSIPproperties(string _accountId, string _userName, string _password, string _proxy, string _userGuid, string _objectGuid)
         {
@@ -60,7 +65,7 @@ namespace Telvirex.TWS.Toolkit
         {        
             // Events carry userGuid as the target and a fixed "PlugIn" / "TWS-CAL" pair, so
             // userGuid must be set before any command is sent.
-            CGenericEvent genericEvent = new CGenericEvent(EEventType.USER_EVT_GENERIC_MESSAGE, this.userGuid, String.Empty, this.m_Device, new CGenericMessageEvent("PlugIn", "TWS-CAL", xml));
+            CGenericEvent genericEvent = new CGenericEvent(EEventType.MessageEvent, this.userGuid, String.Empty, this.m_Device, new CGenericMessageEvent("PlugIn", "TWS-CAL", xml));
             this.m_genericApplication.m_genericEventProvider.sendGenericEvent(genericEvent, true);
         }
 
@@ -122,7 +127,7 @@ namespace Telvirex.TWS.Toolkit
             addVideoOnCall.Cid = szCall;
             string xml = CTools.XmlSerialize<PlugIn.AddVideoOnCall>(addVideoOnCall);
             SendMessageEvent(xml);
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         public EError StopVideoOnCall(String szCall)
@@ -132,7 +137,7 @@ namespace Telvirex.TWS.Toolkit
             stopVideoOnCall.Cid = szCall;
             string xml = CTools.XmlSerialize<PlugIn.StopVideoOnCall>(stopVideoOnCall);
             SendMessageEvent(xml);
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         public void StartPlay(String connectionId, String audioFileName, bool stopByRecvDTMF)
@@ -190,22 +195,22 @@ namespace Telvirex.TWS.Toolkit
 
         public EError CreateConference(string conferenceId, bool isPrivateConference = false)
         {
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         public EError DropConference(string conferenceId)
         {
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         public EError JoinConferenceCall(string conferenceId, string szCall)
         {
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         public EError LeaveConference(string conferenceId, string callId, int clear0OrRestore1)
         {
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         public int MuteChannelReceiver(String callId, bool mute)
@@ -221,27 +226,45 @@ namespace Telvirex.TWS.Toolkit
         {
             this.StartPlay(szCall, audioFileName, stopByRecvDTMF);
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         public EError Record(String szCall, String audioFileName, int type)
         {
             this.StartRecord(szCall, audioFileName);
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         public EError StopCurrentPlay(String szCall)
         {
             this.StopPlay(szCall);
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         public EError StopCurrentRecord(String szCall)
         {
             this.StopRecord(szCall);
-            return EError.NO_ERROR;
+            return EError.ok;
         }
+
+        // The media of a softphone line stays on the user's computer: these media commands are not
+        // sent to it (-1 or methodNotImplemented, as CSipMediaControl answers what it does not forward).
+        public int Open() { return -1; }
+        public int Open(string name, int defaultPort) { return -1; }
+        public int Open(string ipmName, string voiceName, int defaultPort) { return -1; }
+        public void SetMediaControlEventHandler(OnMediaEventHandler eventHandler) { }
+        public int Shutdown() { return -1; }
+        public int StartMedia(string _distantNetwork, int _distantRTPTsapId, int _distantRTCPTsapId, int _distantcodecType, int _distantcodecSubType, int _distantframesLength) { return -1; }
+        public int StopMedia() { return -1; }
+        public int PauseMedia() { return -1; }
+        public EError StopGetDigits(string szCall) { return EError.methodNotImplemented; }
+        public int WaitForDTMFAsync(int term) { return -1; }
+        public int MuteMicrophone(string conferenceId, bool mute) { return -1; }
+        public int MuteSpeaker(string conferenceId, bool mute) { return -1; }
+        public int MuteChannel(string conferenceId, bool mute) { return -1; }
+        public void SetVideoBW(int bw) { }
+        public int GetLocalMediaInfo() { return -1; }
 
         /// <summary>
         /// Only the active call id is checked; a null held call id is passed through to the client
@@ -250,7 +273,7 @@ namespace Telvirex.TWS.Toolkit
         EError IGenericDevice.AlternateCall(string szActiveCall, string szHeldCall)
         {           
             ClTrace.WriteLine("{0} - ({1}, {2})", this.m_Device, szActiveCall, szHeldCall);
-            if (String.IsNullOrEmpty(szActiveCall)) return EError.CALL_INFO_ERROR;
+            if (String.IsNullOrEmpty(szActiveCall)) return EError.invalidParameter;
 
             PlugIn.AlternateCall alternateCall = new PlugIn.AlternateCall();
             alternateCall.AccountId = this.accountId;
@@ -258,7 +281,7 @@ namespace Telvirex.TWS.Toolkit
             alternateCall.CallIdHeld = szHeldCall;
             string xml = CTools.XmlSerialize<PlugIn.AlternateCall>(alternateCall);
             SendMessageEvent(xml);            
-            return EError.NO_ERROR;  
+            return EError.ok;  
         }
 
         EError IGenericDevice.AlternateCallActive()
@@ -270,7 +293,7 @@ namespace Telvirex.TWS.Toolkit
             string xml = CTools.XmlSerialize<PlugIn.AlternateCallActive>(alternateCallActive);
             SendMessageEvent(xml);
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         public override EError AnswerCall(string szCall)
@@ -278,7 +301,7 @@ namespace Telvirex.TWS.Toolkit
             ClTrace.WriteLine("{0} - ({1})", this.m_Device, szCall);
             // Calls are always answered without video; video has to be added afterwards with
             // AddVideoOnCall.
-            if (String.IsNullOrEmpty(szCall)) return EError.CALL_INFO_ERROR;
+            if (String.IsNullOrEmpty(szCall)) return EError.invalidParameter;
 
             PlugIn.AnswerCall answerCall = new PlugIn.AnswerCall();
             answerCall.AccountId = this.accountId;
@@ -287,7 +310,7 @@ namespace Telvirex.TWS.Toolkit
             string xml = CTools.XmlSerialize<PlugIn.AnswerCall>(answerCall);
             SendMessageEvent(xml);            
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         /// <summary>
@@ -296,8 +319,8 @@ namespace Telvirex.TWS.Toolkit
         public EError ConferenceAnswerCall(string conferenceId, string szCall)
         {
             ClTrace.WriteLine("{0} - ({1})", this.m_Device, szCall);
-            if (String.IsNullOrEmpty(szCall)) return EError.CALL_INFO_ERROR;
-            return EError.NO_ERROR;
+            if (String.IsNullOrEmpty(szCall)) return EError.invalidParameter;
+            return EError.ok;
         }
 
         /// <summary>
@@ -314,14 +337,14 @@ namespace Telvirex.TWS.Toolkit
             string xml = CTools.XmlSerialize<PlugIn.AnswerCallQueued>(answerCallQueued);
             SendMessageEvent(xml);
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         public override EError ClearConnection(string szCall)
         {
             ClTrace.WriteLine("{0} - ({1})", this.m_Device, szCall);
             // Only null is refused here, unlike AnswerCall, which also refuses an empty id.
-            if (szCall == null) return EError.CALL_INFO_ERROR;
+            if (szCall == null) return EError.invalidParameter;
 
             PlugIn.ClearCall clearCall = new PlugIn.ClearCall();
             clearCall.AccountId = this.accountId;
@@ -329,7 +352,7 @@ namespace Telvirex.TWS.Toolkit
             string xml = CTools.XmlSerialize<PlugIn.ClearCall>(clearCall);
             SendMessageEvent(xml);
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         EError IGenericDevice.ClearConnectionActive()
@@ -341,7 +364,7 @@ namespace Telvirex.TWS.Toolkit
             string xml = CTools.XmlSerialize<PlugIn.ClearConnectionActive>(clearConnectionActive);
             SendMessageEvent(xml);
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         /// <summary>
@@ -363,7 +386,7 @@ namespace Telvirex.TWS.Toolkit
         EError IGenericDevice.DivertCall(string szCall, string szTo)
         {
             ClTrace.WriteLine("{0} - ({1}, {2})", this.m_Device, szCall, szTo);
-            if (szCall == null) return EError.CALL_INFO_ERROR;
+            if (szCall == null) return EError.invalidParameter;
 
             PlugIn.DivertCall divertCall = new PlugIn.DivertCall();
             divertCall.AccountId = this.accountId;
@@ -372,7 +395,7 @@ namespace Telvirex.TWS.Toolkit
             string xml = CTools.XmlSerialize<PlugIn.DivertCall>(divertCall);
             SendMessageEvent(xml);
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         EError IGenericDevice.DivertCallActive(string szTo)
@@ -385,7 +408,7 @@ namespace Telvirex.TWS.Toolkit
             string xml = CTools.XmlSerialize<PlugIn.DivertCallActive>(divertCallActive);
             SendMessageEvent(xml);
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         /// <summary>
@@ -406,7 +429,7 @@ namespace Telvirex.TWS.Toolkit
         public override EError HoldCall(string szCall)
         {
             ClTrace.WriteLine("{0} - ({1})", this.m_Device, szCall);
-            if (szCall == null) return EError.CALL_INFO_ERROR;
+            if (szCall == null) return EError.invalidParameter;
 
             PlugIn.HoldCall holdCall = new PlugIn.HoldCall();
             holdCall.AccountId = this.accountId;
@@ -414,7 +437,7 @@ namespace Telvirex.TWS.Toolkit
             string xml = CTools.XmlSerialize<PlugIn.HoldCall>(holdCall);
             SendMessageEvent(xml);
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         EError IGenericDevice.HoldCallActive()
@@ -426,7 +449,7 @@ namespace Telvirex.TWS.Toolkit
             string xml = CTools.XmlSerialize<PlugIn.HoldCallActive>(holdCallActive);
             SendMessageEvent(xml);
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         /// <summary>
@@ -452,13 +475,13 @@ namespace Telvirex.TWS.Toolkit
                 makeCallDirect.EnabledVideo = true;
                 string xml = CTools.XmlSerialize<PlugIn.MakeCallDirect>(makeCallDirect);
                 SendMessageEvent(xml);
-                return EError.NO_ERROR;
+                return EError.ok;
             }
             else if (type == 3)
             {
                 return MakeCallWithID(szTo, id, true);
             }
-            return EError.PARAMETER_ERROR;
+            return EError.invalidParameter;
         }
 
 
@@ -473,7 +496,7 @@ namespace Telvirex.TWS.Toolkit
             string xml = CTools.XmlSerialize<PlugIn.MakeCall>(makeCall);
             SendMessageEvent(xml);
          
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         /// <summary>
@@ -482,7 +505,7 @@ namespace Telvirex.TWS.Toolkit
         public override EError MakeCall2ForConference(string szTo, bool enableMerge)
         {
             ClTrace.WriteLine("{0} - ({1}, merge={2})", this.m_Device, szTo, enableMerge);
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         ///////////////////////////////////////////////////////////////
@@ -496,13 +519,13 @@ namespace Telvirex.TWS.Toolkit
             makeCall.EnabledVideo = enableVideo;
             string xml = CTools.XmlSerialize<PlugIn.MakeCall>(makeCall);
             SendMessageEvent(xml);
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         public EError MakeCall2WithIDForConference(string szTo, string id, bool enableVideo = false, bool enableMerge = false)
         {
             ClTrace.WriteLine("{0} - ({1}, {2}, video={3}, merge={4})", this.m_Device, szTo, id, enableVideo, enableMerge);
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         /// <summary>
@@ -530,7 +553,7 @@ namespace Telvirex.TWS.Toolkit
             reconnectCall.CallIdHeld = szCall;
             string xml = CTools.XmlSerialize<PlugIn.ReconnectCall>(reconnectCall);
             SendMessageEvent(xml);
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         public override EError ReconnectCallActive()
@@ -541,7 +564,7 @@ namespace Telvirex.TWS.Toolkit
             reconnectCallActive.AccountId = this.accountId;
             string xml = CTools.XmlSerialize<PlugIn.ReconnectCallActive>(reconnectCallActive);
             SendMessageEvent(xml);
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         /// <summary>
@@ -556,7 +579,7 @@ namespace Telvirex.TWS.Toolkit
         public override EError RetrieveCall(string szCall)
         {
             ClTrace.WriteLine("{0} - ({1})", this.m_Device, szCall);
-            if (szCall == null) return EError.CALL_INFO_ERROR;
+            if (szCall == null) return EError.invalidParameter;
 
             PlugIn.RetrieveCall retrieveCall = new PlugIn.RetrieveCall();
             retrieveCall.AccountId = this.accountId;
@@ -564,13 +587,13 @@ namespace Telvirex.TWS.Toolkit
             string xml = CTools.XmlSerialize<PlugIn.RetrieveCall>(retrieveCall);
             SendMessageEvent(xml);
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         EError IGenericDevice.SingleStepTransfer(string szCall, string szTo)
         {
             ClTrace.WriteLine("{0} - ({1}, {2})", this.m_Device, szCall, szTo);
-            if (szCall == null) return EError.CALL_INFO_ERROR;
+            if (szCall == null) return EError.invalidParameter;
 
             PlugIn.SingleStepTrans singleStepTrans = new PlugIn.SingleStepTrans();
             singleStepTrans.AccountId = this.accountId;
@@ -579,7 +602,7 @@ namespace Telvirex.TWS.Toolkit
             string xml = CTools.XmlSerialize<PlugIn.SingleStepTrans>(singleStepTrans);
             SendMessageEvent(xml);
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         EError IGenericDevice.SingleStepTransferActive(string szTo)
@@ -592,7 +615,7 @@ namespace Telvirex.TWS.Toolkit
             string xml = CTools.XmlSerialize<PlugIn.SingleStepTransActive>(singleStepTransActive);
             SendMessageEvent(xml);
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         /// <summary>
@@ -609,7 +632,7 @@ namespace Telvirex.TWS.Toolkit
             string xml = CTools.XmlSerialize<PlugIn.ConsultXFer>(consultXFer);
             SendMessageEvent(xml);
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         public override EError TransferCallActive()
@@ -621,7 +644,7 @@ namespace Telvirex.TWS.Toolkit
             string xml = CTools.XmlSerialize<PlugIn.ConsultXFerCallActive>(consultXFerCallActive);
             SendMessageEvent(xml);
 
-            return EError.NO_ERROR;
+            return EError.ok;
         }
 
         /// <summary>

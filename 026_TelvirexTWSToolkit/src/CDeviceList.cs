@@ -33,5 +33,12 @@ namespace Telvirex.TWS.Toolkit
 
             return newDevice;
         }
+
+        public IGenericDevice createDevice(CContact user, TWS_Database.CDevice device, CDomain domain, ref CGenericApplication genericApplication)
+        {
+            IGenericDevice newDevice = new CDevice(user, device, domain, ref genericApplication);
+            base.Add(newDevice);
+            return newDevice;
+        }
     }
 }

@@ -14,20 +14,19 @@ namespace Telvirex.TWS.Toolkit
     /// <summary>
     /// IGenericMonitor implementation for SIP lines. Call-control requests are looked up by device
     /// number in the shared CSipTLKControl.Devices list and handed to that device; most other
-    /// features answer NOT_AVAILABLE or return null without doing anything.
+    /// features answer NOT_AVAILABLE or return null without doing anything. Over CGenericMonitor,
+    /// whose device list is the SIP lines' (CSipTLKControl.Devices), as are its domain and event
+    /// provider: the monitoring by token and the virtual SIP registration are its.
     /// </summary>
-    public class CSipTLKMonitor : IGenericMonitor
+    public class CSipTLKMonitor : CGenericMonitor, IGenericMonitor
     {
         private CSipTLKControl mediaControl;
         protected Dictionary<string, object> genericProvider;
-        public CDomain m_domain = null;
         public GenericClass.RestartEvent m_RestartEvent;
         public GenericClass.DisconnectedEvent m_DisconnectedEvent;
-        protected CGenericEventProvider m_genericEventProvider;
 
         protected EServerStatus m_Status;
 
-        protected EMonitorType m_monitorType;
 
         /// <summary>
         /// Indexes the shared device list by number and casts the result; callers treat a null
@@ -44,11 +43,12 @@ namespace Telvirex.TWS.Toolkit
         /// The device list is static and shared by every monitor instance, so it is created only
         /// when no earlier instance has done so. Status starts DOWN until Start runs.
         /// </summary>
-        public CSipTLKMonitor()
+        public CSipTLKMonitor() : base(EMonitorType.TWS_VTIXML)
         {
-            m_Status = EServerStatus.DOWN;
+            m_Status = EServerStatus.stopped;
             if (CSipTLKControl.Devices == null)
                 CSipTLKControl.Devices = new CDeviceList();
+            Devices = CSipTLKControl.Devices;
         }
 
         /// <summary>
@@ -67,8 +67,8 @@ namespace Telvirex.TWS.Toolkit
         }
 
         /// <summary>
-        /// Returns (int)EError.OK on success and 0 when any exception is caught, so callers must
-        /// compare against EError.OK and not against zero.
+        /// Returns (int)EError.ok on success and 0 when any exception is caught, so callers must
+        /// compare against EError.ok and not against zero.
         /// </summary>
         public int Init(CGenericEventProvider genericEventProvider, CDomain domain)
         {
@@ -93,7 +93,7 @@ namespace Telvirex.TWS.Toolkit
                             null,
                             true,
                             true,
-                            ESocketServerType.STANDARD,
+                            ESocketServerType.ESST_SERVICELISTENER,
                             null,
                             0);
 
@@ -111,7 +111,7 @@ namespace Telvirex.TWS.Toolkit
                 CLogger.Error(ex, true);
                 return 0;
             }
-            return (int)EError.OK;
+            return (int)EError.ok;
         }
 
         /// <summary>
@@ -126,9 +126,9 @@ namespace Telvirex.TWS.Toolkit
                 return;
             }
 
-            m_Status = EServerStatus.DOWN;
+            m_Status = EServerStatus.stopped;
 
-            m_Status = EServerStatus.UP;
+            m_Status = EServerStatus.running;
 
             ClTrace.WriteLine("->Status: {0}", new string[]{m_Status.ToString()});
         }
@@ -251,7 +251,7 @@ namespace Telvirex.TWS.Toolkit
         public EError QueryDevice(string szDevice, Int16 intFeature, out long Id)
         {
             Id = 0;
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public CForwardInfo QueryDeviceForwardInfo(string szDevice)
@@ -270,7 +270,7 @@ namespace Telvirex.TWS.Toolkit
         /// </summary>
         public EError ResetSIPMonitor(string szDevice)
         {
-            EError ReturnValue = EError.OK;
+            EError ReturnValue = EError.ok;
             IGenericDevice device;
             device = GetDevice(szDevice);
             if (device != null)
@@ -279,7 +279,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                ReturnValue = EError.INVALID_PARAMETER;
+                ReturnValue = EError.invalidParameter;
             }
 
             return ReturnValue;
@@ -287,12 +287,12 @@ namespace Telvirex.TWS.Toolkit
 
         public EError ResetMonitor(IGenericDevice genericDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError RestoreSoftphoneMonitor(string szDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public void SendMessageEvent(string userGuid, string Class, string Application, string xmlEvent)
@@ -307,12 +307,12 @@ namespace Telvirex.TWS.Toolkit
         public EError SetForward(string szDevice, Int16 intFeature, Int16 intForwardType, string szForwardNum, out long Id)
         {
             Id = 0;
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError SetMessageLight(string szDevice, bool bState)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public void Shutdown()
@@ -321,12 +321,12 @@ namespace Telvirex.TWS.Toolkit
 
         public EError SnapshotDevice(string szDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError StartAdminMonitor(IGenericDevice genericDevice, String pbxLinkGuid = "")
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         /// <summary>
@@ -337,12 +337,12 @@ namespace Telvirex.TWS.Toolkit
         {
             device.StartMonitor(true);
 
-            return EError.OK;
+            return EError.ok;
         }
 
         public EError StartMonitorOnly(IGenericDevice device)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public void StartSysLog(String Ip)
@@ -351,17 +351,17 @@ namespace Telvirex.TWS.Toolkit
 
         public EError StartVoipMonitor(string szApp, string szDevice, string szIpVoice, int iPortVoice, string szCodec, int frameRate)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError StopMonitor(IGenericDevice device)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError StopMonitor(string genericDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public void StopSysLog()
@@ -386,37 +386,37 @@ namespace Telvirex.TWS.Toolkit
 
         public EError WebResetDeviceMonitor(string szDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError WebStartCTIMonitor(string szApp, string szDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError WebStartCTIMonitor(string szApp, string szDevice, string szIpClient, int iPort, int iAlertType)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError WebStartVoipMonitor(string szApp, string szDevice, string szIpVoice, int iPortVoice, string szCodec, int frameRate)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError WebStopCTIMonitor(string szApp, string szDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError WebStopVoipMonitor(string szApp, string szDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError WebStopVTIMonitor(string szApp, string szDevice, string szIpClient, int iPort)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         /// <summary>
@@ -426,7 +426,7 @@ namespace Telvirex.TWS.Toolkit
         /// </summary>
         public EError StartSIPMonitor(string _deviceNumber, string _accountId, string _userName, string _password, string _proxy, string _userGuid, string _objectGuid)
         {
-            EError ReturnValue = EError.OK;
+            EError ReturnValue = EError.ok;
             // The lock on this serializes registrations through this monitor; the inner SyncRoot
             // lock also excludes other monitors and readers of the shared list.
             lock (this)
@@ -436,7 +436,7 @@ namespace Telvirex.TWS.Toolkit
                     lock (CSipTLKControl.Devices.SyncRoot)
                     {
                         ClTrace.WriteLine("({0}-{1}-{2})", new string[] { _deviceNumber, _accountId, _userName });
-                        if (ReturnValue == EError.OK)
+                        if (ReturnValue == EError.ok)
                         {
                             // Lookup by number before creation keeps one device per number, so a
                             // repeated call does not add a duplicate.
@@ -446,7 +446,7 @@ namespace Telvirex.TWS.Toolkit
                                 CGenericApplication genericApplication = new CGenericApplication(
                                                         this,
                                                         m_genericEventProvider);
-                                device = (CDevice)CSipTLKControl.Devices.createDevice(_deviceNumber, this.m_domain, EServiceDeviceType.SIP, ref genericApplication);
+                                device = (CDevice)CSipTLKControl.Devices.createDevice(_deviceNumber, this.m_domain, EServiceDeviceType.softphone, ref genericApplication);
                                 device.SetSIPproperties(_accountId, _userName, _password, _proxy, _userGuid, _objectGuid);
                                 // The device is added to the list only after its SIP properties
                                 // are set, so readers holding the lock never see a half-configured
@@ -457,7 +457,7 @@ namespace Telvirex.TWS.Toolkit
 
                             // Set on both new and existing devices, so a number already listed
                             // under another type is switched to SIP.
-                            device.m_DeviceType = EServiceDeviceType.SIP;
+                            device.m_DeviceType = EServiceDeviceType.softphone;
                         }
                     }
                 }
@@ -466,10 +466,10 @@ namespace Telvirex.TWS.Toolkit
                     this.writeException(ex, "StartSIPMonitor()");
                     // Any exception during lookup or creation is logged and reported as
                     // DEVICE_NOT_SUPPORTED; a device created before the failure is not added.
-                    return EError.DEVICE_NOT_SUPPORTED;
+                    return EError.serverException;
                 }
             }
-            return EError.OK;
+            return EError.ok;
         }
 
         public IGenericMediaControlInterface MediaControl
@@ -520,12 +520,12 @@ namespace Telvirex.TWS.Toolkit
 
         public object findDeviceRequestObject(long requestId)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError ForwardUpdate(string szDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public object getDeviceByNumber(string deviceNumber)
@@ -570,22 +570,22 @@ namespace Telvirex.TWS.Toolkit
 
         public EError setMyActiveDeviceSet(string device, string szId)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError setMyActiveDeviceSetByName(string device, string szName)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError SetNextActionCall(string szCall, string szDevice, string szAction)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError SetNextActionCallActive(string szDevice, string szAction)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public void TWS_StopRawPduTrace()
@@ -595,22 +595,22 @@ namespace Telvirex.TWS.Toolkit
 
         public EError waitResponseEvent(long requestId)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError AcceptOfferingCall(string szCall, string szDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError AcceptOfferingCallWithForwardInfo(string szCall, string szDevice, string szForwardNumber, int delay)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError ActionSendDTMFCallActive(string szDevice, string szDTMF)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError AlternateCall(string szActiveCall, string szActiveDev, string szHeldCall, string szHeldDev)
@@ -618,7 +618,7 @@ namespace Telvirex.TWS.Toolkit
             ClTrace.WriteLine("CMonitor()->AlternateCall({0}-{1}-{2}-{3})", new string[] { szActiveCall, szActiveDev, szHeldCall, szHeldDev });
             // Only the active call id is checked; a null held call id is passed on to the device.
             if (szActiveCall == null)
-                return EError.MISSING_PARAMETER;
+                return EError.invalidParameter;
 
             IGenericDevice device;
             device = GetDevice(szActiveDev);
@@ -628,7 +628,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -643,7 +643,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -653,7 +653,7 @@ namespace Telvirex.TWS.Toolkit
             // A missing call id is rejected before the device lookup, so MISSING_PARAMETER takes
             // precedence over INVALID_PARAMETER.
             if (szCall == null)
-                return EError.MISSING_PARAMETER;
+                return EError.invalidParameter;
 
             IGenericDevice device;
             device = GetDevice(szDevice);
@@ -663,7 +663,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -672,7 +672,7 @@ namespace Telvirex.TWS.Toolkit
             ClTrace.WriteLine("({0}-{1}-{2})", new string[] { conferenceId, szCall, szDevice });
             // conferenceId is not checked and is passed to the device as given.
             if (szCall == null)
-                return EError.MISSING_PARAMETER;
+                return EError.invalidParameter;
 
             IGenericDevice device;
             device = GetDevice(szDevice);
@@ -682,7 +682,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -697,28 +697,28 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
         public EError AutoAnswerCallFrom(string szDevice, string szFrom)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError Bis(string szDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError CallbackConnection(string szCall, string szDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError CallbackConnectionActive(string szDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError ClearConnection(string szCall, string szDevice)
@@ -727,7 +727,7 @@ namespace Telvirex.TWS.Toolkit
             ClTrace.WriteLine("({0}-{1})", new string[] { szCall, szDevice });
             // A null call id is rejected here; ClearConnectionActive below needs no call id.
             if (szCall == null)
-                return EError.MISSING_PARAMETER;
+                return EError.invalidParameter;
 
             IGenericDevice device;
             device = GetDevice(szDevice);
@@ -737,7 +737,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -754,18 +754,18 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
         public EError ConferenceCall(string szActiveCall, string szActiveDev, string szHeldCall, string szHeldDev)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError ConferenceCallActive(string szDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError ConsultationCall(string szCall, string szDevice, string szTo)
@@ -782,7 +782,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -798,7 +798,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -816,7 +816,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -832,7 +832,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -865,7 +865,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -881,24 +881,24 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
 
         }
 
         public EError InterceptCall(string szDevice, string szTo)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError IntrudeConnection(string szCall, string szDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError IntrudeConnectionActive(string szDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError MakeCallVideo(string szDevice, string szTo, EMediaType type, String ipAddress, String id)
@@ -914,7 +914,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -930,7 +930,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -947,7 +947,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -964,7 +964,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -980,7 +980,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -998,7 +998,7 @@ namespace Telvirex.TWS.Toolkit
             device = GetDevice(szDevice);
             if (device != null)
             {
-                String vmNumber = CContext.Controllers.DialingPlan.ResolveVmNumber(device.m_domainGuid, device.m_UserGuid, ETWSGlobalName.TWS_SERVICE_GUID.ToString());
+                String vmNumber = CContext.Controllers.DialingPlan.ResolveVmNumber(device.m_domainGuid, device.m_UserGuid, ETWSGlobalName.VM.ToString());
                 if (!String.IsNullOrEmpty(vmNumber))
                 {
                     return device.MakeCall(vmNumber);
@@ -1006,18 +1006,18 @@ namespace Telvirex.TWS.Toolkit
                 else
                 {
                     // no active voice mail !
-                    return EError.BAD_REQUEST;
+                    return EError.voiceMailNumberNotFound;
                 }
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
         public EError OpenMakeCall(string szDevice, string szTo)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError ReconnectCall(string szCall, string szDevice)
@@ -1032,7 +1032,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -1048,7 +1048,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -1064,7 +1064,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -1080,13 +1080,13 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
         public EError RetrieveCallHeld(string szDevice)
         {
-            return EError.NOT_AVAILABLE;
+            return EError.methodNotImplemented;
         }
 
         public EError SingleStepTransfer(string szCall, string szDevice, string szTo)
@@ -1101,7 +1101,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
 
         }
@@ -1118,7 +1118,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
 
         }
@@ -1138,7 +1138,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
 
@@ -1154,7 +1154,7 @@ namespace Telvirex.TWS.Toolkit
             }
             else
             {
-                return EError.INVALID_PARAMETER;
+                return EError.invalidParameter;
             }
         }
     }
