@@ -977,7 +977,7 @@ namespace Telvirex.TWS.Server
                             if (device == null)
                             {
                                 CGenericApplication app = new CGenericApplication(this, m_genericEventProvider);
-                                device = (CDevice)CSipMediaControl.Devices.createDevice(_deviceNumber, m_domain, EServiceDeviceType.msr, ref app);                                
+                                device = (CDevice)CSipMediaControl.Devices.createDevice(_deviceNumber, m_domain, EServiceDeviceType.voip, ref app);                                
                                 // CTI properties
                                 device.SetSIPproperties(_accountId,_userName, _password,_proxy,_userGuid,_objectGuid, isVideoOn);
                                 // Add it to the device list
@@ -991,7 +991,7 @@ namespace Telvirex.TWS.Server
 
                             // An existing device found under this number is forced to the SIP
                             // machine type as well.
-                            device.m_DeviceType = EServiceDeviceType.msr;
+                            device.m_DeviceType = EServiceDeviceType.voip;
 
                             lock (genericProvider)
                             {

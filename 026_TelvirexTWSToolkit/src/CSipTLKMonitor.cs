@@ -446,7 +446,7 @@ namespace Telvirex.TWS.Toolkit
                                 CGenericApplication genericApplication = new CGenericApplication(
                                                         this,
                                                         m_genericEventProvider);
-                                device = (CDevice)CSipTLKControl.Devices.createDevice(_deviceNumber, this.m_domain, EServiceDeviceType.softphone, ref genericApplication);
+                                device = (CDevice)CSipTLKControl.Devices.createDevice(_deviceNumber, this.m_domain, EServiceDeviceType.voip, ref genericApplication);
                                 device.SetSIPproperties(_accountId, _userName, _password, _proxy, _userGuid, _objectGuid);
                                 // The device is added to the list only after its SIP properties
                                 // are set, so readers holding the lock never see a half-configured
@@ -457,7 +457,7 @@ namespace Telvirex.TWS.Toolkit
 
                             // Set on both new and existing devices, so a number already listed
                             // under another type is switched to SIP.
-                            device.m_DeviceType = EServiceDeviceType.softphone;
+                            device.m_DeviceType = EServiceDeviceType.voip;
                         }
                     }
                 }
