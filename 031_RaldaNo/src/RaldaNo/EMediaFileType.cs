@@ -7,6 +7,8 @@ namespace RaldaNo
 		MP3,
 		SPX,
         FLV,
-        AMR
+        AMR,
+        WAVEPCM,		// the WAV encodings a media device records and the voicemail stores
+        WAVEMSADPCM
     }
 }
