@@ -274,25 +274,25 @@ namespace Telvirex.Script
             _MAILMSGTIMEMAX = tmpInt * 1000;
 
             tmpMediaFileType = CContext.Controllers.Parameters.GetValue(STWSMALParameter.MEDIAFILETYPEEMAIL, _MEDIAFILETYPEEMAIL.ToString(), m_UserGuid, "TWS-MAL");
-            // The comparison is against the enum name in upper case. Any other text gives UNKNOWN,
+            // The comparison is against the enum name in upper case. Any other text gives NONE,
             // which is then passed to ConvertFile as is.
             _MEDIAFILETYPEEMAIL = tmpMediaFileType.ToUpper() == RaldaNo.EMediaFileType.MP3.ToString() ? RaldaNo.EMediaFileType.MP3 :
                                   tmpMediaFileType.ToUpper() == RaldaNo.EMediaFileType.WAVEMSADPCM.ToString() ? RaldaNo.EMediaFileType.WAVEMSADPCM :
                                   tmpMediaFileType.ToUpper() == RaldaNo.EMediaFileType.WAVEPCM.ToString() ? RaldaNo.EMediaFileType.WAVEPCM :
-                                  RaldaNo.EMediaFileType.UNKNOWN;
+                                  RaldaNo.EMediaFileType.NONE;
 
             tmpMediaFileType = CContext.Controllers.Parameters.GetValue(STWSMALParameter.MEDIAFILETYPESTORAGE, _MEDIAFILETYPESTORAGE.ToString(), m_UserGuid, "TWS-MAL");
             _MEDIAFILETYPESTORAGE = tmpMediaFileType.ToUpper() == RaldaNo.EMediaFileType.MP3.ToString() ? RaldaNo.EMediaFileType.MP3 :
                                     tmpMediaFileType.ToUpper() == RaldaNo.EMediaFileType.WAVEMSADPCM.ToString() ? RaldaNo.EMediaFileType.WAVEMSADPCM :
                                     tmpMediaFileType.ToUpper() == RaldaNo.EMediaFileType.WAVEPCM.ToString() ? RaldaNo.EMediaFileType.WAVEPCM :
-                                    RaldaNo.EMediaFileType.UNKNOWN;
+                                    RaldaNo.EMediaFileType.NONE;
 
             // This comparison is case-sensitive, unlike the two above. Unrecognized text falls
-            // back to VM_ADVANCED, which means the message is recorded.
-            tmpMediaFileType = CContext.Controllers.Parameters.GetValue("VOCALMAILTYPE", RaldaNo.EVoiceMailType.VM_ADVANCED.ToString(), m_UserGuid, "TWS-MAL");
-            _VOICEMAILTYPE = tmpMediaFileType == RaldaNo.EVoiceMailType.VM_ADVANCED.ToString() ? RaldaNo.EVoiceMailType.VM_ADVANCED :
-                             tmpMediaFileType == RaldaNo.EVoiceMailType.VM_SIMPLE.ToString() ? RaldaNo.EVoiceMailType.VM_SIMPLE :
-                             RaldaNo.EVoiceMailType.VM_ADVANCED;
+            // back to Immediate, which means the message is recorded.
+            tmpMediaFileType = CContext.Controllers.Parameters.GetValue("VOCALMAILTYPE", RaldaNo.EVoiceMailType.Immediate.ToString(), m_UserGuid, "TWS-MAL");
+            _VOICEMAILTYPE = tmpMediaFileType == RaldaNo.EVoiceMailType.Immediate.ToString() ? RaldaNo.EVoiceMailType.Immediate :
+                             tmpMediaFileType == RaldaNo.EVoiceMailType.NoRecord.ToString() ? RaldaNo.EVoiceMailType.NoRecord :
+                             RaldaNo.EVoiceMailType.Immediate;
             ClTrace.WriteLine("({0})-> _VOICEMAILTYPE == {1}", m_UserGuid, _VOICEMAILTYPE.ToString());
 
             // Play announcement
@@ -306,11 +306,11 @@ namespace Telvirex.Script
                 // "1234" is internal and "0612345678" is external.
                 if (String.IsNullOrEmpty(m_ContactNber) || m_ContactNber.Length > GetInternalDialingPlanLength())
                 {
-                    numberType = ENumMapNumberType.EXTERNAL;
+                    numberType = ENumMapNumberType.EXT;
                 }
                 else
                 {
-                    numberType = ENumMapNumberType.INTERNAL;
+                    numberType = ENumMapNumberType.INT;
                 }
 
                 CResult<CRule> rule = CContext.Controllers.Rules.FindTheRuleForMALScript(m_UserGuid, DateTime.Now, m_ContactNber, m_Contact2Nber, numberType);
@@ -402,13 +402,13 @@ namespace Telvirex.Script
 
                 // Wait the end
                 CGenericMediaDeviceEvent[] mediaEvt = null;
-                // A TIMEOUT event without success only means the 10 s wait expired while playback
+                // A nil (timeout) event without success only means the 10 s wait expired while playback
                 // goes on, so the wait repeats. Any other failure, or no event at all, ends the
                 // call. Playback that never ends keeps this loop running.
                 while (mediaEvt == null)
                 {
-                    mediaEvt = WaitForVoiceEvent(isMSRTypeStart, 1, EGenericVoiceEvent.STOPPLAY, 10000);
-                    if ((mediaEvt != null && mediaEvt.Length > 0 && !mediaEvt[0]._success && mediaEvt[0]._eventType == EGenericMediaDeviceEventType.TIMEOUT) )
+                    mediaEvt = WaitForVoiceEvent(isMSRTypeStart, 1, EGenericVoiceEvent.stopPlay, 10000);
+                    if ((mediaEvt != null && mediaEvt.Length > 0 && !mediaEvt[0]._success && mediaEvt[0]._eventType == EGenericMediaDeviceEventType.nil) )
                     {
                         mediaEvt = null;
                     }
@@ -424,7 +424,7 @@ namespace Telvirex.Script
                 // This applies only when the preset greeting itself was played (intReplay == 0, so
                 // no fallback was used). Then the user's own name greeting is played after it,
                 // unless the preset is already the active default.
-                if (mediaFile.MediaType == RaldaNo.EMediaTWSType.MAIL_GREETING_PRESET && intReplay == 0)
+                if (mediaFile.MediaType == RaldaNo.EMediaTWSType.ANNOUNCEMENT_PRESET && intReplay == 0)
                 {
                     ClTrace.WriteLine("PRESET");
                     CMediaFile greetActiveinfo = null;
@@ -466,8 +466,8 @@ namespace Telvirex.Script
                                 CGenericMediaDeviceEvent[] mediaEvt2 = null;
                                 while (mediaEvt2 == null)
                                 {
-                                    mediaEvt2 = WaitForVoiceEvent(isMSRTypeStart, 1, EGenericVoiceEvent.STOPPLAY, 10000);
-                                    if ((mediaEvt2 != null && mediaEvt2.Length > 0 && !mediaEvt2[0]._success && mediaEvt2[0]._eventType == EGenericMediaDeviceEventType.TIMEOUT))
+                                    mediaEvt2 = WaitForVoiceEvent(isMSRTypeStart, 1, EGenericVoiceEvent.stopPlay, 10000);
+                                    if ((mediaEvt2 != null && mediaEvt2.Length > 0 && !mediaEvt2[0]._success && mediaEvt2[0]._eventType == EGenericMediaDeviceEventType.nil))
                                     {
                                         mediaEvt2 = null;
                                     }
@@ -490,7 +490,7 @@ namespace Telvirex.Script
                 // In simple mode, or when the rule forwards to the announcement keyword (compared
                 // without regard to case), the caller only hears the greeting and nothing is
                 // recorded.
-                if (_VOICEMAILTYPE == RaldaNo.EVoiceMailType.VM_SIMPLE || (rule != null && rule.Result != null && !String.IsNullOrEmpty(rule.Result.ForwardNumber) && rule.Result.ForwardNumber.ToLower() == RaldaNo.ETWSGlobalName.ANNOUNCEMENT.ToString().ToLower()))
+                if (_VOICEMAILTYPE == RaldaNo.EVoiceMailType.NoRecord || (rule != null && rule.Result != null && !String.IsNullOrEmpty(rule.Result.ForwardNumber) && rule.Result.ForwardNumber.ToLower() == RaldaNo.ETWSGlobalName.ANNOUNCEMENT.ToString().ToLower()))
                 {
                     Thread.Sleep(500);
                     ClTrace.WriteLine("TWS_MailServer->StartScript()-> Répondeur simple : no record");
@@ -525,7 +525,7 @@ namespace Telvirex.Script
                     //start counter here (Without greeting playback)
                     m_dateStart = DateTime.Now;
                     // Read after recording starts so that the message carries the public number of
-                    // the current connection when the call is in the CALLED state. The placeholder
+                    // the current connection when the call is active. The placeholder
                     // "****" is used when the number is blank.
                     m_ContactNber = GetRemoteUserIfDifferent(isMSRTypeStart);
 
@@ -533,18 +533,18 @@ namespace Telvirex.Script
                     int tmpTimeout;
                     // The total limit is waited in slices of at most 120 s, with the last slice
                     // taking the remainder. For example, a limit of 300000 gives waits of 120000,
-                    // 120000 and 60000. A CALL_TIMEOUT on a slice moves on to the next one. After
+                    // 120000 and 60000. A nil (timeout) event on a slice moves on to the next one. After
                     // the last slice mediaEvt stays null, which is read below as "limit reached".
                     for (int i = 0; i * doubleTimeOut < _MAILMSGTIMEMAX; i++)
                     {
                         tmpTimeout = (i + 1) * doubleTimeOut < _MAILMSGTIMEMAX ? doubleTimeOut : (_MAILMSGTIMEMAX - i * doubleTimeOut);
-                        mediaEvt = WaitForCallEvent(isMSRTypeStart, 1, EConnectionState.Disconnected, tmpTimeout);
+                        mediaEvt = WaitForCallEvent(isMSRTypeStart, 1, EConnectionState.cleared, tmpTimeout);
 
-                        if ((mediaEvt != null && mediaEvt.Length > 0 && !mediaEvt[mediaEvt.Length - 1]._success && mediaEvt[mediaEvt.Length - 1]._eventType == EGenericMediaDeviceEventType.CALL_TIMEOUT))
+                        if ((mediaEvt != null && mediaEvt.Length > 0 && !mediaEvt[mediaEvt.Length - 1]._success && mediaEvt[mediaEvt.Length - 1]._eventType == EGenericMediaDeviceEventType.nil))
                         {
                             mediaEvt = null;
                         }
-                        else if (mediaEvt != null && mediaEvt.Length > 0 && (mediaEvt[mediaEvt.Length - 1]._success || mediaEvt[mediaEvt.Length - 1]._eventType == EGenericMediaDeviceEventType.CALL_CLEARED))
+                        else if (mediaEvt != null && mediaEvt.Length > 0 && (mediaEvt[mediaEvt.Length - 1]._success || mediaEvt[mediaEvt.Length - 1]._eventType == EGenericMediaDeviceEventType.clearEvent))
                         {
                             break;
                         }
@@ -558,7 +558,7 @@ namespace Telvirex.Script
 
                     m_dateEnd = DateTime.Now;//end counter
 
-                    if (mediaEvt != null && mediaEvt.Length > 0 && mediaEvt[mediaEvt.Length - 1]._eventType == EGenericMediaDeviceEventType.CALL_CLEARED)//connected -> cleared
+                    if (mediaEvt != null && mediaEvt.Length > 0 && mediaEvt[mediaEvt.Length - 1]._eventType == EGenericMediaDeviceEventType.clearEvent)//connected -> cleared
                     {
                         ClTrace.WriteLine("TWS_MailServer->CallCleared");
                     }
@@ -647,7 +647,7 @@ namespace Telvirex.Script
                     CResult<CDocument> res3;
 
                     // Save Message to db
-                    res3 = CContext.Controllers.MediaFiles.AddMessage(m_DomainGuid, m_UserGuid, FileToSave, m_ContactNber, m_ContactGuid, "", m_dateStart, m_dateEnd, Convert.ToInt32(m_duration.TotalMilliseconds), EMailMessageState.NEWMESSAGE);
+                    res3 = CContext.Controllers.MediaFiles.AddMessage(m_DomainGuid, m_UserGuid, FileToSave, m_ContactNber, m_ContactGuid, "", m_dateStart, m_dateEnd, Convert.ToInt32(m_duration.TotalMilliseconds), EMailMessageState.recent);
                     // The new-message count event is sent before the AddMessage result is checked,
                     // so it fires even when saving failed.
                     CContext.Controllers.MediaFiles.SendCountNewVMMessageEvent(m_UserGuid);
@@ -716,7 +716,7 @@ namespace Telvirex.Script
             CGenericCCo ccoCur = GetCurrentCco(isRULScript);
             if (ccoCur != null)
             {
-                if (ccoCur.m_ccoState == ECCoState.CALLED)
+                if (ccoCur.m_ccoState == ECCoState.active)
                 {
                     if (ccoCur.m_Connections != null && ccoCur.m_Connections.Length > 0)
                     {
@@ -770,7 +770,7 @@ namespace Telvirex.Script
 
         int StopRecord(bool isRULScript)
         {
-            int retCode = (int)RaldaNo.EError.RMF_EError_UNEXPECTED;
+            int retCode = (int)RaldaNo.EError.serverException;
             if (isRULScript)
             {
                 ClTrace.WriteLine("TWS_ScriptMAL()->StopRecord(msrId={0})", m_msrId_rul);
@@ -786,7 +786,7 @@ namespace Telvirex.Script
 
         int StartRecord(bool isRULScript, string FileToRec, RaldaNo.EMediaFileType mediaFileType, bool playBeep)
         {
-            int retCode = (int)RaldaNo.EError.RMF_EError_UNEXPECTED;
+            int retCode = (int)RaldaNo.EError.serverException;
             if (isRULScript)
             {
                 ClTrace.WriteLine("TWS_ScriptMAL()->StartRecord(msrId={0})", m_msrId_rul);
@@ -802,7 +802,7 @@ namespace Telvirex.Script
 
         int StartPlay(bool isRULScript, string FileToPlay)
         {
-            int retCode = (int)RaldaNo.EError.RMF_EError_UNEXPECTED;
+            int retCode = (int)RaldaNo.EError.serverException;
             if (isRULScript)
             {
                 ClTrace.WriteLine("TWS_ScriptMAL()->StartPlay(msrId={0})", m_msrId_rul);
@@ -834,7 +834,7 @@ namespace Telvirex.Script
 
         int ClearConnectionActive(bool isRULScript)
         {
-            int retCode = (int)RaldaNo.EError.RMF_EError_UNEXPECTED;
+            int retCode = (int)RaldaNo.EError.serverException;
             if (isRULScript)
             {
                 ClTrace.WriteLine("TWS_ScriptMAL()->ClearConnectionActive(msrId={0})", m_msrId_rul);
@@ -898,7 +898,7 @@ namespace Telvirex.Script
                 StartPlay(isRULScript, MediaPath);
                
 
-                CGenericMediaDeviceEvent[] mediaEvt = WaitForVoiceEvent(isRULScript, 1, EGenericVoiceEvent.STOPPLAY, 10000);
+                CGenericMediaDeviceEvent[] mediaEvt = WaitForVoiceEvent(isRULScript, 1, EGenericVoiceEvent.stopPlay, 10000);
                 if (mediaEvt == null || mediaEvt.Length <= 0 || !mediaEvt[0]._success)
                 {
                     ClTrace.WriteLine("TWS_MailServer()->StartPlay - WaitForVoiceEvent(stopPlay) - no success");

@@ -6,14 +6,12 @@ using System.IO;
 
 using Telvirex.TWS.MediaService;
 using Telvirex.TWS.GenericClass;
-using Telvirex.TWS.Client;
 
 using TWS_Context;
 using TWS_Database;
 using DaldaTor;
 using RaldaNo;
 using TWS_Localizing;
-using TWS_GenericMediaControlInterface;
 
 namespace Telvirex.Script
 {
@@ -331,7 +329,7 @@ namespace Telvirex.Script
                 }
 
                 ClTrace.WriteLine("TWS_ScriptMALReader->StartScript - End()");
-                if (!string.IsNullOrEmpty(this.m_UserGuid) && this.CountAllUserMessagesByState(this.m_UserGuid, EMailMessageState.NEW) == 0)
+                if (!string.IsNullOrEmpty(this.m_UserGuid) && this.CountAllUserMessagesByState(this.m_UserGuid, EMailMessageState.recent) == 0)
                 {
                     result = this.SetMessageLightOff(this.m_UserGuid);
                 }
@@ -348,8 +346,8 @@ namespace Telvirex.Script
         {
             int result = 0;
 
-            int countNewMessages = CountMessage(EMailMessageState.NEW);
-            int countArchivedMessages = CountMessage(EMailMessageState.ARCHIVE);
+            int countNewMessages = CountMessage(EMailMessageState.recent);
+            int countArchivedMessages = CountMessage(EMailMessageState.read);
             if ((countArchivedMessages == 0) && (countNewMessages == 0))
             {
                 //Vous n'avez pas ou plus de message
@@ -506,10 +504,10 @@ namespace Telvirex.Script
             
             while (true)
             {
-                eventReceived = mediaDevice.WaitForVoiceEvent(1, EGenericVoiceEvent.EVT_END, 120000);
+                eventReceived = mediaDevice.WaitForVoiceEvent(1, EGenericVoiceEvent.stopPlay, 120000);
                 if ((eventReceived == null) || (eventReceived.Length <= 0) ||
                     (eventReceived[eventReceived.Length - 1]._success == true) ||
-                    (eventReceived[eventReceived.Length - 1]._eventType != EGenericMediaDeviceEventType.CLEARED))
+                    (eventReceived[eventReceived.Length - 1]._eventType != EGenericMediaDeviceEventType.clearEvent))
                 {
                     if ((eventReceived != null) && (eventReceived.Length > 0) && (eventReceived[eventReceived.Length - 1]._success == true))
                     {
@@ -543,9 +541,9 @@ namespace Telvirex.Script
 
             while (true)
             {
-                eventReceived = mediaDevice.WaitForVoiceEvent(1, EGenericVoiceEvent.EVT_END, 120000);
+                eventReceived = mediaDevice.WaitForVoiceEvent(1, EGenericVoiceEvent.stopPlay, 120000);
                 if ((eventReceived == null) || (eventReceived.Length <= 0) || (eventReceived[eventReceived.Length - 1]._success == true) ||
-                    (eventReceived[eventReceived.Length - 1]._eventType != EGenericMediaDeviceEventType.CLEARED))
+                    (eventReceived[eventReceived.Length - 1]._eventType != EGenericMediaDeviceEventType.clearEvent))
                 {
                     if ((eventReceived != null) && (eventReceived.Length > 0) && (eventReceived[eventReceived.Length - 1]._success == true))
                     {
@@ -572,9 +570,9 @@ namespace Telvirex.Script
 
             while (true)
             {
-                eventReceived = mediaDevice.WaitForVoiceEvent(1, EGenericVoiceEvent.EVT_END, 120000);
+                eventReceived = mediaDevice.WaitForVoiceEvent(1, EGenericVoiceEvent.stopPlay, 120000);
                 if ((eventReceived == null) || (eventReceived.Length <= 0) || (eventReceived[eventReceived.Length - 1]._success == true) ||
-                    (eventReceived[eventReceived.Length - 1]._eventType != EGenericMediaDeviceEventType.CLEARED))
+                    (eventReceived[eventReceived.Length - 1]._eventType != EGenericMediaDeviceEventType.clearEvent))
                 {
                     if ((eventReceived != null) && (eventReceived.Length > 0) && (eventReceived[eventReceived.Length - 1]._success == true))
                     {
@@ -625,7 +623,7 @@ namespace Telvirex.Script
                 if (eventReceived == null)
                     return (-1);
                 if ((eventReceived.Length > 0) && (eventReceived[0] != null) && (eventReceived[0]._success == false) &&
-                    (eventReceived[0]._eventType == EGenericMediaDeviceEventType.RECVDTMFTIMEOUT))
+                    (eventReceived[0]._eventType == EGenericMediaDeviceEventType.nil))
                 {
                     attemptError++;
                     if (attemptError == 4)
@@ -702,7 +700,7 @@ namespace Telvirex.Script
             if (m_deviceIsFree == true)
                 return (-1);
 
-            messages = GetAllMessagesByUserGuidByState(this.m_UserGuid, EMailMessageState.NEW);
+            messages = GetAllMessagesByUserGuidByState(this.m_UserGuid, EMailMessageState.recent);
             if (messages != null)
             {
                 result = ReadMails(messages, true);
@@ -721,7 +719,7 @@ namespace Telvirex.Script
 
             PlayFileAnnonceAndWait("TWS_MailServer_ReadArchivedMessages");
 
-            messages = GetAllMessagesByUserGuidByState(this.m_UserGuid, EMailMessageState.ARCHIVE);
+            messages = GetAllMessagesByUserGuidByState(this.m_UserGuid, EMailMessageState.read);
             if (messages != null)
             {
                 result = ReadMails(messages, false);
@@ -752,7 +750,7 @@ namespace Telvirex.Script
                 if (eventReceived == null)
                     return (-1);
                 if ((eventReceived.Length > 0) && (eventReceived[0] != null) && (eventReceived[0]._success == false) &&
-                    (eventReceived[0]._eventType == EGenericMediaDeviceEventType.RECVDTMFTIMEOUT))
+                    (eventReceived[0]._eventType == EGenericMediaDeviceEventType.nil))
                 {
                     {
                         if (PlayFileAnnonceAndWait("TWS_MailServer_NewMessagesChoices", true) < 0)
@@ -766,7 +764,7 @@ namespace Telvirex.Script
                         result = -1;
                     }
                     else if ((eventReceived2.Length > 0) && (eventReceived2[0] != null) && (eventReceived2[0]._success == false) &&
-                        (eventReceived2[0]._eventType == EGenericMediaDeviceEventType.RECVDTMFTIMEOUT))
+                        (eventReceived2[0]._eventType == EGenericMediaDeviceEventType.nil))
                     {
                         result = -2;
                     }
@@ -814,21 +812,21 @@ namespace Telvirex.Script
                                 if (i != (msgsLength - 1))
                                     PlayFileAnnonceAndWait("TWS_MailServer_NextMessage"); // Message suivant
                                 
-                                CContext.Controllers.MediaFiles.ChangeMessageState(msg.Guid, EMailMessageState.ARCHIVE);
+                                CContext.Controllers.MediaFiles.ChangeMessageState(msg.Guid, EMailMessageState.read);
                                 i++;
                             }
                             break;
                         case "4":
                             {
                                 PlayFileAnnonceAndWait("TWS_MailServer_MessageSaved");
-                                CContext.Controllers.MediaFiles.ChangeMessageState(msg.Guid, EMailMessageState.ARCHIVE);
+                                CContext.Controllers.MediaFiles.ChangeMessageState(msg.Guid, EMailMessageState.read);
                                 i++;
                             }
                             break;
                         case "5":
                             {
                                 PlayFileAnnonceAndWait("TWS_MailServer_MessageDeleted");
-                                CContext.Controllers.MediaFiles.ChangeMessageState(msg.Guid, EMailMessageState.DELETED);
+                                CContext.Controllers.MediaFiles.ChangeMessageState(msg.Guid, EMailMessageState.deleted);
                                 i++;
                                 result = -3;
                             }
@@ -837,7 +835,7 @@ namespace Telvirex.Script
                         case "6":
                             {                              
                                 this.SendMail();
-                                CContext.Controllers.MediaFiles.ChangeMessageState(msg.Guid, EMailMessageState.ARCHIVE);
+                                CContext.Controllers.MediaFiles.ChangeMessageState(msg.Guid, EMailMessageState.read);
                                 i++;
                             }
                             break;
@@ -855,7 +853,7 @@ namespace Telvirex.Script
                     {
                         retry = false;
                         PlayFileAnnonceAndWait("TWS_MailServer_MessageSaved");
-                        CContext.Controllers.MediaFiles.ChangeMessageState(msg.Guid, EMailMessageState.ARCHIVE);
+                        CContext.Controllers.MediaFiles.ChangeMessageState(msg.Guid, EMailMessageState.read);
                         i++;
                     }
                     else if (result == -1)
@@ -880,7 +878,7 @@ namespace Telvirex.Script
                 if (eventReceived == null)
                     return (-1);
                 if ((eventReceived.Length > 0) && (eventReceived[0] != null) && (eventReceived[0]._success == false) &&
-                    (eventReceived[0]._eventType == EGenericMediaDeviceEventType.RECVDTMFTIMEOUT))
+                    (eventReceived[0]._eventType == EGenericMediaDeviceEventType.nil))
                 {
                         if (PlayFileAnnonceAndWait ("TWS_MailServer_ArchivedMessagesChoices", true) <0)
                         {
@@ -892,7 +890,7 @@ namespace Telvirex.Script
                         result = -1;
                     }
                     else if ((eventReceived2.Length > 0) && (eventReceived2[0] != null) && (eventReceived2[0]._success == false) &&
-                        (eventReceived2[0]._eventType == EGenericMediaDeviceEventType.RECVDTMFTIMEOUT))
+                        (eventReceived2[0]._eventType == EGenericMediaDeviceEventType.nil))
                     {
                         result = -2;
                     }
@@ -945,7 +943,7 @@ namespace Telvirex.Script
                         case "5":
                             {
                                 PlayFileAnnonceAndWait("TWS_MailServer_MessageDeleted");
-                                CContext.Controllers.MediaFiles.ChangeMessageState(msg.Guid, EMailMessageState.DELETED);
+                                CContext.Controllers.MediaFiles.ChangeMessageState(msg.Guid, EMailMessageState.deleted);
                                 i++;
                                 result = -3;
                             }
@@ -1013,16 +1011,16 @@ namespace Telvirex.Script
                     FileToRecSpx = FileToRecStored.Replace(ext, ".spx");
                     FileToRecMp3 = FileToRecStored.Replace(ext, ".mp3");
 
-                    EActionEmailType type = EActionEmailType.PreviousMessage;
+                    EActionEmailType type = EActionEmailType.NewMediaFile;
                     if (!isaNewMsg)
                     {
-                        type = EActionEmailType.SavedMessage;
+                        type = EActionEmailType.OldMediaFile;
                     }
                     EError error = CContext.Controllers.Actions.SendEmailAndFileForApplication("TWS-MAL", this.m_UserGuid, type,
                         m_currentMailMsgRead.ToPhone, m_currentMailMsgRead.MediaFile.DateStart,
                         Convert.ToInt32(m_currentMailMsgRead.MediaFile.Duration), m_currentMailMsgRead.MediaFile.Path);
 
-                    if (error == EError.NoError)
+                    if (error == EError.ok)
                     {
                         PlayFileAnnonceAndWait("TWS_MailServer_MessageSent");
 
@@ -1107,7 +1105,7 @@ namespace Telvirex.Script
 
         private bool IsANewMessage(string SState)
         {
-            if (SState == EMailMessageState.NEW.ToString())
+            if (SState == EMailMessageState.recent.ToString())
                 return (true);
 
             return (false);
@@ -1204,7 +1202,7 @@ namespace Telvirex.Script
                     m_deviceIsFree = true;
                 }
                 if (((ccoEvt.m_Connections.Length > 0)) &&
-                    (ccoEvt.m_Connections[0].m_currentState == EConnectionState.CLEARED))
+                    (ccoEvt.m_Connections[0].m_currentState == EConnectionState.cleared))
                 {
                     ClTrace.WriteLine("TWS_ScriptMALReader()->onMediaDeviceEvent()->CGenericCCo()->cleared");
                     m_deviceIsFree = true;

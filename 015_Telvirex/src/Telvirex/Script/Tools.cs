@@ -28,7 +28,7 @@ namespace Telvirex.Script
         public static EError SendMail(string domainGuid, string appGuid, CContact twsUser,
             string remoteContact, DateTime dateEnd, int duration, string FileToRec, bool isConverted, string mailGuid, bool isaNewMsg = true)
         {
-            EError res = EError.NoError;
+            EError res = EError.ok;
             try
             {
                 if (!isConverted)
@@ -48,19 +48,19 @@ namespace Telvirex.Script
                 {
                     ClTrace.WriteLine("Tools->SendMail() {0} - {1} - app = {2} - File not found -> mail not sent",
                         twsUser.UserInfos.Username, remoteContact, appGuid);
-                    res = EError.SAVEWAVFILEFAILED;
+                    res = EError.fileNotFound;
                 }
 
-                // Without a non-empty first address nothing is sent, yet res stays NoError.
-                if (twsUser.Emails != null && twsUser.Emails.Count > 0 && !string.IsNullOrEmpty(twsUser.Emails[0].Value) && res == EError.NoError)
+                // Without a non-empty first address nothing is sent, yet res stays ok.
+                if (twsUser.Emails != null && twsUser.Emails.Count > 0 && !string.IsNullOrEmpty(twsUser.Emails[0].Value) && res == EError.ok)
                 {
-                    CContext.Controllers.Actions.SendEmailAndFileForApplication("TWS-MAL", twsUser.Guid, EActionEmailType.ONVOICEMAIL, remoteContact, dateEnd, duration, FileToRec);
+                    CContext.Controllers.Actions.SendEmailAndFileForApplication("TWS-MAL", twsUser.Guid, EActionEmailType.NewMediaFile, remoteContact, dateEnd, duration, FileToRec);
                 }
             }
             catch (Exception ex)
             {
                 ClTrace.WriteLine("Exception: SendMail-> {0}\n{1}\n{2}", ex.Message, ex.Source, ex.StackTrace);
-                res = EError.UnknownError;
+                res = EError.sendEmailException;
             }
             return res;
         }
