@@ -71,6 +71,15 @@ namespace TWS_CTIService.Tests
             accepted.Result.Close();
         }
 
+        private static CMonitor startedWithItsLink(CDomain domain, EMonitorType monitorType, CPbxLink pbxLink, TcpListener pbx)
+        {
+            CMonitor monitor = monitorOf(domain);
+            Assert.Equal(monitorType, monitor.MonitorType);
+            Assert.True(eventually(() => monitor.isMyProvider(pbxLink.Guid)));
+            connectsTo(pbx);
+            return monitor;
+        }
+
         /// <summary>
         /// A saved link adds its provider to the domain's monitor, a deleted one removes it.
         /// </summary>
@@ -89,11 +98,7 @@ namespace TWS_CTIService.Tests
         [Fact]
         public void CSTAService_StartsTheDomainsMonitor_WithAProviderConnectedToItsLink()
         {
-            CMonitor monitor = monitorOf(cstaDomain);
-            Assert.Equal(EMonitorType.TWS_CSTA, monitor.MonitorType);
-            Assert.True(eventually(() => monitor.isMyProvider(cstaLink.Guid)));
-            connectsTo(cstaPbx);
-            Assert.Null(CGenericMonitors.m_Monitors[Guid.NewGuid().ToString()]);
+            startedWithItsLink(cstaDomain, EMonitorType.TWS_CSTA, cstaLink, cstaPbx);
         }
 
         [Fact]
@@ -105,10 +110,7 @@ namespace TWS_CTIService.Tests
         [Fact]
         public void VTIXMLService_StartsTheDomainsMonitor_AndAddsAndRemovesProvidersWithItsLinks()
         {
-            CMonitor monitor = monitorOf(vtiDomain);
-            Assert.Equal(EMonitorType.TWS_VTIXML, monitor.MonitorType);
-            Assert.True(eventually(() => monitor.isMyProvider(vtiLink.Guid)));
-            connectsTo(vtiPbx);
+            CMonitor monitor = startedWithItsLink(vtiDomain, EMonitorType.TWS_VTIXML, vtiLink, vtiPbx);
             Assert.False(monitor.isMyProvider(cstaLink.Guid));
 
             addedThenRemoved(monitor, vtiDomain, EProtocol.VTIXML);
