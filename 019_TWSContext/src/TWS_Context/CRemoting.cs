@@ -14,7 +14,7 @@ namespace TWS_Context
             string appName = app.GetType().Name;
             if (!_initializedRemoting.Contains(appName))
             {
-                string file = AppDomain.CurrentDomain.BaseDirectory + appName + "_Remote.Config";
+                string file = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, appName + "_Remote.Config");
                 RemotingConfiguration.Configure(file, false);
                 _initializedRemoting.Add(appName);
             }
