@@ -123,7 +123,7 @@ namespace Telvirex.Script
                 {
                     m_chosenScript = new TWS_MailServerReader();
                     phoneNumber = m_User;
-					CContact[] contacts = CContext.Controllers.Contacts.GetByPhoneNumber(phoneNumber, m_DomainGuid);
+					CContact[] contacts = CContext.Controllers.Contacts.GetByPhoneNumber(phoneNumber, m_DomainGuid, true);
 					if(contacts != null && contacts.Length > 0) {
 						// Only the first contact matching the number is used. No match leaves an
 						// empty guid for the reader.
@@ -136,7 +136,7 @@ namespace Telvirex.Script
                  {
                      //si le numero associe a user2 existe -> on estime que c'est nouveau msg
                      //sinon c'est un appel a la boite vocale
-                     CContact[] TWSUser = TWS_Context.CContext.Controllers.Contacts.GetByPhoneNumber(m_User2, m_DomainGuid);
+                     CContact[] TWSUser = TWS_Context.CContext.Controllers.Contacts.GetByPhoneNumber(m_User2, m_DomainGuid, true);
                      if (TWSUser != null && TWSUser.Length > 0)
                      {
                          // The caller is leaving a message, so the guid is the called
@@ -149,7 +149,7 @@ namespace Telvirex.Script
                      { 
                          m_chosenScript = new TWS_MailServerReader();
                          phoneNumber = m_User;
-		                 CContact[] contacts = CContext.Controllers.Contacts.GetByPhoneNumber(phoneNumber, m_DomainGuid);
+		                 CContact[] contacts = CContext.Controllers.Contacts.GetByPhoneNumber(phoneNumber, m_DomainGuid, true);
 		                 if(contacts != null && contacts.Length > 0) {
 		                     m_UserGuid = contacts[0].Guid;
 		                 } else {

@@ -161,7 +161,7 @@ namespace Telvirex.Script
 
             //récupérer paramètre exécuter script pour cet utilisateur
             //-------------
-            string[] users = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(m_twsmalGuid, EGuidType.USER);
+            string[] users = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(m_twsmalGuid, EGuidType.APPLICATION);
             if (users != null && users.Length > 0)
             {
                 bExecScript = CContext.Controllers.Parameters.GetValue<bool>("ExecutesScriptReader", true, m_UserGuid, "TWS-MAL");
