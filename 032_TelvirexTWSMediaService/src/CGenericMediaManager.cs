@@ -85,6 +85,14 @@ namespace Telvirex.TWS.MediaService
         #region "Remoting"
 
         /// <summary>
+        /// The manager lives as long as the service that publishes it: no lease ends it.
+        /// </summary>
+        public override object InitializeLifetimeService()
+        {
+            return null;
+        }
+
+        /// <summary>
         /// Methode utilisee par MediaServiceRegisteringUnit pour tester la connexion au manager des pool audio
         /// </summary>
         public string ARemotingTest()
@@ -111,8 +119,9 @@ namespace Telvirex.TWS.MediaService
         }
 
         /// <summary>
-        /// Opens the outgoing event socket and the conference listener. Call it once, after the
-        /// rooms are loaded, because OnDeviceEvent becomes reachable from here on.
+        /// Opens the event sockets (device events in, events to voicemail clients out) and the
+        /// conference listener. Call it once, after the rooms are loaded, because OnDeviceEvent
+        /// becomes reachable from here on.
         /// </summary>
         public void StartGeneric()
         {
@@ -132,6 +141,10 @@ namespace Telvirex.TWS.MediaService
             // value makes IPAddress.Parse throw here, before any socket starts.
             _socketVMClient.AddConnector("TWS_MediaService", new IPEndPoint(IPAddress.Parse(_EVENTSERVERIP), _EVENTSERVERSERVICEPORT), EncryptType.NoEncryption, CompressionType.NoCompression, null, 65000, 30000);
             _socketVMClient.Start();
+            //Evenements des devices : every event of the event server, for OnDeviceEvent
+            _socketClient = new SocketClient(_genericEventProvider, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, 2048, 8192, 1200000, -1);
+            _socketClient.AddConnector("TWS_MediaService", new IPEndPoint(IPAddress.Parse(_EVENTSERVERIP), CContext.Controllers.Parameters.GetValue<Int32>("Connection-TCPClientListenerAllPort", 9002)), EncryptType.NoEncryption, CompressionType.NoCompression, null, 65000, 30000);
+            _socketClient.Start();
 
             //Conference
             _genericServerConferenceProvider = new CGenericEventProvider("TWS_MediaService_Conference", null, true, false);
