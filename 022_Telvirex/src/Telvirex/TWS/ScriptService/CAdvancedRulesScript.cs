@@ -128,7 +128,7 @@ namespace Telvirex.TWS.ScriptService
                                     foreach (var script in scripts)
                                     {
 
-                                        // Direction A runs received-call scripts and direction B
+                                        // An incoming connection runs received-call scripts and an outgoing one
                                         // runs placed-call scripts; && binds tighter than ||, so
                                         // each pair is tested together.
                                         if (   conn.m_connectionDirection == EConnectionDirection.incoming  && script.EventName == EScriptStartEvent.DELIVERED_IN
