@@ -5,6 +5,7 @@ namespace TWS_Database
     /// <summary>
     /// State of a device as its monitor sees it.
     /// </summary>
+    [System.Serializable]
     [DataContract]
     public class CDeviceInfos
     {
