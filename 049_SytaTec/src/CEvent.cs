@@ -7,7 +7,6 @@ using DaldaTor;
 using System.ServiceModel.Web;
 using System.Runtime.Serialization;
 using System.Xml;
-using Alchemy.Classes;
 using RaldaNo;
 
 namespace SytaTec
@@ -141,7 +140,7 @@ namespace SytaTec
         public void ConnectToEventService(string ip)
         {
             ClTrace.WriteLine("CEvent->ConnectToEventService()");
-            _genericRecvEventProvider = new CGenericSocketClient("", new OnEventDelegate(OnEventDelegateMethod), true, true, ESocketServerType.TLKEvent, null, 0);
+            _genericRecvEventProvider = new CGenericSocketClient("", new OnEventDelegate(OnEventDelegateMethod), true, true, ESocketServerType.ESST_ALLLISTENER, null, 0);
             _genericEvtSerializer = new CGenericEventSerializer();
             _userList = new Dictionary<string, CUserEvent>();
         }

@@ -20,6 +20,7 @@ using TWS_Database;
 using DaldaTor;
 using TWS_Factory;
 using TWS_Context;
+using CDevice = TWS_Database.CDevice;
 
 namespace SytaTec
 {
@@ -222,7 +223,7 @@ namespace SytaTec
                 CGenericUser genUser = new CGenericUser();
                 genUser.Company = "Telvirex";
                 genUser.m_publicUserNumber = "aaaaaaaaaaaaaaaaaaaa";
-                genUser = conn.setSpeaker(0, "00000000", EConnectionDirection.CDIRECTIONoutbound, "300000");
+                genUser = conn.setSpeaker(0, "00000000", EConnectionDirection.outgoing, "300000");
                 genUser.Company = "Telvirex";
                 return conn;
             }
@@ -374,16 +375,16 @@ namespace SytaTec
 
                         switch (devicedefaultProtocole)
                         {
-                            case EProtocol.PROTOCOLpc:
+                            case EProtocol.CSTA:
                                 m_objMon = cstaMonitors.getControl(m_user.DomainGuid);
                                 break;
-                            case EProtocol.PROTOCOLau:
+                            case EProtocol.VTIXML:
                                 m_objMon = vtiMonitors.getControl(m_user.DomainGuid);
                                 break;
-                            case EProtocol.PROTOCOLsip:
+                            case EProtocol.SIP:
                                 m_objMon = vtiMonitors.getControl(m_user.DomainGuid);
                                 break;
-                            case EProtocol.PROTOCOLat:
+                            case EProtocol.ATPC3:
                                 m_objMon = atpc3Monitors.getControl(m_user.DomainGuid);
                                 break;
                             default:
@@ -406,7 +407,7 @@ namespace SytaTec
         public void InitDeviceContext(string domainGuid, string deviceNumber)
         {
             
-            CDevice device = CContext.Controllers.Admin.GetDeviceByNumber(deviceNumber, domainGuid, EGuidType.GDEVICE);
+            CDevice device = CContext.Controllers.Admin.GetDeviceByNumber(deviceNumber, domainGuid, EGuidType.DEVICE);
             if (device != null)
             {
                 m_userDefaultProtocole = device.Protocole;
@@ -416,13 +417,13 @@ namespace SytaTec
 
                     switch (m_userDefaultProtocole)
                     {
-                        case EProtocol.PROTOCOLpc:
+                        case EProtocol.CSTA:
                             m_objMon = cstaMonitors.getControl(domainGuid);
                             break;
-                        case EProtocol.PROTOCOLau:
+                        case EProtocol.VTIXML:
                             m_objMon = vtiMonitors.getControl(domainGuid);
                             break;                        
-                        case EProtocol.PROTOCOLat:
+                        case EProtocol.ATPC3:
                             m_objMon = atpc3Monitors.getControl(domainGuid);
                             break;
                         default:
@@ -519,7 +520,7 @@ namespace SytaTec
                             var presences = CContext.Controllers.Contacts.GetContactActualPresence(userGuid);
                             if (presences != null && presences.Ok && presences.Result != null && presences.Result.Length > 0)
                             {
-                                var softphone = presences.Result.FirstOrDefault(p => p.Type == EPresenceType.PRESENCELink);
+                                var softphone = presences.Result.FirstOrDefault(p => p.Type == EPresenceType.TWS);
                                 if (softphone != null && softphone.StatusBusy != ETWSState.OFFLINE.ToString() && softphone.Status != "EVENTSVCUPDATE")
                                 {
                                     issoftphone = true;
@@ -554,11 +555,11 @@ namespace SytaTec
                     var dommy = CContext.Controllers.Admin.GetPbxLinksByDomain(domainGuid);
                     if (dommy != null && dommy.Length >= 1)
                     {
-                        if (dommy.Any(p => p.Protocol == EProtocol.PROTOCOLat))
+                        if (dommy.Any(p => p.Protocol == EProtocol.ATPC3))
                         {
                             objmon = atpc3Monitors.getControl(domainGuid);
                         }
-                        else if (dommy.Any(p => p.Protocol == EProtocol.PROTOCOLau))
+                        else if (dommy.Any(p => p.Protocol == EProtocol.VTIXML))
                         {
                             objmon = vtiMonitors.getControl(domainGuid);
                         }
@@ -588,17 +589,17 @@ namespace SytaTec
 
                 switch (m_userDefaultProtocole)
                 {
-                    case EProtocol.PROTOCOLpc:
+                    case EProtocol.CSTA:
                         m_objMon = cstaMonitors.getControl(m_user.DomainGuid);
                         break;
-                    case EProtocol.PROTOCOLau:
+                    case EProtocol.VTIXML:
                         m_objMon = vtiMonitors.getControl(m_user.DomainGuid);
                         break;
                     
-                    case EProtocol.PROTOCOLat:
+                    case EProtocol.ATPC3:
                         m_objMon = atpc3Monitors.getControl(m_user.DomainGuid);
                         break;
-                    case EProtocol.PROTOCOLsip:
+                    case EProtocol.SIP:
                         m_objMon = getSIPTLKMonitor(m_user.DomainGuid, m_user.Guid,m_user.UserInfos.Username,m_user.Devices[0].Guid ,m_user.Devices[0].Number, allSoftphoneCallAndAnswerFromCaller);
                         break;
                     default:
@@ -620,17 +621,17 @@ namespace SytaTec
                 string domainGuid = m_tokenAdmin == null ? m_user.DomainGuid : m_tokenAdmin.DomainGuid;
                 switch (m_userDefaultProtocole)
                 {
-                    case EProtocol.PROTOCOLpc:
+                    case EProtocol.CSTA:
                         m_objMonForForward = cstaMonitors.getControl(domainGuid);
                         break;
-                    case EProtocol.PROTOCOLau:
+                    case EProtocol.VTIXML:
                         m_objMonForForward = cstaMonitors.getControl(domainGuid);
                         break;
-                    case EProtocol.PROTOCOLsip:
+                    case EProtocol.SIP:
                         m_objMonForForward = cstaMonitors.getControl(domainGuid);
                         break;
 
-                    case EProtocol.PROTOCOLat:
+                    case EProtocol.ATPC3:
                         m_objMonForForward = atpc3Monitors.getControl(domainGuid);
                         break;
                     default:
@@ -654,17 +655,17 @@ namespace SytaTec
 
                 switch (protocol)
                 {
-                    case EProtocol.PROTOCOLpc:
+                    case EProtocol.CSTA:
                         objmon = cstaMonitors.getControl(domainGuid);
                         break;
-                    case EProtocol.PROTOCOLau:
+                    case EProtocol.VTIXML:
                         objmon = vtiMonitors.getControl(domainGuid);
                         break;
                     
-                    case EProtocol.PROTOCOLat:
+                    case EProtocol.ATPC3:
                         objmon = atpc3Monitors.getControl(domainGuid);
                         break;
-                    case EProtocol.PROTOCOLsip:
+                    case EProtocol.SIP:
                         objmon = getSIPTLKMonitor(domainGuid, m_user.Guid, m_user.UserInfos.Username, m_user.Devices[0].Guid, m_user.Devices[0].Number);
                         break;
                     default:
@@ -684,15 +685,15 @@ namespace SytaTec
             IGenericMonitor objmon=null;
             try
             {
-                if (nameof(EProtocol.PROTOCOLpc) == protocol)
+                if (nameof(EProtocol.CSTA) == protocol)
                 {
                     objmon = cstaMonitors.getControl(domainGuid);  
                 }
-                else if (nameof(EProtocol.PROTOCOLau) == protocol)
+                else if (nameof(EProtocol.VTIXML) == protocol)
                 {
                     objmon = vtiMonitors.getControl(domainGuid);                    
                 }
-                else if (nameof(EProtocol.PROTOCOLat) == protocol)
+                else if (nameof(EProtocol.ATPC3) == protocol)
                 {
                     objmon = atpc3Monitors.getControl(domainGuid);                    
                 }
@@ -760,7 +761,7 @@ namespace SytaTec
             if (m_objMon == null)
                 getMyGenericMonitor();
             if (m_objMon != null)
-                if (m_objMon.MonitorType == EMonitorType.CSTA)
+                if (m_objMon.MonitorType == EMonitorType.TWS_CSTA)
                     if (m_objMon != null)
                         vmDevice = m_objMon.GetDevicevmNumber(m_userDefaultDevice);
             var vmmobile = CContext.Controllers.Parameters.GetValue<string>("vmNumber", string.Empty, userGuid, RaldaNo.CTwsApplicationsGuids.Parse(appGuid));
@@ -1220,7 +1221,7 @@ namespace SytaTec
         public int TWS_WebStartMonitor(string tokenGuid, string szApp, string szDevice)
         {
 
-            EError ret = EError.ERROR_TLK_OK;
+            EError ret = EError.ok;
             InitContext(tokenGuid,true);
             if (m_tokenAdmin != null)
             {
@@ -1228,7 +1229,7 @@ namespace SytaTec
             }
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (szDevice == null)
             {
@@ -1236,11 +1237,11 @@ namespace SytaTec
             }
             if (!IsMyDevice(szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             try
             {
-                if ((m_userDefaultMediaProtocole == EMediaProtocol.MEDIAPROTOCOLau) ||
+                if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) ||
                     (szApp == "TWS-aTLK" && (m_userDefaultDevice == "0000"|| m_useTokenAdmin==true)))
                 {
                     //recupere l'IP du Client Web
@@ -1305,7 +1306,7 @@ namespace SytaTec
             }
             catch (Exception e)
             {
-                ret = EError.ERROR_TLK_FAILED;
+                ret = EError.actionFailed;
             }
 
             return System.Convert.ToInt32(ret);
@@ -1314,7 +1315,7 @@ namespace SytaTec
         public int WebStartCTIMonitorByToken(string tokenGuid, string szApp)
         {
 
-            EError ret = EError.ERROR_TLK_OK;
+            EError ret = EError.ok;
             InitContext(tokenGuid, true);
            
             try
@@ -1324,7 +1325,7 @@ namespace SytaTec
             }
             catch (Exception e)
             {
-                ret = EError.ERROR_TLK_FAILED;
+                ret = EError.actionFailed;
             }
             return System.Convert.ToInt32(ret);
         }
@@ -1334,11 +1335,11 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
 
             EError ret;
@@ -1350,13 +1351,13 @@ namespace SytaTec
             }
             catch
             {
-                ret = EError.ERROR_TLK_FAILED;
+                ret = EError.actionFailed;
             }
             return System.Convert.ToInt32(ret);
         }
         public bool TWS_StopMonitor(string tokenGuid, string szDevice)
         {
-            EError bRet = EError.ERROR_TLK_OK;
+            EError bRet = EError.ok;
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
@@ -1371,7 +1372,7 @@ namespace SytaTec
                 return false;
             }
 
-            if (bRet == EError.ERROR_TLK_OK)
+            if (bRet == EError.ok)
             {
                 return true;
             }
@@ -1383,7 +1384,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1396,7 +1397,7 @@ namespace SytaTec
 
         public int TWS_WebRegisterVirtualSip(string tokenGuid, string szApp, string szDevice)
         {
-            EError ret = EError.ERROR_TLK_OK;
+            EError ret = EError.ok;
             InitContext(tokenGuid, true);
             if (szDevice == null)
             {
@@ -1404,7 +1405,7 @@ namespace SytaTec
             }
             if (!IsMyDevice(szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             try
             {
@@ -1412,14 +1413,14 @@ namespace SytaTec
             }
             catch (Exception e)
             {
-                ret = EError.ERROR_TLK_FAILED;
+                ret = EError.actionFailed;
             }
             return System.Convert.ToInt32(ret);
         }
 
         public int TWS_WebUnRegisterVirtualSip(string tokenGuid, string szApp, string szDevice)
         {
-            EError ret = EError.ERROR_TLK_OK;
+            EError ret = EError.ok;
             InitContext(tokenGuid, true);
             if (szDevice == null)
             {
@@ -1427,7 +1428,7 @@ namespace SytaTec
             }
             if (!IsMyDevice(szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             try
             {
@@ -1436,7 +1437,7 @@ namespace SytaTec
             }
             catch (Exception e)
             {
-                ret = EError.ERROR_TLK_FAILED;
+                ret = EError.actionFailed;
             }
             return System.Convert.ToInt32(ret);
         }
@@ -1446,7 +1447,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1461,7 +1462,7 @@ namespace SytaTec
             InitContext(tokenGuid, true,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1474,7 +1475,7 @@ namespace SytaTec
             InitContext(tokenGuid, true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szActiveDev))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szActiveDev))
             {
@@ -1487,7 +1488,7 @@ namespace SytaTec
             InitContext(tokenGuid, true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1526,7 +1527,7 @@ namespace SytaTec
                     List<string> guidRoles = new List<string>();
                     guidRoles.Add(this.m_user.Guid);
                     guidRoles.Add(this.m_user.DomainGuid);
-                    List<CDocument> documents = CContext.Database.GetMyDocumentsByTypeWithAcls(this.m_user.Guid, this.m_user.PersonGuid, guidRoles.ToArray(), 1, 1, EActionType.ActionTypeRenvoiAppel, false);
+                    List<CDocument> documents = CContext.Database.GetMyDocumentsByTypeWithAcls(this.m_user.Guid, this.m_user.PersonGuid, guidRoles.ToArray(), 1, 1, EActionType.CALLOUT, false);
                     if ((documents != null) && (documents.Count > 0) && (documents[0] != null))
                     {
                         retval = documents[0].ToPhone;
@@ -1545,7 +1546,7 @@ namespace SytaTec
             InitContext(tokenGuid, true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1577,7 +1578,7 @@ namespace SytaTec
             InitContext(tokenGuid, true,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1626,7 +1627,7 @@ namespace SytaTec
             InitContext(tokenGuid, true, true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1648,7 +1649,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1670,7 +1671,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1684,7 +1685,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1698,7 +1699,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1712,7 +1713,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1746,7 +1747,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szActiveDev))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szActiveDev))
             {
@@ -1760,7 +1761,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1783,7 +1784,7 @@ namespace SytaTec
             InitContext(tokenGuid, true,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1798,7 +1799,7 @@ namespace SytaTec
             InitContext(tokenGuid,true,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1825,7 +1826,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1843,7 +1844,7 @@ namespace SytaTec
             //on initiliaze a l'emplacement du token donc il faut lire le device bis
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (m_objMon == null)
             {
@@ -1864,7 +1865,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1880,7 +1881,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1907,7 +1908,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1922,7 +1923,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1936,7 +1937,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1960,7 +1961,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -1991,7 +1992,7 @@ namespace SytaTec
             InitContext(tokenGuid, true,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -2015,9 +2016,9 @@ namespace SytaTec
                     }
                     else 
                     {
-                        if (cco.m_ccoType == ECCoType.CCoTypeIncoming || cco.m_ccoType == ECCoType.CCoTypeOutgoing)
+                        if (cco.m_ccoType == ECCoType.simplecall)
                         {
-                            if (cco.m_ccoState == ECCoState.CCoStateHeld)
+                            if (cco.m_ccoState == ECCoState.held)
                             {
                                 return (int)m_objMon.ConsultationCallActive(m_userDefaultDevice, number);
                             }
@@ -2040,11 +2041,11 @@ namespace SytaTec
             }
             else
             {
-                if (acco.m_ccoType == ECCoType.CCoTypeIncoming || acco.m_ccoType == ECCoType.CCoTypeOutgoing)
+                if (acco.m_ccoType == ECCoType.simplecall)
                 {
-                    if (acco.m_ccoState == ECCoState.CCoStateHeld)
+                    if (acco.m_ccoState == ECCoState.held)
                     {
-                        if (acco.m_Connections[0].m_currentState == EConnectionState.CStateQueued && acco.m_Connections[0].m_connectionDirection == EConnectionDirection.CDIRECTIONinbound)
+                        if (acco.m_Connections[0].m_currentState == EConnectionState.queued && acco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
                         {
                             return (int)m_objMon.MakeCall(szDevice, no);
                         }
@@ -2092,7 +2093,7 @@ namespace SytaTec
                             && CContext.Controllers.Parameters.GetValue<bool>("MakeCallFromMobile",false,callontoken.Guid, "TWS-CAL") 
                             && !String.IsNullOrEmpty(szTo))
                     {
-                        var presence=presences.Result.FirstOrDefault(p=>p.Type== EPresenceType.PRESENCEMobile);
+                        var presence=presences.Result.FirstOrDefault(p=>p.Type== EPresenceType.MOBILE);
                         if (presence!= null && presence.StatusBusy == "CONNECTED")
                         {
                             CGenericMessageEvent evt = new CGenericMessageEvent("MakeCall", "TWS-CAL", "<tokenGuid>" + tokenGuid + "</tokenGuid><szTo>" + szTo + "</szTo>)");
@@ -2115,12 +2116,12 @@ namespace SytaTec
             }
             else
             {
-                if (cco.m_ccoType == ECCoType.CCoTypeIncoming || cco.m_ccoType == ECCoType.CCoTypeOutgoing)
+                if (cco.m_ccoType == ECCoType.simplecall)
                 {
-                    if (cco.m_ccoState == ECCoState.CCoStateHeld)
+                    if (cco.m_ccoState == ECCoState.held)
                     {
                         //si en queue ne pas considerer comme un XFER
-                        if (cco.m_Connections[0].m_currentState == EConnectionState.CStateQueued && cco.m_Connections[0].m_connectionDirection == EConnectionDirection.CDIRECTIONinbound)
+                        if (cco.m_Connections[0].m_currentState == EConnectionState.queued && cco.m_Connections[0].m_connectionDirection == EConnectionDirection.incoming)
                         {
                             return (int)m_objMon.MakeCall(m_userDefaultDevice, number);
                         }
@@ -2161,7 +2162,7 @@ namespace SytaTec
             {
                 InitContext(tokenGuid,false);
             }
-            if ((m_userDefaultMediaProtocole == EMediaProtocol.MEDIAPROTOCOLau) && (m_userDefaultProtocole == EProtocol.PROTOCOLau))
+            if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
                 return 0;
             }
@@ -2189,7 +2190,7 @@ namespace SytaTec
             {
                 InitContext(tokenGuid,false);
             }
-            if ((m_userDefaultMediaProtocole == EMediaProtocol.MEDIAPROTOCOLau) && (m_userDefaultProtocole == EProtocol.PROTOCOLau))
+            if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
                 fwd = m_objMon.QueryDeviceForwardInfo(m_userDefaultDevice);
                 if (fwd != null)
@@ -2221,7 +2222,7 @@ namespace SytaTec
                 InitDeviceContext(m_tokenAdmin.DomainGuid, szDevice);
             }
             
-            if ((m_userDefaultMediaProtocole == EMediaProtocol.MEDIAPROTOCOLau) && (m_userDefaultProtocole == EProtocol.PROTOCOLau))
+            if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
                 if (m_userDefaultDevice != "0000" && !this.m_useTokenAdmin)
                     fwd = m_objMon.QueryDeviceForwardInfo(m_userDefaultDevice);
@@ -2267,7 +2268,7 @@ namespace SytaTec
             }
             int ret;
             long lToken;
-            if ((m_userDefaultMediaProtocole == EMediaProtocol.MEDIAPROTOCOLau) && (m_userDefaultProtocole == EProtocol.PROTOCOLau))
+            if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
                 ret = (int)m_objMon.SetForward(m_userDefaultDevice, (short)EForwardMode.FORWARDMODEon, intType, szTo, out lToken);
                 return ret;
@@ -2300,7 +2301,7 @@ namespace SytaTec
             }
             int ret;
             long lToken;
-            if ((m_userDefaultMediaProtocole == EMediaProtocol.MEDIAPROTOCOLau) && (m_userDefaultProtocole == EProtocol.PROTOCOLau))
+            if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
                 ret = (int)m_objMon.SetForward(m_userDefaultDevice, (short)EForwardMode.FORWARDMODEon, intType, szTo, out lToken);
                 return ret;
@@ -2332,7 +2333,7 @@ namespace SytaTec
 
             int ret;
             long lToken;
-            if ((m_userDefaultMediaProtocole == EMediaProtocol.MEDIAPROTOCOLau) && (m_userDefaultProtocole == EProtocol.PROTOCOLau))
+            if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
                 ret = (int)m_objMon.SetForward(m_userDefaultDevice, (short)EForwardMode.FORWARDMODEon, intType, string.Empty, out lToken);
                 return ret;
@@ -2351,7 +2352,7 @@ namespace SytaTec
             }
             int ret;
             long lToken;
-            if ((m_userDefaultMediaProtocole == EMediaProtocol.MEDIAPROTOCOLau) && (m_userDefaultProtocole == EProtocol.PROTOCOLau))
+            if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
                 ret = (int)m_objMon.SetForward(m_userDefaultDevice, (short)EForwardMode.FORWARDMODEon, intType, String.Empty, out lToken);
                 return ret;
@@ -2418,7 +2419,7 @@ namespace SytaTec
                 }
             }
             CForwardInfo ret;
-            if ((m_userDefaultMediaProtocole == EMediaProtocol.MEDIAPROTOCOLau) && (m_userDefaultProtocole == EProtocol.PROTOCOLau))
+            if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
                 ret = m_objMon.SetAllForwards(m_userDefaultDevice, fwdToDelete, fwdToSet);
                 return ret;
@@ -2438,7 +2439,7 @@ namespace SytaTec
             {
                 InitContext(tokenGuid,true);
             }
-            if ((m_userDefaultMediaProtocole == EMediaProtocol.MEDIAPROTOCOLau) && (m_userDefaultProtocole == EProtocol.PROTOCOLau))
+            if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
                 getMyGenericMonitor();
                 int ret = (int)m_objMon.ForwardUpdate(m_userDefaultDevice);
@@ -2456,7 +2457,7 @@ namespace SytaTec
             {
                 InitContext(tokenGuid,false);
             }
-            if ((m_userDefaultMediaProtocole == EMediaProtocol.MEDIAPROTOCOLau) && (m_userDefaultProtocole == EProtocol.PROTOCOLau))
+            if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
                 return 0;
             }
@@ -2479,7 +2480,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -2493,7 +2494,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -2517,7 +2518,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -2531,7 +2532,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -2555,7 +2556,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -2571,7 +2572,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -2598,7 +2599,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -2613,7 +2614,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -2638,7 +2639,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -2668,7 +2669,7 @@ namespace SytaTec
             {
                 return null;
             }
-            if (m_objMon.MonitorType == EMonitorType.CSTA)
+            if (m_objMon.MonitorType == EMonitorType.TWS_CSTA)
             {
                 CDevice device = CContext.Controllers.Admin.GetDeviceByNumber(szDevice, m_user.DomainGuid);
                 List<CGenericDeviceSet> lstDeviceSet = new List<CGenericDeviceSet>();
@@ -2676,14 +2677,14 @@ namespace SytaTec
 
                 if (device.IsOneNumber)
                 {
-                    deviceSetTmp = new CGenericDeviceSet("0", "CTI", EPbxType.PBXunknown, this.m_userDefaultProtocole, String.Empty, true,"");
+                    deviceSetTmp = new CGenericDeviceSet("0", "CTI", EPbxType.OTHER, this.m_userDefaultProtocole, String.Empty, true,"");
                     lstDeviceSet.Add(deviceSetTmp);
-                    deviceSetTmp = new CGenericDeviceSet("0", "Softphone", EPbxType.PBXunknown, this.m_userDefaultProtocole, String.Empty, true,"");
+                    deviceSetTmp = new CGenericDeviceSet("0", "Softphone", EPbxType.OTHER, this.m_userDefaultProtocole, String.Empty, true,"");
                     lstDeviceSet.Add(deviceSetTmp);
                 }
                 else
                 {
-                    deviceSetTmp = new CGenericDeviceSet("0", "CTI", EPbxType.PBXunknown, this.m_userDefaultProtocole, String.Empty, true,"");
+                    deviceSetTmp = new CGenericDeviceSet("0", "CTI", EPbxType.OTHER, this.m_userDefaultProtocole, String.Empty, true,"");
                     lstDeviceSet.Add(deviceSetTmp);
                 }
                 return lstDeviceSet.ToArray();
@@ -2696,7 +2697,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -2710,7 +2711,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -2772,14 +2773,14 @@ namespace SytaTec
             {
                 switch (protocol)
                 {
-                    case EProtocol.PROTOCOLpc:
+                    case EProtocol.CSTA:
                         objMon = cstaMonitors.getControl(domainGuid);
                         break;
-                    case EProtocol.PROTOCOLau:
+                    case EProtocol.VTIXML:
                         objMon = vtiMonitors.getControl(domainGuid);
                         break;
                     
-                    case EProtocol.PROTOCOLat:
+                    case EProtocol.ATPC3:
                         objMon = atpc3Monitors.getControl(domainGuid);
                         break;
                     default:
@@ -2803,14 +2804,14 @@ namespace SytaTec
             {
                 switch (protocol)
                 {
-                    case EProtocol.PROTOCOLpc:
+                    case EProtocol.CSTA:
                         objMon = cstaMonitors.getControl(domainGuid);
                         break;
-                    case EProtocol.PROTOCOLau:
+                    case EProtocol.VTIXML:
                         objMon = vtiMonitors.getControl(domainGuid);
                         break;
                     
-                    case EProtocol.PROTOCOLat:
+                    case EProtocol.ATPC3:
                         objMon = atpc3Monitors.getControl(domainGuid);
                         break;
                     default:
@@ -2852,7 +2853,7 @@ namespace SytaTec
             }
             if (b_Authorized == false)
             {
-                return (int)EError.ERROR_TLK_USER_NOT_AUTHORIZED;
+                return (int)EError.unauthorizedAction;
             }
 
 
@@ -2866,7 +2867,7 @@ namespace SytaTec
             InitContext(tokenGuid,true);
             if (!InitAuthorizedDeviceContext(tokenGuid, szDevice, true))
             {
-                return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED_FOR_DEVICE);
+                return System.Convert.ToInt32(EError.deviceForbidden);
             }
             if (!IsMyDevice(szDevice))
             {
@@ -2884,7 +2885,7 @@ namespace SytaTec
                 }
                 if (b_Authorized == false)
                 {
-                    return System.Convert.ToInt32(EError.ERROR_TLK_USER_NOT_AUTHORIZED);
+                    return System.Convert.ToInt32(EError.unauthorizedAction);
                 }
             }
             
@@ -2960,11 +2961,6 @@ namespace SytaTec
             CTLKGenericEvent ret = m_eventService.GetEvent(eventId);
             return ret;
         }
-        public static void OnWsConnect(Alchemy.Classes.UserContext aContext)
-        {
-            Console.WriteLine("Client Connected From : " + aContext.ClientAddress.ToString());
-        }
-
         /// <param name="username_or_email">un username ou adresse email</param>
         /// <returns>un objet CMiniPresence</returns>
         public CMiniPresence TWS_GetUserPresence(string username_or_email)
@@ -2996,9 +2992,9 @@ namespace SytaTec
                         {
                             CMiniPresence tmpPresence = new CMiniPresence();
                             tmpPresence.Username = username_or_email;
-                            if (presence.Type == EPresenceType.PRESENCELink)
+                            if (presence.Type == EPresenceType.TWS)
                             {
-                                tmpPresence.PresenceType = EPresenceType.PRESENCELink;
+                                tmpPresence.PresenceType = EPresenceType.TWS;
                                 if (presence.StatusBusy == "ONLINE")
                                 {
                                     tmpPresence.PresenceValue = CUserPresenceState.FREE;
@@ -3009,9 +3005,9 @@ namespace SytaTec
                                 }
                                 tmpPresence.PresenceLabel = presence.StatusBusy;
                             }
-                            else if (presence.Type == EPresenceType.PRESENCEPhone)
+                            else if (presence.Type == EPresenceType.TELEPHONY)
                             {
-                                tmpPresence.PresenceType = EPresenceType.PRESENCEPhone;
+                                tmpPresence.PresenceType = EPresenceType.TELEPHONY;
                                 if (presence.StatusBusy == "FREE")
                                 {
                                     tmpPresence.PresenceValue = CUserPresenceState.FREE;
@@ -3035,14 +3031,14 @@ namespace SytaTec
                             {
                                 foreach (CGenericCCo cco in ccos)
                                 {
-                                    if (cco.m_ccoState != ECCoState.CCoStateUnknown)
+                                    if (cco.m_ccoState != ECCoState.undef)
                                     {
                                         CMiniPresence tmpPresence = new CMiniPresence
                                         {
                                             Username = username_or_email,
                                             PresenceValue = CUserPresenceState.BUSY,
                                             PresenceLabel = "BUSY",
-                                            PresenceType = EPresenceType.PRESENCECall
+                                            PresenceType = EPresenceType.TELEPHONY
                                         };
                                         presences.Add(tmpPresence);
                                     }
@@ -3098,7 +3094,7 @@ namespace SytaTec
             CApiKey apikey = null;
             try
             {
-                apikey = CContext.Controllers.ApiKeys.Create(EApiKeyType.Admin, EApiKeyScope.COMPANY, guidCompany, servername, ownerguid);
+                apikey = CContext.Controllers.ApiKeys.Create(EApiKeyType.STATIC, EApiKeyScope.ADMIN, guidCompany, servername, ownerguid);
             }
             catch (Exception e)
             {
