@@ -54,6 +54,7 @@ namespace TWS_WebServices
             open(typeof(BelmeRa.BelmeRa), typeof(IUserService), "tws/BelmeRa/BelmeRa.svc", baseAddress);
             open(typeof(BelmeRa.BelmeRa_Auth), typeof(IUserService), "tws_auth/BelmeRa/BelmeRa.svc", baseAddress);
             open(typeof(TWS_RulesWebSvc.TWS_RulesWebSvc), typeof(IRulesService), "tws/TWS_RulesWebSvc/TWS_RulesWebSvc.asmx", baseAddress);
+            open(typeof(SytaTec.SytaTec), typeof(SytaTec.IToolkitWebSvc), "tws/SytaTec/SytaTec.svc", baseAddress);
         }
 
         public void Close()
