@@ -1,0 +1,95 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using RaldaNo;
+using SytaTec;
+using Telvirex.TWS.GenericClass;
+using TWS_Context;
+using TWS_CSTAMonitorServiceDll;
+using TWS_Database;
+using TWS_Factory;
+using TWS_WebServices;
+using Xunit;
+using ToolkitWebSvcClient = TWS_ToolkitService.ToolkitWebSvcClient;
+
+namespace TWS_Toolkit.Tests
+{
+    /// <summary>
+    /// The toolkit web service in the web services' host on a free port of this machine, over a
+    /// domain whose CSTA monitor runs in this process, as a CTI service runs it.
+    /// </summary>
+    public class ToolkitTests
+    {
+        private static readonly string _http = "http://localhost:" + freePort() + "/";
+        private static readonly CDomain domain;
+        private static readonly CMonitor monitor;
+
+        static ToolkitTests()
+        {
+            string database = ConfigurationManager.AppSettings["DatabaseConnectionString"];
+            if (Directory.Exists(database))
+                Directory.Delete(database, true);
+            CFactory.Init(database);
+            domain = CContext.Database.Save(new CDomain { Name = "toolkit" }).Result;
+            monitor = new CMonitor(EMonitorType.TWS_CSTA);
+            monitor.Init(new CGenericEventProvider("ToolkitTests", null, null, false, false), domain, new CPbxLink[0]);
+            new CCSTAMonitors().Add(domain.Guid, monitor);
+            monitor.Start(true, "");
+            new WebServicesService().Open(_http, "net.tcp://localhost:" + freePort() + "/");
+        }
+
+        private static int freePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        private static IToolkitWebSvc toolkit()
+        {
+            return new ChannelFactory<IToolkitWebSvc>(new BasicHttpBinding(), _http + "tws/SytaTec/SytaTec.svc").CreateChannel();
+        }
+
+        /// <summary>
+        /// A user of the domain with a CSTA device of that number, whose client has the toolkit
+        /// monitor it by the user's token; the user's token.
+        /// </summary>
+        private static string monitoredUser(string number)
+        {
+            var device = new CDevice { Number = number, Protocole = EProtocol.CSTA, DomainGuid = domain.Guid };
+            var user = new CContact { IsUser = true, DomainGuid = domain.Guid, UserInfos = new CUserInfos { Username = "user" + number, Enabled = true } };
+            user.Devices.Add(device);
+            string token = CContext.Controllers.Tokens.GetTokenByUser(CContext.Database.Save(user).Result.Guid).Guid;
+            Assert.Equal((int)EError.ok, toolkit().TWS_WebStartMonitor(token, "TWS-CAL", number));
+            return token;
+        }
+
+        [Fact]
+        public void MakeCall_ByTheUsersToken_ReachesTheUsersDevice_ABadTokenIsRefused()
+        {
+            string token = monitoredUser("201");
+
+            // The monitor's generic device dials nothing itself (no PBX here): it keeps the number.
+            Assert.Equal((int)EError.methodNotImplemented, toolkit().TWS_MakeCall(token, "201", "0612345678"));
+            Assert.Equal("0612345678", monitor.GetDevice("201").m_lastCalledNumber);
+
+            Assert.Throws<FaultException>(() => toolkit().TWS_MakeCall("unknown", "201", "0699999999"));
+            Assert.Equal("0612345678", monitor.GetDevice("201").m_lastCalledNumber);
+        }
+
+        [Fact]
+        public void DivertCall_AsTheRulesScriptCallsIt_ReachesTheUsersDevice()
+        {
+            string token = monitoredUser("202");
+            var client = new ToolkitWebSvcClient(new BasicHttpBinding(), new EndpointAddress(_http + "tws/SytaTec/SytaTec.svc"));
+
+            Assert.Equal((int)EError.methodNotImplemented, client.TWS_DivertCall(token, "call1", "202", "0612345678"));
+            Assert.Equal((int)EError.deviceNotFound, client.TWS_DivertCall(token, "call1", "299", "0612345678"));
+        }
+    }
+}
