@@ -1,3 +1,5 @@
+// The context's tools, with a stand-in for CObfuscation, the decoder of the program's hidden strings,
+// which is not in this source: it decodes nothing.
 namespace TWS_Context
 {
     /// <summary>
