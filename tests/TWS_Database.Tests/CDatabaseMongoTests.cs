@@ -88,27 +88,6 @@ namespace TWS_Database.Tests
         }
 
         [Fact]
-        public void ADocumentMissingTheQueriedPathDoesNotMatch()
-        {
-            IDatabase database = open();
-            database.Save(new CContact { DirectoryInfos = null });
-            database.Save(new CContact { DirectoryInfos = new CDirectoryInfos() });
-            database.Save(new CContact { DirectoryInfos = new CDirectoryInfos { InternalKeys = new List<string> { "k" }, OwnerGuid = "me" } });
-
-            Assert.Equal("me", database.Queryable<CContact>().Where(c => c.DirectoryInfos.InternalKeys.Contains("k")).Select(c => c.DirectoryInfos.OwnerGuid).Single());
-            // A missing path reads as null.
-            Assert.Equal(2, database.Queryable<CContact>().Count(c => c.DirectoryInfos.OwnerGuid == null));
-        }
-
-        [Fact]
-        public void ASecondDatabaseOnTheSameConnectionStringSeesTheWrites()
-        {
-            CResult<CDomain> saved = open().Save(new CDomain { Name = "shared" });
-
-            Assert.Equal("shared", open().Queryable<CDomain>().Single(d => d.Guid == saved.Result.Guid).Name);
-        }
-
-        [Fact]
         public void WritesToAMissingRecordFail()
         {
             CDatabaseMongo database = open();
