@@ -88,6 +88,14 @@ namespace TWS_Database.Tests
         }
 
         [Fact]
+        public void ASecondDatabaseOnTheSameConnectionStringSeesTheWrites()
+        {
+            CResult<CDomain> saved = open().Save(new CDomain { Name = "shared" });
+
+            Assert.Equal("shared", open().Queryable<CDomain>().Single(d => d.Guid == saved.Result.Guid).Name);
+        }
+
+        [Fact]
         public void WritesToAMissingRecordFail()
         {
             CDatabaseMongo database = open();
