@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -9,26 +11,51 @@ using System.Xml.Serialization;
 using Griffin.Networking.Messaging;
 using Griffin.Networking.Protocol.Http;
 using QuateNor;
+using RaldaNo;
+using Telvirex.TWS.Common;
+using TWS_Context;
+using TWS_Database;
+using TWS_Factory;
 using Xunit;
 
 namespace QuateNor.Tests
 {
     /// <summary>
-    /// SOAP requests to the server that OnStart builds, on a free port of this machine.
+    /// SOAP requests to the server that OnStart builds, on a free port of this machine, over a
+    /// database that holds a domain whose directory server record is this machine's loopback
+    /// address, the requests' source: user 201 and two people of its public directory.
     /// </summary>
     public class QuateNorTests
     {
-        private static readonly int Port = start();
+        private static readonly int Port;
 
-        private static int start()
+        static QuateNorTests()
         {
+            string folder = Path.Combine(Path.GetTempPath(), "QuateNor.Tests", Guid.NewGuid().ToString());
+            CFactory.Init(folder);
+            CContext.Controllers.Parameters.SetValueForInstall("TWSDataDirectory", folder);
+
+            CCompany company = CContext.Controllers.Admin.SaveCompany(new CCompany { Name = "company" }).Result;
+            string domain = CContext.Controllers.Admin.SaveDomain(new CDomain { Name = "sales", CompanyGuid = company.Guid }).Result.Guid;
+            CDirectory directory = CContext.Database.Queryable<CDirectory>().Single(d => d.DomainGuid == domain && d.Name == "[TwsPublic]");
+            CContact user = CContext.Database.Save(new CContact { IsUser = true, DomainGuid = domain, Devices = new List<CDevice> { new CDevice { Number = "201" } } }).Result;
+            var grant = new CAuthorization { GuidWho = user.Guid, GuidWhoType = EGuidType.USER, GuidWhat = directory.Guid, GuidWhatType = EGuidType.DIRECTORY };
+            Assert.True(CContext.Controllers.Authorizations.AddAuthorizations(new[] { grant }, true).Ok);
+            foreach (string firstname in new[] { "Anna", "Bernd" })
+            {
+                var contact = new CContact { DomainGuid = domain, Firstname = firstname, Lastname = "Muster", Company = "Muster & Sohn",
+                                             Phones = new List<CContactInfo> { new CContactInfo { Key = "mobile", Value = firstname == "Anna" ? "0612345678" : "0698765432" } },
+                                             DirectoryInfos = new CDirectoryInfos { DirectoryGuid = directory.Guid } };
+                Assert.True(CContext.Controllers.Contacts.Save(contact).Ok);
+            }
+            Assert.True(CContext.Controllers.Admin.SaveDirectoryServerA5000(new CDirectoryServerA5000 { Ip = IPAddress.Loopback.ToString(), DomainGuid = domain }).Ok);
+
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             new MessagingServer(new MyHttpServiceFactory(), new MessagingServerConfiguration(new HttpMessageFactory()))
-                .Start(new IPEndPoint(IPAddress.Loopback, port));
-            return port;
+                .Start(new IPEndPoint(IPAddress.Loopback, Port));
         }
 
         /// <summary>
@@ -64,21 +91,40 @@ namespace QuateNor.Tests
             return result;
         }
 
-        [Fact]
-        public void GetName_AnswersTheDirectorysDataSetInItsSoapEnvelope()
+        private static DataTable getName(string phone)
         {
-            XmlElement result = soapResult("GetName", "<Device>201</Device><Phone>0612345678</Phone>");
-
-            var dataSet = (DataSet)new XmlSerializer(typeof(DataSet), "www.telvirex.fr").Deserialize(new XmlNodeReader(result.FirstChild));
-            Assert.Empty(dataSet.Tables);
+            XmlElement result = soapResult("GetName", "<Device>201</Device><Phone>" + phone + "</Phone>");
+            return ((DataSet)new XmlSerializer(typeof(DataSet), "www.telvirex.fr").Deserialize(new XmlNodeReader(result.FirstChild))).Tables[0];
         }
 
         [Fact]
-        public void GetEntryExt_AnswersTheDirectorysEntryInItsSoapEnvelope()
+        public void GetName_FromTheRegisteredPbx_NamesTheContactHoldingTheNumberOnly()
         {
-            XmlElement result = soapResult("GetEntryExt", "<Guid>g1</Guid><Device>201</Device><Filters>A</Filters><ParamAbo>0</ParamAbo><nbMax>10</nbMax>");
+            DataRow anna = Assert.Single(getName("0612345678").Rows.Cast<DataRow>());
+            Assert.Equal("Muster", anna[3]);
+            Assert.Equal("Anna", anna[4]);
 
-            Assert.Equal("", result.InnerXml);
+            Assert.Empty(getName("0611111111").Rows);
+        }
+
+        [Fact]
+        public void GetEntryExt_AnswersTheDomainsMatchingPeopleUpToNbMax()
+        {
+            XmlElement both = soapResult("GetEntryExt", "<Guid>g1</Guid><Device>201</Device><Filters>muster</Filters><ParamAbo>0</ParamAbo><nbMax>10</nbMax>");
+            XmlElement one = soapResult("GetEntryExt", "<Guid>g1</Guid><Device>201</Device><Filters>muster</Filters><ParamAbo>0</ParamAbo><nbMax>1</nbMax>");
+
+            Assert.Equal(new[] { "0612345678", "0698765432" }, both.ChildNodes.Cast<XmlElement>().Select(e => e["Phone"].InnerText).OrderBy(p => p));
+            XmlElement entry = (XmlElement)Assert.Single(one.ChildNodes.Cast<XmlNode>());
+            Assert.Equal("Muster & Sohn", entry["Company"].InnerText);
+        }
+
+        [Fact]
+        public void UnregisteredAddress_FindsNothing()
+        {
+            var directories = new PBX_Directories(IPAddress.IPv6Loopback.ToString());
+
+            Assert.Empty(directories.GetName("201", "0612345678", "0", 0).Tables[0].Rows);
+            Assert.Equal("", directories.GetEntryExt("g1", "201", "muster", "0", 10));
         }
 
         [Fact]
