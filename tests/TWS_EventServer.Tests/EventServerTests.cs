@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Net.WebSockets;
 using System.Text;
 using System.Threading;
 using RaldaNo;
@@ -27,6 +28,7 @@ namespace TWS_EventServer.Tests
     {
         private static readonly int _clientPort = freePort();
         private static readonly int _servicePort = freePort();
+        private static readonly int _webSocketPort = freePort();
 
         static EventServerTests()
         {
@@ -36,6 +38,7 @@ namespace TWS_EventServer.Tests
             parameters.SetValueForInstall("Connection-TCPSupervisionListenerPort", _servicePort);
             parameters.SetValueForInstall("Connection-TCPClientListenerAllPort", freePort());
             parameters.SetValueForInstall("Connection-TCPFlashSecurityListenerPort", freePort());
+            parameters.SetValueForInstall("Connection-TCPWebSocketListenerPort", _webSocketPort);
             new CEventAppPool().Start();
         }
 
@@ -128,6 +131,47 @@ namespace TWS_EventServer.Tests
             Peer client = connect(_clientPort, DelimiterType.FLEX, new byte[0], first);
             Assert.Contains("IPAddress", client.WaitFor("IPAddress"));
             return client;
+        }
+
+        private static ClientWebSocket connectWebSocket()
+        {
+            var ws = new ClientWebSocket();
+            Assert.True(ws.ConnectAsync(new Uri("ws://127.0.0.1:" + _webSocketPort + "/"), CancellationToken.None).Wait(5000));
+            return ws;
+        }
+
+        /// <summary>
+        /// The text messages received until one holds text, or all of them after five seconds.
+        /// </summary>
+        private static string receive(ClientWebSocket ws, string text)
+        {
+            var all = new StringBuilder();
+            var buffer = new ArraySegment<byte>(new byte[65536]);
+            while (!all.ToString().Contains(text))
+            {
+                var task = ws.ReceiveAsync(buffer, CancellationToken.None);
+                if (!task.Wait(5000))
+                    break;
+                all.Append(Encoding.UTF8.GetString(buffer.Array, 0, task.Result.Count));
+            }
+            return all.ToString();
+        }
+
+        [Fact]
+        public void EventFromAService_ReachesTheWebSocketClients_UntilOneLeaves()
+        {
+            ClientWebSocket staying = connectWebSocket();
+            ClientWebSocket leaving = connectWebSocket();
+            Peer service = connectService();
+
+            byte[] evt = messageEvent(Guid.NewGuid().ToString(), "to the desktop");
+            service.Connection.BeginSend(evt);
+            Assert.EndsWith(Encoding.UTF8.GetString(evt), receive(staying, "to the desktop"));
+            Assert.EndsWith(Encoding.UTF8.GetString(evt), receive(leaving, "to the desktop"));
+
+            leaving.Abort();
+            service.Connection.BeginSend(messageEvent(Guid.NewGuid().ToString(), "after one left"));
+            Assert.Contains("after one left", receive(staying, "after one left"));
         }
 
         [Fact]
