@@ -7,6 +7,7 @@ using DaldaTor;
 using System.ServiceModel.Web;
 using System.Runtime.Serialization;
 using System.Xml;
+using Alchemy.Classes;
 using RaldaNo;
 
 namespace SytaTec

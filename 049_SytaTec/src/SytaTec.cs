@@ -2961,6 +2961,11 @@ namespace SytaTec
             CTLKGenericEvent ret = m_eventService.GetEvent(eventId);
             return ret;
         }
+        public static void OnWsConnect(Alchemy.Classes.UserContext aContext)
+        {
+            Console.WriteLine("Client Connected From : " + aContext.ClientAddress.ToString());
+        }
+
         /// <param name="username_or_email">un username ou adresse email</param>
         /// <returns>un objet CMiniPresence</returns>
         public CMiniPresence TWS_GetUserPresence(string username_or_email)
