@@ -5,8 +5,10 @@ using RaldaNo;
 namespace TWS_Database
 {
     /// <summary>
-    /// Outcome of an operation: it failed when ErrorMessage is set.
+    /// Outcome of an operation: it failed when ErrorMessage is set. Serializable, as the media
+    /// manager answers it over Remoting.
     /// </summary>
+    [Serializable]
     [DataContract]
     public class CResult
     {
@@ -37,6 +39,7 @@ namespace TWS_Database
     /// <summary>
     /// Outcome carrying a value; a save sets WasNew when it inserted the record.
     /// </summary>
+    [Serializable]
     [DataContract]
     public class CResult<T> : CResult
     {
