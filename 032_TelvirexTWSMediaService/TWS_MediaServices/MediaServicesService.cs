@@ -21,6 +21,11 @@ namespace Telvirex.TWS.MediaService
     public class MediaServicesService : ServiceBase
     {
         private static CGenericMediaManager _manager;
+        /// <summary>
+        /// The monitors' link to the event server, kept for the service's life: the client closes
+        /// its socket when it is collected.
+        /// </summary>
+        private static CGenericSocketClient _eventServer;
 
         public MediaServicesService()
         {
@@ -41,7 +46,8 @@ namespace Telvirex.TWS.MediaService
             _manager = new CGenericMediaManager();
             RemotingServices.Marshal(_manager, "TWS_MediaService");
 
-            CGenericEventProvider eventProvider = new CGenericSocketClient("4BCBA9C6-0004-ffff-ffff-ffffffffffff").EventProvider;
+            _eventServer = new CGenericSocketClient("4BCBA9C6-0004-ffff-ffff-ffffffffffff");
+            CGenericEventProvider eventProvider = _eventServer.EventProvider;
             foreach (var botsGroups in CContext.Database.Queryable<CBotsGroup>().ToArray().GroupBy(g => g.DomainGuid))
             {
                 CDomain domain = CContext.Database.Queryable<CDomain>().FirstOrDefault(d => d.Guid == botsGroups.Key);
