@@ -289,10 +289,11 @@ namespace Telvirex.TWS.MediaService
                             }
                         }
                     }
-                    else if (((gEvent.objectEvent != null) && (gEvent.objectEvent is CGenericMediaDeviceEvent)) || ((gEvent.genericDTMFEvent != null) && (gEvent.eventType == (EEventType.DTMFEvent.ToString()))))
+                    else if ((gEvent.genericMediaDeviceEvent != null) || ((gEvent.genericDTMFEvent != null) && (gEvent.eventType == (EEventType.DTMFEvent.ToString()))))
                     {
                         // Media-device and DTMF events belong to an existing call and are only
-                        // looked up, never given a new channel.
+                        // looked up, never given a new channel. A media-device event comes in
+                        // genericMediaDeviceEvent: objectEvent is not sent.
                         sessionId = CSessionDeviceIDCache.Instance.GetKeyWithCallId(gEvent.objectGuid);
                     }
 
@@ -301,10 +302,12 @@ namespace Telvirex.TWS.MediaService
                     {
                         // && binds tighter than ||, so the DTMF branches pass even when sessionId
                         // is empty. In that case the reservation below fails and nothing is
-                        // dispatched.
+                        // dispatched. A media-device event (the end of a play or of a recording)
+                        // goes to the room of its call's session.
                         if ((!string.IsNullOrWhiteSpace(sessionId))
                             && ((gEvent.genericCallEvent != null) && (gEvent.genericCallEvent.Length > 0))
                             || ((gEvent.genericDTMFEvent != null) && (gEvent.eventType == (EEventType.DTMFEvent.ToString())))
+                            || ((!string.IsNullOrWhiteSpace(sessionId)) && (gEvent.genericMediaDeviceEvent != null))
                             ||
                             ((((gEvent.objectEvent != null) && (gEvent.objectEvent is CGenericMediaDeviceEvent))
                             && (((CGenericMediaDeviceEvent)gEvent.objectEvent)._eventType == EGenericMediaDeviceEventType.callEvent)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -8,6 +9,7 @@ using DaldaTor;
 using RaldaNo;
 using Telvirex.TWS.GenericClass;
 using TWS_Context;
+using TWS_Database;
 
 namespace Telvirex.TWS.MediaService
 {
@@ -49,6 +51,7 @@ namespace Telvirex.TWS.MediaService
         private EScriptType _scriptType = EScriptType.NONE;
         private string _scriptFile;
         private ICScript _script;
+        private bool _callEnded;
 
         public CMediaRoom(string deviceGuid, string instanceId, string deviceNumber, string domainGuid, string app, IGenericMonitor genericMonitor)
         {
@@ -118,6 +121,7 @@ namespace Telvirex.TWS.MediaService
             _conferenceId = _callId = _contactNber = _contact2Nber = _userGuid = _sessionRoomId = null;
             _cco = null;
             _scriptEvent = EScriptStartEvent.UNDEFINED;
+            _callEnded = false;
             IsDeviceBooked = false;
         }
 
@@ -146,7 +150,8 @@ namespace Telvirex.TWS.MediaService
         #region events
         /// <summary>
         /// Takes the call, voice, DTMF and server events of the room's device. A call that ends also
-        /// queues a clear event, which the voice and DTMF waits return as well.
+        /// queues a clear event, which the voice and DTMF waits return as well, and frees the room
+        /// once its script is done.
         /// </summary>
         public void OnDeviceEvent(object objectEvent)
         {
@@ -160,8 +165,12 @@ namespace Telvirex.TWS.MediaService
                 CGenericMediaDeviceEvent callEvent = new CGenericMediaDeviceEvent(true, EGenericMediaDeviceEventType.callEvent, _cco);
                 queue(callEvent);
                 if (isIn(callEvent, EConnectionState.cleared) || isIn(callEvent, EConnectionState.idle))
+                {
                     queue(new CGenericMediaDeviceEvent(false, EGenericMediaDeviceEventType.clearEvent, _cco));
+                    _callEnded = true;
+                }
                 startScriptOnDelivered();
+                freeWhenCallEnded();
             }
             else if (gEvent.genericDTMFEvent != null)
                 queue(new CGenericMediaDeviceEvent(gEvent.genericDTMFEvent.success, EGenericMediaDeviceEventType.dtmfEvent, gEvent.genericDTMFEvent.dtmfEvent));
@@ -376,18 +385,18 @@ namespace Telvirex.TWS.MediaService
             return ClearConnectionActive();
         }
 
-        public int HoldCallActive() { return command(d => d.HoldCallActive()); }
-        public int RetrieveCallHeld() { return command(d => d.RetrieveCallHeld()); }
+        public int HoldCallActive() { return command(d => d.HoldCall(_callId)); }
+        public int RetrieveCallHeld() { return command(d => d.RetrieveCall(_callId)); }
         public int ReconnectCallActive() { return command(d => d.ReconnectCallActive()); }
         public int ReconnectCallActiveAndWaitForEstablished(int timeOut) { return andWaitFor(ReconnectCallActive(), EConnectionState.established, timeOut); }
-        public int IntrudeConnectionActive() { return command(d => d.IntrudeConnectionActive()); }
+        public int IntrudeConnectionActive() { return command(d => d.IntrudeConnection(_callId)); }
         public int IntrudeConnectionActiveWaitForEstablished() { return andWaitFor(IntrudeConnectionActive(), EConnectionState.established, WAITTIMEOUT); }
         public int ConsultationCallActive(string szTo) { return command(d => d.ConsultationCallActive(szTo)); }
         public int ConsultationCallActiveAndWaitForDelivered(string szTo, int timeOut) { return andWaitFor(ConsultationCallActive(szTo), EConnectionState.delivered, timeOut); }
         public int ConsultationCallActiveAndWaitForEstablished(string szTo, int timeOut) { return andWaitFor(ConsultationCallActive(szTo), EConnectionState.established, timeOut); }
-        public int DivertCallActive(string szTo) { return command(d => d.DivertCallActive(szTo)); }
-        public int DivertCallQueued(string szTo) { return command(d => d.DivertCallQueued(szTo)); }
-        public int SingleStepTransferActive(string szTo) { return command(d => d.SingleStepTransferActive(szTo)); }
+        public int DivertCallActive(string szTo) { return command(d => d.DivertCall(_callId, szTo)); }
+        public int DivertCallQueued(string szTo) { return command(d => d.DivertCall(_callId, szTo)); }
+        public int SingleStepTransferActive(string szTo) { return command(d => d.SingleStepTransfer(_callId, szTo)); }
         public int TransferCallActive(string szDevice) { return command(d => d.TransferCallActive()); }
 
         public int ResetDevice() { return command(d => { d.ResetMonitor(); return EError.ok; }); }
@@ -441,7 +450,7 @@ namespace Telvirex.TWS.MediaService
 
         public int MuteMicrophone(bool bMute) { return media(m => m.MuteMicrophone(_conferenceId, bMute)); }
         public int MuteSpeaker(bool bMute) { return media(m => m.MuteSpeaker(_conferenceId, bMute)); }
-        public int MuteChannel(bool bMute) { return media(m => m.MuteChannel(_conferenceId, bMute)); }
+        public int MuteChannel(bool bMute) { return media(m => m.MuteChannelReceiver(_callId, bMute)); }
         #endregion
 
         #region conference
@@ -489,13 +498,43 @@ namespace Telvirex.TWS.MediaService
             _scriptFile = scriptFile;
         }
 
+        /// <summary>
+        /// The script a call delivered in that direction starts: the one its session set, else the
+        /// first of the domain's scripts for the room's application that starts on it, as the
+        /// script service reads them, else the default: on a received call, the DLL of the room's
+        /// application. A DLL script with no file is the application's own library beside the
+        /// program (TWS_ScriptMAL.dll for a voicemail room).
+        /// </summary>
+        private CScript deviceScript(EScriptStartEvent scriptEvent)
+        {
+            CScript[] scripts = _scriptEvent != EScriptStartEvent.UNDEFINED ? new[] { new CScript { EventName = _scriptEvent, Type = _scriptType, File = _scriptFile } }
+                : (CContext.Controllers.Admin.GetScriptsByDomain(_domainGuid) ?? new CScript[0]).Where(s => CTwsApplicationsGuids.Parse(s.ApplicationGuid) == _app)
+                    .Concat(new[] { new CScript { EventName = EScriptStartEvent.DELIVERED_IN, Type = EScriptType.DLL } }).ToArray();
+            CScript script = scripts.FirstOrDefault(s => s.EventName == scriptEvent);
+            if (script != null && string.IsNullOrEmpty(script.File))
+                script.File = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, _app.Replace("TWS-", "TWS_Script") + ".dll");
+            return script;
+        }
+
         private void startScriptOnDelivered()
         {
-            EConnectionDirection direction = _scriptEvent == EScriptStartEvent.DELIVERED_IN ? EConnectionDirection.incoming : EConnectionDirection.outgoing;
-            if (_script == null && _scriptEvent != EScriptStartEvent.UNDEFINED && _cco.m_Connections != null
-                && _cco.m_Connections.Any(c => c != null && c.m_currentState == EConnectionState.delivered && c.m_connectionDirection == direction))
-                StartScript(_scriptType, _scriptFile, string.Format("Device={0};Id={1};CnDir={2};User1={3};User2={4};DomainGuid={5}", _deviceNumber, sessionKey(),
-                    direction == EConnectionDirection.incoming ? "cin" : "cout", CGenericCCo.GetContactNumberFromActiveConnection(_cco), CGenericCCo.GetContact2NumberFromActiveConnection(_cco), _domainGuid));
+            foreach (CGenericConnection delivered in (_cco.m_Connections ?? new CGenericConnection[0]).Where(c => _script == null && c != null && c.m_currentState == EConnectionState.delivered))
+            {
+                bool incoming = delivered.m_connectionDirection == EConnectionDirection.incoming;
+                CScript script = deviceScript(incoming ? EScriptStartEvent.DELIVERED_IN : EScriptStartEvent.DELIVERED_OUT);
+                if (script != null)
+                    StartScript(script.Type, script.File, string.Format("Device={0};Id={1};CnDir={2};User1={3};User2={4};DomainGuid={5}", _deviceNumber, sessionKey(),
+                        incoming ? "cin" : "cout", CGenericCCo.GetContactNumberFromActiveConnection(_cco), CGenericCCo.GetContact2NumberFromActiveConnection(_cco), _domainGuid));
+            }
+        }
+
+        /// <summary>
+        /// The room is free again once its call ended and its script, if any, is done.
+        /// </summary>
+        private void freeWhenCallEnded()
+        {
+            if (_callEnded && _script == null)
+                CancelBookingDevice();
         }
 
         /// <summary>
@@ -518,6 +557,7 @@ namespace Telvirex.TWS.MediaService
                     try { script.StartScript(scriptParameters, this); }
                     catch (Exception ex) { CLogger.Error(ex, true); }
                     _script = null;
+                    freeWhenCallEnded();
                 }) { IsBackground = true }.Start();
             }
             catch (Exception ex)
