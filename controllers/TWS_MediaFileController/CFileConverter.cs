@@ -1,5 +1,5 @@
 // Stand-in for the audio file converter that the announcements code (044) and the media file
-// controller call. There is no audio engine here: it estimates a duration from the file size,
+// controller call. There is no audio engine here: it reads a WAV file's duration from its header,
 // copies a file to its own format, and reports every real conversion or join as failed.
 using System;
 using System.IO;
@@ -9,13 +9,37 @@ namespace TWS_FileConverter
     public class CFileConverter
     {
         /// <summary>
-        /// Milliseconds, from the size at 128 kbit/s as the data init estimates it.
+        /// Milliseconds: a WAV file's data size over the byte rate its format chunk gives; 0 for a
+        /// file that is missing or no WAV.
         /// </summary>
         public int getAudioFileDuration(string filePath)
         {
-            var file = new FileInfo(filePath);
+            if (!File.Exists(filePath))
+                return 0;
 
-            return file.Exists ? Convert.ToInt32(file.Length * 8 / 128) : 0;
+            using (var reader = new BinaryReader(File.OpenRead(filePath), System.Text.Encoding.ASCII))
+            {
+                string header = new string(reader.ReadChars(12));
+                if (!header.StartsWith("RIFF") || !header.EndsWith("WAVE"))
+                    return 0;
+
+                long byteRate = 0;
+                while (reader.BaseStream.Length - reader.BaseStream.Position >= 8)
+                {
+                    string chunk = new string(reader.ReadChars(4));
+                    long size = reader.ReadUInt32();
+                    if (chunk == "data")
+                        return byteRate > 0 ? Convert.ToInt32(size * 1000 / byteRate) : 0;
+                    if (chunk == "fmt " && size >= 12)
+                    {
+                        reader.ReadBytes(8);
+                        byteRate = reader.ReadUInt32();
+                        size -= 12;
+                    }
+                    reader.BaseStream.Seek(size + (size & 1), SeekOrigin.Current);
+                }
+            }
+            return 0;
         }
 
         /// <summary>
