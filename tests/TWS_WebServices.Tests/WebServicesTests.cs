@@ -52,6 +52,14 @@ namespace TWS_WebServices.Tests
             return new ChannelFactory<IAdminService>(new NetTcpBinding(SecurityMode.None), _tcp + "tws/SelraLin/SelraLin.svc").CreateChannel();
         }
 
+        /// <summary>
+        /// A new channel is a new HTTP caller, which keeps the cookies it is handed.
+        /// </summary>
+        private static IAdminService adminOverHttp()
+        {
+            return new ChannelFactory<IAdminService>(new BasicHttpBinding { AllowCookies = true }, _http + "tws/SelraLin/SelraLin.svc").CreateChannel();
+        }
+
         private static IUserService user()
         {
             return new ChannelFactory<IUserService>(new BasicHttpBinding(), _http + "tws/BelmeRa/BelmeRa.svc").CreateChannel();
@@ -103,6 +111,22 @@ namespace TWS_WebServices.Tests
             Assert.Empty(signedIn.TWS_GetDomainsByCompany(guidCompany));
             Assert.Null(signedIn.TWS_GetDomainsByCompany(Guid.NewGuid().ToString()));
             Assert.Empty(CContext.Controllers.Admin.GetDomainsByCompany(guidCompany));
+        }
+
+        [Fact]
+        public void Admin_OverHttp_EachCallerSignsInAndOutOnItsOwn()
+        {
+            string guidCompany = Guid.NewGuid().ToString();
+            CAdminUser companyAdmin = newAdmin(false, guidCompany);
+            IAdminService first = adminOverHttp();
+            IAdminService second = adminOverHttp();
+
+            Assert.NotNull(first.TWS_CheckAdminUser(companyAdmin.Username, "secret"));
+            Assert.Null(second.TWS_GetDomainsByCompany(guidCompany));
+            Assert.Null(second.TWS_CheckAdminUser(companyAdmin.Username, "wrong"));
+            Assert.Empty(first.TWS_GetDomainsByCompany(guidCompany));
+            Assert.Null(first.TWS_CheckAdminUser(companyAdmin.Username, "wrong"));
+            Assert.Null(first.TWS_GetDomainsByCompany(guidCompany));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceProcess;
@@ -46,7 +47,8 @@ namespace TWS_WebServices
 
         /// <summary>
         /// The admin service keeps its sign-in in the service instance: it answers on net.tcp too,
-        /// where one instance serves one client's session.
+        /// where one instance serves one client's session, and over HTTP one instance serves one
+        /// caller's cookie session.
         /// </summary>
         public void Open(string baseAddress, string tcpBaseAddress)
         {
@@ -81,7 +83,12 @@ namespace TWS_WebServices
                 {
                     binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, ReaderQuotas = XmlDictionaryReaderQuotas.Max };
                 }
-                host.AddServiceEndpoint(contract, binding, new Uri(new Uri(baseAddress), path));
+                var endpoint = host.AddServiceEndpoint(contract, binding, new Uri(new Uri(baseAddress), path));
+                // A service that keeps a session (offered over net.tcp) keeps one per caller over HTTP too.
+                if (binding is BasicHttpBinding && baseAddresses.Any(a => a.StartsWith("net.tcp:")))
+                {
+                    endpoint.Behaviors.Add(new CCookieSessions());
+                }
             }
             host.Open();
             _hosts.Add(host);
