@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
@@ -32,6 +33,8 @@ namespace TWS_WebServices.Tests
             if (Directory.Exists(database))
                 Directory.Delete(database, true);
             CFactory.Init(database);
+            // The contacts controller keeps its search index in the data folder.
+            CContext.Controllers.Parameters.SetValueForInstall("TWSDataDirectory", Path.GetFullPath(database));
             new WebServicesService().Open(_http, _tcp);
         }
 
@@ -150,6 +153,41 @@ namespace TWS_WebServices.Tests
 
             Assert.Null(service.TWS_GetMyToken(contact.UserInfos.Username, "wrong"));
             Assert.Null(service.TWS_GetMyProfile(Guid.NewGuid().ToString()));
+        }
+
+        private static CContact contact(CDomain domain, CDirectory directory, string firstname)
+        {
+            return new CContact
+            {
+                DomainGuid = domain.Guid,
+                Firstname = firstname,
+                Lastname = "Dupont",
+                DirectoryInfos = new CDirectoryInfos { DirectoryGuid = directory.Guid },
+                Phones = new List<CContactInfo> { new CContactInfo { Key = "work", Value = "0145000000" } }
+            };
+        }
+
+        [Fact]
+        public void User_SearchPeople_FindsTheContactsSavedInTheDirectoriesTheirDomainIsAuthorizedOn()
+        {
+            IAdminService service = admin();
+            Assert.NotNull(service.TWS_CheckAdminUser(newAdmin(true).Username, "secret"));
+            CDomain domain = service.TWS_SaveDomain(new CDomain { Name = "people", CompanyGuid = Guid.NewGuid().ToString() });
+            CDirectory[] directories = service.TWS_GetDirectoriesByDomain(domain.Guid);
+            CDirectory authorized = directories.Single(d => d.Name == "[TwsPublic]");
+            CDirectory other = directories.Single(d => d.Name == "[TwsUsers]");
+            string username = "user" + Guid.NewGuid().ToString("N");
+            service.TWS_SaveUser(new CContact { DomainGuid = domain.Guid, UserInfos = new CUserInfos { Username = username, Password = "secret", Enabled = true } });
+            service.TWS_SaveContact(contact(domain, authorized, "Jean"));
+            service.TWS_SaveContact(contact(domain, authorized, "Marie"));
+            service.TWS_SaveContact(contact(domain, other, "Paul"));
+            service.TWS_AddAuthorizations(new[] { new CAuthorization { GuidWhat = authorized.Guid, GuidWhatType = EGuidType.DIRECTORY, GuidWhatDomainGuid = domain.Guid, GuidWho = domain.Guid, GuidWhoType = EGuidType.DOMAIN, GuidWhoDomainGuid = domain.Guid } });
+            IUserService people = user();
+
+            CSearchResult found = people.TWS_SearchPeople(people.TWS_GetMyToken(username, "secret").Guid, "dupont");
+
+            Assert.Equal(2, found.Count);
+            Assert.Equal(new[] { "Jean", "Marie" }, found.Results.Select(c => c.Firstname).OrderBy(n => n));
         }
 
         private static CRule forwardRule(CContact contact)
