@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using DaldaTor;
 using RaldaNo;
 using Telvirex.TWS.GenericClass;
@@ -10,14 +11,17 @@ namespace TWS_CSTAMonitorServiceDll
 {
     /// <summary>
     /// The CTI monitor of one domain (CSTA or VTI-XML by its type): one provider per PBX link of
-    /// the domain, keyed by the link's guid. The provider is the generic one: it connects to the
-    /// link's address and retries while nothing answers; it speaks no PBX protocol.
+    /// the domain, keyed by the link's guid. A CSTA link of sub-type cstap3 (the link's protocol
+    /// version names its EProcoleSubType) gets the CSTA phase III provider and its devices; any
+    /// other link the generic provider, which connects to the link's address, retries while
+    /// nothing answers and speaks no PBX protocol (no part of the source shows what a VTI-XML
+    /// link carries).
     /// </summary>
     public class CMonitor : CGenericMonitor, IGenericMonitor
     {
         public CMonitor(EMonitorType monitorType) : base(monitorType)
         {
-            Devices = new CDeviceList();
+            Devices = new CDeviceList(monitorType);
             genericProvider = new Hashtable();
         }
 
@@ -43,9 +47,13 @@ namespace TWS_CSTAMonitorServiceDll
         private CGenericProvider createProvider(CDomain domain, CPbxLink pbxLink)
         {
             ClTrace.WriteLine("CMonitor({0})->createProvider({1} - {2}:{3})", domain.Name, pbxLink.Guid, pbxLink.Ip, pbxLink.Port);
-            CGenericProvider provider = new CGenericProvider(pbxLink.Guid, pbxLink, domain);
+            EProcoleSubType subType;
+            bool cstap3 = pbxLink.Protocol == EProtocol.CSTA && Enum.TryParse(pbxLink.ProtocolVersion, true, out subType) && subType == EProcoleSubType.cstap3;
+            CGenericProvider provider = cstap3 ? new CCSTAProvider(pbxLink.Guid, pbxLink, domain) : new CGenericProvider(pbxLink.Guid, pbxLink, domain);
             provider.m_pbxType = pbxLink.PbxType;
             provider.m_ProtocolType = pbxLink.Protocol;
+            if (cstap3)
+                provider.m_ProtocolSubType = EProcoleSubType.cstap3;
             provider.m_RestartEvent += providerRestarted;
             provider.m_DisconnectedEvent += Disconnected;
             genericProvider[pbxLink.Guid] = provider;
@@ -53,12 +61,14 @@ namespace TWS_CSTAMonitorServiceDll
         }
 
         /// <summary>
-        /// The monitor runs once its providers are started, whether or not their PBX answered.
+        /// The monitor runs once its providers are started, whether or not their PBX answered; its
+        /// reconnect thread then starts again the devices whose link was down.
         /// </summary>
         public override bool Start(bool RestoreMonitor, string pbxLinkGuid = "")
         {
             bool started = base.Start(RestoreMonitor, pbxLinkGuid);
             m_Status = EServerStatus.running;
+            StartReconnectThread();
             return started;
         }
 
@@ -143,15 +153,67 @@ namespace TWS_CSTAMonitorServiceDll
         {
         }
 
-        #region IGenericMonitor members the generic provider cannot serve (it speaks no PBX protocol)
+        #region IGenericMonitor members answered from the devices and providers
 
-        public CGenericCCo GetActiveCCo(string szDevice) => null;
-        public CGenericConnection GetActiveConnection(string szDevice) => null;
-        public CGenericCCo[] QueryGenericCCosByDevice(string szDevice) => new CGenericCCo[0];
-        public CDeviceInfos[] GetDevicesState(string firstNumber, string lastNumber) => new CDeviceInfos[0];
-        public CProviderInfos[] GetProvidersState() => new CProviderInfos[0];
+        public CGenericCCo GetActiveCCo(string szDevice)
+        {
+            CGenericDevice device = GetDevice(szDevice) as CGenericDevice;
+            return device == null ? null : device.getGenericActiveCco();
+        }
+
+        public CGenericConnection GetActiveConnection(string szDevice)
+        {
+            CGenericDevice device = GetDevice(szDevice) as CGenericDevice;
+            return device == null ? null : device.getGenericActiveConnection();
+        }
+
+        public CGenericCCo[] QueryGenericCCosByDevice(string szDevice)
+        {
+            CGenericDevice device = GetDevice(szDevice) as CGenericDevice;
+            return device == null ? new CGenericCCo[0] : device.genericCCos;
+        }
+
+        /// <summary>
+        /// The devices whose number lies from firstNumber to lastNumber (as numbers when both
+        /// are), each with its last state (Connected once its PBX accepted the monitor).
+        /// </summary>
+        public CDeviceInfos[] GetDevicesState(string firstNumber, string lastNumber)
+        {
+            lock (Devices.SyncRoot)
+            {
+                return Devices.Values.Cast<IGenericDevice>()
+                    .Where(d => compareNumbers(d.m_Device, firstNumber) >= 0 && compareNumbers(d.m_Device, lastNumber) <= 0)
+                    .Select(d => new CDeviceInfos { State = d.m_LastError.ToString() }).ToArray();
+            }
+        }
+
+        private static int compareNumbers(string number, string other)
+        {
+            long n, o;
+            if (long.TryParse(number, out n) && long.TryParse(other, out o))
+                return n.CompareTo(o);
+            return string.CompareOrdinal(number, other);
+        }
+
+        public CProviderInfos[] GetProvidersState()
+        {
+            lock (genericProvider.SyncRoot)
+            {
+                return genericProvider.Values.Cast<CGenericProvider>()
+                    .Select(p => new CProviderInfos { Guid = p.m_Id, State = p.m_Connected ? p.m_Status.ToString() : EProviderStatus.starting.ToString() }).ToArray();
+            }
+        }
+
+        /// <summary>
+        /// The reconnect pass and a restarted link start a softphone's monitor again through here.
+        /// </summary>
+        public EError RestoreSoftphoneMonitor(string szDevice)
+        {
+            IGenericDevice device = GetDevice(szDevice);
+            return device == null ? EError.deviceNotFound : StartAdminMonitor(device);
+        }
+
         public int Make2CallTransfer(string device, string num1, string num2) => 0;
-        public EError RestoreSoftphoneMonitor(string szDevice) => EError.methodNotImplemented;
         public EError WebStartVoipMonitor(string szApp, string szDevice, string szIpVoice, int iPortVoice, string szCodec, int frameRate) => StartVoipMonitor(szApp, szDevice, szIpVoice, iPortVoice, szCodec, frameRate);
         public void StartSysLog(string Ip) { }
         public void StopSysLog() { }
