@@ -37,8 +37,6 @@ namespace TWS_ContactsController
                     // further down is not affected by case.
                     contact.UserInfos.Username = contact.UserInfos.Username.ToLower();
                     contact.IsUser = true;
-                    if (contact.Devices != null && contact.Devices.Count > 0)
-                        contact.Devices.ForEach(e => { e.Protocole = EProtocol.CONNECTION_BEIN_CALL; });
 
                     // E-mails are lower-cased here because the first e-mail later becomes an
                     // internal key, and keys are matched exactly.

@@ -13,7 +13,6 @@ namespace RaldaNo
 		CPBX		= 8,
 		CMOBILE		= 9,
 		ESL			= 10,	// event socket
-		CONNECTION_BEIN_CALL = 11,	// the protocol the contacts controller gives every device of a user it saves
 		SIPONENUMBER = 12,
 		SIPTHOMSON = 13,
 		H323 = 14,
