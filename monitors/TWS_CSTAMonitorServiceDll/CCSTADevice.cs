@@ -35,8 +35,8 @@ namespace TWS_CSTAMonitorServiceDll
     /// provider and answers the PBX's answer as an EError; the event reports of its monitor become
     /// the calls (CGenericCCo) and connections (CGenericConnection) the base keeps and sends through
     /// the monitor's event provider. A connection's id is the CSTA call id in hexadecimal: the
-    /// device has one connection in a call. On a link of another protocol the operations are those
-    /// of the base (not implemented).
+    /// device has one connection in a call; the call last changed is the active one. On a link of
+    /// another protocol the operations are those of the base (not implemented).
     /// </summary>
     public class CCSTADevice : CGenericDevice, IGenericDevice
     {
@@ -379,7 +379,7 @@ namespace TWS_CSTAMonitorServiceDll
                 var forward = list[i];
                 if (!forward.HasForwardingType() || !forward.ForwardStatus || forward.ForwardingType >= FORWARD_FIELDS.Length)
                     continue;
-                setForward(forwardInfo, forward.ForwardingType, forward.HasForwardDN() ? forward.forwardDN().deviceIdentifier().dialingNumber().StringValue : null);
+                setForward(forwardInfo, forward.ForwardingType, forward.HasForwardDN() ? number(forward.forwardDN()) : string.Empty);
                 flags |= 1L << forward.ForwardingType;
             }
             forwardInfo.IsUpdated = true;
@@ -439,7 +439,7 @@ namespace TWS_CSTAMonitorServiceDll
                     var forwarding = info.logicalDeviceFeatureEvents().forwarding();
                     if (forwarding.HasForwardingType() && forwarding.ForwardingType < FORWARD_FIELDS.Length)
                     {
-                        setForward(m_forwardInfo, forwarding.ForwardingType, forwarding.ForwardStatus && forwarding.HasForwardTo() ? number(forwarding.forwardTo()) : null);
+                        setForward(m_forwardInfo, forwarding.ForwardingType, forwarding.ForwardStatus && forwarding.HasForwardTo() ? number(forwarding.forwardTo()) : string.Empty);
                         m_forwardInfo.IsUpdated = true;
                         sendGenericEvent(new CGenericForwardEvent { ForwardInfo = m_forwardInfo });
                     }
@@ -568,6 +568,7 @@ namespace TWS_CSTAMonitorServiceDll
                 if (connection.m_currentState != EConnectionState.held)
                     cco.m_lastActiveConnexionId = szCall;
                 cco.m_ccoState = ccoState(cco);
+                p_activeCCoId = cco.m_ccoId;
             }
             ClTrace.WriteLine("CCSTADevice({0})->{1}: {2} {3}", m_Device, szCall, connection.m_currentState, cco.m_ccoState);
             sendGenericEvent(genericCCos);
@@ -606,7 +607,10 @@ namespace TWS_CSTAMonitorServiceDll
                 RemoveConnection(connection.m_connectionId);
                 CGenericConnection[] others = cco.m_Connections.Where(c => c != null && c != connection).ToArray();
                 if (others.Length == 0)
+                {
                     p_genericCCos.Remove(cco.m_ccoId);
+                    p_activeCCoId = p_genericCCos.Keys.Cast<string>().FirstOrDefault();
+                }
                 else
                 {
                     cco.m_Connections = others;

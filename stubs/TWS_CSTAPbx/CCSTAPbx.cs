@@ -378,9 +378,9 @@ namespace TWS_CSTAPbx
         {
             CCall call = new CCall { Id = BitConverter.GetBytes((ushort)++lastCallId), Calling = calling, Called = called };
             call.Parties[calling] = 1;
-            call.Parties[called] = 2;
             calls[key(call.Id)] = call;
             report(call, events, originated);
+            call.Parties[called] = 2;
             report(call, events, delivered);
             return call;
         }

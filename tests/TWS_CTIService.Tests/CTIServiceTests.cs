@@ -1,9 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
+using CSTAp3V3;
+using CSTAp3V3.ACSE_1;
+using CSTAp3V3.CSTA_monitor_start;
+using CSTAp3V3.Remote_Operations_Generic_ROS_PDUs;
 using RaldaNo;
 using Telvirex.TWS.GenericClass;
 using TWS_Context;
@@ -17,26 +23,49 @@ namespace TWS_CTIService.Tests
     /// <summary>
     /// Both services' starters over one data folder, as their programs build them: a domain with a
     /// CSTA link and one with a VTI-XML link, each link pointing at a listener on this machine that
-    /// stands for the PBX.
+    /// stands for the PBX, and a domain whose CSTA link of sub-type cstap3 points at the CSTA PBX
+    /// stand-in, with two users.
     /// </summary>
     public class CTIServiceTests
     {
         private static readonly CDomain cstaDomain;
         private static readonly CDomain vtiDomain;
+        private static readonly CDomain pbxDomain;
         private static readonly CPbxLink cstaLink;
         private static readonly CPbxLink vtiLink;
         private static readonly TcpListener cstaPbx = listen();
         private static readonly TcpListener vtiPbx = listen();
+        private static readonly List<CGenericEvent> events = new List<CGenericEvent>();
 
         static CTIServiceTests()
         {
-            CFactory.Init(Path.Combine(Path.GetTempPath(), "TWS_CTIService.Tests", Guid.NewGuid().ToString()));
+            string folder = Path.Combine(Path.GetTempPath(), "TWS_CTIService.Tests", Guid.NewGuid().ToString());
+            CFactory.Init(folder);
+            CContext.Controllers.Parameters.SetValueForInstall("TWSDataDirectory", folder);
             cstaDomain = CContext.Database.Save(new CDomain { Name = "csta" }).Result;
             vtiDomain = CContext.Database.Save(new CDomain { Name = "vti" }).Result;
+            pbxDomain = domainWithUsers("cstap3");
             cstaLink = CContext.Database.Save(link(cstaDomain, EProtocol.CSTA, cstaPbx)).Result;
             vtiLink = CContext.Database.Save(link(vtiDomain, EProtocol.VTIXML, vtiPbx)).Result;
+            TcpListener free = listen();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            new Thread(() => TWS_CSTAPbx.CCSTAPbx.Main(new[] { port.ToString() })) { IsBackground = true }.Start();
+            eventually(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } });
+            CPbxLink pbxLink = link(pbxDomain, EProtocol.CSTA, cstaPbx);
+            pbxLink.Port = port;
+            pbxLink.ProtocolVersion = "cstap3";
+            CContext.Database.Save(pbxLink);
             new Telvirex.TWS.Server.CTI.CStarter();
             new Telvirex.TWS.Server.VTI.CStarter();
+        }
+
+        /// <summary>A domain with the internal directory its users are saved in.</summary>
+        private static CDomain domainWithUsers(string name)
+        {
+            CDomain domain = CContext.Database.Save(new CDomain { Name = name }).Result;
+            CContext.Database.Save(new CDirectory { Guid = Guid.NewGuid().ToString(), DomainGuid = domain.Guid, ServerType = EDirectoryServerType.TWS });
+            return domain;
         }
 
         private static TcpListener listen()
@@ -93,6 +122,154 @@ namespace TWS_CTIService.Tests
             CContext.Controllers.Admin.DeletePbxLinks(new[] { added }).ThrowIfError();
             Assert.True(eventually(() => !monitor.isMyProvider(added)));
             pbx.Stop();
+        }
+
+        /// <summary>
+        /// A user of the domain saved through the contacts controller, with a CSTA device of that
+        /// number, monitored by its token as the toolkit starts it; its device, which the PBX has
+        /// accepted, with the events sent to the user.
+        /// </summary>
+        private static CCSTADevice monitoredUser(CDomain domain, string number)
+        {
+            var user = new CContact { DomainGuid = domain.Guid, UserInfos = new CUserInfos { Username = domain.Name + number, Enabled = true } };
+            user.Devices.Add(new CDevice { Number = number, Protocole = EProtocol.CSTA, DomainGuid = domain.Guid });
+            CResult<CContact> saved = CContext.Controllers.Contacts.Save(user);
+            Assert.True(saved.Ok, saved.ErrorMessage);
+            user = saved.Result;
+            Assert.Equal(EProtocol.CSTA, user.Devices[0].Protocole);
+            CMonitor monitor = monitorOf(domain);
+            Assert.Equal(EError.ok, monitor.WebStartCTIMonitorByToken(CContext.Controllers.Tokens.GetTokenByUser(user.Guid).Guid, "TWS-CAL"));
+            var device = (CCSTADevice)monitor.GetDevice(number);
+            Assert.True(eventually(() => device.m_LastError == EServerError.Connected));
+            ((CGenericEventProvider)device.m_genericApplication.m_genericEventProvider).FOnEventDelegate = e => { lock (events) events.Add((CGenericEvent)e); };
+            return device;
+        }
+
+        private static CGenericConnection leg(CCSTADevice device, EConnectionState state)
+        {
+            return device.genericCCos.SelectMany(c => c.m_Connections).FirstOrDefault(c => c != null && c.m_currentState == state);
+        }
+
+        private static bool callEventTo(CCSTADevice device, EConnectionState state)
+        {
+            lock (events)
+                return events.Any(e => e.userGuid == device.m_UserGuid && e.genericCallEvent != null && e.genericCallEvent.Any(c => c.m_Connections.Any(l => l.m_currentState == state)));
+        }
+
+        [Fact]
+        public void CSTAService_MakeCallBetweenTwoUsers_ReachesThePbx_AndItsEventsReachBothUsers()
+        {
+            CMonitor monitor = monitorOf(pbxDomain);
+            CCSTADevice caller = monitoredUser(pbxDomain, "2001"), called = monitoredUser(pbxDomain, "2002");
+
+            Assert.Equal(EError.ok, monitor.MakeCall("2001", "2002"));
+            Assert.True(eventually(() => callEventTo(caller, EConnectionState.delivered) && callEventTo(called, EConnectionState.delivered)));
+            CGenericConnection ringing = leg(called, EConnectionState.delivered);
+            Assert.Equal(EConnectionDirection.incoming, ringing.m_connectionDirection);
+            Assert.Equal("2001", ringing.m_Users[0].m_rawUserNumber);
+            Assert.Equal("2002", leg(caller, EConnectionState.delivered).m_Users[0].m_rawUserNumber);
+
+            Assert.Equal(EError.ok, monitor.AnswerCall(ringing.m_connectionId, "2002"));
+            Assert.True(eventually(() => leg(caller, EConnectionState.established) != null && leg(called, EConnectionState.established) != null));
+            Assert.Equal(ECCoState.active, monitor.GetActiveCCo("2001")?.m_ccoState);
+
+            Assert.Equal(EError.ok, monitor.ClearConnectionActive("2001"));
+            Assert.True(eventually(() => callEventTo(called, EConnectionState.cleared) && caller.genericCCos.Length == 0 && called.genericCCos.Length == 0));
+        }
+
+        [Fact]
+        public void CSTAService_DivertCall_DeflectsTheRingingCallToTheNewNumber()
+        {
+            CMonitor monitor = monitorOf(pbxDomain);
+            CCSTADevice caller = monitoredUser(pbxDomain, "2011"), called = monitoredUser(pbxDomain, "2012");
+            Assert.Equal(EError.ok, monitor.MakeCall("2011", "2012"));
+            Assert.True(eventually(() => leg(called, EConnectionState.delivered) != null));
+
+            Assert.Equal(EError.ok, monitor.DivertCall(leg(called, EConnectionState.delivered).m_connectionId, "2012", "3000"));
+            Assert.True(eventually(() => called.genericCCos.Length == 0 && callEventTo(called, EConnectionState.diverted)));
+            Assert.True(eventually(() => leg(caller, EConnectionState.delivered)?.m_Users[0].m_rawUserNumber == "3000"));
+        }
+
+        [Fact]
+        public void CSTAService_SetForwardThenQueryForwardInfo_AnswersThePbxsForwards_AndDevicesState()
+        {
+            CMonitor monitor = monitorOf(pbxDomain);
+            monitoredUser(pbxDomain, "2021");
+            long id;
+
+            Assert.Equal(EError.ok, monitor.SetForward("2021", (short)EForwardMode.FORWARDMODEon, (short)EForwardPBXType.BUSY_ALL, "3001", out id));
+            CForwardInfo forwards = monitor.QueryDeviceForwardInfo("2021");
+            Assert.Equal("3001", forwards.Busy);
+            Assert.Empty(forwards.Imm);
+            Assert.True(forwards.IsUpdated);
+
+            Assert.Equal(EError.ok, monitor.SetForward("2021", (short)EForwardMode.FORWARDMODEon, (short)EForwardPBXType.BUSY_ALL, "", out id));
+            Assert.Empty(monitor.QueryDeviceForwardInfo("2021").Busy);
+            Assert.Equal(new[] { "Connected" }, monitor.GetDevicesState("2021", "2021").Select(d => d.State));
+        }
+
+        [Fact]
+        public void CSTAService_AnErrorAnswer_IsTheOperationsError()
+        {
+            CMonitor monitor = monitorOf(pbxDomain);
+            monitoredUser(pbxDomain, "2031");
+
+            // The PBX knows no call 7777 at this device: a CSTA error, invalid connection identifier.
+            Assert.Equal(EError.connectionNotFound, monitor.AnswerCall("7777", "2031"));
+        }
+
+        /// <summary>
+        /// A link whose PBX associates, accepts the monitor and then drops the connection: the
+        /// provider notices, the monitor reports the device's link down and the provider restarts.
+        /// </summary>
+        [Fact]
+        public void CSTAService_ADroppedLink_IsNoticed_AndItsDevicesReportTheLinkDown()
+        {
+            CDomain domain = domainWithUsers("dropped");
+            var pbx = listen();
+            CPbxLink pbxLink = link(domain, EProtocol.CSTA, pbx);
+            pbxLink.ProtocolVersion = "cstap3";
+            pbxLink = CContext.Controllers.Admin.SavePbxLink(pbxLink).Result;
+            Task<Socket> accepted = pbx.AcceptSocketAsync();
+            Assert.True(accepted.Wait(TimeSpan.FromSeconds(30)));
+            Socket socket = accepted.Result;
+            socket.ReceiveTimeout = 30000;
+            answer(socket, new ACSE_apdu(), request => { ACSE_apdu response = new ACSE_apdu(); response.aare().Application_context_name = CCSTAProvider.CSTA3_CONTEXT; response.aare().Result = Associate_result.accepted; response.aare().result_source_diagnostic().Acse_service_user = 0; return response; });
+
+            Task<CCSTADevice> started = Task.Run(() => monitoredUser(domain, "4001"));
+            answer(socket, new ROS(), request =>
+            {
+                ROS response = new ROS();
+                response.returnResult().invokeId().Present = ((ROS)request).invoke().invokeId().Present;
+                response.returnResult().result().opcode().SetValue(monitorStart_object.operationCode);
+                var result = new MonitorStartResult();
+                result.crossRefIdentifier().SetValue(new byte[] { 1 });
+                response.returnResult().result().Result = result;
+                return response;
+            });
+            CCSTADevice device = started.Result;
+            CProviderInfos provider = monitorOf(domain).GetProvidersState().Single();
+            Assert.Equal(pbxLink.Guid, provider.Guid);
+            Assert.Equal(nameof(EProviderStatus.running), provider.State);
+
+            socket.Close();
+            Assert.True(eventually(() => device.m_LastError == EServerError.ProviderLinkNull));
+            Assert.Equal(nameof(EProviderStatus.starting), monitorOf(domain).GetProvidersState().Single().State);
+            CContext.Controllers.Admin.DeletePbxLinks(new[] { pbxLink.Guid }).ThrowIfError();
+            pbx.Stop();
+        }
+
+        /// <summary>Reads one message of the link (two-byte length, then BER) and answers it.</summary>
+        private static void answer<T>(Socket socket, T request, Func<T, Unigone.Asn1RT.Type.Asn1Type> response) where T : Unigone.Asn1RT.Type.Asn1Type
+        {
+            byte[] header = new byte[2];
+            Assert.Equal(2, socket.Receive(header));
+            byte[] body = new byte[(header[0] << 8) | header[1]];
+            for (int done = 0; done < body.Length; )
+                done += socket.Receive(body, done, body.Length - done, SocketFlags.None);
+            CSTAp3Factory.CreateDecoder().Decode(body, request);
+            byte[] encoded = CSTAp3Factory.CreateEncoder().Encode(response(request));
+            socket.Send(new[] { (byte)(encoded.Length >> 8), (byte)encoded.Length }.Concat(encoded).ToArray());
         }
 
         [Fact]

@@ -74,8 +74,8 @@ namespace TWS_Toolkit.Tests
         {
             string token = monitoredUser("201");
 
-            // The monitor's generic device dials nothing itself (no PBX here): it keeps the number.
-            Assert.Equal((int)EError.methodNotImplemented, toolkit().TWS_MakeCall(token, "201", "0612345678"));
+            // The monitor's CSTA device has no link to dial on (the domain has none): it keeps the number.
+            Assert.Equal((int)EError.providerNotFound, toolkit().TWS_MakeCall(token, "201", "0612345678"));
             Assert.Equal("0612345678", monitor.GetDevice("201").m_lastCalledNumber);
 
             Assert.Throws<FaultException>(() => toolkit().TWS_MakeCall("unknown", "201", "0699999999"));
@@ -88,7 +88,7 @@ namespace TWS_Toolkit.Tests
             string token = monitoredUser("202");
             var client = new ToolkitWebSvcClient(new BasicHttpBinding(), new EndpointAddress(_http + "tws/SytaTec/SytaTec.svc"));
 
-            Assert.Equal((int)EError.methodNotImplemented, client.TWS_DivertCall(token, "call1", "202", "0612345678"));
+            Assert.Equal((int)EError.providerNotFound, client.TWS_DivertCall(token, "call1", "202", "0612345678"));
             Assert.Equal((int)EError.deviceNotFound, client.TWS_DivertCall(token, "call1", "299", "0612345678"));
         }
     }
