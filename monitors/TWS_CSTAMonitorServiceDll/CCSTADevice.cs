@@ -130,10 +130,14 @@ namespace TWS_CSTAMonitorServiceDll
             }
         }
 
-        /// <summary>This device's connection in the call of that id.</summary>
+        /// <summary>
+        /// This device's connection in the call of that id (the call id in hexadecimal; an id
+        /// that is not goes as its text, for the PBX to answer that it knows no such call).
+        /// </summary>
         private T connection<T>(T connectionId, string szCall) where T : ConnectionID
         {
-            connectionId.both().callID().SetValue(Enumerable.Range(0, szCall.Length / 2).Select(i => Convert.ToByte(szCall.Substring(2 * i, 2), 16)).ToArray());
+            bool hex = szCall.Length % 2 == 0 && szCall.All(Uri.IsHexDigit);
+            connectionId.both().callID().SetValue(hex ? Enumerable.Range(0, szCall.Length / 2).Select(i => Convert.ToByte(szCall.Substring(2 * i, 2), 16)).ToArray() : System.Text.Encoding.UTF8.GetBytes(szCall));
             connectionId.both().deviceID().staticID().deviceIdentifier().dialingNumber().SetValue(m_Device);
             return connectionId;
         }

@@ -255,7 +255,6 @@ namespace TWS_CTIService.Tests
             socket.Close();
             Assert.True(eventually(() => device.m_LastError == EServerError.ProviderLinkNull));
             Assert.Equal(nameof(EProviderStatus.starting), monitorOf(domain).GetProvidersState().Single().State);
-            CContext.Controllers.Admin.DeletePbxLinks(new[] { pbxLink.Guid }).ThrowIfError();
             pbx.Stop();
         }
 
