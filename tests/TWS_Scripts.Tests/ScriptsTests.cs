@@ -354,6 +354,38 @@ namespace TWS_Scripts.Tests
             Assert.Equal(ERuleActivationState.on, CContext.Database.Queryable<CRule>().Single(r => r.UserGuid == user.Guid).ActivationState);
         }
 
+        [Fact]
+        public void ScriptService_CallDeliveredToAUserWithAnImmediateRule_StartsTheRulesScriptOnce_ARepeatWithin10sIsDropped()
+        {
+            CContact user = newUser(CTwsApplicationsGuids.RUL);
+            CContext.Controllers.Rules.SaveRule(CTwsApplicationsGuids.CAL, "", forwardRule(user, "0612345678", EForwardTypeShort.IMMEDIATE));
+            // As a CTI service sends it: the call from 0198765432 ringing at the user's device 2001.
+            var connection = new CGenericConnection(user.DomainGuid, user.Guid, "call-8") { m_deviceNumber = "2001", m_currentState = EConnectionState.delivered, m_connectionDirection = EConnectionDirection.incoming, m_callLogId = Guid.NewGuid().ToString() };
+            connection.setSpeaker(0, "0198765432", EConnectionDirection.incoming, user.DomainGuid);
+            var cco = new CGenericCCo { m_ccoId = "call-8", m_ccoState = ECCoState.delivered, m_ccoType = ECCoType.simplecall };
+            cco.m_Connections[0] = connection;
+            byte[] message = new CGenericEventSerializer().serializeGenericEventFromObject(new CGenericEvent(user.Guid, "", "2001", new[] { cco })).Concat(CDelimiter.STATICDELIMITER).ToArray();
+            TcpListener allEvents = listen("Connection-TCPClientListenerAllPort"), services = listen("Connection-TCPSupervisionListenerPort");
+
+            List<string> toolkit = withToolkit(() =>
+            {
+                new Service().Start();
+                using (TcpClient scriptService = allEvents.AcceptTcpClient())
+                using (TcpClient sender = services.AcceptTcpClient())
+                {
+                    // The event, then its repeat within the 10 s the script service remembers it.
+                    scriptService.GetStream().Write(message, 0, message.Length);
+                    scriptService.GetStream().Write(message, 0, message.Length);
+                    System.Threading.Thread.Sleep(5000);
+                }
+            });
+            allEvents.Stop();
+            services.Stop();
+
+            string token = CContext.Controllers.Tokens.GetTokenByUser(user.Guid).Guid;
+            Assert.Equal(new[] { "divert|" + token + "|call-8|2001|0612345678" }, toolkit.Where(a => a.StartsWith("divert|")));
+        }
+
         #endregion
     }
 }

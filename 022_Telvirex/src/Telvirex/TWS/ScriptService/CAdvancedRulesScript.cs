@@ -13,7 +13,7 @@ using DaldaTor;
 namespace Telvirex.TWS.ScriptService
 {
     /// <summary>
-    /// Starts the rules script for each established connection of a call; the state is static and
+    /// Starts the rules script for each delivered connection of a call; the state is static and
     /// shared by all instances.
     /// </summary>
     class CAdvancedRulesScript
@@ -85,9 +85,9 @@ namespace Telvirex.TWS.ScriptService
                         conn = null;
                         scripts = null;
 
-                        if (cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState == EConnectionState.established)
+                        if (cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState == EConnectionState.delivered)
                         {
-                            // One unauthorized established connection stops the whole call,
+                            // One unauthorized delivered connection stops the whole call,
                             // including connections not yet visited.
                             if (!(_verificationDeliveredCall.Authorized(cco.m_Connections[i])))
                             {

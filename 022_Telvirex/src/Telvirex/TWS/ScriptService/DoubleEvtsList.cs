@@ -125,7 +125,7 @@ namespace Telvirex.TWS.ScriptService
                 DaldaTor.ClTrace.WriteLine("connState={0} - callLogId={1} - dir={2} - userGuid={3}", conn.m_currentState, conn.m_callLogId, conn.m_connectionDirection, conn.m_userGuid);
                 if (conn.m_currentState == RaldaNo.EConnectionState.delivered
                 && !String.IsNullOrEmpty(conn.m_callLogId)
-                && conn.m_connectionDirection == RaldaNo.EConnectionDirection.outgoing
+                && conn.m_connectionDirection == RaldaNo.EConnectionDirection.incoming
                 && !String.IsNullOrEmpty(conn.m_userGuid)
                     )
                 {
@@ -138,7 +138,7 @@ namespace Telvirex.TWS.ScriptService
             }
             else
                 DaldaTor.ClTrace.WriteLine("conn = null");
-            // Any connection that is not an outgoing delivered call with a call log id and user
+            // Any connection that is not an incoming delivered call with a call log id and user
             // guid counts as already seen, so Authorized refuses it.
             return true;
         }
@@ -178,7 +178,7 @@ namespace Telvirex.TWS.ScriptService
 
         public void RemoveOldId(object id)
         {
-            // Outgoing delivered calls are remembered for 10 seconds, longer than presence (2.5 s)
+            // Incoming delivered calls are remembered for 10 seconds, longer than presence (2.5 s)
             // or call-state (2 s) events.
             Thread.Sleep(10000);
             lock (this)
