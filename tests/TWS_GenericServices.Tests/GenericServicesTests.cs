@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using RaldaNo;
+using Telvirex.TWS.Server.TWS_GenericServices;
 using Telvirex.TWS.Server.TWS_GenericServices.Lib;
 using TWS_Context;
 using TWS_Database;
@@ -12,13 +14,22 @@ using Xunit;
 namespace TWS_GenericServices.Tests
 {
     /// <summary>
-    /// Each task's Clean, the work its timer runs, over CFactory.Init on a data folder.
+    /// Each task's Clean, the work its timer runs, over CFactory.Init on a data folder, and the
+    /// licence recount as the host starts it.
     /// </summary>
     public class GenericServicesTests
     {
         static GenericServicesTests()
         {
             CFactory.Init(Path.Combine(Path.GetTempPath(), "TWS_GenericServices.Tests", Guid.NewGuid().ToString()));
+            // The licence folder the host's build makes beside the program; it holds no licence.
+            Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tws_config"));
+        }
+
+        private class Host : GenericServicesService
+        {
+            public void Start() { OnStart(null); }
+            public void End() { OnStop(); }
         }
 
         private static string newUser()
@@ -113,6 +124,26 @@ namespace TWS_GenericServices.Tests
             new CClean_Stats().Clean();
 
             Assert.Equal(new[] { recent }, CContext.Database.Queryable<CCallHistory>().Where(h => h.UserGuid == user).Select(h => h.Guid).ToArray());
+        }
+
+        [Fact]
+        public void LicenceRecount_StartedByTheHost_SignalsASeatWithNoDongleAndNoLicence()
+        {
+            var signalled = new ManualResetEventSlim();
+            CContext.Controllers.Update.Subscribe(EUpdateWhat.Licences, parameter => signalled.Set());
+            CContext.Database.Save(new CUserLicence { Guid = newUser(), Applications = new List<string> { "TWS-RUL" } });
+            var host = new Host();
+
+            // The recount's first round runs at once, the next a minute later.
+            host.Start();
+            try
+            {
+                Assert.True(signalled.Wait(30000));
+            }
+            finally
+            {
+                host.End();
+            }
         }
     }
 }
