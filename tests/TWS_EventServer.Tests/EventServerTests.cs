@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Net.WebSockets;
+using System.Runtime.Serialization;
 using System.Text;
 using System.Threading;
 using RaldaNo;
@@ -22,7 +23,8 @@ namespace TWS_EventServer.Tests
     /// <summary>
     /// One event pool on free ports of this machine; services and clients connect as the
     /// program's own do: a service to the service port with the static delimiter, a client to
-    /// the client port with the flex delimiter, each sending its token first.
+    /// the client port as 045's CEventManager does (each message ended by the static delimiter and
+    /// a zero byte, each message received ended by a zero byte), each sending its token first.
     /// </summary>
     public class EventServerTests
     {
@@ -128,7 +130,7 @@ namespace TWS_EventServer.Tests
             userGuid = user.Guid;
             string token = CContext.Controllers.Tokens.GetTokenByUser(user.Guid).Guid;
             byte[] first = identity(token).Concat(CDelimiter.STATICDELIMITER).ToArray();
-            Peer client = connect(_clientPort, DelimiterType.FLEX, new byte[0], first);
+            Peer client = connect(_clientPort, DelimiterType.ONEZERO, CDelimiter.ONEZERODELIMITER, first);
             Assert.Contains("IPAddress", client.WaitFor("IPAddress"));
             return client;
         }
@@ -175,17 +177,24 @@ namespace TWS_EventServer.Tests
         }
 
         [Fact]
-        public void EventFromAService_ReachesTheUsersClient_FramedByTheDelimiter()
+        public void CallEventFromAService_ReachesTheUsersClient_AsTheClientReadsIt()
         {
             string userGuid;
             Peer client = connectClient(out userGuid);
             Peer service = connectService();
+            var leg = new CGenericConnection("", userGuid, "0100") { m_currentState = EConnectionState.delivered };
+            var cco = new CGenericCCo { m_Connections = new[] { leg } };
 
-            byte[] evt = messageEvent(userGuid, "hello");
-            service.Connection.BeginSend(evt);
+            service.Connection.BeginSend(new CGenericEventSerializer().serializeGenericEventFromObject(new CGenericEvent(userGuid, "", "2001", new[] { cco })));
 
-            string received = client.WaitFor("hello" );
-            Assert.EndsWith(Encoding.UTF8.GetString(evt) + CDelimiter.DELIMITER, received);
+            var serializer = new DataContractSerializer(typeof(CGenericEvent));
+            CGenericEvent received = null;
+            byte[] message;
+            while ((received == null || received.genericCallEvent == null) && client.Received.TryTake(out message, 5000))
+                if (!message.SequenceEqual(CDelimiter.AUDITBUFFER))
+                    received = (CGenericEvent)serializer.ReadObject(new MemoryStream(message));
+            Assert.Equal(EConnectionState.delivered, received.genericCallEvent[0].m_Connections[0].m_currentState);
+            Assert.Equal("2001", received.objectName);
         }
 
         [Fact]

@@ -147,10 +147,10 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                     CallSupervisionSendToFilter.TIMERINTERVALL = filterTimeSpan;
 
                     _evtClientServerSvc = new CEvtServer(OnEventDelegateMethod, ESocketServerType.ESST_CLIENTLISTENER);
-                    _evtServer = new SocketServer(_evtClientServerSvc, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, 
+                    _evtServer = new SocketServer(_evtClientServerSvc, DelimiterType.ONEZERO, CDelimiter.ONEZERODELIMITER, 
                     CDelimiter.AUDITBUFFER, _tcpExternalSocketBufferSize, 65536, _clientIdleCheckInterval, _clientIdleTimeOutValue);
                     CLogger.Info("CEventAppPool -> SocketServer for client created ({0}, {1}, socketSize={2}, msgSize={3}, CheckIntervall={4}, " +
-                    "TimeOut={5})", DelimiterType.STATICDELIMITER.ToString(), CDelimiter.STATICDELIMITER.ToString(), 
+                    "TimeOut={5})", DelimiterType.ONEZERO.ToString(), CDelimiter.ONEZERODELIMITER.ToString(), 
                     _tcpExternalSocketBufferSize, 65536, _clientIdleCheckInterval, _clientIdleTimeOutValue
                     );
 
@@ -639,15 +639,18 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                 {
                     isMobile = !string.IsNullOrEmpty(mobileGuid) && mobileGuid == CContext.Controllers.Tokens.MOBILE_TOKEN;
                     // Si l'élément est deja dans le dictionnaire alors on ajoute la conection au connectionslist
-                    if (_dicClientList.ContainsKey(userGuid))
+                    lock (_dicClientList)
                     {
-                        _dicClientList[userGuid].AddConnectionToList(token, conn, isMobile);
-                        AddConnIdSTAppInDic(conn.ConnectionId, userGuid);
-                    }
-                    else // sinon on ajoute un nouveau element et sa premiere conection
-                    {
-                        _dicClientList.Add(userGuid, new CItems(token, conn, isMobile));
-                        AddConnIdSTAppInDic(conn.ConnectionId, userGuid);
+                        if (_dicClientList.ContainsKey(userGuid))
+                        {
+                            _dicClientList[userGuid].AddConnectionToList(token, conn, isMobile);
+                            AddConnIdSTAppInDic(conn.ConnectionId, userGuid);
+                        }
+                        else // sinon on ajoute un nouveau element et sa premiere conection
+                        {
+                            _dicClientList.Add(userGuid, new CItems(token, conn, isMobile));
+                            AddConnIdSTAppInDic(conn.ConnectionId, userGuid);
+                        }
                     }
 
                     //Set to available   
