@@ -128,7 +128,10 @@ namespace TWS_UpdateController
 				{
 					try
 					{
-						triggerMethodCalls();
+						// Under the lock SignalUpdate holds while it stamps, saves and delivers, so a
+						// notice is never saved between this check's query and its new check time.
+						lock ( this )
+							triggerMethodCalls();
 					}
 					catch ( Exception eException )
 					{
@@ -151,10 +154,14 @@ namespace TWS_UpdateController
 		{ 
 			lock( _syncMethodCalls )
 			{
-				// Only notices stamped after the previous check are picked up; the first check
-				// compares against construction time, so older notices are never delivered.
-				var Updates = CContext.Database.Queryable<CUpdate>().Where( u => u.When > _lastUpdateCkeck ).ToArray();
-				_lastUpdateCkeck = DateTime.Now;
+				// Only notices stamped since the previous check are picked up; the first check
+				// compares against construction time, so older notices are never delivered. The
+				// check time is taken before the query and kept at the store's precision (whole
+				// milliseconds), so a notice saved while the query runs, or stamped later in the same
+				// millisecond, is picked up by the next check.
+				DateTime dtCheck = DateTime.Now;
+				var Updates = CContext.Database.Queryable<CUpdate>().Where( u => u.When >= _lastUpdateCkeck ).ToArray();
+				_lastUpdateCkeck = dtCheck.AddTicks( -( dtCheck.Ticks % TimeSpan.TicksPerMillisecond ) );
 
 				foreach ( var Update in Updates )
 				{
