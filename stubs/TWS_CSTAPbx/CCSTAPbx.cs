@@ -166,7 +166,7 @@ namespace TWS_CSTAPbx
             long invokeId = invoke.invokeId().Present;
             int opcode = (int)invoke.opcode().Local;
             Asn1Type argument = invoke.Argument;
-            Console.WriteLine("invoke {0}: {1}", invokeId, argument.GetType().Name);
+            Console.WriteLine("invoke {0}: {1}", invokeId, argument.GetType().FullName);
             List<Action> events = new List<Action>();
             Asn1Type result;
             int error;
