@@ -575,9 +575,11 @@ namespace TWS_CSTAMonitorServiceDll
                 p_activeCCoId = cco.m_ccoId;
             }
             ClTrace.WriteLine("CCSTADevice({0})->{1}: {2} {3}", m_Device, szCall, connection.m_currentState, cco.m_ccoState);
+            // The speakers and the call log first, so the event carries the call log id (the rules
+            // script keys a delivered call on it).
+            updateConversationSpeakers(connection);
             sendGenericEvent(genericCCos);
             sendGenericSupervisionEvent(connection, cco.m_ccoState);
-            updateConversationSpeakers(connection);
             if (cco.m_ccoState == ECCoState.free || left(connection))
                 remove(connection, cco);
         }

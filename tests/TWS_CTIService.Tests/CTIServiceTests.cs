@@ -36,6 +36,7 @@ namespace TWS_CTIService.Tests
         private static readonly TcpListener cstaPbx = listen();
         private static readonly TcpListener vtiPbx = listen();
         private static readonly List<CGenericEvent> events = new List<CGenericEvent>();
+        private static readonly List<string> deliveredCallLogIds = new List<string>();
 
         static CTIServiceTests()
         {
@@ -141,7 +142,16 @@ namespace TWS_CTIService.Tests
             Assert.Equal(EError.ok, monitor.WebStartCTIMonitorByToken(CContext.Controllers.Tokens.GetTokenByUser(user.Guid).Guid, "TWS-CAL"));
             var device = (CCSTADevice)monitor.GetDevice(number);
             Assert.True(eventually(() => device.m_LastError == EServerError.Connected));
-            ((CGenericEventProvider)device.m_genericApplication.m_genericEventProvider).FOnEventDelegate = e => { lock (events) events.Add((CGenericEvent)e); };
+            ((CGenericEventProvider)device.m_genericApplication.m_genericEventProvider).FOnEventDelegate = e =>
+            {
+                lock (events)
+                {
+                    events.Add((CGenericEvent)e);
+                    // The call log ids as they are when the event is sent.
+                    deliveredCallLogIds.AddRange((((CGenericEvent)e).genericCallEvent ?? new CGenericCCo[0]).SelectMany(c => c.m_Connections)
+                        .Where(l => l != null && l.m_currentState == EConnectionState.delivered && !string.IsNullOrEmpty(l.m_callLogId)).Select(l => l.m_deviceNumber));
+                }
+            };
             return device;
         }
 
@@ -160,10 +170,14 @@ namespace TWS_CTIService.Tests
         public void CSTAService_MakeCallBetweenTwoUsers_ReachesThePbx_AndItsEventsReachBothUsers()
         {
             CMonitor monitor = monitorOf(pbxDomain);
+            // The call data (call logs) of every user.
+            CContext.Controllers.Parameters.SetValueForInstall("Stats-CallDataEnabledForAll", "True");
             CCSTADevice caller = monitoredUser(pbxDomain, "2001"), called = monitoredUser(pbxDomain, "2002");
 
             Assert.Equal(EError.ok, monitor.MakeCall("2001", "2002"));
             Assert.True(eventually(() => callEventTo(caller, EConnectionState.delivered) && callEventTo(called, EConnectionState.delivered)));
+            lock (events)
+                Assert.Contains("2002", deliveredCallLogIds);
             CGenericConnection ringing = leg(called, EConnectionState.delivered);
             Assert.Equal(EConnectionDirection.incoming, ringing.m_connectionDirection);
             Assert.Equal("2001", ringing.m_Users[0].m_rawUserNumber);
