@@ -185,6 +185,7 @@ namespace TWS_AdminController
         /// </summary>
         public CResult<CIntercomGroup> SaveIntercomGroup(CIntercomGroup intercomGroup)
         {
+            intercomGroup.Devices = intercomGroup.Devices ?? new List<CDevice>();
             var result = saveInDomain(intercomGroup, intercomGroup.DomainGuid, "intercomgroup");
 
             if (result.Result != null)

@@ -67,7 +67,7 @@ namespace TWS_TokensController
                 CContact user = GetUserByUsername(username);
                 if (user == null)
                     throw new CTwsException("user_not_found");
-                checkApiKey(apiKey, user.DomainGuid, EApiKeyScope.ADMIN);
+                checkApiKey(apiKey, user.DomainGuid, EApiKeyScope.ADMIN, admin.Guid);
 
                 result.Result = GetTokenByUser(user.Guid);
             }
@@ -222,10 +222,10 @@ namespace TWS_TokensController
             return CHelps.Uncrypt(given) == CHelps.Uncrypt(stored);
         }
 
-        private static void checkApiKey(string apiKey, string guidDomain, EApiKeyScope scope)
+        private static void checkApiKey(string apiKey, string guidDomain, EApiKeyScope scope, string adminGuidUser = null)
         {
             CDomain domain = CContext.Caches.Domain.Get(guidDomain);
-            CApiKey key = CContext.Controllers.ApiKeys.Check(apiKey, CHelps.GetServerNameCached(), domain == null ? null : domain.CompanyGuid, scope);
+            CApiKey key = CContext.Controllers.ApiKeys.Check(apiKey, CHelps.GetServerNameCached(), domain == null ? null : domain.CompanyGuid, scope, adminGuidUser);
 
             if (key == null)
                 throw new CTwsException("api_key_invalid");

@@ -83,6 +83,17 @@ namespace TWS_AdminController.Tests
         }
 
         [Fact]
+        public void DevicesByDomain_OfANewDomainWithAPhoneQueue_ListsItsDevice()
+        {
+            CDomain domain = newDomain();
+            admin.SavePhoneQueue(new CPhoneQueue { DomainGuid = domain.Guid, Name = "queue", Device = new CDevice { Number = "4500" } });
+
+            CDevice device = Assert.Single(admin.GetDevicesByDomain(domain.Guid));
+            Assert.Equal("4500", device.Number);
+            Assert.Equal(EGuidType.PHONEQUEUE, device.Parent);
+        }
+
+        [Fact]
         public void CheckAdminUser_RightPasswordInClearOrCrypted_WrongPasswordRefused()
         {
             string username = "admin" + Guid.NewGuid().ToString("N");

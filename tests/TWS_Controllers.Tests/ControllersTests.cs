@@ -75,6 +75,19 @@ namespace TWS_Controllers.Tests
         }
 
         [Fact]
+        public void Tokens_AdminTokenWithAStaticApiKey_RefusedOnceTheKeyIsDeleted()
+        {
+            CCompany company = CContext.Database.Save(new CCompany { Name = "company" }).Result;
+            CContact user = newUser(CContext.Database.Save(new CDomain { Name = "sales", CompanyGuid = company.Guid }).Result.Guid);
+            CApiKey key = CContext.Controllers.ApiKeys.Create(EApiKeyType.STATIC, EApiKeyScope.ADMIN, company.Guid, "server");
+            CAdminUser keyAdmin = Array.Find(CContext.Controllers.Admin.GetAllAdminUsers(), a => a.Guid == key.AdminUserGuid);
+
+            Assert.Equal(user.Guid, CContext.Controllers.Tokens.GetMyTokenAdmin(key.Key, keyAdmin.Username, keyAdmin.Password, user.UserInfos.Username).Result.UserGuid);
+            CContext.Database.Delete<CApiKey>(key.Guid);
+            Assert.Equal("api_key_static_key_bad_user", CContext.Controllers.Tokens.GetMyTokenAdmin(key.Key, keyAdmin.Username, keyAdmin.Password, user.UserInfos.Username).ErrorMessage);
+        }
+
+        [Fact]
         public void Authorizations_GrantedToTheUsersGroup_AuthorizesUntilDeleted()
         {
             var authorizations = CContext.Controllers.Authorizations;
