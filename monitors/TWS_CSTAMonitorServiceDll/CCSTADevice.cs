@@ -1,7 +1,10 @@
 using System;
 using System.Collections;
 using System.Linq;
+using CSTAp3V3.CSTA_accept_call;
+using CSTAp3V3.CSTA_alternate_call;
 using CSTAp3V3.CSTA_answer_call;
+using CSTAp3V3.CSTA_call_back_call_related;
 using CSTAp3V3.CSTA_call_connection_identifiers;
 using CSTAp3V3.CSTA_clear_connection;
 using CSTAp3V3.CSTA_conference_call;
@@ -9,14 +12,18 @@ using CSTAp3V3.CSTA_connection_states;
 using CSTAp3V3.CSTA_consultation_call;
 using CSTAp3V3.CSTA_deflect_call;
 using CSTAp3V3.CSTA_device_identifiers;
+using CSTAp3V3.CSTA_directed_pickup_call;
 using CSTAp3V3.CSTA_error_definition;
 using CSTAp3V3.CSTA_event_report_definitions;
+using CSTAp3V3.CSTA_generate_digits;
 using CSTAp3V3.CSTA_get_forwarding;
 using CSTAp3V3.CSTA_hold_call;
 using CSTAp3V3.CSTA_make_call;
 using CSTAp3V3.CSTA_monitor_start;
+using CSTAp3V3.CSTA_reconnect_call;
 using CSTAp3V3.CSTA_retrieve_call;
 using CSTAp3V3.CSTA_set_forwarding;
+using CSTAp3V3.CSTA_set_message_waiting_indicator;
 using CSTAp3V3.CSTA_single_step_transfer;
 using CSTAp3V3.CSTA_snapshot_device;
 using CSTAp3V3.CSTA_transfer_call;
@@ -348,6 +355,112 @@ namespace TWS_CSTAMonitorServiceDll
         {
             string held = legIn(nameof(EConnectionState.held)), active = activeCall();
             return held == null || active == null ? EError.connectionNotFound : ConferenceCall(active, held);
+        }
+
+        public override EError AlternateCall(string szActiveCall, string szHeldCall)
+        {
+            if (string.IsNullOrEmpty(szActiveCall) || string.IsNullOrEmpty(szHeldCall)) return EError.invalidParameter;
+            AlternateCallArgument argument = new AlternateCallArgument();
+            connection(argument.heldCall(), szHeldCall);
+            connection(argument.activeCall(), szActiveCall);
+            return request(alternateCall_object.operationCode, argument);
+        }
+
+        public override EError AlternateCallActive()
+        {
+            string held = legIn(nameof(EConnectionState.held)), active = activeCall();
+            return held == null || active == null ? EError.connectionNotFound : AlternateCall(active, held);
+        }
+
+        /// <summary>ReconnectCall: the PBX clears that call and retrieves the device's held one.</summary>
+        public override EError ReconnectCall(string szCall)
+        {
+            if (string.IsNullOrEmpty(szCall)) return EError.invalidParameter;
+            string held = legIn(nameof(EConnectionState.held));
+            if (held == null) return EError.connectionNotFound;
+            ReconnectCallArgument argument = new ReconnectCallArgument();
+            connection(argument.activeCall(), szCall);
+            connection(argument.heldCall(), held);
+            return request(reconnectCall_object.operationCode, argument);
+        }
+
+        public override EError ReconnectCallActive()
+        {
+            string active = activeCall();
+            return active == null ? EError.connectionNotFound : ReconnectCall(active);
+        }
+
+        /// <summary>A pick-up (DirectedPickupCall) of the call ringing at that number.</summary>
+        public override EError InterceptCall(string szTo)
+        {
+            if (string.IsNullOrEmpty(szTo)) return EError.invalidParameter;
+            DirectedPickupCallArgument argument = new DirectedPickupCallArgument();
+            argument.callToBePickedUp().deviceID().staticID().deviceIdentifier().dialingNumber().SetValue(szTo);
+            number(argument.requestingDevice(), m_Device);
+            return request(directedPickupCall_object.operationCode, argument);
+        }
+
+        /// <summary>GenerateDigits: the digits sent as DTMF on the active call.</summary>
+        public override EError ActionSendDTMFCallActive(string szDTMF)
+        {
+            string active = activeCall();
+            if (active == null) return EError.connectionNotFound;
+            GenerateDigitsArgument argument = new GenerateDigitsArgument();
+            connection(argument.connectionToSendDigits(), active);
+            argument.CharactersToSend = szDTMF;
+            return request(generateDigits_object.operationCode, argument);
+        }
+
+        /// <summary>CallBack (call related): a call back from the far party of that call, booked at the PBX.</summary>
+        public override EError CallbackConnection(string szCall)
+        {
+            if (string.IsNullOrEmpty(szCall)) return EError.invalidParameter;
+            CallBackArgument argument = new CallBackArgument();
+            connection(argument.callbackConnection(), szCall);
+            return request(callBack_object.operationCode, argument);
+        }
+
+        public override EError CallbackConnectionActive()
+        {
+            string active = activeCall();
+            return active == null ? EError.connectionNotFound : CallbackConnection(active);
+        }
+
+        public override EError AcceptOfferingCall(string szCall)
+        {
+            if (string.IsNullOrEmpty(szCall)) return EError.invalidParameter;
+            AcceptCallArgument argument = new AcceptCallArgument();
+            connection(argument.callToBeAccepted(), szCall);
+            return request(acceptCall_object.operationCode, argument);
+        }
+
+        /// <summary>The device's message waiting lamp (SetMessageWaitingIndicator).</summary>
+        public override EError SetMessageLight(bool bState)
+        {
+            SetMessageWaitingIndicatorArgument argument = new SetMessageWaitingIndicatorArgument();
+            number(argument.device(), m_Device);
+            argument.MessageWaitingOn = bState;
+            return request(setMessageWaitingIndicator_object.operationCode, argument);
+        }
+
+        /// <summary>
+        /// The device calls the first number, consults the second from that call and transfers
+        /// them together; the calls by the ids the PBX answers.
+        /// </summary>
+        public EError Make2CallTransfer(string szNum1, string szNum2)
+        {
+            MakeCallArgument makeCall = new MakeCallArgument();
+            number(makeCall.callingDevice(), m_Device);
+            number(makeCall.calledDirectoryNumber(), szNum1);
+            Asn1Type made, consulted;
+            EError error = request(makeCall_object.operationCode, makeCall, out made);
+            if (error != EError.ok) return error;
+            string first = callOf(((MakeCallResult)made).callingDevice());
+            ConsultationCallArgument consultation = new ConsultationCallArgument();
+            connection(consultation.existingCall(), first);
+            number(consultation.consultedDevice(), szNum2);
+            error = request(consultationCall_object.operationCode, consultation, out consulted);
+            return error != EError.ok ? error : TransferCall(callOf(((ConsultationCallResult)consulted).initiatedCall()), first);
         }
 
         public override EError SnapshotDevice()

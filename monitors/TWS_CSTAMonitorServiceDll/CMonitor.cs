@@ -213,7 +213,13 @@ namespace TWS_CSTAMonitorServiceDll
             return device == null ? EError.deviceNotFound : StartAdminMonitor(device);
         }
 
-        public int Make2CallTransfer(string device, string num1, string num2) => 0;
+        /// <summary>The CSTA device calls num1, consults num2 and transfers; other devices have no such service.</summary>
+        public int Make2CallTransfer(string device, string num1, string num2)
+        {
+            IGenericDevice iDevice = GetDevice(device);
+            return (int)(iDevice == null ? EError.deviceNotFound : iDevice is CCSTADevice ? ((CCSTADevice)iDevice).Make2CallTransfer(num1, num2) : EError.methodNotImplemented);
+        }
+
         public EError WebStartVoipMonitor(string szApp, string szDevice, string szIpVoice, int iPortVoice, string szCodec, int frameRate) => StartVoipMonitor(szApp, szDevice, szIpVoice, iPortVoice, szCodec, frameRate);
         public void StartSysLog(string Ip) { }
         public void StopSysLog() { }

@@ -4,7 +4,10 @@
 // CSTA error for an unknown connection or an unsupported service), and for the calls between its
 // numbers sends the event reports a PBX sends to the links that monitor them: originated and
 // delivered on MakeCall, established on AnswerCall, cleared on ClearConnection, diverted and
-// delivered on a deflect, held and retrieved, forwarding on SetForwarding. Every number is its own.
+// delivered on a deflect, held and retrieved, forwarding on SetForwarding; held and retrieved on an
+// alternate, cleared and retrieved on a reconnect, diverted from the ringing device and established at
+// the picker on a directed pick-up. Digits, call back, accept (its calls never wait offered: they are
+// delivered at once) and the message waiting lamp answer their result. Every number is its own.
 // Start: TWS_CSTAPbx.exe [port] (else appSettings Port).
 using System;
 using System.Collections.Generic;
@@ -15,22 +18,29 @@ using System.Net.Sockets;
 using System.Threading;
 using CSTAp3V3;
 using CSTAp3V3.ACSE_1;
+using CSTAp3V3.CSTA_accept_call;
+using CSTAp3V3.CSTA_alternate_call;
 using CSTAp3V3.CSTA_answer_call;
+using CSTAp3V3.CSTA_call_back_call_related;
 using CSTAp3V3.CSTA_call_connection_identifiers;
 using CSTAp3V3.CSTA_clear_connection;
 using CSTAp3V3.CSTA_conference_call;
 using CSTAp3V3.CSTA_consultation_call;
 using CSTAp3V3.CSTA_deflect_call;
 using CSTAp3V3.CSTA_device_identifiers;
+using CSTAp3V3.CSTA_directed_pickup_call;
 using CSTAp3V3.CSTA_error_definition;
 using CSTAp3V3.CSTA_event_causes;
 using CSTAp3V3.CSTA_event_report_definitions;
+using CSTAp3V3.CSTA_generate_digits;
 using CSTAp3V3.CSTA_get_forwarding;
 using CSTAp3V3.CSTA_hold_call;
 using CSTAp3V3.CSTA_make_call;
 using CSTAp3V3.CSTA_monitor_start;
+using CSTAp3V3.CSTA_reconnect_call;
 using CSTAp3V3.CSTA_retrieve_call;
 using CSTAp3V3.CSTA_set_forwarding;
+using CSTAp3V3.CSTA_set_message_waiting_indicator;
 using CSTAp3V3.CSTA_single_step_transfer;
 using CSTAp3V3.CSTA_snapshot_device;
 using CSTAp3V3.CSTA_transfer_call;
@@ -265,11 +275,78 @@ namespace TWS_CSTAPbx
                 CCall call = callOf(cleared);
                 if (call == null)
                     return null;
-                // A call of two parties ends with the first that leaves: each connection is cleared.
-                foreach (string device in call.Parties.Keys.OrderBy(d => d != party(cleared)).ToList())
-                    report(call, events, (ev, c) => connectionCleared(ev, c, device));
-                calls.Remove(key(call.Id));
+                clear(call, party(cleared), events);
                 ClearConnectionResult result = new ClearConnectionResult();
+                result.noData();
+                return result;
+            }
+            if (argument is AlternateCallArgument || argument is ReconnectCallArgument)
+            {
+                bool alternate = argument is AlternateCallArgument;
+                ConnectionID activeCall = alternate ? (ConnectionID)((AlternateCallArgument)argument).activeCall() : ((ReconnectCallArgument)argument).activeCall();
+                ConnectionID heldCall = alternate ? (ConnectionID)((AlternateCallArgument)argument).heldCall() : ((ReconnectCallArgument)argument).heldCall();
+                CCall active = callOf(activeCall), held = callOf(heldCall);
+                if (active == null || held == null)
+                    return null;
+                string device = party(heldCall);
+                if (alternate)
+                    state(active, device, 4, events, (ev, c) => held_(ev, c, device));
+                else
+                    clear(active, device, events);
+                state(held, device, 3, events, (ev, c) => retrieved(ev, c, device));
+                if (!alternate)
+                {
+                    ReconnectCallResult reconnected = new ReconnectCallResult();
+                    reconnected.noData();
+                    return reconnected;
+                }
+                AlternateCallResult alternated = new AlternateCallResult();
+                alternated.noData();
+                return alternated;
+            }
+            if (argument is DirectedPickupCallArgument)
+            {
+                DirectedPickupCallArgument pickup = (DirectedPickupCallArgument)argument;
+                string rung = number(pickup.callToBePickedUp().deviceID().staticID()), picker = number(pickup.requestingDevice());
+                CCall call = calls.Values.FirstOrDefault(c => c.Parties.ContainsKey(rung) && c.Parties[rung] == 2);
+                if (call == null)
+                    return null;
+                report(call, events, (ev, c) => diverted(ev, c, rung, picker));
+                call.Parties.Remove(rung);
+                state(call, picker, 3, events, (ev, c) => established(ev, c, picker));
+                DirectedPickupCallResult result = new DirectedPickupCallResult();
+                connection(result.pickedCall(), call, picker);
+                return result;
+            }
+            if (argument is GenerateDigitsArgument)
+            {
+                if (callOf(((GenerateDigitsArgument)argument).connectionToSendDigits()) == null)
+                    return null;
+                GenerateDigitsResult result = new GenerateDigitsResult();
+                result.noData();
+                return result;
+            }
+            if (argument is CallBackArgument)
+            {
+                ConnectionID callback = ((CallBackArgument)argument).callbackConnection();
+                CCall call = callOf(callback);
+                if (call == null)
+                    return null;
+                CallBackResult result = new CallBackResult();
+                result.targetDevice().deviceIdentifier().dialingNumber().SetValue(call.Parties.Keys.First(d => d != party(callback)));
+                return result;
+            }
+            if (argument is AcceptCallArgument)
+            {
+                if (callOf(((AcceptCallArgument)argument).callToBeAccepted()) == null)
+                    return null;
+                AcceptCallResult result = new AcceptCallResult();
+                result.noData();
+                return result;
+            }
+            if (argument is SetMessageWaitingIndicatorArgument)
+            {
+                SetMessageWaitingIndicatorResult result = new SetMessageWaitingIndicatorResult();
                 result.noData();
                 return result;
             }
@@ -383,6 +460,14 @@ namespace TWS_CSTAPbx
             call.Parties[called] = 2;
             report(call, events, delivered);
             return call;
+        }
+
+        /// <summary>A call of two parties ends with the first that leaves: each connection is cleared.</summary>
+        static void clear(CCall call, string first, List<Action> events)
+        {
+            foreach (string device in call.Parties.Keys.OrderBy(d => d != first).ToList())
+                report(call, events, (ev, c) => connectionCleared(ev, c, device));
+            calls.Remove(key(call.Id));
         }
 
         static void state(CCall call, string device, int state, List<Action> events, Action<CallControlEvents, CCall> fill)

@@ -222,6 +222,77 @@ namespace TWS_CTIService.Tests
             Assert.Equal(new[] { "Connected" }, monitor.GetDevicesState("2021", "2021").Select(d => d.State));
         }
 
+        /// <summary>A call from the caller answered by the called user.</summary>
+        private static void talking(CMonitor monitor, CCSTADevice caller, CCSTADevice called)
+        {
+            Assert.Equal(EError.ok, monitor.MakeCall(caller.m_Device, called.m_Device));
+            Assert.True(eventually(() => leg(called, EConnectionState.delivered) != null));
+            Assert.Equal(EError.ok, monitor.AnswerCall(leg(called, EConnectionState.delivered).m_connectionId, called.m_Device));
+            Assert.True(eventually(() => leg(caller, EConnectionState.established) != null));
+        }
+
+        [Fact]
+        public void CSTAService_AlternateThenReconnect_SwapTheHeldAndActiveCalls_ThenClearTheActiveOne()
+        {
+            CMonitor monitor = monitorOf(pbxDomain);
+            CCSTADevice user = monitoredUser(pbxDomain, "2041"), first = monitoredUser(pbxDomain, "2042"), second = monitoredUser(pbxDomain, "2043");
+            talking(monitor, user, first);
+            Assert.Equal(EError.ok, monitor.ConsultationCallActive("2041", "2043"));
+            Assert.True(eventually(() => leg(second, EConnectionState.delivered) != null));
+            Assert.Equal(EError.ok, monitor.AnswerCall(leg(second, EConnectionState.delivered).m_connectionId, "2043"));
+            Assert.True(eventually(() => leg(user, EConnectionState.established) != null && leg(user, EConnectionState.held) != null));
+            string firstCall = leg(user, EConnectionState.held).m_connectionId, secondCall = leg(user, EConnectionState.established).m_connectionId;
+
+            Assert.Equal(EError.ok, monitor.AlternateCallActive("2041"));
+            Assert.True(eventually(() => leg(user, EConnectionState.held)?.m_connectionId == secondCall && leg(user, EConnectionState.established)?.m_connectionId == firstCall));
+            Assert.True(callEventTo(second, EConnectionState.onhold));
+
+            Assert.Equal(EError.ok, monitor.ReconnectCallActive("2041"));
+            Assert.True(eventually(() => first.genericCCos.Length == 0 && user.genericCCos.SelectMany(c => c.m_Connections).Single().m_connectionId == secondCall));
+            Assert.True(eventually(() => leg(user, EConnectionState.established) != null && callEventTo(first, EConnectionState.cleared)));
+        }
+
+        [Fact]
+        public void CSTAService_InterceptCall_PicksUpTheCallRingingAtTheNumber()
+        {
+            CMonitor monitor = monitorOf(pbxDomain);
+            CCSTADevice caller = monitoredUser(pbxDomain, "2051"), rung = monitoredUser(pbxDomain, "2052"), picker = monitoredUser(pbxDomain, "2053");
+            Assert.Equal(EError.ok, monitor.MakeCall("2051", "2052"));
+            Assert.True(eventually(() => leg(rung, EConnectionState.delivered) != null));
+
+            Assert.Equal(EError.ok, monitor.InterceptCall("2053", "2052"));
+            Assert.True(eventually(() => leg(picker, EConnectionState.established)?.m_Users[0].m_rawUserNumber == "2051"));
+            Assert.True(eventually(() => rung.genericCCos.Length == 0 && callEventTo(rung, EConnectionState.diverted)));
+            Assert.True(eventually(() => leg(caller, EConnectionState.established)?.m_Users[0].m_rawUserNumber == "2053"));
+        }
+
+        [Fact]
+        public void CSTAService_AcceptCallbackDigitsAndMessageLight_ReachThePbxOnARealCall()
+        {
+            CMonitor monitor = monitorOf(pbxDomain);
+            CCSTADevice caller = monitoredUser(pbxDomain, "2061"), called = monitoredUser(pbxDomain, "2062");
+            Assert.Equal(EError.ok, monitor.MakeCall("2061", "2062"));
+            Assert.True(eventually(() => leg(called, EConnectionState.delivered) != null && leg(caller, EConnectionState.delivered) != null));
+
+            Assert.Equal(EError.ok, monitor.AcceptOfferingCall(leg(called, EConnectionState.delivered).m_connectionId, "2062"));
+            Assert.Equal(EError.ok, monitor.CallbackConnection(leg(caller, EConnectionState.delivered).m_connectionId, "2061"));
+            Assert.Equal(EError.ok, monitor.CallbackConnectionActive("2061"));
+            Assert.Equal(EError.ok, monitor.AnswerCall(leg(called, EConnectionState.delivered).m_connectionId, "2062"));
+            Assert.True(eventually(() => leg(caller, EConnectionState.established) != null));
+            Assert.Equal(EError.ok, monitor.ActionSendDTMFCallActive("2061", "123#"));
+            Assert.Equal(EError.ok, monitor.SetMessageLight("2062", true));
+        }
+
+        [Fact]
+        public void CSTAService_Make2CallTransfer_CallsTheFirstNumber_ConsultsTheSecond_AndTransfers()
+        {
+            CMonitor monitor = monitorOf(pbxDomain);
+            CCSTADevice user = monitoredUser(pbxDomain, "2071"), first = monitoredUser(pbxDomain, "2072"), second = monitoredUser(pbxDomain, "2073");
+
+            Assert.Equal((int)EError.ok, monitor.Make2CallTransfer("2071", "2072", "2073"));
+            Assert.True(eventually(() => callEventTo(first, EConnectionState.onhold) && callEventTo(second, EConnectionState.delivered) && callEventTo(user, EConnectionState.held)));
+        }
+
         [Fact]
         public void CSTAService_AnErrorAnswer_IsTheOperationsError()
         {

@@ -3283,7 +3283,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = (IGenericDevice)this.Devices[szDevice];
 			if (iDevice != null)
 			{
-				iDevice.CallbackConnection(szCall);
+				return iDevice.CallbackConnection(szCall);
 			}
 			return EError.deviceNotFound;
 		}
@@ -3294,7 +3294,7 @@ namespace Telvirex.TWS.GenericClass
 			IGenericDevice iDevice = (IGenericDevice)this.Devices[szDevice];
 			if (iDevice != null)
 			{
-				iDevice.CallbackConnectionActive();
+				return iDevice.CallbackConnectionActive();
 			}
 			return EError.deviceNotFound;
 		}
