@@ -4,7 +4,8 @@
 // CSTA error for an unknown connection or an unsupported service), and for the calls between its
 // numbers sends the event reports a PBX sends to the links that monitor them: originated and
 // delivered on MakeCall, established on AnswerCall, cleared on ClearConnection, diverted and
-// delivered on a deflect, held and retrieved, forwarding on SetForwarding; held and retrieved on an
+// delivered on a deflect, held and retrieved, forwarding on SetForwarding, transferred on a transfer
+// (the held call goes on between the other parties of both calls); held and retrieved on an
 // alternate, cleared and retrieved on a reconnect, diverted from the ringing device and established at
 // the picker on a directed pick-up. Digits, call back, accept (its calls never wait offered: they are
 // delivered at once) and the message waiting lamp answer their result. Every number is its own.
@@ -381,13 +382,21 @@ namespace TWS_CSTAPbx
                 bool transfer = argument is TransferCallArgument;
                 ConnectionID heldCall = transfer ? (ConnectionID)((TransferCallArgument)argument).heldCall() : ((ConferenceCallArgument)argument).heldCall();
                 ConnectionID activeCall = transfer ? (ConnectionID)((TransferCallArgument)argument).activeCall() : ((ConferenceCallArgument)argument).activeCall();
-                CCall call = callOf(heldCall);
-                if (call == null || callOf(activeCall) == null)
+                CCall call = callOf(heldCall), active = callOf(activeCall);
+                if (call == null || active == null)
                     return null;
                 if (transfer)
                 {
+                    // The held call goes on between the other parties of both calls, without the transferring device.
+                    string device = party(heldCall);
+                    call.Calling = call.Parties.Keys.First(d => d != device);
+                    call.Called = active.Parties.Keys.First(d => d != device);
+                    call.Parties[call.Called] = active.Parties[call.Called];
+                    report(call, events, (ev, c) => transferred_(ev, c, active, device));
+                    call.Parties.Remove(device);
+                    calls.Remove(key(active.Id));
                     TransferCallResult transferred = new TransferCallResult();
-                    connection(transferred.transferredCall(), call, call.Parties.Keys.First(d => d != party(heldCall)));
+                    connection(transferred.transferredCall(), call, call.Calling);
                     return transferred;
                 }
                 ConferenceCallResult conference = new ConferenceCallResult();
@@ -573,6 +582,23 @@ namespace TWS_CSTAPbx
             diverted.newDestination().deviceIdentifier().deviceIdentifier().dialingNumber().SetValue(destination);
             diverted.lastRedirectionDevice().notRequired();
             diverted.Cause = EventCause.redirected;
+        }
+
+        static void transferred_(CallControlEvents events, CCall call, CCall active, string device)
+        {
+            var transferred = events.transferred();
+            connection(transferred.primaryOldCall(), call, device);
+            connection(transferred.secondaryOldCall(), active, device);
+            transferred.transferringDevice().deviceIdentifier().deviceIdentifier().dialingNumber().SetValue(device);
+            transferred.transferredToDevice().deviceIdentifier().deviceIdentifier().dialingNumber().SetValue(call.Called);
+            foreach (string party in new[] { call.Calling, call.Called })
+            {
+                var element = transferred.transferredConnections().NewElement();
+                connection(element.oldConnection(), party == call.Called ? active : call, party);
+                connection(element.newConnection(), call, party);
+                transferred.transferredConnections().Add(element);
+            }
+            transferred.Cause = EventCause.transfer;
         }
 
         void forwarding(string device, int type, bool on, string to)

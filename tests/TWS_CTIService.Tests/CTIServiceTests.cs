@@ -291,6 +291,7 @@ namespace TWS_CTIService.Tests
 
             Assert.Equal((int)EError.ok, monitor.Make2CallTransfer("2071", "2072", "2073"));
             Assert.True(eventually(() => callEventTo(first, EConnectionState.onhold) && callEventTo(second, EConnectionState.delivered) && callEventTo(user, EConnectionState.held)));
+            Assert.True(eventually(() => user.genericCCos.Length == 0 && leg(first, EConnectionState.onhold)?.m_connectionId == leg(second, EConnectionState.delivered)?.m_connectionId));
         }
 
         [Fact]
