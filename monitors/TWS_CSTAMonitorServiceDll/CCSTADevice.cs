@@ -624,10 +624,10 @@ namespace TWS_CSTAMonitorServiceDll
                     update(transferred.secondaryOldCall(), EConnectionState.transfered, null, null);
                 }
                 else
-                    rekey(transferred.transferredConnections(), number(transferred.transferredToDevice()));
+                    rekey(transferred.transferredConnections(), true);
             }
             else if (ev.IsConferenced())
-                rekey(ev.conferenced().conferenceConnections(), null);
+                rekey(ev.conferenced().conferenceConnections(), false);
         }
 
         /// <summary>
@@ -743,8 +743,12 @@ namespace TWS_CSTAMonitorServiceDll
         }
 
         /// <summary>After a transfer or a conference the device's connection goes on in the new call.</summary>
-        private void rekey(ConnectionList connections, string remote)
+        private void rekey(ConnectionList connections, bool transfer)
         {
+            // After a transfer the far party is the other party of the joined call; a party held by
+            // the device that left is on hold no more.
+            string remote = !transfer ? null : Enumerable.Range(0, connections.Count).Where(j => connections[j].HasNewConnection() && connections[j].newConnection().IsBoth())
+                .Select(j => connections[j].newConnection().both().deviceID()).Where(d => d.IsStaticID()).Select(d => number(d.staticID())).FirstOrDefault(d => d != m_Device);
             for (int i = 0; i < connections.Count; i++)
             {
                 var element = connections[i];
@@ -767,7 +771,7 @@ namespace TWS_CSTAMonitorServiceDll
                         p_genericCCos[newCall] = cco;
                     }
                 }
-                update(element.newConnection(), null, null, remote);
+                update(element.newConnection(), connection.m_currentState == EConnectionState.onhold ? EConnectionState.established : (EConnectionState?)null, null, remote);
             }
         }
 

@@ -291,7 +291,8 @@ namespace TWS_CTIService.Tests
 
             Assert.Equal((int)EError.ok, monitor.Make2CallTransfer("2071", "2072", "2073"));
             Assert.True(eventually(() => callEventTo(first, EConnectionState.onhold) && callEventTo(second, EConnectionState.delivered) && callEventTo(user, EConnectionState.held)));
-            Assert.True(eventually(() => user.genericCCos.Length == 0 && leg(first, EConnectionState.onhold)?.m_connectionId == leg(second, EConnectionState.delivered)?.m_connectionId));
+            Assert.True(eventually(() => user.genericCCos.Length == 0 && leg(first, EConnectionState.established)?.m_connectionId == leg(second, EConnectionState.delivered)?.m_connectionId));
+            Assert.Equal(new[] { "2073", "2072" }, new[] { leg(first, EConnectionState.established).m_Users[0].m_rawUserNumber, leg(second, EConnectionState.delivered).m_Users[0].m_rawUserNumber });
         }
 
         [Fact]
