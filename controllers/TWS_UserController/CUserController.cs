@@ -366,7 +366,7 @@ namespace TWS_UserController
                     user.UserInfos = new CUserInfos();
 
                 change(user);
-                result = CContext.Database.Save(user);
+                result.ErrorMessage = CContext.Database.Save(user).ErrorMessage;
             }
             catch (Exception e)
             {

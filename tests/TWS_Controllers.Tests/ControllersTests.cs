@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Threading;
 using RaldaNo;
 using TWS_Context;
@@ -153,6 +154,19 @@ namespace TWS_Controllers.Tests
 
             Assert.True(done.WaitOne(5000));
             Assert.Equal("group-guid", received);
+        }
+
+        [Fact]
+        public void User_CultureSet_IsSavedAndAnsweredAsTheDeclaredResult()
+        {
+            string token = CContext.Controllers.Tokens.GetTokenByUser(newUser(Guid.NewGuid().ToString()).Guid).Guid;
+
+            CResult result = CContext.Controllers.User.SetCulture(token, "fr-FR");
+
+            // The user service's contract declares a CResult: its serializer takes no other type.
+            new DataContractSerializer(typeof(CResult)).WriteObject(Stream.Null, result);
+            Assert.True(result.Ok, result.ErrorMessage);
+            Assert.Equal("fr-FR", CContext.Controllers.User.Get(token).UserInfos.Culture);
         }
     }
 }
