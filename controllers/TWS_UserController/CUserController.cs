@@ -23,6 +23,8 @@ namespace TWS_UserController
             CContact user = CContext.Controllers.Tokens.GetUserByToken(guidToken, true);
             if (user == null)
                 return null;
+            if (user.UserInfos != null)
+                user.UserInfos.Password = string.Empty;
 
             var userProfile = new CUserProfile();
             userProfile.User = user;
