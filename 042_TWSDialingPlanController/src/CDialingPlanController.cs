@@ -256,14 +256,15 @@ namespace TWS_DialingPlanController
 
                 // Outgoing numbers no rule rewrote and longer than an internal extension: a
                 // leading "+" becomes the international prefix, the international plus local
-                // country prefix is dropped, and the external prefix is added. With prefixes "00",
-                // "33", "0", "+33612345678" becomes "00612345678".
+                // country prefix becomes the national one (the plan's Remove), and the external
+                // prefix is added. With prefixes "00", "33", "0" and Remove "0", "+33612345678"
+                // becomes "00612345678", as "0612345678" does.
                 if (type == EDialingPlanRuleType.CALLER && direction == EDialingPlanRuleDirection.OUT && !isTransformed && transformedNumber.Length > dialingPlan.InternalLength)
                 {
                     transformedNumber = Regex.Replace(transformedNumber, "^\\+", dialingPlan.InternationalPrefix);
                     // The prefixes are inserted into the pattern unescaped, so they are read as
                     // regular expression text.
-                    transformedNumber = Regex.Replace(transformedNumber, "^" + dialingPlan.InternationalPrefix + dialingPlan.LocalCountryPrefix, "");
+                    transformedNumber = Regex.Replace(transformedNumber, "^" + dialingPlan.InternationalPrefix + dialingPlan.LocalCountryPrefix, dialingPlan.Remove ?? String.Empty);
                     transformedNumber = dialingPlan.ExternalPrefix + transformedNumber;
                 }
             }

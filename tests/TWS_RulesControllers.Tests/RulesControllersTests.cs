@@ -116,8 +116,8 @@ namespace TWS_RulesControllers.Tests
 
             // The lower priority number wins when both rules match.
             Assert.Equal("8612345678", dialingPlan.NormalizeNumberFromCallerToPbx(plan.DomainGuid, "0612345678"));
-            // No rule: the international form loses the country prefix and gets the external one.
-            Assert.Equal("0612345678", dialingPlan.NormalizeNumberFromCallerToPbx(plan.DomainGuid, "+33612345678"));
+            // No rule: the international form takes the national prefix for its country prefix, then the external one.
+            Assert.Equal("00612345678", dialingPlan.NormalizeNumberFromCallerToPbx(plan.DomainGuid, "+33612345678"));
             // An internal extension is left as dialled; a SIP address loses only its scheme.
             Assert.Equal("1234", dialingPlan.NormalizeNumberFromCallerToPbx(plan.DomainGuid, "1234"));
             Assert.Equal("100@pbx", dialingPlan.NormalizeNumberFromCallerToPbx(plan.DomainGuid, "sip:100@pbx"));
@@ -145,7 +145,9 @@ namespace TWS_RulesControllers.Tests
 
             Assert.True(CContext.Controllers.DialingPlan.CreateDefault(guidDomain, 4, "33", "0", "00").Ok);
 
-            Assert.Equal("0612345678", CContext.Controllers.DialingPlan.NormalizeNumberFromCallerToPbx(guidDomain, "+33612345678"));
+            // The international and the national forms of a number of the country give the same number.
+            Assert.Equal("00612345678", CContext.Controllers.DialingPlan.NormalizeNumberFromCallerToPbx(guidDomain, "+33612345678"));
+            Assert.Equal("00612345678", CContext.Controllers.DialingPlan.NormalizeNumberFromCallerToPbx(guidDomain, "0612345678"));
             Assert.Equal("0004412345678", CContext.Controllers.DialingPlan.NormalizeNumberFromCallerToPbx(guidDomain, "+4412345678"));
         }
 
