@@ -869,7 +869,7 @@ namespace TWS_RulesWebSvc
                 string guidUser = CContext.Controllers.Tokens.GetUserGuidByToken(guidToken);
 
                 // Call method on controller
-                res = GetRulesController().VerifyUserRulesAndPBXForwardSetAndCreate(guidUser, string.Empty, null);
+                res = GetRulesController().VerifyUserRulesAndPBXForwardSetAndCreate(guidUser, CContext.Controllers.Tokens.GetUserByToken(guidToken).DomainGuid, null);
             }
             catch (SocketException e)
             {

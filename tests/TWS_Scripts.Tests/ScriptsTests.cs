@@ -66,12 +66,14 @@ namespace TWS_Scripts.Tests
 
         /// <summary>
         /// The toolkit web service on the address the context's client reaches: it records the
-        /// calls it is asked to divert and the PBX forwards it is asked to set.
+        /// calls it is asked to divert and the PBX forwards it is asked to set; it answers the PBX
+        /// forwards it is given, if any.
         /// </summary>
         [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
         private class Toolkit : TWS_ToolkitService.IToolkitWebSvc
         {
             public readonly List<string> Asked = new List<string>();
+            public CForwardInfo Forwards;
             public int TWS_DivertCall(string tokenGuid, string szCall, string szDevice, string szTo)
             {
                 lock (Asked) Asked.Add(string.Join("|", "divert", tokenGuid, szCall, szDevice, szTo));
@@ -80,10 +82,10 @@ namespace TWS_Scripts.Tests
             public CForwardInfo TWS_SetAllForwards(string tokenGuid, string userGuid, CForwardInfo fwdToDelete, CForwardInfo fwdToSet)
             {
                 lock (Asked) Asked.Add(string.Join("|", "forward", userGuid, fwdToSet.Imm));
-                return fwdToSet;
+                return Forwards ?? fwdToSet;
             }
             public string TWS_NormalizeNumber(string tokenGuid, string szTo) => szTo;
-            public CForwardInfo TWS_QueryDeviceForwardInfo(string tokenGuid, string userGuid) => null;
+            public CForwardInfo TWS_QueryDeviceForwardInfo(string tokenGuid, string userGuid) => Forwards;
             public int TWS_SetMessageLight(string tokenGuid, string userGuid, bool bState)
             {
                 lock (Asked) Asked.Add(string.Join("|", "light", userGuid, bState));
@@ -92,9 +94,9 @@ namespace TWS_Scripts.Tests
             public CDeviceInfos[] TWS_GetDevicesState(string domainGuid, EProtocol protocol, string firstNumber, string lastNumber) => null;
         }
 
-        private static List<string> withToolkit(Action run)
+        private static List<string> withToolkit(Action run, CForwardInfo forwards = null)
         {
-            var toolkit = new Toolkit();
+            var toolkit = new Toolkit { Forwards = forwards };
             var host = new ServiceHost(toolkit, new Uri("http://localhost:8000/tws/SytaTec/SytaTec.svc"));
             host.AddServiceEndpoint(typeof(TWS_ToolkitService.IToolkitWebSvc), new BasicHttpBinding(), "");
             host.Open();
@@ -137,6 +139,25 @@ namespace TWS_Scripts.Tests
 
             CContext.Controllers.Rules.SaveRule(CTwsApplicationsGuids.CAL, "", forwardRule(user, "0612345678", EForwardTypeShort.NOANSWER));
             Assert.Empty(runRulesScript(user, "0198765432"));
+        }
+
+        [Fact]
+        public void RulesService_VerifyUserPBXForwards_PbxForwardOfTheActiveRuleAsTheDomainDialsIt_KeepsTheRule()
+        {
+            CContact user = newUser();
+            CContext.Controllers.DialingPlan.CreateDefault(user.DomainGuid, 4, "33", "0", "00");
+            CRule rule = forwardRule(user, "0612345678", EForwardTypeShort.IMMEDIATE);
+            rule.IsDateFiltered = false;
+            string token = CContext.Controllers.Tokens.GetTokenByUser(user.Guid).Guid;
+
+            // The PBX forwards to the rule's number as the domain's dialing plan gives it to the PBX.
+            withToolkit(() =>
+            {
+                CContext.Controllers.Rules.SaveRule(CTwsApplicationsGuids.CAL, "", rule);
+                new TWS_RulesWebSvc.TWS_RulesWebSvc().TWS_VerifyUserPBXForwards(token);
+            }, new CForwardInfo { Imm = "00612345678" });
+
+            Assert.Equal(ERuleActivationState.on, Assert.Single(CContext.Database.Queryable<CRule>().Where(r => r.UserGuid == user.Guid)).ActivationState);
         }
 
         #endregion
