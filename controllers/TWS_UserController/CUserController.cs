@@ -23,6 +23,8 @@ namespace TWS_UserController
             CContact user = CContext.Controllers.Tokens.GetUserByToken(guidToken, true);
             if (user == null)
                 return null;
+            if (user.UserInfos != null)
+                user.UserInfos.Password = string.Empty;
 
             var userProfile = new CUserProfile();
             userProfile.User = user;
@@ -366,7 +368,7 @@ namespace TWS_UserController
                     user.UserInfos = new CUserInfos();
 
                 change(user);
-                result = CContext.Database.Save(user);
+                result.ErrorMessage = CContext.Database.Save(user).ErrorMessage;
             }
             catch (Exception e)
             {
