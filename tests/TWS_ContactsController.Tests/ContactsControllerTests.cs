@@ -150,5 +150,41 @@ namespace TWS_ContactsController.Tests
             Assert.Equal("Ida", shown.Firstname);
             Assert.Empty(shown.Phones);
         }
+
+        /// <summary>
+        /// The smallest generic directory plug-in: the test assembly, copied under a plug-in's name.
+        /// </summary>
+        public class GenericDirectoryPlugin : TWS_Interfaces.IContactsReaderGeneric
+        {
+            public void SetDirectory(CDirectory directory) { }
+            public string ConnectPublic() => "[{'name':'Lena Plugin','phone':'0301230001'},{'name':'Max Plugin','phone':'0301230002'}]";
+            public string ConnectPrivate(string userGuid, string username, string email) => null;
+        }
+
+        [Fact]
+        public void SyncDirectory_GenericDirectory_SavesThePluginsContactsInTheDirectory()
+        {
+            string plugins = Directory.CreateDirectory(Path.Combine(CContext.ConfigPath, "GenericDirectories")).FullName;
+            File.Copy(typeof(GenericDirectoryPlugin).Assembly.Location, Path.Combine(plugins, "tws_contactsreader_test.dll"), true);
+            CContext.Database.Save(new CDomain { Guid = _domain, CompanyGuid = Guid.NewGuid().ToString() });
+            CDirectory generic = CContext.Controllers.Contacts.GetDiretoryTemplate(EDirectoryServerType.GENERIC);
+            generic.Guid = Guid.NewGuid().ToString();
+            generic.DomainGuid = _domain;
+            generic.ServerType = EDirectoryServerType.GENERIC;
+            generic.Host = "tws_contactsreader_test.dll";
+            generic.Fields.Lastname = "name";
+            generic.Fields.Phones = new List<CContactInfo> { new CContactInfo { Key = "work", Value = "phone" } };
+            CContext.Database.Save(generic);
+
+            Assert.True(CContext.Controllers.Contacts.SyncDirectory(generic.Guid).Ok);
+
+            string[] names = new string[0];
+            for (int i = 0; i < 100 && names.Length < 2; i++)
+            {
+                Thread.Sleep(200);
+                names = CContext.Database.Queryable<CContact>().Where(c => c.DirectoryInfos.DirectoryGuid == generic.Guid).Select(c => c.Lastname).ToArray();
+            }
+            Assert.Equal(new[] { "Lena Plugin", "Max Plugin" }, names.OrderBy(n => n));
+        }
     }
 }

@@ -267,6 +267,22 @@ namespace TWS_Scripts.Tests
             Assert.Contains(newMessage, mediaFiles.GetAllUserMessagesByState(user.Guid, EMailMessageState.read).Result.Select(m => m.Guid));
         }
 
+        [Fact]
+        public void VoicemailReader_CallFromTheBoxOwnersOwnDevice_TakesTheCallersNumber_AndAsksNoBoxNumber()
+        {
+            CContact user = newVoicemailUser("2003");
+            CContext.Database.Save(new CMediaFile { MediaType = EMediaTWSType.MEDIA, Name = "TWS_MailServer_EnterBoxNum", Path = "enterboxnum.wav" });
+            var device = new MediaDevice();
+            var script = new TWS_MailServerMainScript();
+
+            // The caller's own contact named as User1Guid, as the script service names it.
+            script.StartScript("Device=3000;Id=session;CnDir=cin;User1=2003;User2=;User1Guid=" + user.Guid + ";DomainGuid=" + user.DomainGuid, device);
+
+            object reader = typeof(TWS_MailServerMainScript).GetField("m_chosenScript", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(script);
+            Assert.Equal("2003", reader.GetType().GetField("m_User").GetValue(reader));
+            Assert.DoesNotContain("enterboxnum.wav", device.Played);
+        }
+
         #endregion
 
         #region Script service

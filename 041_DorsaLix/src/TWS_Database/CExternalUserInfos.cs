@@ -6,6 +6,7 @@ namespace TWS_Database
     /// <summary>
     /// The account a contact has on an outside server, such as a chat server.
     /// </summary>
+    [System.Serializable]
     [DataContract]
     public class CExternalUserInfos
     {

@@ -9,6 +9,7 @@ namespace TWS_Database
     /// Statistics and outcome of the last synchronization of a directory or of a user's
     /// collaboration account.
     /// </summary>
+    [Serializable]
     [DataContract]
     [BsonIgnoreExtraElements]
     public class CSyncResult

@@ -100,13 +100,13 @@ namespace Telvirex.Script
                     m_CnDir = id[1];
                     continue;
                 }
-                if (tmpParam.IndexOf("User1") >= 0)
+                if (tmpParam.IndexOf("User1=") >= 0)
                 {
                     string[] id = tmpParam.Split("=".ToCharArray());
                     m_User = id[1];
                     continue;
                 }
-                if (tmpParam.IndexOf("User2") >= 0)
+                if (tmpParam.IndexOf("User2=") >= 0)
                 {
                     string[] id = tmpParam.Split("=".ToCharArray());
                     m_User2 = id[1];
