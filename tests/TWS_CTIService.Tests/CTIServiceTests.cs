@@ -305,6 +305,15 @@ namespace TWS_CTIService.Tests
             Assert.Equal(EError.connectionNotFound, monitor.AnswerCall("7777", "2031"));
         }
 
+        [Fact]
+        public void CSTAService_SnapshotDevice_OfAMonitoredDevice_IsAnsweredByThePbx()
+        {
+            CMonitor monitor = monitorOf(pbxDomain);
+            monitoredUser(pbxDomain, "2041");
+
+            Assert.Equal(EError.ok, monitor.SnapshotDevice("2041"));
+        }
+
         /// <summary>
         /// A link whose PBX associates, accepts the monitor and then drops the connection: the
         /// provider notices, the monitor reports the device's link down and the provider restarts.

@@ -3118,7 +3118,7 @@ namespace Telvirex.TWS.GenericClass
 
 		public EError SnapshotDevice(string szDev)
 		{
-			CTrace.ClTrace.WriteLine("CMonitor()->SnapshotDevice({0}-{1})", szDev);
+			CTrace.ClTrace.WriteLine("CMonitor()->SnapshotDevice({0})", szDev);
 
 			IGenericDevice iDevice = GetDevice(szDev);
 			if(iDevice != null)
