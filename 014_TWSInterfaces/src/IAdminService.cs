@@ -282,9 +282,9 @@ namespace TWS_Interfaces
         int TWS_KeepSessionAlive();
         /// <summary>
         /// The return type is object, so WCF can only serialize the result if its runtime type is a
-        /// known type of the contract.
+        /// known type of the operation: the default device is one.
         /// </summary>
-        [OperationContract,WebInvoke(Method="GET")]
+        [OperationContract,WebInvoke(Method="GET"),ServiceKnownType(typeof(CDevice))]
         object TWS_GetDefaultObject(string typeName, string parameter, string guidDomain);
         [OperationContract,WebInvoke(Method="GET")]
         int TWS_InitDefaultData(ETwsVariant variant);

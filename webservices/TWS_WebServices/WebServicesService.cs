@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
 using System.ServiceProcess;
 using System.Xml;
 using DaldaTor;
@@ -90,9 +92,30 @@ namespace TWS_WebServices
                     endpoint.Behaviors.Add(new CCookieSessions());
                 }
             }
+            // Mono's formatter leaves out the known types of a synchronous operation (the admin
+            // service's default object, answered as an object): its serializer is given them.
+            foreach (var operation in host.Description.Endpoints.SelectMany(e => e.Contract.Operations).Where(o => o.KnownTypes.Count > 0).Distinct())
+            {
+                operation.Behaviors.Add(new CKnownTypes(operation));
+            }
             host.Open();
             _hosts.Add(host);
             CLogger.Info("{0} opened", service.Name);
+        }
+
+        private class CKnownTypes : DataContractSerializerOperationBehavior
+        {
+            private readonly OperationDescription _operation;
+
+            public CKnownTypes(OperationDescription operation) : base(operation)
+            {
+                _operation = operation;
+            }
+
+            public override XmlObjectSerializer CreateSerializer(Type type, string name, string ns, IList<Type> knownTypes)
+            {
+                return base.CreateSerializer(type, name, ns, knownTypes.Concat(_operation.KnownTypes).ToList());
+            }
         }
     }
 }
