@@ -290,8 +290,9 @@ namespace TWS_CTIService.Tests
             CCSTADevice user = monitoredUser(pbxDomain, "2071"), first = monitoredUser(pbxDomain, "2072"), second = monitoredUser(pbxDomain, "2073");
 
             Assert.Equal((int)EError.ok, monitor.Make2CallTransfer("2071", "2072", "2073"));
-            Assert.True(eventually(() => callEventTo(first, EConnectionState.onhold) && callEventTo(second, EConnectionState.delivered) && callEventTo(user, EConnectionState.held)));
-            Assert.True(eventually(() => user.genericCCos.Length == 0 && leg(first, EConnectionState.established)?.m_connectionId == leg(second, EConnectionState.delivered)?.m_connectionId));
+            // The events carry the connections themselves, so a leg's earlier states are not kept: the end is checked.
+            Assert.True(eventually(() => user.genericCCos.Length == 0 && leg(first, EConnectionState.established) != null && leg(first, EConnectionState.established).m_connectionId == leg(second, EConnectionState.delivered)?.m_connectionId));
+            Assert.True(callEventTo(user, EConnectionState.transfered));
             Assert.Equal(new[] { "2073", "2072" }, new[] { leg(first, EConnectionState.established).m_Users[0].m_rawUserNumber, leg(second, EConnectionState.delivered).m_Users[0].m_rawUserNumber });
         }
 
