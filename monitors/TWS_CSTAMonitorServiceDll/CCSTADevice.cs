@@ -746,7 +746,7 @@ namespace TWS_CSTAMonitorServiceDll
         private void rekey(ConnectionList connections, bool transfer)
         {
             // After a transfer the far party is the other party of the joined call; a party held by
-            // the device that left is on hold no more.
+            // the device that left is back in its state before the hold.
             string remote = !transfer ? null : Enumerable.Range(0, connections.Count).Where(j => connections[j].HasNewConnection() && connections[j].newConnection().IsBoth())
                 .Select(j => connections[j].newConnection().both().deviceID()).Where(d => d.IsStaticID()).Select(d => number(d.staticID())).FirstOrDefault(d => d != m_Device);
             for (int i = 0; i < connections.Count; i++)
@@ -771,7 +771,7 @@ namespace TWS_CSTAMonitorServiceDll
                         p_genericCCos[newCall] = cco;
                     }
                 }
-                update(element.newConnection(), connection.m_currentState == EConnectionState.onhold ? EConnectionState.established : (EConnectionState?)null, null, remote);
+                update(element.newConnection(), connection.m_currentState == EConnectionState.onhold ? connection.m_lastState : (EConnectionState?)null, null, remote);
             }
         }
 

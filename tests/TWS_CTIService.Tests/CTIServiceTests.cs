@@ -245,7 +245,7 @@ namespace TWS_CTIService.Tests
 
             Assert.Equal(EError.ok, monitor.AlternateCallActive("2041"));
             Assert.True(eventually(() => leg(user, EConnectionState.held)?.m_connectionId == secondCall && leg(user, EConnectionState.established)?.m_connectionId == firstCall));
-            Assert.True(callEventTo(second, EConnectionState.onhold));
+            Assert.True(eventually(() => callEventTo(second, EConnectionState.onhold)));
 
             Assert.Equal(EError.ok, monitor.ReconnectCallActive("2041"));
             Assert.True(eventually(() => first.genericCCos.Length == 0 && user.genericCCos.SelectMany(c => c.m_Connections).Single().m_connectionId == secondCall));
@@ -291,9 +291,10 @@ namespace TWS_CTIService.Tests
 
             Assert.Equal((int)EError.ok, monitor.Make2CallTransfer("2071", "2072", "2073"));
             // The events carry the connections themselves, so a leg's earlier states are not kept: the end is checked.
-            Assert.True(eventually(() => user.genericCCos.Length == 0 && leg(first, EConnectionState.established) != null && leg(first, EConnectionState.established).m_connectionId == leg(second, EConnectionState.delivered)?.m_connectionId));
+            // The first number never answered: it rings again, now from the second, as the PBX joins them.
+            Assert.True(eventually(() => user.genericCCos.Length == 0 && leg(first, EConnectionState.delivered) != null && leg(first, EConnectionState.delivered).m_connectionId == leg(second, EConnectionState.delivered)?.m_connectionId));
             Assert.True(callEventTo(user, EConnectionState.transfered));
-            Assert.Equal(new[] { "2073", "2072" }, new[] { leg(first, EConnectionState.established).m_Users[0].m_rawUserNumber, leg(second, EConnectionState.delivered).m_Users[0].m_rawUserNumber });
+            Assert.Equal(new[] { "2073", "2072" }, new[] { leg(first, EConnectionState.delivered).m_Users[0].m_rawUserNumber, leg(second, EConnectionState.delivered).m_Users[0].m_rawUserNumber });
         }
 
         [Fact]
