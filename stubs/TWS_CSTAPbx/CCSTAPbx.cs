@@ -544,7 +544,8 @@ namespace TWS_CSTAPbx
             var established = events.established();
             connection(established.establishedConnection(), call, device);
             established.answeringDevice().deviceIdentifier().deviceIdentifier().dialingNumber().SetValue(device);
-            established.callingDevice().deviceIdentifier().deviceIdentifier().dialingNumber().SetValue(call.Calling);
+            // After a transfer both parties may ring: the one that answers is called by the other.
+            established.callingDevice().deviceIdentifier().deviceIdentifier().dialingNumber().SetValue(device == call.Calling ? call.Called : call.Calling);
             established.calledDevice().deviceIdentifier().deviceIdentifier().dialingNumber().SetValue(call.Called);
             established.lastRedirectionDevice().notRequired();
             established.Cause = EventCause.newCall;
