@@ -475,10 +475,11 @@ namespace CSTAp2V3.CSTA_set_voice_attribute
 			this.__initializeComponents(4);
 			__setComponentTag(0, 11, 2);
 
+			__setComponentIsOptional(1);
 			__setComponentTag(1, -1, -1);
 
-			// message and extensions are marked optional, while connection and attributeToSet are
-			// not, even though the ASN.1 text calls attributeToSet OPTIONAL.
+			// attributeToSet, message and extensions are marked optional, while connection is
+			// not, as in the ASN.1 text.
 			__setComponentIsOptional(2);
 			__setComponentTag(2, 4, 1);
 
