@@ -30,6 +30,7 @@ namespace CSTAp3XMLEd4.Ed4
 			// Each tag is the XML element name for that slot when encoding or decoding. Optional
 			// flags are set by index, so moving these lines must keep each index paired with the
 			// right component.
+			__setComponentIsOptional(0);
 			__setComponentXerTag(0, "callingDevice"); // This component is optional
 			__setComponentIsOptional(1);
 			__setComponentXerTag(1, "mediaCallCharacteristics"); // This component is optional
