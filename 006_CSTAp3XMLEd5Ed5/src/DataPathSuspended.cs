@@ -41,7 +41,8 @@ namespace CSTAp3XMLEd5.Ed5 {
       // the tag returned by the nested component class, or encoding and decoding will disagree on
       // the element name.
       __setComponentXerTag(0, "ioCrossRefID");
-      // Only indexes 1 and 2 are marked optional here. Index 0 gets a tag but no optional flag.
+      __setComponentIsOptional(0);
+      // Indexes 0, 1 and 2 are all marked optional here.
       __setComponentIsOptional(1);
       __setComponentXerTag(1, "ioRegisterRequestID");
       __setComponentIsOptional(2);
