@@ -312,7 +312,7 @@ public class _deviceHistoryListItem : DeviceHistoryListItem {
   }
   [EditorBrowsable(EditorBrowsableState.Never)]
   protected override string __getXerTag() {
-    return "DeviceHistoryListItem";
+    return "deviceHistoryListItem";
   }
 
   [EditorBrowsable(EditorBrowsableState.Never)]
