@@ -134,10 +134,10 @@ namespace CSTAp3XMLEd5.Ed5
             get {
                 return privateEventCaps();
             }
-            // As with Empty, the assigned value is discarded and only the alternative is selected;
-            // set fields through the returned instance instead.
+            // Unlike Empty, the assigned value is stored as the instance of the selected alternative.
             set {
-                this.privateEventCaps();
+                this.__setComponentIsDefined(1);
+                this.__setComponentTypeInstance(1, value);
             }
         }
         public bool IsPrivateEventCaps() {
