@@ -26,9 +26,10 @@ namespace CSTAp3XMLEd5.Ed5 {
             // Six slots are declared, numbered 0 to 5 in field order. Every index used by the
             // accessors and by __instantiateTypeByIndex must match this numbering.
             __initializeComponents(6);
+            __setComponentIsOptional(0);
             __setComponentXerTag(0, "monitorCrossRefID");
             __setComponentXerTag(1, "overConnection");
-            // Only slots 2 to 5 are flagged optional here. Slots 0 and 1 carry a tag but no
+            // Slots 0 and 2 to 5 are flagged optional here. Slot 1 carries a tag but no
             // optional flag.
             __setComponentIsOptional(2);
             __setComponentXerTag(2, "resource");
