@@ -39,10 +39,10 @@ namespace CSTAp3XMLEd5.Ed5 {
             // from __getXerTag. The two must stay identical, or writing and reading the element
             // will disagree.
             base.__setComponentXerTag(0, "monitorCrossRefID");
-            base.__setComponentXerTag(1, "overConnection");
             // The optional flag is set just before the tag of the same slot. Only slots flagged
             // here are allowed to be left undefined when the sequence is encoded.
-            base.__setComponentIsOptional(2);
+            base.__setComponentIsOptional(1);
+            base.__setComponentXerTag(1, "overConnection");
             base.__setComponentXerTag(2, "resource");
             base.__setComponentXerTag(3, "result");
             base.__setComponentXerTag(4, "text");
