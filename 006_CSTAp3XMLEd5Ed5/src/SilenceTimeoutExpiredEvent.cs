@@ -41,6 +41,7 @@ namespace CSTAp3XMLEd5.Ed5
             // accessor and in __instantiateTypeByIndex. Renumbering one without the others binds
             // an XML tag to the wrong component.
             __setComponentXerTag(0, "monitorCrossRefID");
+            __setComponentIsOptional(1);
             __setComponentXerTag(1, "overConnection");
             __setComponentIsOptional(2);
             __setComponentXerTag(2, "resource");
