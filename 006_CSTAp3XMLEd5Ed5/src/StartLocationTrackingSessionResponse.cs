@@ -174,8 +174,9 @@ namespace CSTAp3XMLEd5.Ed5
         { 	
             __initializeComponents(3);
             __setComponentXerTag(0, "locCrossRefId");
-            // Only index 2 is marked optional here, even though pidfProfile is OPTIONAL in the
+            // Indexes 1 and 2 are marked optional, as pidfProfile and extensions are OPTIONAL in the
             // SEQUENCE.
+            __setComponentIsOptional(1);
             __setComponentXerTag(1, "pidfProfile");
             __setComponentIsOptional(2);
             __setComponentXerTag(2, "extensions");
