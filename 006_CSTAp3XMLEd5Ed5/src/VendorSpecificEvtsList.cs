@@ -130,10 +130,10 @@ namespace CSTAp3XMLEd5.Ed5{
                 return this.privateEvent();
             }
 
-            // The assigned value is ignored; the setter only marks the component as defined and
-            // creates it if absent.
+            // Stores the assigned value in the slot and marks the component as defined.
             set{
-                this.privateEvent();
+                this.__setComponentTypeInstance(0, value);
+                this.__setComponentIsDefined(0);
             }
         }
         #endregion
