@@ -223,12 +223,11 @@ namespace AlriMex
                 
                 CVideo video = videosKeeper[id];
 
-                // No connection, no video to stop
+                // No connection, no call to clear on server
                 if (string.IsNullOrEmpty(video.ConnectionId) == true && clear == true)
                 {
-                    // When clearing, a video with no connection is left untouched, even if it is
-                    // still marked as started.
-                    return;
+                    // A video with no connection is still closed, but no clear command is sent.
+                    clear = false;
                 }
 
 
