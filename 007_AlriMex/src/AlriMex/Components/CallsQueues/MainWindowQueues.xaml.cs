@@ -43,6 +43,16 @@ namespace AlriMex.Components.CallsQueues
         {
             InitializeComponent();
             Loaded += new RoutedEventHandler(MainWindowQueues_Loaded);
+            Unloaded += new RoutedEventHandler(MainWindowQueues_Unloaded);
+        }
+
+        private void MainWindowQueues_Unloaded(object sender, RoutedEventArgs e)
+        {
+            foreach (var item in mySource.ItemsSource as ObservableCollection<CPhoneQueueExt>)
+            {
+                item.PropertyChanged -= item_PropertyChanged;
+                item.ActiveCallsQueues.CollectionChanged -= ActiveCallsQueues_CollectionChanged;
+            }
         }
 
         /// <summary>
