@@ -198,8 +198,8 @@ namespace AlriMex.Conferences
             double scaleX = screenWidth / totalWidth;
             double scaleY = screenHeight / totalHeight;
 
-            eh.point.X = ((Convert.ToInt32(e.GetPosition(this.SharingLayout).X) - this.appLeft)) * scaleX;
-            eh.point.Y = ((Convert.ToInt32(e.GetPosition(this.SharingLayout).Y) - this.appTop)) * scaleY;
+            eh.point.X = ((Convert.ToInt32(e.GetPosition(this.SharingLayout).X * COptions.Instance.Scale / 100) - this.appLeft)) * scaleX;
+            eh.point.Y = ((Convert.ToInt32(e.GetPosition(this.SharingLayout).Y * COptions.Instance.Scale / 100) - this.appTop)) * scaleY;
             ((CConferenceRoomExt)this.DataContext).Command_MouseMoveEvent.Execute(eh);
 
         }
