@@ -307,7 +307,7 @@ namespace AlriMex.Conferences
 
                 CLogger.Info("Open Finished");
             }
-            else
+            else if (_applicationViewer != null)
             {
                 CGenericWindow.Open(_applicationViewer);
             }
