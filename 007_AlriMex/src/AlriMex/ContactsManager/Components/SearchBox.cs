@@ -30,7 +30,8 @@ namespace AlriMex.ContactsManager.Components
                 VisualStateManager.GoToState(this, "IsNoEmpty", true);
 
             // Resets the cancel button to its normal state on each text change.
-            VisualStateManager.GoToState(cancelButton, "Normal", true);
+            if (cancelButton != null)
+                VisualStateManager.GoToState(cancelButton, "Normal", true);
         }
 
         public override void OnApplyTemplate()
