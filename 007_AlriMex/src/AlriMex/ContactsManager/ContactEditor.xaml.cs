@@ -79,9 +79,10 @@ namespace AlriMex.ContactsManager
                         BitmapImage bmpImage = new BitmapImage();
 
                         var memoryStream = new MemoryStream();
-                        // The stream is left at its end after Write and is not disposed while the
+                        // The stream is rewound after Write and is not disposed while the
                         // bitmap uses it.
                         memoryStream.Write(picture, 0, picture.Length);
+                        memoryStream.Position = 0;
                         
                         bmpImage.SetSource(memoryStream);
                         EditingPicture.Source = bmpImage;
