@@ -268,9 +268,9 @@ namespace AlriMex.Conversations
       }
       finally
       {
-        // Raised from finally, so listeners are told about every close request, including
-        // cancelled or failed ones.
-        if (this.Closed != null)
+        // Raised from finally, so listeners are told about every close request that is not
+        // cancelled, including failed ones.
+        if (this.Closed != null && !e.Cancel)
         {
           this.Closed(this, new ClosedWindowConversationEventArgs { ConversationId = this.Conversation != null ? this.Conversation.ConversationId : null });
         }
