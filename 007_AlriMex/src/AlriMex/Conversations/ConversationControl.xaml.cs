@@ -196,7 +196,7 @@ namespace AlriMex.Conversations
 
           // A background connection with chat active means the conference is no longer being set
           // up, so any wait screen is removed.
-          if (m_conversation.ConnectionState.CurrentConnection.m_currentState == EConnectionState.Background && m_conversation.ConversationWindow.IsActivatedChat)
+          if (m_conversation.ConnectionState.CurrentConnection.m_currentState == EConnectionState.Background && m_conversation.ConversationWindow != null && m_conversation.ConversationWindow.IsActivatedChat)
           {
             CloseWaitScreen();
           }
@@ -273,9 +273,8 @@ namespace AlriMex.Conversations
         {
           return true;
         }
-        // Reads ConnectionState without a null check, so this branch assumes ConnectionState is
-        // set whenever video is activated.
-        if (m_conversation.ConversationWindow.IsActivatedVideo && m_conversation.ConnectionState.CurrentConnection.m_currentState == EConnectionState.Active)
+        // Video is only shown when ConnectionState is set and its current connection is active.
+        if (m_conversation.ConversationWindow.IsActivatedVideo && m_conversation.ConnectionState != null && m_conversation.ConnectionState.CurrentConnection.m_currentState == EConnectionState.Active)
         {
           if (m_conversation.ConnectionState.CurrentConnection.m_mediaType == EMediaType.Video || m_conversation.ConnectionState.CurrentConnection.m_mediaType == EMediaType.Share || !string.IsNullOrEmpty(m_conversation.associateVideoCallId))
           {
