@@ -54,6 +54,7 @@ namespace AlriMex.Conversations.View.Body
 		/// </summary>
 		private void ChatListBox_Loaded(object sender, RoutedEventArgs e)
 		{
+			((FrameworkElement)sender).Loaded -= ChatListBox_Loaded;
 
 			var chat = new SendChatTextBox();
 			chat.TextChanged+=new TextChangedEventHandler(chat_TextChanged);
