@@ -53,6 +53,10 @@ namespace AlriMex.Conversations.View.Body
 		/// </summary>
 		void ConversationVideo_Loaded(object sender, RoutedEventArgs e)
 		{
+			if (webBrowser != null && MyWebBrowserGrid.Children.Contains(webBrowser))
+			{
+				return;
+			}
 			_conversation = (CConversation)DataContext;
 
 			lastWidth = CurrentWindow.Width;
