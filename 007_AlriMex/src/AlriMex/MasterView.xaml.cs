@@ -151,6 +151,10 @@ namespace AlriMex
             // if the close is refused.
             CWindowParameter.SavePositionWindow(name, window);
 
+            // The close waits for the reply below.
+            if (e.IsCancelable)
+                e.Cancel = true;
+
             // The reply is handled asynchronously. Only a true result clears the static window and
             // closes the main window; otherwise the static window reference is kept.
             Messenger.Default.Send<NotificationMessageAction<bool>>(new NotificationMessageAction<bool>(
@@ -348,12 +352,11 @@ namespace AlriMex
                                         }
                                     };
                                 }
-                                // The event is reset only after BeginInvoke. If the UI thread had
-                                // already run the action and called Set, that signal is lost and
-                                // WaitOne blocks. This ordering is what the code depends on.
-                                dispatcher.BeginInvoke(action);
-
+                                // The event is reset before BeginInvoke, so a Set from the UI
+                                // thread is always seen by WaitOne. This ordering is what the
+                                // code depends on.
                                 _resetEventOfficeIntegration.Reset();
+                                dispatcher.BeginInvoke(action);
                                 // The wait holds _lockerOfficeIntegration. A UI-thread call into
                                 // this lock would deadlock, which is why this work runs inside
                                 // Task.Factory.StartNew and not on the dispatcher.
@@ -408,6 +411,7 @@ namespace AlriMex
                         // UpdateBar only resizes the existing registration. The pattern matches
                         // setOfficeIntegration: UI-thread call, Set in finally, and the pool
                         // thread waits on the shared event.
+                        _resetEventOfficeIntegration.Reset();
                         Deployment.Current.Dispatcher.BeginInvoke(() =>
                         {
                             try
@@ -427,8 +431,7 @@ namespace AlriMex
                         });
 
                         // On attend
-                        _resetEventOfficeIntegration.Reset();
-                        // The same order applies as in setOfficeIntegration: Reset comes after
+                        // The same order applies as in setOfficeIntegration: Reset comes before
                         // BeginInvoke, then the thread blocks while holding the integration lock.
                         _resetEventOfficeIntegration.WaitOne();
 
@@ -834,7 +837,7 @@ namespace AlriMex
                 MatchCollection matchHtml = Regex.Matches(dropData, @"[0-9\+\*\#\(\)\[\]\.\- ]");
                 
                 // Vomme un fromat de téléphone
-                if (matchHtml.Count >= 2)
+                if (Regex.Matches(dropData, @"[0-9]").Count >= 2)
                 {
                     string phoneNumber = string.Empty;
                     foreach (Match match in matchHtml)
