@@ -63,8 +63,8 @@ namespace RalmeVik.General.AvatarGeneral
 		}
 
 		/// <summary>
-		/// Whatever case runs, the final call to showPlayButton leaves the play button visible and
-		/// the video hidden once this returns.
+		/// For any notification other than NoWebcam or ShowWebcam, the final call to showPlayButton
+		/// leaves the play button visible and the video hidden once this returns.
 		/// </summary>
 		void onChangeWebcamState(NotificationMessage mess)
 		{
@@ -75,10 +75,10 @@ namespace RalmeVik.General.AvatarGeneral
 					break;
 				case "NoWebcam":
 					showMessage();
-					break;
+					return;
 				case "ShowWebcam":
 					showVideo();
-					break;
+					return;
 			}
 			showPlayButton();
 		}
