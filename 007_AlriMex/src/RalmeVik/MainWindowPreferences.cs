@@ -84,7 +84,7 @@ namespace RalmeVik
             Window.GetWindow(this).Closing += MainWindowPreferences_Closing;
         }
 
-        private void MainWindowPreferences_Closing(object sender, ClosingEventArgs e)
+        private void MainWindowPreferences_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
         }
 
