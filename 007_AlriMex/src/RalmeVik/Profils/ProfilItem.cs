@@ -120,6 +120,7 @@ namespace RalmeVik.Profils
             try
             {
                 gridAddPhone.Visibility = Visibility.Collapsed;
+                OutSetText.Visibility = cbxOutSetList.Visibility = Visibility.Visible;
                 cbxOutNumber.IsEnabled = true;
                 // Reselects the profile's current number so the placeholder does not stay
                 // selected.
