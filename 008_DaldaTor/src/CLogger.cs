@@ -227,7 +227,7 @@ namespace DaldaTor
                     string logMessage = args != null && 0 < args.Length ? String.Format(message, args) : message;
                     // Without an exception, the line still ends with a newline followed by an
                     // empty stack trace.
-                    string stackTrace = exception != null ? exception.StackTrace : string.Empty;
+                    string stackTrace = exception != null ? exception.ToString() : string.Empty;
 
                     currentLogger.Error(currentMethod + " : " + logMessage + System.Environment.NewLine + stackTrace);
                 }
