@@ -58,9 +58,9 @@ namespace TWS_SalesForce
 			{
 				trace("TWS_SalesForce -> using proxy : " + proxyAddress + ":" + proxyPort);
 
-				_ws.Proxy = new WebProxy(proxyAddress, proxyPort);
-
 				// The proxy is authenticated with the current Windows account's credentials.
+				_ws.Proxy = new WebProxy(proxyAddress, proxyPort) { UseDefaultCredentials = true };
+
 				_ws.UseDefaultCredentials = true;
 			}
 
