@@ -257,7 +257,7 @@ namespace DalvaTro
                         {
                             Content = buttonText,
                             Tag = buttonExe,
-                            NavigateUri = buttonUrl != null && Uri.IsWellFormedUriString(buttonUrl, UriKind.RelativeOrAbsolute) ? new Uri(buttonUrl) : null,
+                            NavigateUri = !string.IsNullOrWhiteSpace(buttonUrl) && Uri.IsWellFormedUriString(buttonUrl, UriKind.RelativeOrAbsolute) ? new Uri(buttonUrl, UriKind.RelativeOrAbsolute) : null,
                             FontSize = 12,
                             FontWeight = isBold ? FontWeights.Bold : FontWeights.Normal,
                             TargetName = "_blank",
@@ -279,7 +279,7 @@ namespace DalvaTro
 
                         frameworkElement = new Image
                         {
-                            Source = new BitmapImage(new Uri(imageUrl)),
+                            Source = new BitmapImage(new Uri(imageUrl, UriKind.RelativeOrAbsolute)),
                             HorizontalAlignment = HorizontalAlignment.Left,
                         };
 
@@ -416,7 +416,7 @@ namespace DalvaTro
                         {
                             var uri = linkPath;
                             hyperlinkButton.NavigateUri = uri != null && Uri.IsWellFormedUriString(uri, UriKind.RelativeOrAbsolute)
-                                                              ? new Uri(uri)
+                                                              ? new Uri(uri, UriKind.RelativeOrAbsolute)
                                                               : null;
                         }
                     }
