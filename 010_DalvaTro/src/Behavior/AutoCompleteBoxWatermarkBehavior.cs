@@ -193,6 +193,11 @@ namespace DalvaTro.Behavior
         {
             AutoCompleteBox autoCompleteBox = AssociatedObject;
 
+            if (autoCompleteBox.GetBindingExpression(AutoCompleteBox.BackgroundProperty) != null)
+            {
+                return;
+            }
+
             // Each call renders a fresh snapshot of the canvas in its current state, whether the
             // text is visible or collapsed.
             WriteableBitmap bitmap = new WriteableBitmap(_watermarkHolder, null);
@@ -229,7 +234,7 @@ namespace DalvaTro.Behavior
         {
             // The box only repaints when it crosses between empty and non-empty. Typing further
             // characters into a box that already has text does not render again.
-            bool textBoxIsEmpty = AssociatedObject.Text.Length == 0;
+            bool textBoxIsEmpty = string.IsNullOrEmpty(AssociatedObject.Text);
 
             if (textBoxIsEmpty && _watermark.Visibility == Visibility.Collapsed)
             {
