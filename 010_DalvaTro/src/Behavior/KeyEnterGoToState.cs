@@ -38,10 +38,14 @@ namespace DalvaTro.Behavior
                 if (!string.IsNullOrEmpty(ParentName))
                 {
                     // FindName resolves in the attached control's name scope. If nothing matches,
-                    // item is null and the walk starts from null.
+                    // item is null and nothing happens.
                     object item = AssociatedObject.FindName(ParentName);
-                    Control c = FindParent<Control>(item as UIElement);
-                    VisualStateManager.GoToState(c, StateName, true);
+                    UIElement element = item as UIElement;
+                    if (element != null)
+                    {
+                        Control c = FindParent<Control>(element);
+                        VisualStateManager.GoToState(c, StateName, true);
+                    }
                 }
                 else
                 {
