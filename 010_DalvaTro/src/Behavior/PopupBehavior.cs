@@ -129,6 +129,7 @@ namespace DalvaTro.Behavior
                 #endregion
                 // Detaches Content from the previous popup, since an element can have only one
                 // parent and would otherwise fail to become the new popup's child.
+                ClosePopup();
                 if (popup != null)
                     popup.Child = null;
                 popup = new Popup();
@@ -147,12 +148,15 @@ namespace DalvaTro.Behavior
                 p.X -= 5;
                 // If the content placed below the element would pass the window's bottom, it opens
                 // above it in the Bottom state instead, otherwise below it in the Top state.
-                double total = this.Content.Height + p.Y + (this.AssociatedObject as FrameworkElement).ActualHeight;
+                if (double.IsNaN(this.Content.Height))
+                    this.Content.Measure(new Size(this.Content.Width, double.PositiveInfinity));
+                double contentHeight = double.IsNaN(this.Content.Height) ? this.Content.DesiredSize.Height : this.Content.Height;
+                double total = contentHeight + p.Y + (this.AssociatedObject as FrameworkElement).ActualHeight;
                 if (total > w.Height)
                 {
                     VisualStateManager.GoToState(this.Content as Control, "Bottom", false);
 
-                    popup.VerticalOffset = p.Y - this.Content.Height;
+                    popup.VerticalOffset = p.Y - contentHeight;
 
                 }
                 else
@@ -177,14 +181,13 @@ namespace DalvaTro.Behavior
                 this.Content.MouseLeftButtonUp += (sender, e) =>
                 {
 
-                      popup.IsOpen = false;
+                      ClosePopup();
                 };
                 w.Content.MouseLeftButtonDown += Content_MouseLeftButtonDown;
                 popup.SetWindow(w);
                 popup.Child = Content;
                 popup.IsOpen = true;
-                // Counts opened popups; ClosePopup decrements only when it finds the popup open,
-                // while closing via a click inside the content does not.
+                // Counts opened popups; ClosePopup decrements only when it finds the popup open.
                 ViewModelLocator.CountOpenedPopup++;
             }
             catch (Exception ex)
