@@ -228,12 +228,12 @@ namespace DalvaTro.Behavior
             //If there is a background set in xaml get it otherwise
             if (tb.GetBindingExpression(Control.BackgroundProperty) != null)
             {
-                return;
+                OnOriginalBackgroundSet(null, null);
             }
 
             // Copying a local background onto the canvas keeps the original colour visible under
             // the hint, because the bitmap brush replaces the TextBox background.
-            if (tb.Background != null)
+            else if (tb.Background != null)
             {
                 _watermarkHolder.Background = tb.Background;
             }
