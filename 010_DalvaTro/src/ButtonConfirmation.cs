@@ -164,7 +164,7 @@ namespace DalvaTro
                 if (OpenInWindow)
                 {
                     Window window = Window.GetWindow(this);
-                    rootObject = VisualTreeHelper.GetRoot(window.Content);
+                    rootObject = VisualTreeHelper.GetRoot((DependencyObject)window.Content);
                 }
 
                 parent = getGrid(rootObject);
