@@ -131,7 +131,10 @@ public class CPopUp
                         Content.VerticalAlignment = VerticalAlignment.Top;
                         Content.Margin = new Thickness(20, Top, 20, 0);
                     }
-                    grid.Children.Add(this.Content);
+                    if (this.Content.Parent == null)
+                    {
+                        grid.Children.Add(this.Content);
+                    }
 
 
                     Storyboard storyBoard2 = new Storyboard();
@@ -154,7 +157,10 @@ public class CPopUp
 
             // The mask is added after the fade has started. Its opacity begins at 0, so it appears
             // without a flash.
-            grid.Children.Add(this.maskRectangle);
+            if (this.maskRectangle.Parent == null)
+            {
+                grid.Children.Add(this.maskRectangle);
+            }
             isOpen = true;
         }
     }
@@ -247,11 +253,15 @@ public class CPopUp
                 {
                     parentControl = parent.Parent as FrameworkElement;
                 }
+                else
+                {
+                    break;
+                }
             }
 
             var parentContentControl = parentControl as ContentControl;
 
-            return parentContentControl.Content as Grid;
+            return parentContentControl != null ? parentContentControl.Content as Grid : null;
         }
 
         return parentControl as Grid;
