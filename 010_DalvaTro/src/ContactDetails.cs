@@ -385,6 +385,8 @@ namespace DalvaTro
 
 			//Display details
 			_displayGrid = GetTemplateChild(MyDisplayGrid) as Grid;
+			if (_detailsPanel != null)
+				_detailsPanel.Children.Clear();
 			_detailsPanel = GetTemplateChild(MyDetailsPanel) as StackPanel;
 			displayDetails();
 
