@@ -21,7 +21,7 @@ namespace DalvaTro.Contacts.Infocard
         static Object _locker = new Object();
         private CManageLists _manageLists;
         /// <summary>
-        /// Selection state when the lists were loaded, keyed by list Guid, used to detect changes.
+        /// Selection state when the lists were loaded or last saved, keyed by list Guid, used to detect changes.
         /// </summary>
         private Dictionary<string, bool?> _cacheOriginalList;
         private bool _canSave;
@@ -132,6 +132,12 @@ namespace DalvaTro.Contacts.Infocard
                 if (_canSave)
                 {
                     _manageLists.Command_SaveSelectableLists.Execute(null);
+
+                    ObservableCollection<CContactsListExt2> saved = (ObservableCollection<CContactsListExt2>)allLists.ItemsSource;
+                    foreach (var t in saved)
+                    {
+                        _cacheOriginalList[t.Guid] = t.IsSelected;
+                    }
                 }
 
                 // The flag is reset even when nothing was saved, so a second Save does nothing
