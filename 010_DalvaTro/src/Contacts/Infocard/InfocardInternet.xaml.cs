@@ -136,9 +136,9 @@ namespace DalvaTro.Contacts.Infocard
                     {
                         // Spaces and line breaks become '+', so "1 Main St\r\nTown" becomes
                         // "1+Main+St+Town" in the map URL.
-                        string url = data.Value.Replace(" ", "+");
-                        url = url.Replace("\r\n", "+");
-                        url = url.Replace("\r", "+");
+                        string url = data.Value.Replace("\r\n", " ");
+                        url = url.Replace("\r", " ").Replace("\n", " ");
+                        url = Uri.EscapeDataString(url).Replace("%20", "+");
 
                         // The map service URL must contain the placeholder "[-Address-]"; if it
                         // does not, every address links to the same unchanged URL.
