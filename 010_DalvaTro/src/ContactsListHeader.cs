@@ -225,6 +225,29 @@ namespace DalvaTro
                 _add.Visibility = Visibility.Visible;
                 _add.Command = AddList;
             }
+
+            if (_edit != null)
+            {
+                _edit.Click += _edit_Click;
+            }
+
+            if (_editValidation != null)
+            {
+                _editValidation.Click += _editValidation_Click;
+            }
+
+            if (_clear != null)
+            {
+                _clear.Click += _clear_Click;
+                _clear.MouseEnter += _clear_MouseEnter;
+                _clear.MouseLeave += _clear_MouseLeave;
+            }
+
+            if (_titleEdition != null)
+            {
+                _titleEdition.KeyUp += _titleEdition_KeyUp;
+                _titleEdition.LostFocus += _titleEdition_LostFocus;
+            }
         }
 
         private void displayTotalContacts()
@@ -246,8 +269,8 @@ namespace DalvaTro
         }
 
         /// <summary>
-        /// The handlers below are not subscribed in this class, so they act only if attached
-        /// elsewhere. Enter ends editing by returning to the unfolded state.
+        /// The handlers below are subscribed to the template parts in OnApplyTemplate.
+        /// Enter ends editing by returning to the unfolded state.
         /// </summary>
         private void _titleEdition_KeyUp(object sender, KeyEventArgs e)
         {
