@@ -95,6 +95,8 @@ namespace DalvaTro
                 if (item.DataContext == e.OldValue)
                 {
                     VisualStateManager.GoToState(item, "Normal", true);
+                    if (item._name != null)
+                        item._name.MouseLeftButtonDown -= new MouseButtonEventHandler(item._name_MouseLeftButtonDown);
                 }
             }
         }
@@ -466,8 +468,7 @@ namespace DalvaTro
             }
 
             _delete = this.GetTemplateChild(MyDelete) as Button;
-            if (_delete != null && DeleteList != null 
-                && DeleteListParameter != null)
+            if (_delete != null)
             {
                 // Delete goes through a confirmation dialog instead of binding the command
                 // directly.
@@ -577,7 +578,7 @@ namespace DalvaTro
             VisualStateManager.GoToState((Control)this, "Edit", true);
             // Records whether focus succeeded so the LostFocus handler can tell a real exit from
             // the edit mode.
-            _editNameFocusOn = _editName.Focus();
+            _editNameFocusOn = _editName != null && _editName.Focus();
 
 
         }
@@ -601,7 +602,7 @@ namespace DalvaTro
         /// </summary>
         public void p_OnConfirmEvent(object sender, ConfirmationEventArgs e)
         {
-            if (e.IsOk)
+            if (e.IsOk && DeleteList != null)
                 DeleteList.Execute(DeleteListParameter);
         }
 
