@@ -85,9 +85,8 @@ namespace DalvaTro.CustomMenu
         private void checkElements()
         {
             double totalWidth = 0;
-            // Room is kept for the menu button only when it was shown in the last pass, so the fit
-            // can change from one pass to the next.
-            bool hasMenu = Children.Contains(_menu);
+            // Room is kept for the menu button only when the buttons together do not fit the bar.
+            bool hasMenu = _allChildren.Sum(c => { c.Measure(new Size(Double.PositiveInfinity, Double.PositiveInfinity)); return c.DesiredSize.Width; }) >= this.ActualWidth;
             Children.Clear();
             _menuContent.Children.Clear();
             Close();
@@ -145,6 +144,11 @@ namespace DalvaTro.CustomMenu
         /// </summary>
         private void onLoaded(object sender, RoutedEventArgs e)
         {
+            if (_isInit)
+            {
+                checkElements();
+                return;
+            }
             foreach (FrameworkElement element in Children)
             {
                 ((Button)element).Click += CustomToolsBar_Click;
