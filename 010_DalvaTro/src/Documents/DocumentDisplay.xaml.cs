@@ -16,6 +16,12 @@ namespace DalvaTro.Documents
             this.InitializeComponent();
 
             this.Loaded += new RoutedEventHandler(DocumentDisplay_Loaded);
+            this.Unloaded += new RoutedEventHandler(DocumentDisplay_Unloaded);
+        }
+
+        void DocumentDisplay_Unloaded(object sender, RoutedEventArgs e)
+        {
+            Messenger.Default.Unregister<NotificationMessage<CDocumentsToDisplay>>(this);
         }
 
         /// <summary>
@@ -24,13 +30,14 @@ namespace DalvaTro.Documents
         /// </summary>
         void DocumentDisplay_Loaded(object sender, RoutedEventArgs e)
         {
+            Messenger.Default.Unregister<NotificationMessage<CDocumentsToDisplay>>(this);
             if (this.DataContext != null)
             {
-                // The recipient is the main window rather than this control, so the registration
-                // lives as long as the window and repeated Loaded events add more.
+                // The recipient is this control; the registration is removed when it unloads
+                // and replaced when it loads again.
                 Messenger
                     .Default
-                    .Register<NotificationMessage<CDocumentsToDisplay>>(Application.Current.MainWindow,
+                    .Register<NotificationMessage<CDocumentsToDisplay>>(this,
                     "ShowDocument" + (this.DataContext as CDocumentsViewModel).Person.PersonGuid,
                     onReceiveDocument);
 
