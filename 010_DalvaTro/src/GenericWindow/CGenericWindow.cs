@@ -158,21 +158,18 @@ namespace DalvaTro.GenericWindow
                                     CWindowParameter.SavePositionWindow(windowId, window);
                                 }
 
-                                // The id is removed from CAllOpenedWindows even when OnClosing
-                                // keeps Cancel true. A window whose close was stopped stays on
-                                // screen but is no longer tracked, so a later Open with the same
-                                // id builds a second window.
-                                CAllOpenedWindows.Remove(windowId);
+                                // The id is removed from CAllOpenedWindows only when the close
+                                // goes ahead. A window whose close was stopped stays tracked.
                                 if (!e.Cancel)
                                 {
+                                    CAllOpenedWindows.Remove(windowId);
                                     CLogger.Info("Window " + windowId + " is closed");
+                                    genericWindow.Clear();
                                 }
                                 else
                                 {
                                     CLogger.Info("Close Window " + windowId + " is stopped");
                                 }
-
-                                genericWindow.Clear();
                             }
                             else
                             {
@@ -190,10 +187,9 @@ namespace DalvaTro.GenericWindow
             }
             finally
             {
-                // This runs on every close attempt, including one that was cancelled. The window
-                // then stops getting title refreshes and loses its popup subscribers, even if it
-                // stays open.
-                if (wind != null)
+                // This runs only when the close goes ahead; a window whose close was stopped
+                // keeps its title refreshes and popup subscribers.
+                if (wind != null && !e.Cancel)
                 {
                     LangHelper.OnChangedLanguage -= wind.onChangedLanguage;
                     wind.OnConfirmationPopupOpenedEvent = null;
