@@ -153,6 +153,7 @@ namespace DalvaTro.GenericWindow
 
             Messenger.Default.Unregister<NotificationMessage>(this, "WebServiceAlive", CloseErrorScreen);
             Messenger.Default.Unregister<NotificationMessage>(this, "WebServiceError", OpenErrorScreen);
+            SELDAREX_Localizing.LangHelper.OnChangedLanguage -= LangHelper_OnChangedLanguage;
         }
 
         #endregion constructors
