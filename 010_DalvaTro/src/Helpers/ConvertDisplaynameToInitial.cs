@@ -34,7 +34,7 @@ namespace DalvaTro.Helpers
             {
                 // The name that starts the displayname comes first: "Jean Martin" gives "JM", and
                 // "Martin Jean" gives "MJ".
-                if (!string.IsNullOrWhiteSpace(firstName) && ((string)displayname).StartsWith(firstName))
+                if (!string.IsNullOrWhiteSpace(firstName) && (displayname == null || displayname.StartsWith(firstName)))
                 {
                     if (!string.IsNullOrWhiteSpace(firstName))
                         result += firstName.ToUpper()[0];
