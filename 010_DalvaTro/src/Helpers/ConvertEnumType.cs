@@ -35,11 +35,11 @@ namespace DalvaTro.Helpers
             if (value != null)
             {
                 var v = value.ToString();
-                // Reverses the fixed label to the string "Lormevan4400", not to the enum value
-                // returned by the branches below.
+                // Reverses the fixed label to the enum value Lormevan4400, like the branches
+                // below.
                 if (v.ToLower() == "lormevan oxe")
                 {
-                    return "Lormevan4400";
+                    return EServerType.Lormevan4400;
                 }
                 else if (v == LangHelper.GetString(EServerType.Lormevan4400.ToString()))
                 {
