@@ -9,8 +9,8 @@ namespace DalvaTro.Helpers
         public object Convert(object value, Type targetType,
            object parameter, System.Globalization.CultureInfo culture)
         {
-            // Throws if value or parameter is null; the comparison is case-sensitive.
-            if (value.ToString() == parameter.ToString())
+            // Collapsed if value is null; otherwise throws if parameter is null; the comparison is case-sensitive.
+            if (value != null && value.ToString() == parameter.ToString())
             {
                 return Visibility.Visible;
             }
