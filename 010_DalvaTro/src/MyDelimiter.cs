@@ -98,7 +98,7 @@ namespace DalvaTro
                         if (roundedValueY > p1.Y)
                             val = p1.Y - Math.Floor(p1.Y);
                         else if (roundedValueY < p1.Y)
-                            val = p1.Y % roundedValueY;
+                            val = p1.Y - Math.Floor(p1.Y);
 
                         t = new TranslateTransform()
                         {
