@@ -104,7 +104,7 @@ namespace DalvaTro
             MyExpander my = d as MyExpander;
             if (my._checkHeader != null)
             {
-                my._checkHeader.Content = e.NewValue.ToString();
+                my._checkHeader.Content = (string)e.NewValue;
             }
         }
         #endregion
