@@ -1037,10 +1037,10 @@ namespace DalvaTro
                 // leading space included, because the space is in the class too.
                 MatchCollection matches = Regex.Matches(cmd, @"[0-9\+\*\#\(\)\[\]\.\- ]");
 
-                // Two or more matching characters count as a number and are called at once. Fewer
+                // Two or more digits count as a number and the matches are called at once. Fewer
                 // means the drop is treated as plain text and put in the box, which raises
                 // TextChanged and runs a search.
-                if (matches.Count >= 2)
+                if (Regex.Matches(cmd, @"[0-9]").Count >= 2)
                 {
                     string number = String.Empty;
 
