@@ -21,9 +21,8 @@ namespace DalvaTro
         public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.RegisterAttached("ItemsSource", typeof(IEnumerable), typeof(MySlider), new PropertyMetadata(null, OnValuesProperty));
         public IEnumerable ItemsSource
         {
-            // Returns through a cast to IEnumerable of object, so a source that is not a
-            // reference-type sequence throws on read.
-            get { return (IEnumerable<object>)GetValue(ItemsSourceProperty); }
+            // Returns the source as a non-generic IEnumerable, so value-type items are accepted.
+            get { return (IEnumerable)GetValue(ItemsSourceProperty); }
             set
             {
                 SetValue(ItemsSourceProperty, value);
@@ -41,7 +40,7 @@ namespace DalvaTro
                 var slider = d as MySlider;
                 if (e.NewValue != null)
                 {
-                    slider.ItemsSource = (IEnumerable<object>)e.NewValue;
+                    slider.ItemsSource = (IEnumerable)e.NewValue;
 
                     slider.initSlider();
                     slider.setValue();
@@ -115,7 +114,7 @@ namespace DalvaTro
         {
             if (this.ItemsSource != null)
             {
-                int i = 0;
+                int i = -1;
                 List<object> list = this.ItemsSource.Cast<object>().ToList<object>();
                 
                 if (!string.IsNullOrWhiteSpace(this.SelectedValuePath))
@@ -188,7 +187,8 @@ namespace DalvaTro
             if (this.ItemsSource != null)
             {
                 object[] list = this.ItemsSource.Cast<object>().ToArray();
-                setValue(list[(int)this.Value]);
+                if (list.Length > 0)
+                    setValue(list[(int)this.Value]);
             }
         }
     }
