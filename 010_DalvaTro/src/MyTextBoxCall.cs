@@ -96,8 +96,8 @@ namespace DalvaTro
             //si le grid n'est pas null
             if (MyNumberSelector.textBlock != null)
             {
-                // NewValue is a string; a null Text makes this ToString call throw.
-                MyNumberSelector.textBlock.Text = e.NewValue.ToString();
+                // NewValue is a string; a null Text is shown as empty.
+                MyNumberSelector.textBlock.Text = e.NewValue as string ?? string.Empty;
             }
         }
 
@@ -157,11 +157,11 @@ namespace DalvaTro
 
         /// <summary>
         /// A value of "*" is a hidden number and never callable; otherwise only a number or a valid
-        /// e-mail address is accepted. A null parameter throws here.
+        /// e-mail address is accepted. A null parameter is not callable.
         /// </summary>
         private bool canMakeCall()
         {
-            if (CommandParameter_MakeCall.ToString() != "*")
+            if (CommandParameter_MakeCall != null && CommandParameter_MakeCall.ToString() != "*")
             {
                 if(ZenvoTec.Utils.CUtils.IsNumber(CommandParameter_MakeCall.ToString()) || CUtils.IsValidEmail(CommandParameter_MakeCall.ToString()))
                     return true;
