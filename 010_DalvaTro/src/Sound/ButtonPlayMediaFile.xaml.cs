@@ -204,8 +204,8 @@ namespace DalvaTro.Sound
         }
 
         /// <summary>
-        /// A second source also enables the buttons, and clearing it disables them, regardless of
-        /// SoundSource.
+        /// A second source also enables the buttons, and clearing it disables them only when
+        /// SoundSource is also empty.
         /// </summary>
         private void setPlaySecondSound()
         {
@@ -218,7 +218,11 @@ namespace DalvaTro.Sound
                 }
                 else
                 {
-                    disabledButtons();
+                    mediaSecondSound.Source = null;
+                    if (string.IsNullOrEmpty(SoundSource))
+                    {
+                        disabledButtons();
+                    }
                 }
             }
             catch (Exception _Exception)
