@@ -60,17 +60,17 @@ namespace DalvaTro.Sound
                     {
                         soundFile.URL = soundFile.URL.Replace("[-ServerName-]", CSettings.Instance.Servername);
 
-                        if (soundFile.URL.Substring(soundFile.URL.Length - 4).ToLower() == ".wav")
+                        if (!isUrl2 && soundFile.URL.Substring(soundFile.URL.Length - 4).ToLower() == ".wav")
                         {
                             infoSound.Text = "Convert to mp3";
                             convertMediaFile(soundFile);
                         }
                         else if (isUrl2)
                         {
-                            // The URL is taken from URL2, but the WAV test above looked at URL.
+                            // The URL is taken from URL2, and the WAV test above is skipped for it.
                             // URL2 is then cleared on the shared object so it cannot play a second
                             // time.
-                            setUriSource(new Uri(soundFile.URL2));
+                            setUriSource(new Uri(soundFile.URL2.Replace("[-ServerName-]", CSettings.Instance.Servername)));
                             _currentMedia.URL2 = null;
                         }
                         else
@@ -95,21 +95,27 @@ namespace DalvaTro.Sound
         }
 
         /// <summary>
-        /// Unlike SmallPlayer, nothing here blocks or serialises requests. A second request made
-        /// before the first completes adds another subscription to the shared client.
+        /// Unlike SmallPlayer, nothing here blocks or serialises requests. The handler is attached
+        /// once to the shared client, and a reply for an older request is ignored.
         /// </summary>
         private void convertMediaFile(CMediaFile soundFile)
         {
+            CWebServicesManager.Instance.Audio.Client.TWS_ConvertAnnouncementFileCompleted -= Client_TWS_ConvertAnnouncementFileCompleted;
             CWebServicesManager.Instance.Audio.Client.TWS_ConvertAnnouncementFileCompleted += Client_TWS_ConvertAnnouncementFileCompleted;
-            CWebServicesManager.Instance.Audio.Client.TWS_ConvertAnnouncementFileAsync(soundFile.Guid, "MP3");
+            CWebServicesManager.Instance.Audio.Client.TWS_ConvertAnnouncementFileAsync(soundFile.Guid, "MP3", soundFile);
         }
 
         void Client_TWS_ConvertAnnouncementFileCompleted(object sender, BelmeVo.TWS_ConvertAnnouncementFileCompletedEventArgs e)
         {
-           // The handler unsubscribes before doing anything else, so every reply is handled once.
+           // A reply for a request that is no longer current is ignored; the handler stays attached.
+           if (!object.ReferenceEquals(e.UserState, _currentMedia) || _isPlayedSecondSound)
+           {
+               return;
+           }
            CWebServicesManager.Instance.Audio.Client.TWS_ConvertAnnouncementFileCompleted -= Client_TWS_ConvertAnnouncementFileCompleted;
 
-            if (e.Result != null 
+            if (e.Error == null
+                && e.Result != null 
                 && e.Result.Result != null)
             {
                 var soundFileMp3 = e.Result.Result;
