@@ -66,12 +66,19 @@ namespace DalvaTro.Sound
         {
             InitializeComponent();
 
-            CompositionTarget.Rendering += CompositionTarget_Rendering;
             Loaded += onLoaded;
+            Unloaded += onUnloaded;
+        }
+
+        void onUnloaded(object sender, RoutedEventArgs e)
+        {
+            CompositionTarget.Rendering -= CompositionTarget_Rendering;
         }
 
         void onLoaded(object sender, RoutedEventArgs e)
         {
+            CompositionTarget.Rendering -= CompositionTarget_Rendering;
+            CompositionTarget.Rendering += CompositionTarget_Rendering;
             SetSource(Source);
 
             if (DisplayVolume)
@@ -159,6 +166,14 @@ namespace DalvaTro.Sound
                         SetSource(Source);
                     });
                 }
+            }
+            catch (System.Exception ex)
+            {
+                CLogger.Error(ex);
+                Deployment.Current.Dispatcher.BeginInvoke(() =>
+                {
+                    GridError.Visibility = Visibility.Visible;
+                });
             }
             finally
             {
