@@ -348,11 +348,11 @@ namespace DalvaTro.ToolTip
                     {
                         // Infinity is replaced by the window size less a 10-unit margin. A finite
                         // value is used as given.
-                        toolTip.MaxWidth = double.IsInfinity(MaxWidth) ? (parent.Width - 10) : MaxWidth;
+                        toolTip.MaxWidth = double.IsInfinity(MaxWidth) ? (parent != null ? Math.Max(0, parent.Width - 10) : MaxWidth) : MaxWidth;
                     }
                     if (!double.IsNaN(MaxHeight))
                     {
-                        toolTip.MaxHeight = double.IsInfinity(MaxHeight) ? (parent.Height - 10) : MaxHeight;
+                        toolTip.MaxHeight = double.IsInfinity(MaxHeight) ? (parent != null ? Math.Max(0, parent.Height - 10) : MaxHeight) : MaxHeight;
                     }
                     // Runs only after the tooltip has been measured, because the placement needs
                     // ActualWidth and ActualHeight.
