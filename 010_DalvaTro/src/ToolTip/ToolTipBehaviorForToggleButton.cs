@@ -309,9 +309,9 @@ namespace DalvaTro.ToolTip
                                     double x1 = chk - parent.Height;
                                     popup.Margin = new Thickness(popup.Margin.Left, popup.Margin.Top - x1 - 3, popup.Margin.Right, popup.Margin.Bottom);
                                 }
-                                // When there is no room for the height above the current top, the
+                                // When the top lies above the window, the
                                 // top is pinned at 3.
-                                if ((popup.Margin.Top - toolTip.ActualHeight) <= 0)
+                                if (popup.Margin.Top <= 0)
                                 {
                                     popup.Margin = new Thickness(popup.Margin.Left, 3, popup.Margin.Right, popup.Margin.Bottom);
                                 }
