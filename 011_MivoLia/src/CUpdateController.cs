@@ -44,12 +44,15 @@ namespace TWS_UpdateController
 			{
 				try
 				{
-					if ( !_methods.ContainsKey( what.ToString() ) )
-						_methods.Add( what.ToString(), null );
+					lock ( _syncMethodCalls )
+					{
+						if ( !_methods.ContainsKey( what.ToString() ) )
+							_methods.Add( what.ToString(), null );
 
-					// Adding to the null placeholder yields the action itself; later subscribers
-					// are chained onto the same delegate.
-					_methods[ what.ToString() ] += action;
+						// Adding to the null placeholder yields the action itself; later subscribers
+						// are chained onto the same delegate.
+						_methods[ what.ToString() ] += action;
+					}
 				}
 				catch ( Exception eException )
 				{
