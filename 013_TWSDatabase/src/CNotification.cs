@@ -91,7 +91,7 @@ namespace TWS_Database
             set
             {
                 _ownerGuid = value;
-                RaisePropertyChanged("FromGuid");
+                RaisePropertyChanged("OwnerGuid");
             }
         }
 
