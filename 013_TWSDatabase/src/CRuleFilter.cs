@@ -7,7 +7,7 @@ namespace TWS_Database
     /// One contact filter for a rule. It names what is matched (WhatType and WhatGuid), how it is
     /// matched (SearchType) and the phone number or person involved.
     /// </summary>
-    public class CRuleFilter
+    public class CRuleFilter : INotifyPropertyChanged
     {
         #region Fields
 
