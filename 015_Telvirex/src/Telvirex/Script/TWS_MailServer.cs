@@ -107,9 +107,8 @@ namespace Telvirex.Script
                 // Matching uses IndexOf, so the first branch whose key appears anywhere in the
                 // pair wins. Order matters: "User1Guid" must be tested before "User1" and
                 // "User2Guid" before "User2", or the guid would land in the number field. "Id" is
-                // tested first and is contained in "CnId", "MSR...Id" style keys and any key
-                // holding "Id", so such pairs are taken as m_Id.
-                if (strParameter.IndexOf("Id") >= 0)
+                // tested first, but pairs holding "CnId" or "MSR" are left to their own branches.
+                if (strParameter.IndexOf("Id") >= 0 && strParameter.IndexOf("CnId") < 0 && strParameter.IndexOf("MSR") < 0)
                 {
                     string[] strVal = strParameter.Split("=".ToCharArray());
                     // A pair without '=' gives a one-element array and strVal[1] throws
@@ -438,9 +437,9 @@ namespace Telvirex.Script
                         ClTrace.WriteLine("GetDefaultTELVIREXAnnouncement({0})-> simple - err {1}", m_UserGuid, r.ErrorMessage); 
                     }
                     
-                    // greetActiveinfo is null when the default lookup fails, and this dereference
-                    // then throws. Nothing in StartScript catches that exception.
-                    if (mediaFile.Guid != greetActiveinfo.Guid) // Preset non active.
+                    // greetActiveinfo is null when the default lookup fails; the preset is then
+                    // not known to be active.
+                    if (greetActiveinfo == null || mediaFile.Guid != greetActiveinfo.Guid) // Preset non active.
                     {
                         Thread.Sleep(500);
 
