@@ -468,12 +468,10 @@ namespace Telvirex.Script
                 if (string.IsNullOrEmpty(this.m_twsUser.UserInfos.VoiceMailPassword)
                     || m_twsUser.UserInfos.VoiceMailPassword.Length != 4)
                 {
-                    m_twsUser.UserInfos.VoiceMailPassword = "0000";
-                    var resultSetVM = CContext.Controllers.User.SetVoiceMailPassword(this.m_twsUser.Guid, this.m_twsUser.UserInfos.VoiceMailPassword);
-                    if (resultSetVM != null && !resultSetVM.Ok)
-                    {
-                        ClTrace.WriteLine("SetVoiceMailPassword nok ({0}) - {1}", this.m_twsUser.Guid, resultSetVM.ErrorMessage);
-                    }
+                    // Without a valid code the box opens with the default code from its own line
+                    // only; the default is not saved, so other lines stay closed until a code is set.
+                    ClTrace.WriteLine("VoiceMailPassword not set or invalid ({0})", this.m_twsUser.Guid);
+                    return (!m_readFromOtherDevice && m_User.Length <= m_planNum && code == "0000");
                 }
 
                 if (code == m_twsUser.UserInfos.VoiceMailPassword)
