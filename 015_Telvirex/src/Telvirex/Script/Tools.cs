@@ -18,9 +18,8 @@ namespace Telvirex.Script
         private string FileToRecMp3 = string.Empty;
         private string FileToRecStored = string.Empty;
         /// <summary>
-        /// Static, so shared by every call. Each unconverted send overwrites it, and the last
-        /// resolved type becomes the fallback for the next subscriber whose parameter lookup has no
-        /// value.
+        /// Static, so shared by every call. It is the default type used for a subscriber whose
+        /// parameter lookup has no value.
         /// </summary>
         private static EMediaFileType _MEDIAFILETYPEEMAIL = EMediaFileType.SPX;
 
@@ -37,9 +36,9 @@ namespace Telvirex.Script
 
                     // The match ignores case. Any value other than SPX, WAV or MP3 becomes NONE,
                     // and NONE is still passed to ConvertFile.
-                    _MEDIAFILETYPEEMAIL = (sMAILFILE.ToUpper() == EMediaFileType.SPX.ToString().ToUpper()) ? EMediaFileType.SPX : (sMAILFILE.ToUpper() == EMediaFileType.WAV.ToString().ToUpper()) ? EMediaFileType.WAV : (sMAILFILE.ToUpper() == EMediaFileType.MP3.ToString().ToUpper()) ? EMediaFileType.MP3 : EMediaFileType.NONE;
+                    EMediaFileType mailFileType = (sMAILFILE.ToUpper() == EMediaFileType.SPX.ToString().ToUpper()) ? EMediaFileType.SPX : (sMAILFILE.ToUpper() == EMediaFileType.WAV.ToString().ToUpper()) ? EMediaFileType.WAV : (sMAILFILE.ToUpper() == EMediaFileType.MP3.ToString().ToUpper()) ? EMediaFileType.MP3 : EMediaFileType.NONE;
 
-                    FileToRec = CContext.Controllers.MediaFiles.ConvertFile(FileToRec, _MEDIAFILETYPEEMAIL);
+                    FileToRec = CContext.Controllers.MediaFiles.ConvertFile(FileToRec, mailFileType);
                 }
 
                 // This check runs whether or not the file was converted here. A missing file sets
