@@ -38,7 +38,7 @@ namespace DaldaTor
         private static Dictionary<string, Logger> _loggers = new Dictionary<string, Logger>();
 
         /// <summary>
-        /// Logs one Info line per non-null argument, listing every public property as "Name=Value,
+        /// Logs one Info line per non-null argument, listing every public non-indexer property as "Name=Value,
         /// ". A property whose getter throws ends the whole call silently.
         /// </summary>
         public static void Parameters(params object[] parameters)
@@ -56,7 +56,7 @@ namespace DaldaTor
 
                             var properties = type.GetProperties();
 
-                            foreach (var pi in properties)
+                            foreach (var pi in properties.Where(p => p.GetIndexParameters().Length == 0))
                                 log += pi.Name + "=" + pi.GetValue(param, null) + ", ";
 
                             Info(log);
@@ -220,10 +220,15 @@ namespace DaldaTor
                 {
                     if (exception != null)
                     {
-                        // Exception details go before the caller's text is formatted. When args
-                        // are given, braces inside the exception text are also read as
-                        // placeholders. Any FormatException is caught below, and then nothing is
+                        // The caller's text is formatted before the exception details are
+                        // appended, so braces inside the exception text are kept as they are.
+                        // Any FormatException is caught below, and then nothing is
                         // written.
+                        if (args != null && args.Length > 0)
+                        {
+                            if (!string.IsNullOrEmpty(message)) message = string.Format(message, args);
+                            args = null;
+                        }
                         message = string.IsNullOrEmpty(message) ? GetExceptionMessage(exception) :
                             message + Environment.NewLine + GetExceptionMessage(exception);
                     }
