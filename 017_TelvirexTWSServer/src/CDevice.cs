@@ -795,7 +795,7 @@ namespace Telvirex.TWS.Server
 
         public override EError ReconnectCallActive()
         {
-            ClTrace.WriteLine("{0} - ({1})", m_Device);
+            ClTrace.WriteLine("{0}", m_Device);
 
             ReconnectCallActive reconnect = new ReconnectCallActive();
             reconnect.AccountId = accountId;
