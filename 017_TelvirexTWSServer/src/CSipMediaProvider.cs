@@ -343,7 +343,14 @@ namespace Telvirex.TWS.Server
                 {
                     DaldaTor.CLogger.Info("socket is being shut down");
                     // the socket is being shut down
-                    s.Shutdown(SocketShutdown.Both);
+                    try
+                    {
+                        s.Shutdown(SocketShutdown.Both);
+                    }
+                    catch (SocketException ex)
+                    {
+                        errorMessage(ex);
+                    }
                     s.Close();
                     s = null;
                     DaldaTor.CLogger.Info("no more socket");
@@ -405,11 +412,15 @@ namespace Telvirex.TWS.Server
                     // processConnect, so s.Connected is usually still false when the two trace
                     // lines below run. If ConnectAsync finishes synchronously and returns false,
                     // args_Completed is not raised.
-                    s.ConnectAsync(args);
+                    Boolean willRaiseConnect = s.ConnectAsync(args);
 
                     // This is incremented once per attempt, before the outcome is known.
                     // processConnect sets it back to zero when a connect succeeds.
                     countReconnection++;
+                    if (!willRaiseConnect)
+                    {
+                        processConnect(args);
+                    }
                     DaldaTor.ClTrace.WriteLine("Connected: {0}-{1}- ip={2}:{3}", new Object[4] { m_szId, s.Connected.ToString(), endPoint.Address.ToString(), endPoint.Port.ToString() });
                     DaldaTor.ClTraceEvt.WriteEvt("Connected: {0}-{1}- ip={2}:{3}", EventLogEntryType.Information, new Object[4] { m_szId, s.Connected.ToString(), endPoint.Address.ToString(), endPoint.Port.ToString() });
 
@@ -498,14 +509,12 @@ namespace Telvirex.TWS.Server
             {
                 DaldaTor.CLogger.Info("Start " + e.SocketError.ToString());
 
-                // Login runs before the SocketError is checked, so m_evtConnected is signalled on
-                // a failed connect too. A caller blocked in Start or Restart is then released and
-                // sets RUNNING even though the connect failed.
-                Login();
-
+                // Login runs only after a successful connect, so m_evtConnected is signalled only
+                // when a caller blocked in Start or Restart has a live connection.
                 if (e.SocketError == SocketError.Success || e.SocketError == SocketError.IsConnected)
                 {
                     _isConnected = true;
+                    Login();
                     // RestartEvent fires only on the first success after a disconnected state.
                     // _isDisconnected is cleared just below, so later calls do not fire it again.
                     if (_isDisconnected && m_Connected && m_RestartEvent != null)
@@ -723,14 +732,33 @@ namespace Telvirex.TWS.Server
             // the byte count including that terminator, for example "ABC" returns 4.
             byte[] buffer = Encoding.UTF8.GetBytes((m_pdu as string) + "\0");
 
+            Socket sock = s;
+            if (sock == null)
+            {
+                return 0;
+            }
             SocketAsyncEventArgs e = new SocketAsyncEventArgs();
             List<ArraySegment<byte>> mal = new List<ArraySegment<byte>>();
             mal.Add(new ArraySegment<byte>(buffer));
             e.BufferList = mal;
-            // No Completed handler is attached and the result is not checked. The call needs s to
-            // be non-null, which is not true while Restart has cleared it.
-            Boolean willRaiseEvent = s.SendAsync(e);
+            // The result is checked and the args are released in sendCompleted. Nothing is sent
+            // while Restart has cleared the socket.
+            e.Completed += sendCompleted;
+            Boolean willRaiseEvent = sock.SendAsync(e);
+            if (!willRaiseEvent)
+            {
+                sendCompleted(sock, e);
+            }
             return buffer.Count();
+        }
+
+        private void sendCompleted(object sender, SocketAsyncEventArgs e)
+        {
+            if (e.SocketError != SocketError.Success)
+            {
+                processException(e.SocketError);
+            }
+            e.Dispose();
         }
 
         public long SendPDUFromLCS(object m_pdu)
