@@ -162,6 +162,7 @@ namespace SelraLin
         {
             try
             {
+                checkAuthentication();
                 var res = CContext.Controllers.Admin.GetAllAdminUsers();
                 return res;
             }
@@ -193,6 +194,7 @@ namespace SelraLin
         {
             try
             {
+                checkAuthentication(true);
                 var res = CContext.Controllers.Admin.DeleteAdminUsers(guidsAdminUsers);
                 res.ThrowIfError();
                 return 0;
@@ -325,6 +327,10 @@ namespace SelraLin
             try
             {
                 this.checkAuthentication();
+                foreach (var guidDomain in guidsDomains ?? new string[0])
+                {
+                    this.checkAuthentication(guidDomain);
+                }
                 var res = CContext.Controllers.Admin.DeleteDomains(guidsDomains);
                 res.ThrowIfError();
                 return 0;
@@ -357,7 +363,12 @@ namespace SelraLin
         {
             try
             {
-                checkAuthentication();
+                checkAuthentication(group.DomainGuid);
+                var stored = CContext.Database.Queryable<CGroup>().FirstOrDefault(g => g.Guid == group.Guid);
+                if (stored != null)
+                {
+                    checkAuthentication(stored.DomainGuid);
+                }
                 var res = CContext.Controllers.Admin.SaveGroup(group);
                 return res.Result;
             }
@@ -374,6 +385,10 @@ namespace SelraLin
             try
             {
                 checkAuthentication();
+                foreach (var guidDomain in CContext.Database.Queryable<CGroup>().Where(g => (guidsGroups ?? new string[0]).Contains(g.Guid)).Select(g => g.DomainGuid).ToArray())
+                {
+                    checkAuthentication(guidDomain);
+                }
                 var res = CContext.Controllers.Admin.DeleteGroups(guidsGroups);
                 res.ThrowIfError();
                 return 0;
@@ -475,7 +490,7 @@ namespace SelraLin
         {
             try
             {
-                checkAuthentication();
+                checkAuthentication(user.DomainGuid);
                 var usr = default(CContact);
                 if (!String.IsNullOrWhiteSpace(user.Guid))
                 {
@@ -485,6 +500,7 @@ namespace SelraLin
                 }
                 if (usr != null)
                 {
+                    checkAuthentication(usr.DomainGuid);
                     usr.Firstname = user.Firstname;
                     usr.Lastname = user.Lastname;
                     usr.Company = user.Company;
@@ -542,6 +558,10 @@ namespace SelraLin
             try
             {
                 checkAuthentication();
+                foreach (var guidDomain in CContext.Database.Queryable<CContact>().Where(c => (guidsUsers ?? new string[0]).Contains(c.Guid)).Select(c => c.DomainGuid).ToArray())
+                {
+                    checkAuthentication(guidDomain);
+                }
                 var res = CContext.Controllers.Contacts.Delete(guidsUsers, true);
                 res.ThrowIfError();
                 return 0;
@@ -1654,6 +1674,7 @@ namespace SelraLin
             var res = new CResult();
             try
             {
+                checkAuthentication();
                 res = CContext.Controllers.Authorizations.RemoveAuthorizations(guidsWho, guidWhat, guidWhatType);
             }
             catch (Exception ex)
@@ -2072,11 +2093,12 @@ namespace SelraLin
             }
         }
 
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         public int TWS_StartService(string serviceName)
         {
             try
             {
+                checkAuthentication();
                 var ret = CContext.Controllers.Admin.StartService(serviceName);
                 return ret;
             }
@@ -2087,11 +2109,12 @@ namespace SelraLin
             }
         }
 
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         public int TWS_StopService(string serviceName)
         {
             try
             {
+                checkAuthentication();
                 var ret = CContext.Controllers.Admin.StopService(serviceName);
                 return ret;
             }
@@ -2102,11 +2125,12 @@ namespace SelraLin
             }
         }
 
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         public void TWS_SetLocalAdminUser(string username, string domain, string password)
         {
             try
             {
+                checkAuthentication(true);
                 CContext.Controllers.Admin.SetLocalAdminUser(username, domain, password);
             }
             catch (Exception ex)
@@ -2369,6 +2393,7 @@ namespace SelraLin
         {
             try
             {
+                checkAuthentication(domainGuid);
                 var result = new CSearchResult();
                 result.Count = (from u in CContext.Database.Queryable<CContact>()
                                 where
@@ -2405,7 +2430,7 @@ namespace SelraLin
                         info = info.PropertyType.GetProperty(propertys[i]);
                         prop = Expression.Property(prop, info);
                     }
-                    var sortExp = Expression.Lambda<Func<CContact, object>>(prop, param);
+                    var sortExp = Expression.Lambda<Func<CContact, object>>(Expression.Convert(prop, typeof(object)), param);
 
                     if (!String.IsNullOrWhiteSpace(sortDirection) && sortDirection.ToLower() == "desc")
                     {
@@ -2455,6 +2480,7 @@ namespace SelraLin
         {
             try
             {
+                checkAuthentication(domainGuid);
                 var result = new CSearchResult();
                 result.Count = (from u in CContext.Database.Queryable<CContact>()
                                 where
@@ -2507,6 +2533,7 @@ namespace SelraLin
             var res = new CResult<CContact>();
             try
             {
+                checkAuthentication(domainGuid);
                 res.Result = (from u in CContext.Database.Queryable<CContact>()
                               where u.Guid == userGuid && u.DomainGuid == domainGuid && u.IsUser
                               select u).First();
@@ -2584,6 +2611,7 @@ namespace SelraLin
         public CResult TWS_SetMiniParameter(string userGuid, CMiniParameter miniParameter)
         {
             var res = new CResult();
+            checkAuthentication();
             CContext.Controllers.Parameters.SetParameter(userGuid, miniParameter);
             return res;
         }
