@@ -98,8 +98,9 @@ namespace TWS_Context
                     {
                         if(_database == null)
                         {
-                            _database = new CDatabaseMongo();
-                            _database.Initialize(_databaseConnectionString);
+                            IDatabase database = new CDatabaseMongo();
+                            database.Initialize(_databaseConnectionString);
+                            System.Threading.Volatile.Write(ref _database, database);
                         }
                     }
 
