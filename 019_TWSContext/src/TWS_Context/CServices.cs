@@ -130,7 +130,9 @@ namespace TWS_Context
                         _servicesCache.Add(typeClient, new Dictionary<string, object>());
 
                     //retourne une instance 
-                    if (_servicesCache[typeClient].ContainsKey(guidDomainOrCompany))
+                    if (_servicesCache[typeClient].ContainsKey(guidDomainOrCompany)
+                        && !(_servicesCache[typeClient][guidDomainOrCompany] is ICommunicationObject
+                             && ((ICommunicationObject)_servicesCache[typeClient][guidDomainOrCompany]).State == CommunicationState.Faulted))
                         return (T)_servicesCache[typeClient][guidDomainOrCompany];
                     else
                     {
@@ -192,7 +194,7 @@ namespace TWS_Context
                         // added to the database later is not picked up for this guid until the
                         // instance is rebuilt. Failed builds are not cached and are retried on the
                         // next call.
-                        _servicesCache[typeClient].Add(guidDomainOrCompany, obj);
+                        _servicesCache[typeClient][guidDomainOrCompany] = obj;
 
                         return (T)obj;
                     }
