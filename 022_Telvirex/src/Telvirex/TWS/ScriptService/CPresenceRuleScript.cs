@@ -54,8 +54,9 @@ namespace Telvirex.TWS.ScriptService
         {
             if (_timerRulesDate != null)
             {
-                _timerRulesDate.Change(0, Timeout.Infinite);
+                _timerRulesDate.Change(Timeout.Infinite, Timeout.Infinite);
                 _timerRulesDate.Dispose();
+                _timerRulesDate = null;
             }
         }
 
