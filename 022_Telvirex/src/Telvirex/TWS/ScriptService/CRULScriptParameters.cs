@@ -38,7 +38,7 @@ namespace Telvirex.TWS.ScriptService
         /// <summary>
         /// Entries match on domain, device and first user only. When no match exists and
         /// isTobeAdded is true, this instance is added; when a match exists and isTobeAdded is
-        /// false, this instance is removed. Returns whether a match existed before the call.
+        /// false, the matching entry is removed. Returns whether a match existed before the call.
         /// </summary>
         public bool IsThisContainingInStaticList(bool isTobeAdded)
         {
@@ -60,7 +60,7 @@ namespace Telvirex.TWS.ScriptService
                 }
                 if (ret && !isTobeAdded)
                 {
-                    _userListOfScriptParameters.Remove(this);
+                    _userListOfScriptParameters.RemoveAll(s => s.scriptParmDomainGuid == scriptParmDomainGuid && s.scriptParmDevice == scriptParmDevice && s.scriptParmUser1 == scriptParmUser1);
                 }
             }
             return ret;
