@@ -245,19 +245,21 @@ namespace Telvirex.TWS.ScriptService
                 DaldaTor.ClTrace.WriteLine("DoubleCallEventStateEvtsList->Authorized() - {0}:: {1}", deviceNumber, key);
                 if (!String.IsNullOrWhiteSpace(key))
                 {
+                    List<String> list;
                     lock (this)
                     {
                         if (!this.ContainsKey(deviceNumber))
                             this.Add(deviceNumber, new List<String>());
+                        list = this[deviceNumber];
                     }
                     // This locks the per-device list rather than the dictionary, so checking and
                     // adding a key is atomic per device; RemoveOldId takes the same lock.
-                    lock (this[deviceNumber])
+                    lock (list)
                     {
-                        if (this[deviceNumber].Contains(key))
+                        if (list.Contains(key))
                             return false;
                         else
-                            this[deviceNumber].Add(key);
+                            list.Add(key);
                     }
                     Thread thd = new Thread(new ParameterizedThreadStart(this.RemoveOldId));
                     thd.IsBackground = true;
@@ -283,9 +285,14 @@ namespace Telvirex.TWS.ScriptService
                 tab = s.Split(";".ToCharArray());
                 // The entry for tab[0] is never removed, so the indexer finds the list added in
                 // Authorized; tab[1] is the rest of the string after the first ';'.
-                lock (this[tab[0]])
+                List<String> list;
+                lock (this)
                 {
-                    this[tab[0]].Remove(tab[1]);
+                    list = this[tab[0]];
+                }
+                lock (list)
+                {
+                    list.Remove(tab[1]);
                 }
             }
         }
