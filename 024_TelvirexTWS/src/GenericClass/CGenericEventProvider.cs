@@ -261,9 +261,8 @@ namespace Telvirex.TWS.GenericClass
                         Event(genericEvent);
                     }
                 }
-                // If deserialization throws, control jumps to the catch and BeginReceive is not
-                // called again for this connection.
-                e.Connection.BeginReceive();
+                // BeginReceive is called in the finally block, so reading continues even when
+                // deserialization throws.
             }
             catch (Exception ex)
             {
@@ -277,6 +276,17 @@ namespace Telvirex.TWS.GenericClass
                         CLogger.Info("real event received: {0}", ev);
                     else
                         CLogger.Info("nothing good received");
+                }
+            }
+            finally
+            {
+                try
+                {
+                    e.Connection.BeginReceive();
+                }
+                catch (Exception ex)
+                {
+                    CLogger.Error(ex);
                 }
             }
         }
