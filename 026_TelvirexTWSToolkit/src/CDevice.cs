@@ -558,7 +558,7 @@ namespace Telvirex.TWS.Toolkit
 
         public override EError ReconnectCallActive()
         {
-            ClTrace.WriteLine("{0} - ({1})", this.m_Device);
+            ClTrace.WriteLine("{0}", this.m_Device);
 
             PlugIn.ReconnectCallActive reconnectCallActive = new PlugIn.ReconnectCallActive();
             reconnectCallActive.AccountId = this.accountId;
