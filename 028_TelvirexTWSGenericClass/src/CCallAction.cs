@@ -67,10 +67,9 @@ namespace Telvirex.TWS.GenericClass
         {
             // Sp'en pas / Act'en pas
             Release = false;
-            // This clears only the flags named here. AnswerWithVideo, DropConference,
-            // HoldConference, UnholdConference, SingleStepTransfer and DivertCall keep whatever
-            // value they held before.
+            // This clears every flag, so no action stays allowed after the reset.
             Answer = false;
+            AnswerWithVideo = false;
 
             Hold = false;
             UnHold = false;
@@ -86,6 +85,11 @@ namespace Telvirex.TWS.GenericClass
 
             // Single Step Conference
             Conference = false;
+            DropConference = false;
+            HoldConference = false;
+            UnholdConference = false;
+            SingleStepTransfer = false;
+            DivertCall = false;
 
             // Callback
             Callback = false;
