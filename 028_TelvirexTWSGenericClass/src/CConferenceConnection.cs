@@ -24,9 +24,9 @@ namespace Telvirex.TWS.GenericClass
         public CGenericConnection GenericConnection
         {
             get { return _genericConnection; }
-            // The notification name "Connection" differs from the property name, so bindings to
-            // GenericConnection are not refreshed.
-            set { _genericConnection = value; RaisePropertyChanged("Connection"); }
+            // The notification name matches the property name, so bindings to
+            // GenericConnection are refreshed.
+            set { _genericConnection = value; RaisePropertyChanged("GenericConnection"); }
         }
 
         [DataMember]
