@@ -240,8 +240,8 @@ namespace Telvirex.TWS.GenericClass
         {
             get { return _isConnected; }
             // CanCall depends on IsConnected and is notified here. CanInvite also reads
-            // _isConnected but is not notified here.
-            set { _isConnected = value; RaisePropertyChanged("IsConnected"); RaisePropertyChanged("CanCall"); }
+            // _isConnected and is notified here too.
+            set { _isConnected = value; RaisePropertyChanged("IsConnected"); RaisePropertyChanged("CanInvite"); RaisePropertyChanged("CanCall"); }
         }
 
         //PARTICIPANT DISPLAY
