@@ -330,7 +330,7 @@ namespace PlugIn
         public Uninit ()
         {
             this.Module = "SIP";
-            this.Command = "Init";
+            this.Command = "Uninit";
         }
     }
     /// <summary>
