@@ -364,13 +364,13 @@ namespace RaldaNo
         }
 
         /// <summary>
-        /// The text is re-encoded as UTF-16 before parsing.
+        /// The text is read as it is, whatever encoding its declaration names.
         /// </summary>
         public static T XmlDeserializeSimple<T>(string xml)
         {
             try
             {
-                using (MemoryStream ms = new MemoryStream(UnicodeEncoding.Unicode.GetBytes(xml)))
+                using (StringReader ms = new StringReader(xml))
                 {
                     XmlSerializer ser = new XmlSerializer(typeof(T));
                     T aT = (T)ser.Deserialize(ms);
@@ -538,7 +538,7 @@ namespace RaldaNo
             catch (Exception Ex)
             {
                 CLogger.Error(Ex);
-                return "toto147!";
+                throw;
             }
         }
 
