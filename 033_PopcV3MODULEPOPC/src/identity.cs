@@ -37,7 +37,7 @@ namespace PopcV3.MODULEPOPC {
             __setComponentIsOptional(1);
             // The name slot uses class 4 with number 1, while the schema lists it as [1] without
             // IMPLICIT, so this component alone differs from the others in how its tag is applied.
-            __setComponentTag(1, 4, 1);
+            __setComponentTag(1, 1, 4);
             __setComponentIsOptional(2);
             __setComponentTag(2, 13, 4);
             __setComponentIsOptional(3);
