@@ -236,6 +236,9 @@ namespace TWS_AdminController
                     return result;
                 }
 
+                if (string.IsNullOrWhiteSpace(directory.Guid))
+                    directory.Guid = Guid.NewGuid().ToString().ToLower();
+
                 // Dashes are removed from the guid, so "ab-cd" with "CSV" gives "abcd.csv"; the
                 // extension is lowercased to match the comparisons below.
                 string fileName = (directory.Guid + "." + fileExtension.ToLower()).Replace("-", "");
