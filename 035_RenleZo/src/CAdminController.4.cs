@@ -146,11 +146,11 @@ namespace TWS_AdminController
                             domains = getDomainsByDomain(guidDomain);
                             guidsDomains = domains.Select(d => d.Guid).ToArray();
 
-                            // Users are still filtered on guidDomain alone, even though domains is
-                            // loaded and passed to toMiniData. The Username order from the query
+                            // Users are filtered on every domain in guidsDomains, and domains is
+                            // passed to toMiniData. The Username order from the query
                             // is kept because the later Select does not reorder.
                             var contacts = CContext.Database.Queryable<CContact>()
-                                .Where(u => u.IsUser && u.UserInfos.Enabled && u.DomainGuid == guidDomain)
+                                .Where(u => u.IsUser && u.UserInfos.Enabled && guidsDomains.Contains(u.DomainGuid))
                                 .OrderBy(u => u.UserInfos.Username)
                                 .ToArray();
 
