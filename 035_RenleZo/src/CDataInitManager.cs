@@ -697,18 +697,24 @@ namespace TWS_AdminController
         }
         private void saveParameters()
         {
-            // The loop sits inside a single try, so the first failed Save skips every remaining
-            // parameter. The error is logged, not rethrown, so Install still returns 0.
-            try
+            // Each parameter is saved on its own, so one failed Save does not skip the rest. Each
+            // error is logged, and the first one is rethrown afterwards so Install returns -10.
+            Exception failure = null;
+            foreach (var parameter in this._parameters.Values)
             {
-                foreach (var parameter in this._parameters.Values)
+                try
                 {
                     CContext.Controllers.Parameters.Save(parameter);
                 }
+                catch (Exception exception)
+                {
+                    CLogger.Error(exception);
+                    failure = failure ?? exception;
+                }
             }
-            catch (Exception exception)
+            if (failure != null)
             {
-                CLogger.Error(exception);                
+                throw failure;
             }
         }
         private void getApplicationsToCreate()
@@ -865,18 +871,24 @@ namespace TWS_AdminController
         }
         private void saveApplications()
         {
-            // As with parameters, one failed save stops the remaining applications, and the caller
-            // still sees success.
-            try
+            // As with parameters, each application is saved on its own, and the first error is
+            // rethrown afterwards so the caller sees the failure.
+            Exception failure = null;
+            foreach (var application in this._applications.Values)
             {
-                foreach (var application in this._applications.Values)
+                try
                 {
                     CContext.Controllers.Admin.SaveApplication(application);
                 }
+                catch (Exception exception)
+                {
+                    CLogger.Error(exception);
+                    failure = failure ?? exception;
+                }
             }
-            catch (Exception exception)
+            if (failure != null)
             {
-                CLogger.Error(exception);
+                throw failure;
             }
         }
         public int WriteCallerIniFile()
