@@ -35,6 +35,9 @@ namespace TWS_AdminController
             int impersonationLevel, 
             ref IntPtr newToken);
 
+        [DllImport("kernel32.dll", SetLastError=true)]
+        private static extern bool CloseHandle(IntPtr handle);
+
         /// <summary>
         /// Impersonation starts on construction and ends in Dispose, so a using block scopes it.
         /// </summary>
@@ -70,14 +73,14 @@ namespace TWS_AdminController
 
         public static bool Do(string username, string domain, string password)
         {
+            IntPtr tk= System.IntPtr.Zero;
+            IntPtr dtk= System.IntPtr.Zero;
             try
             {
                 // Cleared first so that a failed logon returns false instead of reporting an
                 // earlier context.
                 _impersonationContext= null;
 
-                IntPtr tk= System.IntPtr.Zero;
-                IntPtr dtk= System.IntPtr.Zero;
                 string pw= CHelps.Uncrypt(password);
 
                 // LogonUser and DuplicateToken return nonzero on success.
@@ -87,7 +90,10 @@ namespace TWS_AdminController
                     {
                         // Impersonation only begins once both calls succeed; otherwise the method
                         // returns false.
-                        _impersonationContext= new WindowsIdentity(dtk).Impersonate();
+                        using (WindowsIdentity id= new WindowsIdentity(dtk))
+                        {
+                            _impersonationContext= id.Impersonate();
+                        }
                     }
                 }
 
@@ -97,6 +103,13 @@ namespace TWS_AdminController
             {
                 CLogger.Error(e);
                 return false;
+            }
+            finally
+            {
+                if (dtk != IntPtr.Zero)
+                    CloseHandle(dtk);
+                if (tk != IntPtr.Zero)
+                    CloseHandle(tk);
             }
         }
 
