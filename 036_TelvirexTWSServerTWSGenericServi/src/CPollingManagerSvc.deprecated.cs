@@ -23,6 +23,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.Lib
         private static bool _isCleaningCallLog = false;
 
         private static bool _isStart = false;
+        private static Thread _pollingThread;
         private static List<string> _domainGuids = new List<string>();
         private static int _currentHourToStartDeleteRecords = 0;
         private static bool IsRecordsDeleted = false;
@@ -67,6 +68,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.Lib
             #endregion
             try
             {
+                _pollingThread = Thread.CurrentThread;
                 _isStart = true;
                 ClTrace.WriteLine("TWS_GenericServices.CPollingManagerSvc.CPollingManagerSvc() -> started");
 
@@ -117,6 +119,9 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.Lib
 
                 }
             }
+            catch (ThreadInterruptedException)
+            {
+            }
             catch (Exception ex)
             {
                 CLogger.Error(ex, true);
@@ -138,9 +143,10 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.Lib
             {
                 ClTrace.WriteLine("TWS_GenericServices.CPollingManagerSvc.CPollingManagerSvc()->Stopping...");
                 _isStart = false;
-                // Interrupt affects the thread that calls Stop, which is not necessarily the
-                // thread sleeping in Start.
-                Thread.CurrentThread.Interrupt();
+                // Interrupt wakes the thread sleeping in Start.
+                var pollingThread = _pollingThread;
+                if (pollingThread != null)
+                    pollingThread.Interrupt();
             }
             catch (Exception ex)
             {
