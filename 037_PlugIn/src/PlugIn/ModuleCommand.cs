@@ -323,13 +323,13 @@ namespace PlugIn
     public class Uninit : ModuleCommand
     {
         /// <summary>
-        /// Sends the command text "Init", the same as the Init class, so the receiver cannot tell
+        /// Sends the command text "Uninit", distinct from the Init class, so the receiver can tell
         /// the two apart by Command.
         /// </summary>
         public Uninit()
         {
             Module = "SIP";
-            Command = "Init";
+            Command = "Uninit";
         }
     }
 
