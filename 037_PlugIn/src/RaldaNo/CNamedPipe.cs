@@ -38,7 +38,8 @@ namespace RaldaNo
         public void Dispose()
         {
             // Disconnect throws if no client has connected.
-            _server.Disconnect();
+            if (_server.IsConnected)
+                _server.Disconnect();
             _server.Dispose();        
         }
 
