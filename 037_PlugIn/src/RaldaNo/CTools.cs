@@ -352,7 +352,7 @@ namespace RaldaNo
         {
             try
             {
-                using (MemoryStream stream = new MemoryStream(Encoding.Unicode.GetBytes(xml)))
+                using (StringReader stream = new StringReader(xml))
                 {
                     XmlSerializer deserializer = new XmlSerializer(typeof(T));
                     return (T) deserializer.Deserialize(stream);
@@ -533,7 +533,7 @@ namespace RaldaNo
             catch (Exception e)
             {
                 CLogger.Error(e);
-                return "PLACEHOLDER_PASSWORD";
+                throw;
             }
         }
 
