@@ -101,10 +101,10 @@ namespace TWS_ContactsController
                 if (isFirstCall)
                     _currentUploads[guidUser].Clear();
                 _currentUploads[guidUser].AddRange(contacts);
-                // The sync gets the buffer list itself, not a copy, so a new first call by the
-                // same user clears the list the sync may still be reading.
+                // The sync gets a copy of the buffer list, so a new first call by the same user
+                // does not touch the list the sync may still be reading.
                 if (isLastCall)
-                    SyncDirectory(guidDirectory, _currentUploads[guidUser], guidUser);
+                    SyncDirectory(guidDirectory, new List<object>(_currentUploads[guidUser]), guidUser);
             }
             catch (Exception ex)
             {
