@@ -88,6 +88,13 @@ namespace TWS_ContactsController
         {
             try
             {
+                string[] guidsToShow = CContext.Controllers.Authorizations.GetAuthorizedSomethingsGuidsByUser(guidUser, EGuidType.DIRECTORY);
+                if (!guidsToShow.Contains(guidDirectory))
+                {
+                    CLogger.Warn("User " + guidUser + " not authorize to read directory " + guidDirectory);
+                    return null;
+                }
+
                 CDirectory directory = CContext.Database.Queryable<CDirectory>().Where(d => d.Guid == guidDirectory).FirstOrDefault();
                 CContact[] contacts = null;
 
