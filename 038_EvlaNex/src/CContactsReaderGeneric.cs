@@ -56,7 +56,7 @@ namespace TWS_ContactsController
             {
                 // Matching ignores case, so both "TWS_ContactsReader_X.DLL" and
                 // "tws_contactsreader_x.dll" are accepted.
-                if (!string.IsNullOrWhiteSpace(path) && path.ToLower().StartsWith("tws_contactsreader_") && path.ToLower().EndsWith(".dll"))
+                if (!string.IsNullOrWhiteSpace(path) && path.ToLower().StartsWith("tws_contactsreader_") && path.ToLower().EndsWith(".dll") && Path.GetFileName(path) == path)
                 {
                     assemblyPath = path;
                     break;
