@@ -96,11 +96,12 @@ namespace TWS_ContactsController
         }
 
         /// <summary>
-        /// Disconnect assumes GetContacts has already been enumerated; until then _reader is null.
+        /// Disconnect may be called before GetContacts has been enumerated; until then _reader is null.
         /// </summary>
         public void Disconnect()
         {
-            _reader.Close();
+            if (_reader != null)
+                _reader.Close();
             _connection.Close();
         }
 
