@@ -37,19 +37,28 @@ namespace TWS_ContactsController
 
         private static void run(object parameter)
         {
-            // The queue is the shared CSync.Syncs instance, enqueued under _locker in Start but
-            // peeked and dequeued here without that lock.
+            // The queue is the shared CSync.Syncs instance, enqueued under _locker in Start and
+            // peeked and dequeued here under the same lock.
             var parameterCasted = (Queue<CContactsSync>)parameter;
             try
             {
-                while (parameterCasted.Count > 0)
+                CContactsSync current;
+                lock (_locker)
+                {
+                    current = parameterCasted.Count > 0 ? parameterCasted.Peek() : null;
+                }
+                while (current != null)
                 {
                     // The head stays queued while Do runs, so Start sees a non-empty queue and a
                     // live thread and only enqueues; it is removed only after Do and the 25 second
                     // pause (5 * 5000 ms) have finished.
-                    parameterCasted.Peek().Do();
+                    current.Do();
                     Thread.Sleep(5 * 5000);
-                    parameterCasted.Dequeue();
+                    lock (_locker)
+                    {
+                        parameterCasted.Dequeue();
+                        current = parameterCasted.Count > 0 ? parameterCasted.Peek() : null;
+                    }
                 }
             }
             catch (Exception ex)
@@ -57,7 +66,10 @@ namespace TWS_ContactsController
                 CLogger.Error(ex);
                 // One exception escaping Do drops every sync still queued for this key; the thread
                 // then exits and the next Start creates a new one.
-                parameterCasted.Clear();
+                lock (_locker)
+                {
+                    parameterCasted.Clear();
+                }
             }
         }
 
@@ -106,7 +118,7 @@ namespace TWS_ContactsController
                         _dsyncs.Add(keySync, new CSync());
 
                     _dsyncs[keySync].Syncs.Enqueue(this);
-                    if (_dsyncs[keySync].SyncThread == null || !_dsyncs[keySync].SyncThread.IsAlive)
+                    if (_dsyncs[keySync].SyncThread == null || !_dsyncs[keySync].SyncThread.IsAlive || _dsyncs[keySync].Syncs.Count == 1)
                     {
                         _dsyncs[keySync].SyncThread = new System.Threading.Thread(new ParameterizedThreadStart(run));
                         _dsyncs[keySync].SyncThread.Start(_dsyncs[keySync].Syncs);
@@ -412,7 +424,7 @@ namespace TWS_ContactsController
                         CCollaborationInfos coll = CContext.Controllers.Contacts.GetCollaborationInfo(oldContacts.OwnerGuid, serverType);
                         if (coll != null)
                         {
-                            if (coll == null || coll.LastSync.Successful != true)
+                            if (coll.LastSync != null && coll.LastSync.Successful != true)
                             {
                                 continue;
                             }
