@@ -42,13 +42,13 @@ namespace TWS_ContactsController
             {
                 CLogger.InfoLog(filename, string.Empty);
                 // Only contacts of this server's domain that have a username and emails are read.
-                // Only Guid, Emails and Presences are copied into the projected contact.
+                // Only Guid, Emails, Presences and UserInfos are copied into the projected contact.
                 var u = from c in CContext.Database.Queryable<CContact>()
                         where c.UserInfos != null 
                         && c.UserInfos.Username != null
                         && c.Emails != null
                         && c.DomainGuid == this._collaborationServer.DomainGuid
-                        select new CContact() { Guid = c.Guid , Emails = c.Emails, Presences = c.Presences};
+                        select new CContact() { Guid = c.Guid , Emails = c.Emails, Presences = c.Presences, UserInfos = c.UserInfos};
 
                 var Users = u.ToArray();
                 foreach (var user in Users)
@@ -129,10 +129,12 @@ namespace TWS_ContactsController
                     presence = this.getPresences(info);
                     if (presence != null)
                     {
-                        // Dictionary.Add throws if the same contact comes up a second time (one
-                        // entry per email). The outer catch then ends the loop, and only the
-                        // presences gathered so far are returned.
-                        presences.Add(info.User, presence);
+                        // The same contact may come up a second time (one entry per email). The
+                        // first presence found for a contact is kept.
+                        if (!presences.ContainsKey(info.User))
+                        {
+                            presences.Add(info.User, presence);
+                        }
                     }
                 }
             }
