@@ -366,7 +366,7 @@ namespace TWS_ContactsController
                     localDirectory = "Local";
                 }
 
-                var mailFile = contact.Customs.FirstOrDefault(u => u.Value.Contains("nsf")).Value;
+                var mailFile = contact.Customs.FirstOrDefault(u => u.Value.ToLower().Contains(@".nsf")).Value;
                 CLogger.InfoLog(filename, "Try Open : " + mailFile);
                 var mail = _lotusSession.getDatabase(localDirectory, mailFile, false);
                 if (mail != null)
@@ -462,10 +462,10 @@ namespace TWS_ContactsController
                         List<LotusDate> lotusDates = new List<LotusDate>();
                         var dates = doc.getItemValue("StartDateTime");
                         var datese = doc.getItemValue("EndDateTime");
-                        int capacity = dates.capacity();
+                        int capacity = dates.size();
                         // Start and end lists are read by the same index, so each StartDateTime
                         // value is paired with the EndDateTime value at that position. The loop is
-                        // bounded by the start list's capacity rather than its size.
+                        // bounded by the start list's size.
                         for (int index = 0; index < capacity; index++)
                         {
                             CLogger.InfoLog(filename, "Check Lotus Date : " + index + "/" + capacity);
@@ -528,7 +528,7 @@ namespace TWS_ContactsController
             DateTime d;
             // With no CalendarLotusCultureDate setting, the GMT text is parsed with the current
             // thread culture and the result's kind is left unspecified. With a culture set, the
-            // text is assumed local and adjusted to universal time.
+            // text is assumed universal and converted to local time.
             if (string.IsNullOrEmpty(culture))
             {
                 CLogger.InfoLog(filename, "Parse Lotus Date without culture");
@@ -540,7 +540,7 @@ namespace TWS_ContactsController
             }
             else
             {
-                DateTimeStyles style = DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeLocal;
+                DateTimeStyles style = DateTimeStyles.AssumeUniversal;
                 CLogger.InfoLog(filename, "Parse Lotus Date witht culture " + culture);
                 // The culture name comes from configuration. An unknown name makes the CultureInfo
                 // constructor throw, and openMail's handler catches that.
