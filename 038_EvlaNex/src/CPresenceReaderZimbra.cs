@@ -146,7 +146,8 @@ namespace TWS_ContactsController
         }
         /// <summary>
         /// Fetches today's calendar as JSON and returns the highest-priority appointment covering
-        /// the current time, or a "DELETED" placeholder when none applies or the request fails.
+        /// the current time, a "DELETED" placeholder when none applies, or null when the request
+        /// fails.
         /// </summary>
         private CPresenceInfo getZimbraPresence(string url, string email, NetworkCredential nc,string userGuid)
         {
@@ -196,7 +197,7 @@ namespace TWS_ContactsController
                                 presence_tmp.IsPrivate = true;
                                 // An appointment counts as private unless its class is exactly
                                 // "PUB", so a missing or unexpected value stays private.
-                                string privateMeeting = obj["appt"][i]["inv"][0]["comp"][0]["class"].ToString().Replace("\"", "");
+                                string privateMeeting = obj["appt"][i]["inv"][0]["comp"][0]["class"]?.ToString().Replace("\"", "");
                                 if (privateMeeting == "PUB")
                                 {
                                     presence_tmp.IsPrivate = false;
@@ -286,12 +287,15 @@ namespace TWS_ContactsController
                     CContext.Controllers.Contacts.FailedConnectWithCollaborationInfo(cInfos, ex);
                 }
                 CLogger.ErrorLog(filename, ex);
+                return null;
             }
             catch (Exception ex)
             {
                 CLogger.ErrorLog(filename, ex);
+                return null;
             }
-            // Always returns a value, never null, so callers' null checks never trigger the retry.
+            // A failed request returns null above, so callers can retry; an answer without a
+            // current appointment gives the DELETED placeholder.
             if(presence == null)
             {
                 CLogger.ErrorLog(filename, "No calendar");
