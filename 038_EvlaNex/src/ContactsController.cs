@@ -146,10 +146,10 @@ namespace TWS_ContactsController
 
                 if (collaborationInfos.LastSync.Successful == false)
                 {
-                    // A failed sync whose end time is earlier than four hours ahead of now is
+                    // A failed sync that ended within the last four hours is
                     // returned untouched, failure flags included; any other record is handed back
                     // with its error state cleared in memory only, nothing is saved here.
-                    if (collaborationInfos.LastSync.DateEnd < DateTime.Now.AddHours(4))
+                    if (collaborationInfos.LastSync.DateEnd > DateTime.Now.AddHours(-4))
                         return collaborationInfos;
                 }
                 collaborationInfos.LastSync.Successful = true;
