@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Outlook
 	/// Embedded interop type declaring only the two members used here, bound by the dispatch ids
 	/// given.
 	/// </summary>
-	[ComImport, TypeIdentifier, Guid("00063006-0000-0000-C000-000000000046")]
+	[ComImport, TypeIdentifier, Guid("00063006-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface MAPIFolder
 	{
         Folders Folders { [DispId(8451)] [return: MarshalAs(UnmanagedType.Interface)] get; }
