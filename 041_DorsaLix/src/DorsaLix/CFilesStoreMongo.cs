@@ -86,7 +86,8 @@ namespace TWS_Database
 			{
 				init();
 
-                CFile file = _database.Queryable<CFile>().Where(f => f.Guid == guid).FirstOrDefault();
+                string lowerGuid = guid.ToLower();
+                CFile file = _database.Queryable<CFile>().Where(f => f.Guid == lowerGuid).FirstOrDefault();
                 if (file == null)
                     throw new CTwsException("File '" + guid + "' not found in database");
 
