@@ -36,7 +36,10 @@ namespace TWS_Database
 					Object[] array = (Object[]) data;
 
 					for(int i=0; i<array.Length; i++)
-						KeepProperties(ref array[i], propertiesNames);
+					{
+						object item = array[i];
+						KeepProperties(ref item, propertiesNames);
+					}
 				}
 				else if(t.IsClass)
 				{
