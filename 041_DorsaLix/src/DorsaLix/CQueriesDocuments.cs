@@ -30,12 +30,11 @@ namespace TWS_Database
             // The field name must appear after the first character.
             if (!string.IsNullOrWhiteSpace(search) && search.IndexOf("EQ") > 0)
             {
-                // Splitting on the characters 'E' and 'Q' turns "A EQ B" into "A ", "", " B", so
-                // the value sits at index 2.
-                var split = search.Split("EQ".ToCharArray());
+                // Splitting on the text "EQ" turns "A EQ B" into "A ", " B".
+                var split = search.Split(new[] { "EQ" }, StringSplitOptions.None);
                 if (isFieldName(split[0].Trim()))
                 {
-                    query = Query.And(query, Query.EQ(split[0].Trim(), split[2].Trim()));
+                    query = Query.And(query, Query.EQ(split[0].Trim(), split[1].Trim()));
                 }
             }
 
@@ -151,10 +150,10 @@ namespace TWS_Database
         public string GetCurrentConversationIdByPersonGuids(string[] personGuids)
         {
             MongoCollection<CCurrentConversation> collection = _databaseMongo.getCollection<CCurrentConversation>();
-            // $in matches any conversation containing at least one of the guids, not one whose
-            // members are exactly these people.
+            // $in finds every conversation holding one of the guids; the first whose members are
+            // exactly these people is kept.
             QueryConditionList query = Query.In("PersonGuids", new BsonArray(personGuids));
-            CCurrentConversation actionResult = collection.Find(query).FirstOrDefault();
+            CCurrentConversation actionResult = collection.Find(query).FirstOrDefault(c => c.PersonGuids != null && c.PersonGuids.Count == personGuids.Length && !personGuids.Except(c.PersonGuids).Any());
             if (actionResult == null)
             {// Se não existir, cria o documento
                 actionResult = new CCurrentConversation();
@@ -176,20 +175,18 @@ namespace TWS_Database
                 var split = search.Split('|');
 
                 IMongoQuery qryFinal = null;
-                if (split != null && split.Length > 1)
+                if (split != null && (split.Length > 1 || search.IndexOf("EQ") > 0))
                 {
                     foreach (string s in split)
                     {
-                        // EQ terms are ANDed straight onto query, and only when the input contains
-                        // a '|'.
+                        // EQ terms are ANDed straight onto query.
                         if (s.IndexOf("EQ") > 0)
                         {
-                            var split2 = s.Split("EQ".ToCharArray());
-                            // The field is not trimmed here, so surrounding spaces stay in the
-                            // field name and value.
-                            if (isFieldName(split2[0]))
+                            var split2 = s.Split(new[] { "EQ" }, StringSplitOptions.None);
+                            // The field name and value are trimmed of surrounding spaces.
+                            if (isFieldName(split2[0].Trim()))
                             {
-                                query = Query.And(query, Query.EQ(split2[0], split2[2]));
+                                query = Query.And(query, Query.EQ(split2[0].Trim(), split2[1].Trim()));
                             }
                         }
                         else
