@@ -352,6 +352,9 @@ namespace TWS_DialingPlanController
             if (number == ETWSGlobalName.VM.ToString())
             {
                 result = ResolveVmNumber(guidDomain, guidUser, number); 
+                // The toolkit answers a signed-in user's number already normalized; a number read
+                // from the parameters is normalized here.
+                return !String.IsNullOrWhiteSpace(guidUser) && CContext.Controllers.Tokens.GetTokenByUser(guidUser) != null ? result : NormalizeNumberFromCallerToPbx(guidDomain, result);
             }
             // "vmCode" uses the user's own parameter and falls back to the voicemail number when
             // that is blank.
@@ -364,8 +367,7 @@ namespace TWS_DialingPlanController
             {
                 number = CContext.Controllers.User.GetActualOutNumber(guidUser);
             }
-            // The result of the voicemail branch above is overwritten here; only the value held in
-            // number is normalized.
+            // The value held in number is normalized here.
             result = NormalizeNumberFromCallerToPbx(guidDomain, number);
 
             return result;
@@ -378,7 +380,7 @@ namespace TWS_DialingPlanController
         private void dialingPlan_UPDATE(String guidDialingPlan)
         {
             String guidDomain = _dialingPlans.Values
-                .Where(dp => dp.Guid == guidDialingPlan)
+                .Where(dp => dp != null && dp.Guid == guidDialingPlan)
                 .Select(dp => dp.DomainGuid)
                 .FirstOrDefault();
             if (guidDomain != null)
@@ -388,7 +390,7 @@ namespace TWS_DialingPlanController
         private void dialingPlan_DELETE(String guidDialingPlan)
         {
             String guidDomain = _dialingPlans.Values
-                .Where(dp => dp.Guid == guidDialingPlan)
+                .Where(dp => dp != null && dp.Guid == guidDialingPlan)
                 .Select(dp => dp.DomainGuid)
                 .FirstOrDefault();
             if (guidDomain != null)
@@ -600,7 +602,7 @@ namespace TWS_DialingPlanController
                 // types in place.
                 dialingPlan.DialingPlanRules.RemoveAll(dpr => dpr.Type == type);
                 dialingPlan.DialingPlanRules.AddRange(rules);
-                Save(dialingPlan);
+                Save(dialingPlan).ThrowIfError();
                 return 0;
             }
             catch (Exception ex)
