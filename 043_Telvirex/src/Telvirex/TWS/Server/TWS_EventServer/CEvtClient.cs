@@ -126,7 +126,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
             {
               if (e.Buffer.Length > 0)
               {
-                string evtbuffer = System.Text.Encoding.ASCII.GetString(e.Buffer);
+                string evtbuffer = System.Text.Encoding.UTF8.GetString(e.Buffer);
 
                 CEventMessage evtMsg = new CEventMessage(evtbuffer, this._st, ESocketEventActionType.OnReceived);
                 this.Event(e.Connection, evtMsg);
