@@ -105,7 +105,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer.Helpers
             {
                 // Restart a slot that was never filled, whose task was cleared, or whose worker
                 // ended while still active. A finished slot flagged inactive is not restarted.
-                if (tasks[taskId] == null || tasks[taskId].Task == null || (tasks[taskId].Task.IsCompleted && tasks[taskId].isActive))
+                if (tasks[taskId] == null || tasks[taskId].Task == null || ((tasks[taskId].Task.IsCompleted || ((CCustomData<T>)tasks[taskId].Task.AsyncState).Ended) && tasks[taskId].isActive))
                 {
                     tasks[taskId] = new CTask()
                     {
@@ -135,7 +135,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer.Helpers
                     // Grow by one worker when more items are waiting than the limit at the moment
                     // the enqueue counter reaches the limit. With a limit of 5, the 5th enqueue
                     // since the last reset adds a worker if more than 5 items are queued.
-                    if (localQueueCount > nberEventsEnqueuedToNewTask && localCountEnqueued == nberEventsEnqueuedToNewTask)
+                    if (localQueueCount > nberEventsEnqueuedToNewTask && localCountEnqueued >= nberEventsEnqueuedToNewTask)
                     {
                         countEventEnqueued = countEventToDecrease = 0;
 
@@ -198,19 +198,40 @@ namespace Telvirex.TWS.Server.TWS_EventServer.Helpers
 
             //Check queue
             DateTime dtLastTreat;
-            while (GetEvt(out Evt, out dtLastTreat))
+            do
             {
-                if (obj != null)
+                while (GetEvt(out Evt, out dtLastTreat))
                 {
-                    obj.ActionDo(Evt);
-                }
+                    if (obj != null)
+                    {
+                        obj.ActionDo(Evt);
+                    }
 
-                // This is a running total of handling time in milliseconds, not divided by the
-                // item count.
-                moyTreatEvts += (DateTime.Now - dtLastTreat).TotalMilliseconds;
-            }
+                    // This is a running total of handling time in milliseconds, not divided by the
+                    // item count.
+                    moyTreatEvts += (DateTime.Now - dtLastTreat).TotalMilliseconds;
+                }
+            } while (!IsDrained(obj));
 
             endStats = DateTime.Now;
+        }
+
+        /// <summary>
+        /// Marks the worker as ended, then checks the queue: an item enqueued before the mark is
+        /// seen here, one enqueued after it finds the worker ended and starts it again.
+        /// </summary>
+        private Boolean IsDrained(CCustomData<T> obj)
+        {
+            lock (lockObj)
+            {
+                if (obj != null)
+                    obj.Ended = true;
+                if (queue.IsEmpty)
+                    return true;
+                if (obj != null)
+                    obj.Ended = false;
+                return false;
+            }
         }
 
         /// <summary>
@@ -224,7 +245,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer.Helpers
             startDo = DateTime.Now;
 
             // An empty queue returns false without taking the lock, and false ends the worker's
-            // loop.
+            // current drain pass.
             if (queue.Count > 0)
             {
                 lock (queue)
@@ -241,6 +262,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer.Helpers
     {
         public Int32 TaskId;
         public Action<T> ActionDo;
+        public volatile Boolean Ended;
     }
 
     internal class CTask
