@@ -38,9 +38,9 @@ namespace Telvirex.TWS.Server.TWS_EventServer.Helpers
         {
             T tmpValue;
 
-            // Neither application nor defaultValue is in the key. The first value cached for a
-            // parameter and guid is returned for any of them until it expires after 12 minutes.
-            String id = REGION + "-" + parameter + "-" + whichGuid;
+            // defaultValue is not in the key. The first value cached for a parameter, guid and
+            // application is returned for any defaultValue until it expires after 12 minutes.
+            String id = REGION + "-" + parameter + "-" + whichGuid + "-" + application;
 
             if (cache.Contains(id))
             {
