@@ -374,9 +374,9 @@ namespace TorvoBex
 				}
 
 				InitParameter( domainGuid );
-				// Folders are split per domain, then per user. _domainGuid was just set by
-				// InitParameter.
-				result = string.Concat( CContext.DataPath, _directoryMsgMALData, @"\", _domainGuid, @"\", userGuid );
+				// Folders are split per domain, then per user. The domain is the one looked up
+				// for this user.
+				result = string.Concat( CContext.DataPath, _directoryMsgMALData, @"\", domainGuid, @"\", userGuid );
 
 				DirectoryInfo dir = new DirectoryInfo( result );
 				if ( result != string.Empty && !dir.Exists )
@@ -445,7 +445,7 @@ namespace TorvoBex
 				{
 					// Example: DataURL/SELDAREX_MediaServer/SELDAREX-MAL/Messages/{domain}/{user},
 					// which mirrors the disk folder with forward slashes.
-					result = string.Concat( CContext.DataURL, _urlDirectoryAnnMALData, @"/", _domainGuid, @"/", userGuid );
+					result = string.Concat( CContext.DataURL, _urlDirectoryAnnMALData, @"/", domainGuid, @"/", userGuid );
 				}
 
 				return result;
