@@ -166,7 +166,10 @@ namespace TorvoBex
                             mediaFile.Directory = dir;
                             // The URL gets the same culture segment before its last part, so
                             // .../msg/hello.wav becomes .../msg/EN/hello.wav.
-                            mediaFile.URL = mediaFile.URL.Substring(0, mediaFile.URL.LastIndexOf("/", mediaFile.URL.Length)) + "/" + culture + "/" + mediaFile.URL.Substring(mediaFile.URL.LastIndexOf("/", mediaFile.URL.Length) + 1, mediaFile.URL.Length - mediaFile.URL.LastIndexOf("/", mediaFile.URL.Length) - 1);
+                            if (!string.IsNullOrEmpty(mediaFile.URL))
+                            {
+                                mediaFile.URL = mediaFile.URL.Substring(0, mediaFile.URL.LastIndexOf("/", mediaFile.URL.Length)) + "/" + culture + "/" + mediaFile.URL.Substring(mediaFile.URL.LastIndexOf("/", mediaFile.URL.Length) + 1, mediaFile.URL.Length - mediaFile.URL.LastIndexOf("/", mediaFile.URL.Length) - 1);
+                            }
                             // Duration is derived from the file size as bytes * 8 / 128. For
                             // example, 16000 bytes gives 128000 / 128 = 1000.
                             mediaFile.Duration = Convert.ToInt32((fileInfo.Length * 8) / 128);
