@@ -86,6 +86,10 @@ namespace PlugIn
         /// so one result slot suffices.
         /// </summary>
         private static object result;
+        /// <summary>
+        /// Marks the call being waited for, so a late reply to an earlier call is ignored.
+        /// </summary>
+        private static object pending;
         private static AutoResetEvent waitcallback = new AutoResetEvent(false);
 
         public static string SELDAREX_NomaliseNumber(string number)
@@ -95,19 +99,37 @@ namespace PlugIn
                 // A new handler is added on every call and never removed, so each completion runs
                 // once per earlier call; the extra Set calls hit the same wait handle.
                 CWebServicesManager.Instance.ToolKit.Client.SELDAREX_NormalizeNumberCompleted += new System.EventHandler<SytaTec.SELDAREX_NormalizeNumberCompletedEventArgs>(SELDAREX_NormalizeNumberCompleted);
+                result = null;
+                pending = new object();
                 waitcallback.Reset();
-                CWebServicesManager.Instance.ToolKit.Client.SELDAREX_NormalizeNumberAsync(ViewModelLocator.Instance.Datas.Token.Guid, number, null);
-                // Waits at most 10 s; on timeout the value returned is whatever result held
-                // before, possibly null or an earlier number.
-                waitcallback.WaitOne(10000);               
+                CWebServicesManager.Instance.ToolKit.Client.SELDAREX_NormalizeNumberAsync(ViewModelLocator.Instance.Datas.Token.Guid, number, pending);
+                // Waits at most 10 s; on timeout or failure the number is returned as given.
+                if (!waitcallback.WaitOne(10000))
+                {
+                    return number;
+                }
             }
-            return result as string;
+            return result as string ?? number;
         }
 
         private static void SELDAREX_NormalizeNumberCompleted(object sender, SytaTec.SELDAREX_NormalizeNumberCompletedEventArgs e)
         {
-            result = e.Result;
-            waitcallback.Set();
+            if (e.UserState != pending)
+            {
+                return;
+            }
+            try
+            {
+                result = null;
+                if (e.Error == null && !e.Cancelled)
+                {
+                    result = e.Result;
+                }
+            }
+            finally
+            {
+                waitcallback.Set();
+            }
         }
         #endregion
 
