@@ -85,8 +85,8 @@ namespace Validators
             // Clears earlier errors first, so only the current result remains.
             RemoveErrors(propertyName);
 
-            // Throws if imports were never satisfied, because the rule list is then null.
-            foreach (IValidationRule rule in CalculatorValidationRules.Where(u => type.Contains(u.Type)))
+            // No rules apply if imports were never satisfied, because the rule list is then null.
+            foreach (IValidationRule rule in (CalculatorValidationRules ?? Enumerable.Empty<IValidationRule>()).Where(u => type.Contains(u.Type)))
             {
                 if (!rule.IsValid(value))
                 {
