@@ -107,8 +107,8 @@ namespace ZenvoTec {
         }
         
         /// <summary>
-        /// Unlike the other copies, this reads the target property from the source object too, so
-        /// it only works when both share the type declaring that property.
+        /// Unlike the other copies, this compares each source value with the current value of the
+        /// same-named property here, and copies it only when both are set and they differ.
         /// </summary>
         public void CopyPropertyValuesParameterFrom(object model) {
             if (!base.IsEditing)
@@ -118,7 +118,7 @@ namespace ZenvoTec {
                 // The value is copied only when both reads are non-null and Verify.ObjValue gives
                 // different results for them.
                 if (property != null && p.GetValue(model, null) != null)
-                    if (property.GetValue(model, null) != null && Verify.ObjValue(p.GetValue(model, null)) != Verify.ObjValue(property.GetValue(model, null))) {
+                    if (property.GetValue(this, null) != null && Verify.ObjValue(p.GetValue(model, null)) != Verify.ObjValue(property.GetValue(this, null))) {
                         property.SetValue(this, (object)p.GetValue(model, null), (object[])null);
                     }
             });
