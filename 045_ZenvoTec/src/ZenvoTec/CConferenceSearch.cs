@@ -114,6 +114,10 @@ namespace ZenvoTec
         /// this keeps at most one call in flight.
         /// </summary>
         System.Threading.AutoResetEvent searchRequestEvent = new System.Threading.AutoResetEvent(false);
+        /// <summary>
+        /// Set by Dispose so the worker thread leaves its loop.
+        /// </summary>
+        private volatile bool disposed;
 
         public CConferenceSearch(string conferenceId)
         {
@@ -204,19 +208,29 @@ namespace ZenvoTec
         }
         private void onThreadSearch()
         {
-            // The loop never ends; the thread is a background thread so it does not keep the
+            // The loop runs until Dispose; the thread is a background thread so it does not keep the
             // process alive.
-            while (true)
+            try
             {
-                newRequestEvent.WaitOne();
-                // The handler is attached per request and detached in the callback, so each reply
-                // is handled once.
-                ZenvoTec.WebManager.CWebServicesManager.Instance.User.Client.SELDAREX_SearchPeopleCompleted += new EventHandler<BelmeRa.SELDAREX_SearchPeopleCompletedEventArgs>(onSearchPeopleCompleted);
-                // SearchValue is read when the request is sent; later typing starts a new request
-                // once this one completes.
-                ZenvoTec.WebManager.CWebServicesManager.Instance.User.Client.SELDAREX_SearchPeopleAsync(ViewModelLocator.Instance.Datas.Token.Guid, SearchValue);
-                // Blocks until the completed handler signals, including when it throws.
-                searchRequestEvent.WaitOne();
+                while (!disposed)
+                {
+                    newRequestEvent.WaitOne();
+                    if (disposed)
+                    {
+                        break;
+                    }
+                    // The handler is attached per request and detached in the callback, so each reply
+                    // is handled once.
+                    ZenvoTec.WebManager.CWebServicesManager.Instance.User.Client.SELDAREX_SearchPeopleCompleted += new EventHandler<BelmeRa.SELDAREX_SearchPeopleCompletedEventArgs>(onSearchPeopleCompleted);
+                    // SearchValue is read when the request is sent; later typing starts a new request
+                    // once this one completes.
+                    ZenvoTec.WebManager.CWebServicesManager.Instance.User.Client.SELDAREX_SearchPeopleAsync(ViewModelLocator.Instance.Datas.Token.Guid, SearchValue);
+                    // Blocks until the completed handler signals, including when it throws.
+                    searchRequestEvent.WaitOne();
+                }
+            }
+            catch (ObjectDisposedException)
+            {
             }
         }
         private void onSearchPeopleCompleted(object sender, BelmeRa.SELDAREX_SearchPeopleCompletedEventArgs e)
@@ -365,7 +379,11 @@ namespace ZenvoTec
 
         public void Dispose()
         {
-            // The worker thread may still be waiting on these handles after Dispose.
+            // The timer is stopped and the worker thread released so it leaves its loop.
+            this.timer.Stop();
+            disposed = true;
+            newRequestEvent.Set();
+            searchRequestEvent.Set();
             newRequestEvent.Dispose();
             searchRequestEvent.Dispose();
         }
