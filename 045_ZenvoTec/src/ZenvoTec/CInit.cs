@@ -368,6 +368,7 @@ namespace ZenvoTec
         /// </summary>
         static void Client_SELDAREX_GetUserPhonesCompleted(object sender, global::BelmeRa.SELDAREX_GetUserPhonesCompletedEventArgs e)
         {
+            ZenvoTec.WebManager.CWebServicesManager.Instance.User.Client.SELDAREX_GetUserPhonesCompleted -= Client_SELDAREX_GetUserPhonesCompleted;
             initMyPhones(e);
             initMyProfiles();
             initMyCulture();            
@@ -560,6 +561,7 @@ namespace ZenvoTec
 
         static void Client_SELDAREX_GetBisNumberCompleted(object sender, global::SytaTec.SELDAREX_GetBisNumberCompletedEventArgs e)
         {
+            ZenvoTec.WebManager.CWebServicesManager.Instance.ToolKit.Client.SELDAREX_GetBisNumberCompleted -= Client_SELDAREX_GetBisNumberCompleted;
             try
             {
                 // Reading Result throws when the call failed, so the catch stores an empty string
@@ -575,6 +577,7 @@ namespace ZenvoTec
 
         static void Client_SELDAREX_NormalizeNumberCompleted(object sender, global::SytaTec.SELDAREX_NormalizeNumberCompletedEventArgs e)
         {
+            ZenvoTec.WebManager.CWebServicesManager.Instance.ToolKit.Client.SELDAREX_NormalizeNumberCompleted -= Client_SELDAREX_NormalizeNumberCompleted;
             try
             {
                 ViewModelLocator.Instance.Datas.VMNumber = e.Result;
