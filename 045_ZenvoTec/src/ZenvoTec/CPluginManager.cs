@@ -209,7 +209,7 @@ namespace ZenvoTec
             bool saved = false;
 
             T autoAnswer = CPreferencesManager.GetParameter<T>(parameterName);
-            string autoAnswerLine = lines.FirstOrDefault(u => u.Contains(iniParameterName));
+            string autoAnswerLine = lines.FirstOrDefault(u => u.TrimStart('_').Split('=')[0].Trim() == iniParameterName);
 
             if (!string.IsNullOrWhiteSpace(autoAnswerLine))
             {
