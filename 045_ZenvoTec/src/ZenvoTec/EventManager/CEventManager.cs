@@ -211,7 +211,12 @@ namespace ZenvoTec.EventManager
 					saea.Completed += args_Completed;
 					
 					CLogger.Info("socket.ConnectAsync " + _endPoint.ToString());
-					_socket.ConnectAsync(saea);
+					if (!_socket.ConnectAsync(saea))
+					{
+						// Completed synchronously, so Completed will not fire; processConnect runs on a
+						// pool thread as it would from Completed, so its retries never block this caller.
+						ThreadPool.QueueUserWorkItem(o => processConnect(saea));
+					}
                     // Waits for processConnect, which signals the event at its start.
                     autoEvent.WaitOne();
                 }
@@ -357,7 +362,14 @@ namespace ZenvoTec.EventManager
 				if (!result)
 				{
                     CLogger.Info("raiseEvent false processSend");
-					processSend(eventArgs);
+					if (!createEventArgs)
+					{
+						processSend(eventArgs);
+					}
+					else if (eventArgs.SocketError != SocketError.Success)
+					{
+						processException(eventArgs.SocketError);
+					}
 				}
                 CLogger.Info("Socket.SendAsync ended with " + result);
 			}
@@ -374,7 +386,7 @@ namespace ZenvoTec.EventManager
 
 		/// <summary>
 		/// A successful send is followed by a receive on the same args with a fresh 64 KB buffer,
-		/// so each send starts the read loop for its reply.
+		/// so the send from processConnect starts the single read loop for the connection.
 		/// </summary>
 		private void processSend(SocketAsyncEventArgs e)
         {
