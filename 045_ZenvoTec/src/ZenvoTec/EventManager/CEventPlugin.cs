@@ -101,12 +101,15 @@ namespace ZenvoTec.EventManager
         {
             try
             {
-                if (_socket != null &&
-                    _socket.Connected)
+                var socket = _socket;
+                if (socket != null)
                 {
-                    _socket.Shutdown(SocketShutdown.Both);
-                    _socket.Close();
                     _socket = null;
+                    if (socket.Connected)
+                    {
+                        socket.Shutdown(SocketShutdown.Both);
+                    }
+                    socket.Close();
                 }//End if Socket.Connected
             }//End try
             catch (Exception ex)
@@ -157,7 +160,7 @@ namespace ZenvoTec.EventManager
         {
             try
             {
-                if (_socket == null ||
+                if (_socket != null &&
                     !_socket.Connected)
                 {
                     // The same args object is reused for the connect, the register send and every
@@ -169,7 +172,11 @@ namespace ZenvoTec.EventManager
                     // prepare for callback
                     args.Completed += new EventHandler<SocketAsyncEventArgs>(args_Completed);
                     // connect to remote
-                    _socket.ConnectAsync(args);
+                    if (!_socket.ConnectAsync(args))
+                    {
+                        // As from Completed, on a pool thread, so a retry never blocks the caller.
+                        System.Threading.ThreadPool.QueueUserWorkItem(o => processConnect(args));
+                    }
                 }//End if _socket
             }//End try
             catch (Exception ex)
@@ -231,7 +238,8 @@ namespace ZenvoTec.EventManager
             }//End if
             else
             {
-                throw new SocketException((int)e.SocketError);
+                CLogger.Error(new SocketException((int)e.SocketError));
+                processException(e.SocketError);
             }//End else Success
         }//End Method processSend
 
@@ -255,8 +263,14 @@ namespace ZenvoTec.EventManager
                     if (e.BytesTransferred == 0)
                     {
                         processingMessage("PLUGIN_DISCONNECTED", EEventMessageType.INFORMATION);
+                        var closedSocket = e.UserToken as Socket;
+                        closedSocket.Close();
                         System.Threading.Thread.Sleep(30000);
-                        connect();
+                        if (ReferenceEquals(_socket, closedSocket))
+                        {
+                            _socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                            connect();
+                        }
                         return;
                     }//End if e.BytesTransferred
 
@@ -315,11 +329,10 @@ namespace ZenvoTec.EventManager
             // registration still goes out.
             if (e.SocketError == SocketError.Success || code == 10056)
             {
-                // Rewrites the template field itself; after this first run the placeholder is
-                // gone, so a later reconnect sends the same token and appends the key again.
-                _waitForEvent = _waitForEvent.Replace("[tokenGuid]", ViewModelLocator.Instance.Datas.Token.Guid) + "PLUGIN-HANDSHAKE-KEY";
+                // Built from the template each time, so a reconnect sends the same message.
+                var register = _waitForEvent.Replace("[tokenGuid]", ViewModelLocator.Instance.Datas.Token.Guid) + "PLUGIN-HANDSHAKE-KEY";
                 var lstBuffer = new List<byte>();
-                var temp = Encoding.UTF8.GetBytes(_waitForEvent);
+                var temp = Encoding.UTF8.GetBytes(register);
                 lstBuffer.AddRange(temp);
                 lstBuffer.Add((byte)'\0');
                 e.SetBuffer(lstBuffer.ToArray(), 0, lstBuffer.Count);
@@ -346,6 +359,10 @@ namespace ZenvoTec.EventManager
             }//End if e.SocketError
             else
             {
+                if (!ReferenceEquals(e.UserToken, _socket))
+                {
+                    return;
+                }
                 var msg = new PlugIn.ModuleCommandResp
                 {
                     Command = "Connect",
