@@ -21,9 +21,9 @@ namespace ZenvoTec {
 
             var eq = true;
             for (int i = 1; i <= this.ModelColumns.Count; i++ ) {
-                // The != here compares object references, so equal boxed numbers or equal strings
-                // stored as separate instances count as different.
-                if ((this.GetPropertyValue(this.ModelColumns[i - 1].Header) != people.GetPropertyValue(this.ModelColumns[i - 1].Header)))
+                // Values are compared by content, so equal boxed numbers or equal strings
+                // stored as separate instances count as equal.
+                if (!object.Equals(this.GetPropertyValue(this.ModelColumns[i - 1].Header), people.GetPropertyValue(this.ModelColumns[i - 1].Header)))
                     eq = false;
 	    }
             return eq;
