@@ -83,8 +83,8 @@ namespace ZenvoTec.Utils
                     function._monitorNumber = MonitorNumber;
                     // ScreenWidth and ScreenHeight come back through dynamic dispatch and are
                     // converted to double on assignment.
-                    function._width = item.ScreenWidth;
-                    function._height = item.ScreenHeight;
+                    function._width = item.ScreenWidth ?? 0;
+                    function._height = item.ScreenHeight ?? 0;
 
                     CDesktopMonitor CurrentItem = function;
 
