@@ -162,10 +162,11 @@ namespace ZenvoTec.Utils
             {
                 int extra = (int)Math.Ceiling((double)(COptions.Instance.CallerPosition / 2));
 
-                if (CSettings.DisplayInfos[extra] == currentScreenWindow)
+                if (extra < CSettings.DisplayInfos.Count && CSettings.DisplayInfos[extra] == currentScreenWindow)
                 {
                     CDisplayInfo.Refresh();
-                    Window.GetWindow(dependencyObject).Left = CSettings.DisplayInfos[extra].WorkArea.Left;
+                    if (extra < CSettings.DisplayInfos.Count)
+                        Window.GetWindow(dependencyObject).Left = CSettings.DisplayInfos[extra].WorkArea.Left;
                 }
             }
         }
