@@ -268,7 +268,8 @@ namespace ZenvoTec.Utils
                     CLogger.Error(ex);
                     Deployment.Current.Dispatcher.BeginInvoke(() =>
                         {
-                            _pathStandAlone = System.Windows.Application.Current.Host.Source.LocalPath;
+                            var path = System.Windows.Application.Current.Host.Source.LocalPath;
+                            _pathStandAlone = string.IsNullOrEmpty(path) ? path : path.Split(';')[0];
                         });
                     return _pathStandAlone;
                 }
