@@ -9,6 +9,7 @@ namespace ZenvoTec.Utils
         public static void Start()
         {
             Thread t = new Thread(onGC);
+            t.IsBackground = true;
             t.Start();
         }
 
