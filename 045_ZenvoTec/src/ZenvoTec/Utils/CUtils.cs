@@ -331,8 +331,22 @@ namespace ZenvoTec.Utils
             dynamic shell = AutomationFactory.CreateObject("WScript.Shell");
             using (shell)
             {
-                var str = (string)shell.RegRead("HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\HKEY_LOCAL_MACHINE\\SOFTWARE\\Wow6432Node\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\{4BA57FBF-11BD-4B36-B949-EAF5521FF29C}\\DisplayName");
-                return true;
+                string[] roots = { "HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\", "HKEY_LOCAL_MACHINE\\SOFTWARE\\Wow6432Node\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\" };
+                foreach (string root in roots)
+                {
+                    try
+                    {
+                        var str = (string)shell.RegRead(root + "{4BA57FBF-11BD-4B36-B949-EAF5521FF29C}\\DisplayName");
+                        if (str == p_name)
+                        {
+                            return true;
+                        }
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                return false;
             }
 
         }
