@@ -26,14 +26,14 @@ namespace ZenvoTec.Utils
             {
                 // Save only writes into an existing file; a missing file is skipped silently.
                 if (!File.Exists(filename)) return;
-                var doc = XDocument.Load(filename);
+                var doc = new XDocument();
                 XmlSerializer serializer = new XmlSerializer(typeof(T));
-                // The writer is made on the loaded document, so the serialized instance is written
-                // into the document, which is then saved through that writer.
+                // The serialized instance is written into a fresh document, which then
+                // replaces the content of the file.
                 XmlWriter writer = doc.CreateWriter();
                 serializer.Serialize(writer, instance);
-                doc.Save(writer);
                 writer.Close();
+                using (var stream = File.Create(filename)) doc.Save(stream);
             }
         }
 
