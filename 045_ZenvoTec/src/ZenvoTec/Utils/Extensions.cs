@@ -303,12 +303,16 @@ namespace ZenvoTec.Utils
     public static class PagedCollectionViewExtension
     {
         /// <summary>
-        /// Advances one page per step, checking at most PageSize times rather than the page count;
+        /// Starts at the first page and advances one page per step, checking at most the page count;
         /// returns true once the item appears on the current page.
         /// </summary>
         public static bool MoveToPageOf(this PagedCollectionView collectionView, object item)
         {
-            for (int i = 0; i < collectionView.PageSize; i++)
+            collectionView.MoveToFirstPage();
+            int pageCount = collectionView.PageSize > 0
+                ? (collectionView.ItemCount + collectionView.PageSize - 1) / collectionView.PageSize
+                : 1;
+            for (int i = 0; i < pageCount; i++)
             {
                 if (collectionView.IndexOf(item) != -1)
                 {
