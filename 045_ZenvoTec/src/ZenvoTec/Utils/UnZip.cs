@@ -189,9 +189,9 @@ namespace ZenvoTec.Utils
                 ushort nameLength = reader.ReadUInt16();
                 ushort extraLength = reader.ReadUInt16();
 
-                // ReadChars decodes with the reader's default UTF-8 encoding.
-                char[] chars = reader.ReadChars(nameLength);
-                filename = new string(chars);
+                // The name is read as exactly nameLength bytes and decoded as UTF-8.
+                byte[] nameBytes = reader.ReadBytes(nameLength);
+                filename = System.Text.Encoding.UTF8.GetString(nameBytes, 0, nameBytes.Length);
 
                 if (String.IsNullOrEmpty(filename))
                 {
