@@ -181,7 +181,7 @@ namespace ZenvoTec
                 CEventPlugin.Instance.Disconnect();
             }
 
-            // The conference model is absent from this list, so it is not removed here.
+            // Every model registered in Init is removed here.
             SimpleIoc.Default.Unregister<CDatasViewModel>();
             SimpleIoc.Default.Unregister<CallerViewModel>();
             SimpleIoc.Default.Unregister<ConversationsViewModel>();
@@ -189,6 +189,7 @@ namespace ZenvoTec
             SimpleIoc.Default.Unregister<ImagesViewModel>();
             SimpleIoc.Default.Unregister<AlerterViewModel>();
             SimpleIoc.Default.Unregister<ContactsViewModel>();
+            SimpleIoc.Default.Unregister<ConferenceViewModel>();
             SimpleIoc.Default.Unregister<DebugViewModel>();
         }
 
