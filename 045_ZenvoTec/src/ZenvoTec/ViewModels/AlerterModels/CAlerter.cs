@@ -120,8 +120,10 @@ namespace ZenvoTec.ViewModels.AlerterModels
                         // with that number, except for "[BOT]" callers.
                         if (Person.Phones.Count == 0 && !string.IsNullOrEmpty(cco.m_Connections[0].m_Users[0].m_publicUserNumber) && caller.Lastname != "[BOT]")
                         {
+                            Person = CTools.CopyObject<CContactExt, CContactExt>(Person);
                             Person.DisplayNameExt = Language.Unknown;
-                            Person.Phones.Add(new CContactInfo() { Value = cco.m_Connections[0].m_Users[0].m_publicUserNumber });
+                            // The copy shares the contact's phone list, so it gets a list of its own.
+                            Person.Phones = new System.Collections.ObjectModel.ObservableCollection<CContactInfo>() { new CContactInfo() { Value = cco.m_Connections[0].m_Users[0].m_publicUserNumber } };
                             Person.IsKnownPerson = false;
                         }
                     }
