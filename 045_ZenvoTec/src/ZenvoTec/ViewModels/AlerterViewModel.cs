@@ -86,7 +86,7 @@ namespace ZenvoTec.ViewModels
             // Unsubscribes so the handler runs only once per Init, even though the client object
             // is shared.
             CWebServicesManager.Instance.User.Client.TWS_GetMyAlerterCompleted -= Client_TWS_GetMyAlerterCompleted;
-            _contentTemplate = e.Result == null ? string.Empty : CUtils.ReplaceInvalidXmlCharacters(e.Result);
+            _contentTemplate = (e.Error != null || e.Cancelled || e.Result == null) ? string.Empty : CUtils.ReplaceInvalidXmlCharacters(e.Result);
             // Releases one caller blocked in GetContent; as an AutoResetEvent it resets after
             // waking a single waiter, so a second waiter still sleeps until its timeout.
             _autoResetEvent.Set();
@@ -96,7 +96,7 @@ namespace ZenvoTec.ViewModels
 
         public string GetContent(CContactExt person, CGenericConnection connection)
         {
-            // An empty template means the service returned null, so nothing is rendered; a null
+            // An empty template means the service returned no template, so nothing is rendered; a null
             // template means the service has not answered yet, which is handled below.
             if (!_isInit || _contentTemplate == string.Empty || ((person == null) && (connection == null)))
             {
