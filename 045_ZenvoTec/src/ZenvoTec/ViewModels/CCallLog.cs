@@ -407,9 +407,10 @@ namespace ZenvoTec.ViewModels
 
         /// <summary>
         /// Loads the next page of ten documents for the current filter and appends it; _page
-        /// increases even when the page comes back empty.
+        /// increases even when the page comes back empty. With reset, the list and paging are
+        /// cleared first, under the lock, so a load still running adds its page before that.
         /// </summary>
-        private void startLoadPage()
+        private void startLoadPage(bool reset = false)
         {
             Task.Factory.StartNew(() =>
             {
@@ -417,6 +418,11 @@ namespace ZenvoTec.ViewModels
                 {
                     lock (_locker)
                     {
+                        if (reset)
+                        {
+                            DocumentsToDisplay.ClearWithCheckAccess();
+                            _page = 1;
+                        }
                         // Turns the filter flags into the action type the server filters on; the
                         // same type is used later by refresh.
                         if (_displayIncomingCall && _displayMissedCall && _displayOutgoingCall)
@@ -484,8 +490,8 @@ namespace ZenvoTec.ViewModels
         }
 
         /// <summary>
-        /// Resets the list and paging on the UI thread, then starts loading page 1 with the new
-        /// filter. Buttons stay disabled until that load finishes.
+        /// Starts loading page 1 with the new filter, the load resetting the list and paging
+        /// first. Buttons stay disabled until that load finishes.
         /// </summary>
         private void setDisplayCall()
         {
@@ -496,9 +502,7 @@ namespace ZenvoTec.ViewModels
                     ClearCallLogNotification();
 
                     EnableButton = false;
-                    DocumentsToDisplay.ClearWithCheckAccess();
-                    _page = 1;
-                    startLoadPage();
+                    startLoadPage(true);
 
                     RaisePropertyChanged("DisplayMessageInfo");
                     RaisePropertyChanged("DisplayIncomingCall");
