@@ -32,10 +32,10 @@ namespace ZenvoTec.ViewModels
             string curConversationId = string.Empty;
             foreach (CParticipant part in participants)
             {
-                // Every pass reads participants[0], so the id is that first participant's guid
-                // repeated once per participant, not a join of all participants.
-                if (participants[0].Contact.IsUser == true) curConversationId += participants[0].Contact.Guid;
-                else curConversationId += participants[0].Contact.PersonGuid;
+                // Each pass adds the current participant's key, so the id is a join of all
+                // participants.
+                if (part.Contact.IsUser == true) curConversationId += part.Contact.Guid;
+                else curConversationId += part.Contact.PersonGuid;
             }
 
             return curConversationId;
@@ -217,7 +217,7 @@ namespace ZenvoTec.ViewModels
                         {
                             myCurrentConversation.UpdateConnection(genericCCo.m_ccoId, genericCCo.m_ccoState, genericCCo.m_ccoType, connection);
                             // Update unmerged cco ConnectionState if exist, when conference is dropped and one is still ongoing.
-                            List<CConversation> unmergedCco = ViewModelLocator.Instance.Conversations.Where(cc => cc.ConnectionState.CcoId == genericCCo.m_ccoId).ToList();
+                            List<CConversation> unmergedCco = ViewModelLocator.Instance.Conversations.Where(cc => cc.ConnectionState != null && cc.ConnectionState.CcoId == genericCCo.m_ccoId).ToList();
                             // Other conversations on the same cco are reset and closed unless the
                             // current connection's reason is SR_MERGED, which keeps the legs alive
                             // while a merge is in progress.
