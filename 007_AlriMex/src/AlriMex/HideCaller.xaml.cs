@@ -283,8 +283,8 @@ namespace AlriMex
 			// (1) 23".
 			MatchCollection matchCollection = Regex.Matches(e.Value, "[0-9\\+\\*\\#\\(\\)\\[\\]\\.\\- ]");
 
-			// Fewer than two kept characters is not treated as a number, so no call is made.
-			if (matchCollection.Count >= 2)
+			// Fewer than two digits is not treated as a number, so no call is made.
+			if (Regex.Matches(e.Value, "[0-9]").Count >= 2)
 			{
 				var numberToCall = string.Empty;
 				foreach (Match m in matchCollection)
