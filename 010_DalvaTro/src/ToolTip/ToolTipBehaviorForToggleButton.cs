@@ -263,11 +263,11 @@ namespace DalvaTro.ToolTip
                             }
                             if (!double.IsNaN(MaxWidth))
                             {
-                                toolTip.MaxWidth = double.IsInfinity(MaxWidth) ? (parent.Width - 10) : MaxWidth;
+                                toolTip.MaxWidth = double.IsInfinity(MaxWidth) ? (parent != null ? Math.Max(0, parent.Width - 10) : MaxWidth) : MaxWidth;
                             }
                             if (!double.IsNaN(MaxHeight))
                             {
-                                toolTip.MaxHeight = double.IsInfinity(MaxHeight) ? (parent.Height - 10) : MaxHeight;
+                                toolTip.MaxHeight = double.IsInfinity(MaxHeight) ? (parent != null ? Math.Max(0, parent.Height - 10) : MaxHeight) : MaxHeight;
                             }
                             // This handler has no run-once flag, so the offsets are applied
                             // relative to the current margin each time the tooltip is resized.
