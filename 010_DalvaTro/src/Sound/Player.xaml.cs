@@ -34,7 +34,12 @@ namespace DalvaTro.Sound
 
             Instance = this;
 
-            CompositionTarget.Rendering += CompositionTarget_Rendering;
+            Loaded += (s, e) =>
+            {
+                CompositionTarget.Rendering -= CompositionTarget_Rendering;
+                CompositionTarget.Rendering += CompositionTarget_Rendering;
+            };
+            Unloaded += (s, e) => CompositionTarget.Rendering -= CompositionTarget_Rendering;
         }
         #endregion
 
