@@ -694,7 +694,7 @@ namespace ZenvoTec.ViewModels
                                 myCco.m_ccoState = ECCoState.CCO_STATE_IDLE;
                                 myCco.m_ccoType = ECCoType.CCO_TYPE_DIRECT;
 
-                                conversation = ViewModelLocator.Instance.Conversations.FirstOrDefault(u => u.ConnectionState.CcoId == connection.m_connectionId);
+                                conversation = ViewModelLocator.Instance.Conversations.FirstOrDefault(u => u.ConnectionState != null && u.ConnectionState.CcoId == connection.m_connectionId);
                                 if (conversation == null)
                                 {
                                     isFreeConversation = false;
@@ -724,7 +724,7 @@ namespace ZenvoTec.ViewModels
                 else if (cco.m_ccoType == ECCoType.CCO_TYPE_DIRECT)
                 {
                     // if a conversation (window) exists already with this Ccid
-                    conversation = ViewModelLocator.Instance.Conversations.FirstOrDefault(u => u.ConnectionState.CcoId == cco.m_ccoId);
+                    conversation = ViewModelLocator.Instance.Conversations.FirstOrDefault(u => u.ConnectionState != null && u.ConnectionState.CcoId == cco.m_ccoId);
                     // A direct object that already has a window and at most one connection is
                     // forced to idle direct before it is passed on, so that window is ended.
                     if (conversation != null && cco.m_Connections.Length<=1)
@@ -736,7 +736,7 @@ namespace ZenvoTec.ViewModels
                     else
                     {
                         // if not
-                        conversation = ViewModelLocator.Instance.Conversations.FirstOrDefault(u => u.ConnectionState.CcoId == cco.m_ccoId);
+                        conversation = ViewModelLocator.Instance.Conversations.FirstOrDefault(u => u.ConnectionState != null && u.ConnectionState.CcoId == cco.m_ccoId);
                         if (conversation != null)
                         {
                             listReturn.Add(cco);
@@ -761,7 +761,7 @@ namespace ZenvoTec.ViewModels
                                     myCco.m_ccoState = ECCoState.CCO_STATE_IDLE;
                                     myCco.m_ccoType = ECCoType.CCO_TYPE_DIRECT;
 
-                                    conversation = ViewModelLocator.Instance.Conversations.FirstOrDefault(u => u.ConnectionState.CcoId == connection.m_connectionId);
+                                    conversation = ViewModelLocator.Instance.Conversations.FirstOrDefault(u => u.ConnectionState != null && u.ConnectionState.CcoId == connection.m_connectionId);
                                     if (conversation == null)
                                     {
                                         isFreeConversation = false;
@@ -789,7 +789,7 @@ namespace ZenvoTec.ViewModels
                     else
                     {
                         // if a conversation (window) exists already with this Ccid
-                        conversation = ViewModelLocator.Instance.Conversations.FirstOrDefault(u => u.ConnectionState.CcoId == cco.m_ccoId);
+                        conversation = ViewModelLocator.Instance.Conversations.FirstOrDefault(u => u.ConnectionState != null && u.ConnectionState.CcoId == cco.m_ccoId);
                         if (conversation != null)
                         {
                             listReturn.Add(cco);
@@ -813,14 +813,14 @@ namespace ZenvoTec.ViewModels
                                     myCco.m_ccoState = ECCoState.CCO_STATE_IDLE;
                                     myCco.m_ccoType = ECCoType.CCO_TYPE_DIRECT;
 
-                                    conversation = ViewModelLocator.Instance.Conversations.FirstOrDefault(u => u.ConnectionState.CcoId == connection.m_connectionId);
+                                    conversation = ViewModelLocator.Instance.Conversations.FirstOrDefault(u => u.ConnectionState != null && u.ConnectionState.CcoId == connection.m_connectionId);
                                     if (conversation == null)
                                     {
                                         // If no conversation matches the leg's own id, the parent
                                         // id is tried. On a match the leg takes the parent id, so
                                         // it maps onto the window that already exists for the
                                         // inbound call.
-                                        conversation = ViewModelLocator.Instance.Conversations.FirstOrDefault(u => u.ConnectionState.CcoId == cco.m_ccoId);
+                                        conversation = ViewModelLocator.Instance.Conversations.FirstOrDefault(u => u.ConnectionState != null && u.ConnectionState.CcoId == cco.m_ccoId);
                                         if (conversation == null)
                                             isFreeConversation = false;
                                         else
