@@ -81,6 +81,28 @@ public class CSTAp3XMLEd5XerTests
 	}
 
 	[Fact]
+	public void DeliveredEventWithDeviceHistoryDecodesFromXml()
+	{
+		PDU pdu = Decode(
+			"<DeliveredEvent xmlns=\"" + Ed5 + "\">" +
+			"<monitorCrossRefID>99</monitorCrossRefID>" +
+			"<connection><callID>12</callID><deviceID>2002</deviceID></connection>" +
+			"<alertingDevice><deviceIdentifier>2002</deviceIdentifier></alertingDevice>" +
+			"<callingDevice><deviceIdentifier>1001</deviceIdentifier></callingDevice>" +
+			"<calledDevice><deviceIdentifier>2002</deviceIdentifier></calledDevice>" +
+			"<lastRedirectionDevice><numberDialed>3003</numberDialed></lastRedirectionDevice>" +
+			"<localConnectionInfo>alerting</localConnectionInfo>" +
+			"<cause>redirected</cause>" +
+			"<deviceHistory><deviceHistoryListItem><oldDeviceID><numberDialed>3003</numberDialed></oldDeviceID></deviceHistoryListItem></deviceHistory>" +
+			"</DeliveredEvent>");
+
+		DeliveredEvent delivered = pdu.event_().deliveredEvent();
+		var history = delivered.deviceHistory().DeviceHistoryListItem_list;
+		Assert.Equal(1, history.Count);
+		Assert.True(((DeviceHistoryListItem) history[0]).oldDeviceID().choice().IsNumberDialed());
+	}
+
+	[Fact]
 	public void XmlThatIsNotWellFormedRaisesTheDecodingException()
 	{
 		Assert.Throws<Asn1DecodingException>(() =>
