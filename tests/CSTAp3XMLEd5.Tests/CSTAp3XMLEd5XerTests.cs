@@ -103,6 +103,19 @@ public class CSTAp3XMLEd5XerTests
 	}
 
 	[Fact]
+	public void StartLocationTrackingSessionResponseWithoutPidfProfileEncodesAndDecodesBack()
+	{
+		var response = new StartLocationTrackingSessionResponse();
+		response.LocCrossRefId = "7";
+
+		byte[] bytes = CSTAp3XMLEd5Factory.CreateEncoder().Encode(response);
+
+		var decoded = new StartLocationTrackingSessionResponse();
+		CSTAp3XMLEd5Factory.CreateDecoder().Decode(bytes, decoded);
+		Assert.Equal("7", decoded.LocCrossRefId);
+	}
+
+	[Fact]
 	public void XmlThatIsNotWellFormedRaisesTheDecodingException()
 	{
 		Assert.Throws<Asn1DecodingException>(() =>
