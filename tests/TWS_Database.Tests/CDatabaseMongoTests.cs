@@ -61,6 +61,18 @@ namespace TWS_Database.Tests
         }
 
         [Fact]
+        public void ASingleFieldTermFiltersTheDocuments()
+        {
+            CDatabaseMongo database = open();
+            database.Save(new CDocument { OwnerGuid = "me", Subject = "Quote", Acls = new List<string>() });
+            database.Save(new CDocument { OwnerGuid = "me", Subject = "Other", Acls = new List<string>() });
+
+            List<CDocument> found = database.GetMyDocumentsWithAcls("me", "person", new[] { "role" }, 1, 10, "Subject EQ Quote");
+
+            Assert.Equal(new[] { "Quote" }, found.Select(d => d.Subject));
+        }
+
+        [Fact]
         public void UsersOfADomainAreDisabledTogether()
         {
             CDatabaseMongo database = open();
