@@ -73,6 +73,18 @@ namespace TWS_Database.Tests
         }
 
         [Fact]
+        public void AConversationIsFoundForExactlyItsPeople()
+        {
+            CDatabaseMongo database = open();
+            string withCarl = database.GetCurrentConversationIdByPersonGuids(new[] { "anna", "carl" });
+
+            string withBob = database.GetCurrentConversationIdByPersonGuids(new[] { "anna", "bob" });
+
+            Assert.NotEqual(withCarl, withBob);
+            Assert.Equal(withCarl, database.GetCurrentConversationIdByPersonGuids(new[] { "carl", "anna" }));
+        }
+
+        [Fact]
         public void UsersOfADomainAreDisabledTogether()
         {
             CDatabaseMongo database = open();
