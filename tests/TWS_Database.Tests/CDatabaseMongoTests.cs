@@ -85,6 +85,18 @@ namespace TWS_Database.Tests
         }
 
         [Fact]
+        public void OnlyTheKeptPropertiesStayOnEachContactOfAnArray()
+        {
+            object contacts = new[] { new CContact { Firstname = "Paul", Lastname = "Martin" } };
+
+            CObjectsShrinker.KeepProperties(ref contacts, new[] { "Lastname" });
+
+            CContact contact = ((CContact[])contacts).Single();
+            Assert.Equal("Martin", contact.Lastname);
+            Assert.Null(contact.Firstname);
+        }
+
+        [Fact]
         public void UsersOfADomainAreDisabledTogether()
         {
             CDatabaseMongo database = open();
