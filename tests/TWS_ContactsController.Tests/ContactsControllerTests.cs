@@ -88,6 +88,18 @@ namespace TWS_ContactsController.Tests
         }
 
         [Fact]
+        public void GetByDirectory_AUserNotAuthorizedOnAPublicDirectory_GetsNoContact()
+        {
+            _directory.Type = EDirectoryType.PUBLIC;
+            CContext.Database.Save(_directory);
+            saveContact("Anna", "Muster", "Acme");
+            CContact other = CContext.Database.Save(new CContact { IsUser = true, DomainGuid = _domain, UserInfos = new CUserInfos { Username = "user" + Guid.NewGuid().ToString("N") } }).Result;
+
+            Assert.Null(CContext.Controllers.Contacts.GetByDirectory(other.Guid, _directory.Guid));
+            Assert.Single(CContext.Controllers.Contacts.GetByDirectory(_user.Guid, _directory.Guid));
+        }
+
+        [Fact]
         public void Resolve_UnknownNumber_LeavesTheSpeakerUnnamed()
         {
             saveContact("Anna", "Muster", null, new CContactInfo { Key = "mobile", Value = "0221555123" });
