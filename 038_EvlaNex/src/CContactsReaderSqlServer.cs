@@ -116,8 +116,9 @@ namespace TWS_ContactsController
         /// </summary>
         public void Disconnect()
         {
-            // Assumes GetContacts has run, since _reader is only created there.
-            _reader.Close();
+            // _reader is only created in GetContacts, so it is null until that has run.
+            if (_reader != null)
+                _reader.Close();
             _connection.Close();
         }
 
