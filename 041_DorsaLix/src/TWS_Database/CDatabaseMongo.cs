@@ -282,7 +282,8 @@ namespace TWS_Database
 
         public CFile GetFile(string id)
         {
-            return Queryable<CFile>().FirstOrDefault(f => f.Guid == id);
+            string lowerId = id.ToLower();
+            return Queryable<CFile>().FirstOrDefault(f => f.Guid == lowerId);
         }
 
         public CResult RemoveFile(string id)
@@ -296,7 +297,7 @@ namespace TWS_Database
                 CLogger.Error(e);
                 return new CResult { ErrorMessage = e.Message };
             }
-            return Delete<CFile>(id);
+            return Delete<CFile>(id.ToLower());
         }
 
         private MongoServer server
