@@ -629,7 +629,7 @@ namespace TWS_Database
     [BsonIgnoreExtraElements]
     [DataContract]
     [Serializable]
-    public class CRuleFilter
+    public class CRuleFilter : INotifyPropertyChanged
     {
         #region events
 
