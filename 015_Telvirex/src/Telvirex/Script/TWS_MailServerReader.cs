@@ -70,7 +70,7 @@ namespace Telvirex.Script
             for (int i = 0; i < param.Length; i++)
             {
                 tmpParam = param[i];
-                if (tmpParam.IndexOf("Id") >= 0)
+                if (tmpParam.IndexOf("Id") >= 0 && tmpParam.IndexOf("CnId") < 0)
                 {
                     string[] id = tmpParam.Split("=".ToCharArray());
                     m_Id = id[1];
