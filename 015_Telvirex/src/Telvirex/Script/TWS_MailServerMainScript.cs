@@ -41,7 +41,7 @@ namespace Telvirex.Script
 			for (int i = 0; i < steps.Length; i++)
 			{
 				string step = steps[i];
-				if (step.IndexOf("Id") >= 0)
+				if (step.IndexOf("Id") >= 0 && step.IndexOf("CnId") < 0)
 				{
 					temp = step.Split("=".ToCharArray());
 					m_Id = temp[1];
