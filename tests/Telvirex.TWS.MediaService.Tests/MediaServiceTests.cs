@@ -136,6 +136,28 @@ namespace Telvirex.TWS.MediaService.Tests
         }
 
         [Fact]
+        public void SipMediaDevice_ReconnectCallActive_ReachesTheModule()
+        {
+            var module = new TcpListener(IPAddress.Loopback, 0);
+            module.Start();
+            var domain = new CDomain { Guid = Guid.NewGuid().ToString(), Name = "media" };
+            var link = new CPbxLink { Guid = Guid.NewGuid().ToString(), Ip = "127.0.0.1", Port = 5060, Capacity = 10, DomainGuid = domain.Guid };
+            var monitor = new CSipMediaMonitor();
+            monitor.Init(null, domain, new[] { link }, "127.0.0.1", ((IPEndPoint)module.LocalEndpoint).Port, false);
+            monitor.Start();
+            Assert.Equal(EError.ok, monitor.StartSIPMonitor("2002", "acc-2002", "bob", "secret", "proxy", Guid.NewGuid().ToString(), Guid.NewGuid().ToString(), false));
+
+            using (TcpClient connection = module.AcceptTcpClient())
+            {
+                connection.ReceiveTimeout = 15000;
+                Assert.Equal(EError.ok, monitor.GetDevice("2002").ReconnectCallActive());
+                List<string> sent = readMessages(connection.GetStream(), new List<byte>(), m => m.Any(x => x.Contains("ReconnectCallActive")));
+                Assert.Equal("acc-2002", CTools.XmlDeserializeUTF8<PlugIn.ReconnectCallActive>(sent.Last()).AccountId);
+            }
+            module.Stop();
+        }
+
+        [Fact]
         public void Manager_WhenTheCallOfARoomClears_FreesTheRoom()
         {
             string domainGuid;
