@@ -117,6 +117,19 @@ namespace TWS_WebServices.Tests
         }
 
         [Fact]
+        public void Admin_UsersOfADomain_SortedByTheirEnabledFlag()
+        {
+            IAdminService service = admin();
+            Assert.NotNull(service.TWS_CheckAdminUser(newAdmin(true).Username, "secret"));
+            string guidDomain = Guid.NewGuid().ToString();
+            foreach (bool enabled in new[] { false, true })
+                CContext.Database.Save(new CContact { IsUser = true, DomainGuid = guidDomain, Lastname = enabled ? "on" : "off", UserInfos = new CUserInfos { Username = "user" + Guid.NewGuid().ToString("N"), Enabled = enabled } });
+
+            CSearchResult users = service.TWS_GetUsers(guidDomain, 1, 10, "UserInfos.Enabled", "desc", "");
+            Assert.Equal(new[] { "on", "off" }, users.Results.Select(u => u.Lastname));
+        }
+
+        [Fact]
         public void Admin_OverHttp_EachCallerSignsInAndOutOnItsOwn()
         {
             string guidCompany = Guid.NewGuid().ToString();
