@@ -578,7 +578,7 @@ namespace SelraLin
         {
             try
             {
-                checkAuthentication();
+                checkAuthentication(guidDomain);
                 var res = CContext.Controllers.Contacts.DeleteDisabledUsers(guidDomain);
                 res.ThrowIfError();
                 return 0;
@@ -595,7 +595,7 @@ namespace SelraLin
         {
             try
             {
-                checkAuthentication();
+                checkAuthentication(guidDomain);
                 CContext.Database.SetEnableUsersByDomain(guidDomain, false);
                 return 0;
             }
@@ -611,7 +611,7 @@ namespace SelraLin
         {
             try
             {
-                checkAuthentication();
+                checkAuthentication(guidDomain);
                 CContext.Database.SetEnableUsersByDomain(guidDomain, true);
                 return 0;
             }
@@ -1397,7 +1397,7 @@ namespace SelraLin
         {
             try
             {
-                checkAuthentication();
+                checkAuthentication(guidDomain);
                 var ret = CContext.Controllers.DialingPlan.ImportDialingPlanRules(guidDomain, type, content);
                 return ret;
             }
@@ -2009,6 +2009,7 @@ namespace SelraLin
             var res = new CResult();
             try
             {
+                checkAuthentication();
                 CContext.Controllers.Parameters.SetValuesForGroup(guidGroup, miniParameters);
             }
             catch (Exception ex)
