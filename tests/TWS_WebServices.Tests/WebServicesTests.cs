@@ -114,6 +114,9 @@ namespace TWS_WebServices.Tests
             Assert.Empty(signedIn.TWS_GetDomainsByCompany(guidCompany));
             Assert.Null(signedIn.TWS_GetDomainsByCompany(Guid.NewGuid().ToString()));
             Assert.Empty(CContext.Controllers.Admin.GetDomainsByCompany(guidCompany));
+            CContact otherUser = newUser();
+            Assert.Equal(-10, signedIn.TWS_DeleteUsers(new[] { otherUser.Guid }));
+            Assert.Single(CContext.Database.Queryable<CContact>().Where(c => c.Guid == otherUser.Guid));
         }
 
         [Fact]
