@@ -21,6 +21,8 @@ namespace ZenvoTec.ViewModels
         public event EventHandler<EventArgs> OnCustomPresencesChanged;
         
         private ObservableCollection<CUserPresenceExt> _customPresences;
+        private int _pendingSaves;
+        private int _pendingDeletes;
         public ObservableCollection<CUserPresenceExt> CustomPresences
         {
             get { return _customPresences; }
@@ -108,17 +110,17 @@ namespace ZenvoTec.ViewModels
         public RelayCommand<CUserPresenceExt> Command_SavePresence { get; private set; }
         private void onSavePresence(CUserPresenceExt presence)
         {
-            // The item leaves the list before the call and comes back only as the server's copy on
-            // success. If the save fails, the presence is no longer shown.
+            // The item leaves the list before the call and comes back as the server's copy on
+            // success. If the save fails, the item itself is put back.
             if (!string.IsNullOrWhiteSpace(presence.Message))
             {
                 CUserPresence up = CTools.CopyObject<CUserPresence, CUserPresenceExt>(presence);
                 
                 _customPresences.Remove(presence);
-                // The handler is attached per call and detached when the call completes. Two
-                // overlapping saves attach it twice, and the first completion detaches only one of
-                // the two.
-                CWebServicesManager.Instance.User.Client.TWS_SaveUserPresenceCompleted += onSaveUserPresenceCompleted;
+                // The handler is attached by the first pending call and detached when the last
+                // pending call completes.
+                if (_pendingSaves++ == 0)
+                    CWebServicesManager.Instance.User.Client.TWS_SaveUserPresenceCompleted += onSaveUserPresenceCompleted;
                 CWebServicesManager.Instance.User.Client.TWS_SaveUserPresenceAsync(
                     ViewModelLocator.Instance.Datas.Token.Guid,
                     up,
@@ -131,9 +133,10 @@ namespace ZenvoTec.ViewModels
 
         void onSaveUserPresenceCompleted(object sender, TWS_SaveUserPresenceCompletedEventArgs e)
         {
-            CWebServicesManager.Instance.User.Client.TWS_SaveUserPresenceCompleted -= onSaveUserPresenceCompleted;
+            if (--_pendingSaves == 0)
+                CWebServicesManager.Instance.User.Client.TWS_SaveUserPresenceCompleted -= onSaveUserPresenceCompleted;
 
-            if (e.Result != null && e.Result.Ok)
+            if (e.Error == null && !e.Cancelled && e.Result != null && e.Result.Ok)
             {
                 CUserPresenceExt p = CTools.CopyObject<CUserPresenceExt, CUserPresence>(
                     e.Result.Result);
@@ -147,6 +150,11 @@ namespace ZenvoTec.ViewModels
                 if (OnCustomPresencesChanged != null)
                     OnCustomPresencesChanged(null, null);
             }
+            else
+            {
+                _customPresences.Add((CUserPresenceExt)e.UserState);
+                _customPresences.Sort(u => u, new comparer());
+            }
         }
 
         public RelayCommand<string> Command_DeletePresence { get; private set; }
@@ -155,7 +163,8 @@ namespace ZenvoTec.ViewModels
            
             ObservableCollection<string> guids = new ObservableCollection<string>();
             guids.Add(guid);
-            CWebServicesManager.Instance.User.Client.TWS_DeleteUserPresencesCompleted += onDeleteUserPresencesCompleted;
+            if (_pendingDeletes++ == 0)
+                CWebServicesManager.Instance.User.Client.TWS_DeleteUserPresencesCompleted += onDeleteUserPresencesCompleted;
 
             // The guid goes as the user state so the completion handler can find the row to
             // remove.
@@ -168,9 +177,10 @@ namespace ZenvoTec.ViewModels
 
         void onDeleteUserPresencesCompleted(object sender, TWS_DeleteUserPresencesCompletedEventArgs e)
         {
-            CWebServicesManager.Instance.User.Client.TWS_DeleteUserPresencesCompleted -= onDeleteUserPresencesCompleted;
+            if (--_pendingDeletes == 0)
+                CWebServicesManager.Instance.User.Client.TWS_DeleteUserPresencesCompleted -= onDeleteUserPresencesCompleted;
 
-            if (e.Result != null && e.Result.Ok)
+            if (e.Error == null && !e.Cancelled && e.Result != null && e.Result.Ok)
             {
                 // SingleOrDefault throws if two rows share the guid; if no row matches, Remove
                 // gets null and removes nothing.
