@@ -609,7 +609,7 @@ using TWS_WindowsHook;
             {
                 CContactExt c = _people.SingleOrDefault(u => u.PersonGuid == contact.PersonGuid);
 
-                if (c != null)
+                if (c != null && !ReferenceEquals(c, contact))
                 {
                     People.Remove(c);
                     c.Dispose();
