@@ -57,7 +57,7 @@ namespace ZenvoTec.ViewModels
         {
             CWebServicesManager.Instance.SocialCollaboration.Client.GetPersonDocumentsWithAclsCompleted -= onGetPersonDocumentsWithAclsCompleted;
 
-            if (e.Result != null && e.Result.Count > 0)
+            if (e.Error == null && !e.Cancelled && e.Result != null && e.Result.Count > 0)
             {
                 Dispatcher uiDispatcher = Deployment.Current.Dispatcher;
 
@@ -83,6 +83,7 @@ namespace ZenvoTec.ViewModels
         private string _newComment;
         private string _lastExpander = string.Empty;
         private int _page = 1;
+        private int _clearCount = 0;
         private bool _isNewCommentVisibleByOnlyMe = false;
         private bool _isNewCommentVisibleByEveryone = true;
         private bool _isNewCommentVisibleByOnlyOne = false;
@@ -676,6 +677,8 @@ namespace ZenvoTec.ViewModels
         {
             lock (locker)
             {
+                int clearCount = _clearCount;
+
                 // Once more than 100 rows are shown, no more pages are fetched, which caps the
                 // timeline at roughly ten pages plus section headers.
                 if (DocumentsToDisplay.Count > 100)
@@ -730,7 +733,8 @@ namespace ZenvoTec.ViewModels
                     }
                 }
 
-                if (list != null && list.Length > 0)
+                // A page fetched before a clear belongs to the old filter and is dropped.
+                if (list != null && list.Length > 0 && clearCount == _clearCount)
                 {
                     bool isLoad = false;
                     List<CDocumentsToDisplay> listDocuments = new List<CDocumentsToDisplay>();
@@ -940,6 +944,7 @@ namespace ZenvoTec.ViewModels
         /// </summary>
         private void onClear()
         {
+            _clearCount++;
             _page = 1;
             _lastExpander = string.Empty;
 
