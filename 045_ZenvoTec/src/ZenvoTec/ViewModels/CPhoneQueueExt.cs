@@ -48,6 +48,7 @@ namespace ZenvoTec.ViewModels
             set
             {
                 _isExternal = value;
+                _param_IsExternal = true;
                 saveExternal();
                 RaisePropertyChanged("IsExternal");
             }
@@ -64,6 +65,7 @@ namespace ZenvoTec.ViewModels
             set
             {
                 _isDisplayCustomInfo = value;
+                _param_IsDisplayCustomInfo = true;
                 saveShowCustomInfos();
                 RaisePropertyChanged("IsDisplayCustomInfo");
             }
@@ -81,6 +83,7 @@ namespace ZenvoTec.ViewModels
             {
                 // Hiding a queue also clears the external flag. That flag is not saved here.
                 _isDisplay = value;
+                _param_IsDisplay = true;
                 if (!_isDisplay)
                 {
                     _isExternal = false;
@@ -121,7 +124,7 @@ namespace ZenvoTec.ViewModels
             {
                 // An unseen call that is fully NEW is not added. A call that is NEW in only one of
                 // the two fields is still added.
-                if (genericQueuedCCo.m_ccoState != ECCoState.NEW && genericQueuedCCo.m_ccoType != ECCoType.NEW)
+                if (genericQueuedCCo.m_ccoState != ECCoState.NEW || genericQueuedCCo.m_ccoType != ECCoType.NEW)
                 {
                     ActiveCallsQueues.Add(new CQueue() { GenericQueuedCCo = genericQueuedCCo, IsDisplayCustomInfo = IsDisplayCustomInfo });
                 }
