@@ -34,14 +34,15 @@ namespace ZenvoTec.ViewModels
             DaldaTor.CLogger.Info("Internal all call queues");
         }
 
-       public event NotifyCollectionChangedEventHandler CollectionChanged;
+       public new event NotifyCollectionChangedEventHandler CollectionChanged
+       {
+           add { base.CollectionChanged += value; }
+           remove { base.CollectionChanged -= value; }
+       }
 
        public void RaiseCollectionChanged()
         {
-            if (CollectionChanged != null)
-            {
-                CollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
-            }
+            OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
         }
        
         /// <summary>
