@@ -71,7 +71,7 @@ namespace ZenvoTec.ViewModels
             set
             {
                 _genericQueuedCCo = value;
-                RaisePropertyChanged("CGenericQueuedCCo");
+                RaisePropertyChanged("GenericQueuedCCo");
                 RaisePropertyChanged("Contact");
             }
         }
@@ -91,7 +91,7 @@ namespace ZenvoTec.ViewModels
 
                     // A contact without a Guid whose name fell back to Unknown shows the raw
                     // caller text instead.
-                    if (string.IsNullOrEmpty(_contact.Guid) && _contact.DisplayNameExt == TWS_Localizing.Languages.Language.Unknown)
+                    if (_contact != null && GenericQueuedCCo.m_QueueConnections.m_Users != null && string.IsNullOrEmpty(_contact.Guid) && _contact.DisplayNameExt == TWS_Localizing.Languages.Language.Unknown)
                     {
                         _contact.DisplayNameExt = GenericQueuedCCo.m_QueueConnections.m_Users.m_UserInfoDisplay;
                     }
@@ -101,8 +101,6 @@ namespace ZenvoTec.ViewModels
                 {
                     _contact = new CContactExt()
                     {
-                        PersonGuid = ((CContact)GenericQueuedCCo.m_QueueConnections.m_Users).PersonGuid,
-                        DisplayNameExt = GenericQueuedCCo.m_QueueConnections.m_Users.m_UserInfoDisplay,
                         IsContactCompleted = false
                     };
                     return _contact;
