@@ -48,12 +48,12 @@ namespace ZenvoTec.ViewModels
         /// Signalled by the timer tick to wake the search thread; auto-reset, so several ticks
         /// during one search collapse into a single further search.
         /// </summary>
-        private static AutoResetEvent newRequestEvent = new AutoResetEvent(false);
+        private AutoResetEvent newRequestEvent = new AutoResetEvent(false);
         /// <summary>
         /// Signalled by the completion handlers so the search thread knows the web service has
         /// answered.
         /// </summary>
-        private static AutoResetEvent searchRequestEvent = new AutoResetEvent(false);
+        private AutoResetEvent searchRequestEvent = new AutoResetEvent(false);
         private DispatcherTimer _timer;
 
         public string CtiAction
@@ -426,6 +426,7 @@ namespace ZenvoTec.ViewModels
             catch (Exception ex)
             {
                 CLogger.Error(ex);
+                searchRequestEvent.Set();
             }
         }
 
@@ -439,6 +440,7 @@ namespace ZenvoTec.ViewModels
             catch (Exception ex)
             {
                 CLogger.Error(ex);
+                searchRequestEvent.Set();
             }
         }
 
