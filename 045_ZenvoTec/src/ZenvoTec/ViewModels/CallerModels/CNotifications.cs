@@ -375,7 +375,7 @@ namespace ZenvoTec.ViewModels.CallerModels
             ZenvoTec.WebManager.CWebServicesManager.Instance.User.Client.TWS_GetNotificationViewsCompleted -= Client_TWS_GetNotificationViewsCompleted;
 
             // An empty or null result leaves the current list untouched rather than clearing it.
-            if (e.Result != null && e.Result.Count > 0)
+            if (e.Error == null && !e.Cancelled && e.Result != null && e.Result.Count > 0)
             {
                 MyNotificationViewExt.Clear();
                 foreach (CNotification mNotif in e.Result)
