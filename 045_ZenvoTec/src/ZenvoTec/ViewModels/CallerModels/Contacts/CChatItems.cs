@@ -21,6 +21,7 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
     {
         private Action<CMenuItem> m_action { get; set; }
         private Action<CMenuItem> m_SimpleAction { get; set; }
+        private ChangeNotificationWrapper m_conversationsWrapper;
 
         public CChatItems()
             : base()
@@ -41,9 +42,10 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 delegate(object sender, EventArgs e)
                 { this.GenerateItems(this, null); });
 
-            // This wrapper is held only by a local, so its lifetime, and with it these
-            // notifications, is not tied to this object.
+            // This wrapper is kept in a field, so its lifetime, and with it these
+            // notifications, is tied to this object.
             var conv = new ChangeNotificationWrapper(ViewModelLocator.Instance.Conversations);
+            this.m_conversationsWrapper = conv;
             conv.CollectionChanged += new NotifyCollectionChangedEventHandler(Conversations_OnConversationsChanged);
         }
 
@@ -51,9 +53,9 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
 
         public void Conversations_OnConversationsChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            // Called directly, so a change raised off the UI thread clears this collection from
-            // that thread.
-            this.generateItems();
+            // Routed through GenerateItems, so a change raised off the UI thread rebuilds this
+            // collection on the UI thread.
+            this.GenerateItems(this, null);
         }
 
         public void GenerateItems(object sender, EventArgs e)
