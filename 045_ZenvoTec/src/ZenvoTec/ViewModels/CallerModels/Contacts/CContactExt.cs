@@ -177,7 +177,7 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 base.RaisePropertyChanged("DisplayPicture");
             }
 
-            if (e.PropertyName == "LastName" || e.PropertyName == "FirstName")
+            if (e.PropertyName == "Lastname" || e.PropertyName == "Firstname")
             {
                 base.RaisePropertyChanged("DisplayNameExt");
             }
@@ -1535,7 +1535,7 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
         /// <summary>
         /// Order: "Unknown" flag, then last and first name, then company (which also marks the
         /// contact as a company and refreshes the picture), then the first phone, then "Unknown".
-        /// Phones must not be null when names and company are both empty.
+        /// A null Phones list counts as having no phone.
         /// </summary>
         private string setDisplayName()
         {
@@ -1548,7 +1548,7 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
             {
                 if (string.IsNullOrEmpty(Company))
                 {
-                    if (Phones.Count > 0)
+                    if (Phones != null && Phones.Count > 0)
                     {
                         tmpStr = Phones[0].Value;
                     }
@@ -1913,7 +1913,13 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
             CWebServicesManager.Instance.SocialCollaboration.Client.TWS_SendSmsCompleted -= client_TWS_SendSmsCompleted;
             CInformation _info = e.UserState as CInformation;
             _info.CanClean = true;
-            if (e.Result.Ok)
+            if (e.Error != null || e.Cancelled)
+            {
+                _info.Message = Language.SmsError;
+                if (e.Error != null)
+                    CLogger.Error(e.Error);
+            }
+            else if (e.Result.Ok)
             {
                 _info.Message = Language.SmsSent;
                 CLogger.Info("Sms Sent");
