@@ -166,7 +166,8 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
             {
                 if (string.IsNullOrEmpty(_filterText))
                 {
-                    FoldUp = m_lastStateOfFoldUp;
+                    if (m_lastCount != 0)
+                        FoldUp = m_lastStateOfFoldUp;
                     m_lastCount = 0;
                 }
                 else
@@ -403,6 +404,7 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 // ONLINE keeps users with web chat presence that is not offline; people added only
                 // as search results are excluded from every built-in list.
                 resultat = ViewModelLocator.Instance.Datas.People.Where(u => u.IsUser
+                                                                             && u.PresenceTWS != null
                                                                              && u.PresenceTWS.Type == EPresenceType.CHAT_WEB
                                                                              && u.PresenceTWS.StatusBusy != EPRESENCE_STATES.OFFLINE.ToString()
                                                                              && !u.PersonalInfos.ContactsListsGuids.Contains("SearchResult"))
@@ -433,6 +435,7 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                     // chat users.
                     resultat = ViewModelLocator.Instance.Datas.People.Where(u => u.PersonalInfos.ContactsListsGuids.Contains(guid)
                                                                              && u.IsUser
+                                                                             && u.PresenceTWS != null
                                                                              && u.PresenceTWS.Type == EPresenceType.CHAT_WEB
                                                                              && u.PresenceTWS.StatusBusy != EPRESENCE_STATES.OFFLINE.ToString())
                                                                      .ToArray();
