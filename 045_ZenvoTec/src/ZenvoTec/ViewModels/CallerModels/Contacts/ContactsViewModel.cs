@@ -580,7 +580,7 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                     }
 
                     // Modify is based only on the merged directory guids.
-                    if (_selectedContact.MergedInfos.DirectoriesGuids.Any(u => directories.Select(v => v.Guid).Contains(u)))
+                    if (_selectedContact.MergedInfos != null && _selectedContact.MergedInfos.DirectoriesGuids != null && _selectedContact.MergedInfos.DirectoriesGuids.Any(u => directories.Select(v => v.Guid).Contains(u)))
                         DisplayModifyContact = true;
 
                     DisplayChooseList = true;
@@ -1373,8 +1373,8 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                     contactToEdit.Addresses = new ObservableCollection<CContactInfo>();
 
                 // Phone keys include one of these words. The first key per word that has the zero
-                // suffix (for example "work0...") becomes the key used by every phone of that
-                // kind. The editor then shows the same field choice for each.
+                // suffix (for example "work0...") becomes the key used by every following phone of
+                // that kind. The editor then shows the same field choice for each.
                 string[] keywords = new string[]{
                     "work",
                     "mobile",
@@ -1394,7 +1394,8 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                     {
                         if (phone.Key.Contains(keyword + "0") && !newKeys.ContainsKey(keyword))
                             newKeys.Add(keyword, phone.Key);
-                        phone.Key = newKeys[keyword];
+                        if (newKeys.ContainsKey(keyword))
+                            phone.Key = newKeys[keyword];
                     }
                 }
 
@@ -1453,6 +1454,8 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
             bool hasError = false;
 
             CDirectory directory = m_favoriteDirectories.FirstOrDefault(u => u.Guid == EditingContact.DirectoryInfos.DirectoryGuid);
+            if (directory == null && EditingContact.MergedInfos != null && EditingContact.MergedInfos.DirectoriesGuids != null)
+                directory = m_favoriteDirectories.FirstOrDefault(u => EditingContact.MergedInfos.DirectoriesGuids.Contains(u.Guid));
 
             // Keys have the form "prefix_directoryGuid". Only the part before the first underscore
             // is kept. Example: "mobile0_abc" saved into directory "xyz" becomes "mobile0_xyz".
@@ -1591,6 +1594,7 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
             catch (Exception ex)
             {
                 CLogger.Error(ex);
+                Deployment.Current.Dispatcher.BeginInvoke(new Action(() => DisplayLoading = false));
             }
         }
 
@@ -1770,11 +1774,11 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
 
         void onDeleteContactInfo(CContactInfo parameter)
         {
-            if (EditingContact.Phones.Contains(parameter))
+            if (EditingContact.Phones != null && EditingContact.Phones.Contains(parameter))
             {
                 EditingContact.Phones.Remove(parameter);
             }
-            else if (EditingContact.Emails.Contains(parameter))
+            else if (EditingContact.Emails != null && EditingContact.Emails.Contains(parameter))
             {
                 EditingContact.Emails.Remove(parameter);
             }
