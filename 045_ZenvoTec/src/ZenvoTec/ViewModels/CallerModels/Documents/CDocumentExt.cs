@@ -881,7 +881,7 @@ namespace ZenvoTec.ViewModels.CallerModels.Documents
             // The handler is detached first, so it runs once per subscription.
             CWebServicesManager.Instance.SocialCollaboration.Client.TWS_SendSmsCompleted -= this.client_TWS_SendSmsCompleted;
 
-            if (e.Result.Ok)
+            if (e.Error == null && !e.Cancelled && e.Result != null && e.Result.Ok)
                 this.AddComment(e.Result.Result.CopyObject<CDocumentExt, CDocument>());
             else
                 this.createNewComment((e.UserState).ToString() + " (sms not sent)");
