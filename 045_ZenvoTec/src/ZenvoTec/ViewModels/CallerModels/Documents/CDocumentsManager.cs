@@ -130,7 +130,15 @@ namespace ZenvoTec.ViewModels.CallerModels.Documents
         private static void ontGetPersonDocumentsWithAclsCompleted(object sender, ValnoVia.GetPersonDocumentsWithAclsCompletedEventArgs e)
         {
             CWebServicesManager.Instance.SocialCollaboration.Client.GetPersonDocumentsWithAclsCompleted -= ontGetPersonDocumentsWithAclsCompleted;
-            getDocuments(e.Result);
+            try
+            {
+                getDocuments(e.Result);
+            }
+            catch (Exception ex)
+            {
+                CLogger.Error(ex);
+                lockLoadDocuments.Set();
+            }
         }
 
         /// <summary>
@@ -178,25 +186,49 @@ namespace ZenvoTec.ViewModels.CallerModels.Documents
         private static void onGetMyDocumentsWithAclsCompleted(object sender, ValnoVia.GetMyDocumentsWithAclsCompletedEventArgs e)
         {
             CWebServicesManager.Instance.SocialCollaboration.Client.GetMyDocumentsWithAclsCompleted -= onGetMyDocumentsWithAclsCompleted;
-            getDocuments(e.Result);
+            try
+            {
+                getDocuments(e.Result);
+            }
+            catch (Exception ex)
+            {
+                CLogger.Error(ex);
+                lockLoadDocuments.Set();
+            }
         }
 
         private static void onGetMyDocumentsByTypeWithAclsCompleted(object sender, ValnoVia.GetMyDocumentsByTypeWithAclsCompletedEventArgs e)
         {
             CWebServicesManager.Instance.SocialCollaboration.Client.GetMyDocumentsByTypeWithAclsCompleted -= onGetMyDocumentsByTypeWithAclsCompleted;
-            getDocuments(e.Result);
+            try
+            {
+                getDocuments(e.Result);
+            }
+            catch (Exception ex)
+            {
+                CLogger.Error(ex);
+                lockLoadDocuments.Set();
+            }
         }
 
         private static void onGetPersonDocumentsByTypeWithAclsCompleted(object sender, ValnoVia.GetPersonDocumentsByTypeWithAclsCompletedEventArgs e)
         {
             CWebServicesManager.Instance.SocialCollaboration.Client.GetPersonDocumentsByTypeWithAclsCompleted -= onGetPersonDocumentsByTypeWithAclsCompleted;
-            getDocuments(e.Result);
+            try
+            {
+                getDocuments(e.Result);
+            }
+            catch (Exception ex)
+            {
+                CLogger.Error(ex);
+                lockLoadDocuments.Set();
+            }
         }
 
         /// <summary>
         /// Shared by all four list handlers; a null collection gives a null result, an empty one an
-        /// empty array. Reading a failed reply's Result throws here, which is logged, and the
-        /// waiter is still released.
+        /// empty array. Reading a failed reply's Result throws in the calling handler, which logs
+        /// it and still releases the waiter.
         /// </summary>
         private static void getDocuments(ObservableCollection<SELDAREX_Database.CDocument> documents)
         {
