@@ -218,9 +218,8 @@ namespace ZenvoTec.ViewModels
 
         public void DisplayWebCamInWindows(bool isActivated)
         {
-            // The chained assignment stores true into the parameter and then into
-            // DisplayAllWebCam, so the argument passed in never decides the result.
-            DisplayAllWebCam = isActivated = true;
+            // The argument passed in decides whether DisplayAllWebCam is on or off.
+            DisplayAllWebCam = isActivated;
         }
     }
 }
