@@ -1289,7 +1289,7 @@ namespace ZenvoTec.ViewModels.Conferences
                             //reset the myself connection
 
                             Myself.IsConnected = false;
-                            Master.Connection.IsCommunicating = false;
+                            Myself.Connection.IsCommunicating = false;
                             Master.IsConnected = false;
                             Master.Connection.IsCommunicating = false;
                         }
