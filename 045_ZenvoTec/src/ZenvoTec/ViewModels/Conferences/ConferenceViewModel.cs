@@ -626,6 +626,7 @@ namespace ZenvoTec.ViewModels.Conferences
                         conf.Myself.Connection.IsRinging = false;
                         conf.Myself.Connection.IsCommunicating = false;
                         conf.LastConnectionState = EConnectionState.CLOSED;
+                        conf.GenericConnectionId = string.Empty;
                     }
 
                     // Hang-up and waiting follow the actions the call currently allows. UnHold or
