@@ -16,6 +16,8 @@ namespace ZenvoTec.ViewModels.Conversations
 {
     public class CChatManager : ViewModelBase
   {
+        private static int pendingPersonLookups;
+
         /// <summary>
         /// Opens the chat for a room, merging it into an existing conversation whose id is one of
         /// the room's participants, or creating a new one.
@@ -37,9 +39,12 @@ namespace ZenvoTec.ViewModels.Conversations
                 CContactExt contact = ViewModelLocator.Instance.Datas.People.FirstOrDefault(u => u.Guid == room.GuidUserMaster);
                 if (contact == null)
                 {
-                    // The handler detaches itself on completion; conversation is still null in the
-                    // state array, so the callback creates the conversation.
-                    CWebServicesManager.Instance.User.Client.TWS_GetPersonCompleted += Client_TWS_GetPersonCompleted;
+                    // The handler detaches itself once every pending lookup has completed; conversation
+                    // is still null in the state array, so the callback creates the conversation.
+                    if (pendingPersonLookups++ == 0)
+                    {
+                        CWebServicesManager.Instance.User.Client.TWS_GetPersonCompleted += Client_TWS_GetPersonCompleted;
+                    }
                     CWebServicesManager.Instance.User.Client.TWS_GetPersonAsync(ViewModelLocator.Instance.Datas.Token.Guid, room.GuidPersonMaster, new object[] { conversation, room });
                 }
                 else
@@ -57,12 +62,12 @@ namespace ZenvoTec.ViewModels.Conversations
                 {
                     messagesCurrentConversation.Add(item);
                 }
+                room.Messages.Clear();
 
                 if (conversation.Room != null)
                 {
                     // Older messages from the conversation's previous room are added first;
-                    // room.Messages then holds the old messages, the original incoming messages,
-                    // and the snapshot copies appended again.
+                    // room.Messages then holds the old messages followed by the incoming ones.
                     foreach (CRoomMessage item in conversation.Room.Messages)
                     {
                         room.Messages.Add(item);
@@ -95,9 +100,12 @@ namespace ZenvoTec.ViewModels.Conversations
 
         static void Client_TWS_GetPersonCompleted(object sender, TWS_GetPersonCompletedEventArgs e)
         {
-            CWebServicesManager.Instance.User.Client.TWS_GetPersonCompleted -= Client_TWS_GetPersonCompleted;
+            if (--pendingPersonLookups == 0)
+            {
+                CWebServicesManager.Instance.User.Client.TWS_GetPersonCompleted -= Client_TWS_GetPersonCompleted;
+            }
             CContactExt result = null;
-            if (e.Result != null)
+            if (e.Error == null && !e.Cancelled && e.Result != null)
             {
                 // An unknown person still gets a conversation, shown under a localized "Unknown"
                 // last name.
