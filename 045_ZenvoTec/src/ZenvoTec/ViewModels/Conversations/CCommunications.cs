@@ -26,14 +26,15 @@ namespace ZenvoTec.ViewModels.Conversations
         ObservableCollection<CUltronPart> _participantsOnHeld = new ObservableCollection<CUltronPart>();
 
         RelayCommand _command_OpenConversation=null;
+        private readonly object _updateLock = new object();
 
         public ObservableCollection<CUltronPart> ParticipantsOnCom { get { return _participantsOnCom; } }
         public ObservableCollection<CUltronPart> ParticipantsOnIncoming { get { return _participantsOnIncoming; } }
         public ObservableCollection<CUltronPart> ParticipantsOnHeld { get { return _participantsOnHeld; } }
 
         /// <summary>
-        /// The rebuild runs on a new background thread each call, so two quick calls can overlap on
-        /// the shared collections.
+        /// The rebuild runs on a new background thread each call; overlapping calls rebuild the
+        /// shared collections one at a time.
         /// </summary>
         public void Update()
         {
@@ -43,6 +44,7 @@ namespace ZenvoTec.ViewModels.Conversations
         public void onUpdate()
         {
 
+            lock (_updateLock)
             try
             {
                 DateTime dt = DateTime.Now;
