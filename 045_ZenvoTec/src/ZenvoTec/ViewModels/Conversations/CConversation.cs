@@ -458,9 +458,8 @@ namespace ZenvoTec.ViewModels.Conversations
             set
             {
                 _masterCallBardisable = value;
-                // This raises "MasterCallBardisable", which differs in case from the property name
-                // MasterCallBarDisable.
-                RaisePropertyChanged("MasterCallBardisable");
+                // This raises the change notification for MasterCallBarDisable.
+                RaisePropertyChanged("MasterCallBarDisable");
             }
         }
 
@@ -567,7 +566,7 @@ namespace ZenvoTec.ViewModels.Conversations
                     // The completion handler is attached for this one request and detaches itself
                     // in its finally block.
                     CWebServicesManager.Instance.User.Client.TWS_IsUserAuthorizedToCallLogCompleted += new EventHandler<BelmeRa.TWS_IsUserAuthorizedToCallLogCompletedEventArgs>(Client_TWS_IsUserAuthorizedToCallLogCompleted);
-                    CWebServicesManager.Instance.User.Client.TWS_IsUserAuthorizedToCallLogAsync(ViewModelLocator.MyContact.Guid, Participants[0].Contact.PersonGuid);
+                    CWebServicesManager.Instance.User.Client.TWS_IsUserAuthorizedToCallLogAsync(ViewModelLocator.MyContact.Guid, Participants[0].Contact.PersonGuid, this);
                 }
 
                 if (_conversationWindow != null)
@@ -590,6 +589,10 @@ namespace ZenvoTec.ViewModels.Conversations
 
         private void Client_TWS_IsUserAuthorizedToCallLogCompleted(object sender, BelmeRa.TWS_IsUserAuthorizedToCallLogCompletedEventArgs e)
         {
+            if (!ReferenceEquals(e.UserState, this))
+            {
+                return;
+            }
             try
             {
                 // The web service completes off the UI thread, so the button change is marshalled
