@@ -23,6 +23,8 @@ namespace ZenvoTec.ViewModels.Conversations
 {
     public class CParticipants : ObservableCollection<CParticipant>
     {
+        private readonly List<object> m_pendingPersonLookups = new List<object>();
+
         public CParticipants()
         {
             ViewModelLocator.Debug.Add("CParticipants");
@@ -96,9 +98,14 @@ namespace ZenvoTec.ViewModels.Conversations
 
                 if (local == null)
                 {
-                    // The handler is added per request and removed in the completion handler's
-                    // finally, so each lookup gets exactly one callback.
-                    CWebServicesManager.Instance.User.Client.TWS_GetPersonCompleted += this.Client_TWS_GetPersonCompleted;
+                    // The handler is added once while lookups are pending and removed in the
+                    // completion handler's finally after the last one; replies to other requests on
+                    // the shared client are skipped, so each lookup gets exactly one callback.
+                    if (m_pendingPersonLookups.Count == 0)
+                    {
+                        CWebServicesManager.Instance.User.Client.TWS_GetPersonCompleted += this.Client_TWS_GetPersonCompleted;
+                    }
+                    m_pendingPersonLookups.Add(connection);
                     CWebServicesManager.Instance.User.Client.TWS_GetPersonAsync(ViewModelLocator.Instance.Datas.Token.Guid, contact.PersonGuid, connection);
                 }
                 else
@@ -151,6 +158,10 @@ namespace ZenvoTec.ViewModels.Conversations
 
         private void Client_TWS_GetPersonCompleted(object sender, BelmeRa.TWS_GetPersonCompletedEventArgs e)
         {
+            if (!m_pendingPersonLookups.Remove(e.UserState))
+            {
+                return;
+            }
             try
             {
                 if (e.Result != null)
@@ -180,7 +191,10 @@ namespace ZenvoTec.ViewModels.Conversations
             }
             finally
             {
-                CWebServicesManager.Instance.User.Client.TWS_GetPersonCompleted -= this.Client_TWS_GetPersonCompleted;
+                if (m_pendingPersonLookups.Count == 0)
+                {
+                    CWebServicesManager.Instance.User.Client.TWS_GetPersonCompleted -= this.Client_TWS_GetPersonCompleted;
+                }
             }
         }
 
