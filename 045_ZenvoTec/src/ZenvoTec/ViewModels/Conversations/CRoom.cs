@@ -532,7 +532,8 @@ namespace ZenvoTec.ViewModels.Conversations
         /// </summary>
         public void SendMessage(string message, string type)
         {
-            myQueue.Enqueue(new string[] { message, type });
+            lock (myQueue)
+                myQueue.Enqueue(new string[] { message, type });
             Thread th = new Thread(onSendMessage);
             th.IsBackground = true;
             th.Start();
@@ -559,9 +560,14 @@ namespace ZenvoTec.ViewModels.Conversations
                 this.newRequestEvent.WaitOne();
                 // All pending entries are drained in a single wake-up, so several Set calls that
                 // run before WaitOne collapse into one pass.
-                while (this.myQueue.Count > 0)
+                while (true)
                 {
-                    var req = this.myQueue.Dequeue();
+                    string[] req;
+                    lock (this.myQueue)
+                    {
+                        if (this.myQueue.Count == 0) break;
+                        req = this.myQueue.Dequeue();
+                    }
                     this.send(req[0], req[1]);
                 }
             }
