@@ -467,10 +467,10 @@ namespace ZenvoTec.ViewModels
                     foreach (CGenericCCo cco in genericCCos)
                     {
                         CConversation conversation = CCtiConversation.GetConversation(cco);
-                        conversation.ConnectionState.GenericCCo = genericCCo;
 
                         if (conversation != null)
                         {
+                            conversation.ConnectionState.GenericCCo = genericCCo;
                             // Call bars are coordinated only on a micro device. An incoming
                             // ringing call disables every other bar and marks its own conversation
                             // as master. Held or idle re-enables all bars. Any other state
@@ -657,7 +657,8 @@ namespace ZenvoTec.ViewModels
 
             Deployment.Current.Dispatcher.BeginInvoke(() =>
             {
-                CloseConversation(conversation.ConversationId, automaticalyClose: true);
+                if (this.Contains(conversation) && conversation.ConnectionState != null && !conversation.ConnectionState.IsEnabledActiveCall)
+                    CloseConversation(conversation.ConversationId, automaticalyClose: true);
             });
         }
 
