@@ -566,7 +566,7 @@ namespace ZenvoTec.ViewModels
         {
             // The handler is removed first so a later save does not add a second copy of it.
             CWebServicesManager.Instance.User.Client.TWS_SetUserDevicePasswordCompleted -= onSetUserDevicePasswordCompleted;
-            if (e.Result.Ok)
+            if (e.Error == null && !e.Cancelled && e.Result.Ok)
             {
                 DisplayDevicePassword = false;
                 Connecting = true;
