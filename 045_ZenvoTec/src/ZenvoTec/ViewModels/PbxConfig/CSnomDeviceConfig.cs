@@ -557,12 +557,20 @@ namespace ZenvoTec.ViewModels.PbxConfig
 
             _settings = e.Result;
 
-            if (createConfig())
+            try
             {
-                sendConfig(null);
+                if (createConfig())
+                {
+                    sendConfig(null);
+                }
+                else
+                {
+                    release(Language.SnomRetrieveConfigurationError);
+                }
             }
-            else
+            catch (Exception ex)
             {
+                CLogger.Error(ex);
                 release(Language.SnomRetrieveConfigurationError);
             }
         }
