@@ -477,7 +477,7 @@ namespace ZenvoTec.ViewModels.PbxConfig
             CMiniParameter isAlreadyYealinkConfig = ViewModelLocator.Parameters.FirstOrDefault(u => u.Name == "IsAlreadyYealinkConfig");
 
             Boolean parameterSaved;
-            Boolean.TryParse(isAlreadyYealinkConfig.Value, out parameterSaved);
+            Boolean.TryParse(isAlreadyYealinkConfig != null ? isAlreadyYealinkConfig.Value : null, out parameterSaved);
             if (!parameterSaved)
             {
                 Messenger.Default.Register<NotificationMessage>(this, "YealinkConfigClose", onCloseYealinkConfig);
