@@ -66,11 +66,11 @@ namespace ZenvoTec.ViewModels.Preferences.Alerts
             {
                 if(!string.IsNullOrEmpty(value) && value != _alerterForwardNumber)
                 {
-                    // A value containing any hyphen keeps only the text after the last hyphen, so
-                    // hyphenated numbers are cut short.
-                    if(value.Contains("-"))
+                    // A value containing " - " keeps only the text after the last " - ", for
+                    // example "Office - 1234" gives "1234".
+                    if(value.Contains(" - "))
                     {
-                        string[] parts = value.Split("-".ToCharArray());
+                        string[] parts = value.Split(new string[] { " - " }, System.StringSplitOptions.None);
 
                         if(parts.Length > 0 && !string.IsNullOrEmpty(parts[parts.Length - 1]))
                         {
