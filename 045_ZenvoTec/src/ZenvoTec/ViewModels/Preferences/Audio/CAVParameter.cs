@@ -523,7 +523,7 @@ namespace ZenvoTec.ViewModels.Preferences.Audio
             set
             {
                 // Must run before the field is assigned, because saveMuteMicrophone compares
-                // against the old field value to detect a change.
+                // against the current mute state to detect a change.
                 saveMuteMicrophone(value);
 
                 _isMuteMicrophone = value;
@@ -650,6 +650,10 @@ namespace ZenvoTec.ViewModels.Preferences.Audio
                 MyMicrophones.Clear();
                 MySpeakers.Clear();
                 MyWebcams.Clear();
+                _selectedHeadset = null;
+                _selectedMicrophones = null;
+                _selectedSpeakers = null;
+                _selectedWebcam = null;
                 for (int i = 0; i < av_resp.AudioInterfaces.Count; i++)
                 {
                     AudioInterface ai = av_resp.AudioInterfaces[i];
@@ -958,7 +962,7 @@ namespace ZenvoTec.ViewModels.Preferences.Audio
 
                 // Acts only on a real change while a microphone is selected, so repeated equal
                 // values send nothing.
-                if (_isMuteMicrophone != value && SelectedMicrophones != null)
+                if (IsMuteMicrophone != value && SelectedMicrophones != null)
                 {
                     sendInCardMute(value);
 
