@@ -44,7 +44,7 @@ namespace ZenvoTec.ViewModels.Preferences.AudioLibrary.AnnouncementListComparers
                     return m.Name.GetHashCode();
                 }
 
-                return m.Guid.GetHashCode();
+                return m.Guid == null ? 0 : m.Guid.GetHashCode();
             }
             else
             {
