@@ -755,8 +755,6 @@ namespace ZenvoTec.ViewModels.Preferences.AudioLibrary {
             CWebServicesManager.Instance.Audio.Client.TWS_SaveAnnouncementAsync(ViewModelLocator.MyToken.Guid, ViewModelLocator.Instance.Datas.UserProfile.User.DomainGuid, media, data);
         }
 
-
-        private AutoResetEvent are = new AutoResetEvent(true);
         #endregion Properties
 
         #region Constructor
@@ -1075,12 +1073,14 @@ namespace ZenvoTec.ViewModels.Preferences.AudioLibrary {
             try {
 
                 if (obj != null) {
-                    // Each conversion subscribes its own handler, and every handler removes one
-                    // subscription when any reply comes in. With several conversions in flight,
-                    // one reply can reach more than one handler, and each of them adds that same
-                    // result.
-                    CWebServicesManager.Instance.Audio.Client.TWS_ConvertAnnouncementFileCompleted += new EventHandler<TWS_ConvertAnnouncementFileCompletedEventArgs>(Client_TWS_ConvertAnnouncementFileCompleted);
-                    CWebServicesManager.Instance.Audio.Client.TWS_ConvertAnnouncementFileAsync(((CMediaFile)obj).Guid, "MP3");
+                    // A single handler stays subscribed for all conversions, so each reply is
+                    // added once, however many conversions are in flight. The library passes
+                    // itself as user state, so conversions asked by others are not added.
+                    lock (locker) {
+                        CWebServicesManager.Instance.Audio.Client.TWS_ConvertAnnouncementFileCompleted -= new EventHandler<TWS_ConvertAnnouncementFileCompletedEventArgs>(Client_TWS_ConvertAnnouncementFileCompleted);
+                        CWebServicesManager.Instance.Audio.Client.TWS_ConvertAnnouncementFileCompleted += new EventHandler<TWS_ConvertAnnouncementFileCompletedEventArgs>(Client_TWS_ConvertAnnouncementFileCompleted);
+                    }
+                    CWebServicesManager.Instance.Audio.Client.TWS_ConvertAnnouncementFileAsync(((CMediaFile)obj).Guid, "MP3", this);
                 }
             } catch (Exception ex) {
                 CLogger.Error(ex);
@@ -1088,8 +1088,10 @@ namespace ZenvoTec.ViewModels.Preferences.AudioLibrary {
         }
 
         private void Client_TWS_ConvertAnnouncementFileCompleted(object sender, TWS_ConvertAnnouncementFileCompletedEventArgs e) {
+            if (!ReferenceEquals(e.UserState, this)) {
+                return;
+            }
             try {
-                CWebServicesManager.Instance.Audio.Client.TWS_ConvertAnnouncementFileCompleted -= new EventHandler<TWS_ConvertAnnouncementFileCompletedEventArgs>(Client_TWS_ConvertAnnouncementFileCompleted);
 
                 if (e.Result != null && e.Result.Result != null && e.Result.Ok) {
                     System.Windows.Deployment.Current.Dispatcher.BeginInvoke(() => {
@@ -1186,7 +1188,7 @@ namespace ZenvoTec.ViewModels.Preferences.AudioLibrary {
             CWebServicesManager.Instance.Audio.Client.TWS_DeleteMediaFileCompleted -= new EventHandler<TWS_DeleteMediaFileCompletedEventArgs>(Client_TWS_DeleteMediaFileCompleted);
             // Only the local list changes, and only on success. The derived lists are rebuilt so
             // the deleted file also leaves announcements and alerts.
-            if (e.Result.Ok && e.UserState != null) {
+            if (e.Error == null && e.Result.Ok && e.UserState != null) {
                 MySoundList.Remove(e.UserState as CMediaFileExt);
                 RaisePropertyChanged("MySoundList");
                 BuildAnnouncementList();
@@ -1429,19 +1431,8 @@ namespace ZenvoTec.ViewModels.Preferences.AudioLibrary {
 
                             CWebServicesManager.Instance.Audio.Client.TWS_GetIncomingCallMediaFileCompleted += new EventHandler<TWS_GetIncomingCallMediaFileCompletedEventArgs>(Client_TWS_GetIncomingCallMediaFileCompleted);
                             CWebServicesManager.Instance.Audio.Client.TWS_GetIncomingCallMediaFileAsync(ViewModelLocator.MyToken.Guid);
-                            // Blocks the calling thread until the completed handler calls
-                            // are.Set(). The event is created signalled, so the first call passes
-                            // straight through without waiting and reads AddOnDeliveredInSound
-                            // before the reply arrives. Later calls wait for the reply. If this
-                            // runs on the UI thread and the service raises its completion on that
-                            // same dispatcher, the handler cannot run while the thread is blocked.
-                            are.WaitOne();
-
-                            if (AddOnDeliveredInSound == null) {
-                                createCustomSoundForAddOn();
-                            } else {
-                                setCustomMediaAddOn();
-                            }
+                            // The reply is handled in Client_TWS_GetIncomingCallMediaFileCompleted,
+                            // which uses the server tone or creates one if there is none.
                         }
                     } else {
                         AddOnDeliveredInSound = null;
@@ -1514,10 +1505,11 @@ namespace ZenvoTec.ViewModels.Preferences.AudioLibrary {
                 } else {
                     AddOnDeliveredInSound = null;
                 }
-                // Releases the wait in SetRingOutSetTone. Because this is an AutoResetEvent, each
-                // Set lets exactly one WaitOne through and then resets. If a reply comes with
-                // nobody waiting, the next WaitOne passes immediately.
-                are.Set();
+                if (AddOnDeliveredInSound == null) {
+                    createCustomSoundForAddOn();
+                } else {
+                    setCustomMediaAddOn();
+                }
             } catch (Exception ex) {
                 CLogger.Error(ex);
             }
