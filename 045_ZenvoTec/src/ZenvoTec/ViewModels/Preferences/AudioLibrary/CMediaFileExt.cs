@@ -150,7 +150,8 @@ namespace ZenvoTec.ViewModels.Preferences.AudioLibrary
                 {
                     if (ViewModelLocator.Preferences.AudioLibrary.MyTemplates != null && ViewModelLocator.Preferences.AudioLibrary.MyTemplates.Count > 0)
                     {
-                        _url2 = (ViewModelLocator.Preferences.AudioLibrary.MyTemplates.FirstOrDefault(u => u.State == this.State).URL);
+                        var template = ViewModelLocator.Preferences.AudioLibrary.MyTemplates.FirstOrDefault(u => u.State == this.State);
+                        _url2 = (template != null ? template.URL : null);
                     }
                     else
                     {
