@@ -53,9 +53,10 @@ namespace ZenvoTec.ViewModels.Preferences
                 CMiniParameter ret = e.Result;
                 if (ret != null && !string.IsNullOrEmpty(ret.Value))
                 {
-                    // The flag only ever turns on; an empty reply leaves it false, and nothing
-                    // raises a change notice for IsAuthorizedEmailNotification.
+                    // The flag only ever turns on; an empty reply leaves it false, and a change
+                    // notice for IsAuthorizedEmailNotification is raised when it turns on.
                     _isAuthorizedEmailNotification = true;
+                    RaisePropertyChanged("IsAuthorizedEmailNotification");
                 }
             }
             catch (Exception ex)
