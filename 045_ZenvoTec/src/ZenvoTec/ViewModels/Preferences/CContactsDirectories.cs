@@ -131,6 +131,7 @@ namespace ZenvoTec.ViewModels.Preferences
                 // ListWithMyContact depends on the selected contact's list Guids, so it is
                 // refreshed whenever the selection changes.
                 RaisePropertyChanged("ListWithMyContact");
+                RaisePropertyChanged("ListWithoutMyContact");
             }
         }
 
@@ -176,7 +177,7 @@ namespace ZenvoTec.ViewModels.Preferences
             ObservableCollection<CContactsListExt> tmpListWithMyContact = new ObservableCollection<CContactsListExt>();
             foreach (CContactsListExt ccle in ViewModelLocator.Instance.Datas.ContactsLists)
             {
-                if (SelectedContact.PersonalInfos.ContactsListsGuids.Contains(ccle.Guid))
+                if (SelectedContact != null && SelectedContact.PersonalInfos.ContactsListsGuids.Contains(ccle.Guid))
                 {
                     tmpListWithMyContact.Add(ccle);
                 }
@@ -376,6 +377,7 @@ namespace ZenvoTec.ViewModels.Preferences
             Command_RemoveContactFromList = new RelayCommand<CContactsListExt>(onRemoveContactFromList);
             Command_CopyContact = new RelayCommand<CContactExt>(onCopyContact);
             Command_AddPicture = new RelayCommand<byte[]>(onAddPicture);
+            Command_AddPhone = new RelayCommand(onAddPhone);
             // Loading starts in the constructor, so MyDirectories is empty until the service
             // answers.
             initializeData();
@@ -504,6 +506,8 @@ namespace ZenvoTec.ViewModels.Preferences
             {
                 string[] data = e.UserState as string[];
                 ViewModelLocator.Instance.Datas.RemovePersonFromList(data[0], data[1]);
+                RaisePropertyChanged("ListWithMyContact");
+                RaisePropertyChanged("ListWithoutMyContact");
             }
         }
 
