@@ -446,9 +446,9 @@ namespace ZenvoTec.ViewModels.Preferences
         /// </summary>
         private void onStopVideo()
         {
-            // Clears the field without raising WebcamBrush or stopping the capture source, so
-            // bound views keep the old brush.
-            _webcamBrush = null;
+            // Stops the capture source and clears the brush so bound views drop the preview.
+            onFreeWebcam(new NotificationMessage(""));
+            WebcamBrush = null;
         }
         /// <summary>
         /// Set an avatar.
