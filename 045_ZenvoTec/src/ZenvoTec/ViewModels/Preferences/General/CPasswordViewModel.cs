@@ -130,7 +130,7 @@ namespace ZenvoTec.ViewModels.Preferences.General
             {
                 _newPasswordError = false;
                 HasError = false;
-                if (String.IsNullOrWhiteSpace(NewPassword) || String.IsNullOrWhiteSpace(ConfirmPassword))
+                if (String.IsNullOrWhiteSpace(NewPassword) || String.IsNullOrWhiteSpace(ConfirmPassword) || String.IsNullOrWhiteSpace(OldPassword))
                 {
                     HasError = true;
                 }
@@ -176,6 +176,14 @@ namespace ZenvoTec.ViewModels.Preferences.General
         private void onSetUserPasswordCompleted(object sender, BelmeRa.TWS_SetUserPasswordCompletedEventArgs e)
         {
             WebManager.CWebServicesManager.Instance.User.Client.TWS_SetUserPasswordCompleted -= onSetUserPasswordCompleted;
+            if (e.Error == null && e.Result != null && e.Result.Ok)
+            {
+                ViewModelLocator.MyContact.UserInfos.Password = _cryptage.EncrypterChaine(_newPassword);
+            }
+            else
+            {
+                HasError = true;
+            }
         }
 
         #endregion
