@@ -278,7 +278,7 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
                 _outNumberExt = value;
                 // The AddPhone placeholder can be selected but is never stored as the out number.
                 // The UI refresh below still runs for it.
-                if (value != null && value.PhoneNumber != Language.AddPhone)
+                if (value != null && value.PhoneNumber != Language.AddPhone && value.PhoneNumber != Language.AddInternalPhone)
                 {
                     this.OutNumber = value.PhoneNumber;
                     ViewModelLocator.Preferences.ProfilesParameter.SaveOutNumber(this.Guid, _outNumberExt.PhoneNumber);
@@ -305,6 +305,7 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
             set
             {
                 _outNumberList = value;
+                RaisePropertyChanged("OutNumberList");
             }
         }
 
@@ -574,10 +575,17 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
                 var userPhone = new CUserPhone();
                 userPhone.Phone = phoneNumber;
                 userPhone.UserGuid = ViewModelLocator.Instance.Datas.UserProfile.User.Guid;
-                // The completion handler is attached on every call and detached nowhere in this
-                // file; each extra add call leaves one more subscription on the shared client, so
-                // one completion can run the handler several times.
-                CWebServicesManager.Instance.User.Client.TWS_SaveUserPhoneCompleted += Client_TWS_SaveUserPhoneCompleted;
+                // The completion handler is attached for this call only and detaches itself when
+                // the reply to this call arrives; replies to other calls are left to their own.
+                EventHandler<BelmeRa.TWS_SaveUserPhoneCompletedEventArgs> onSaved = null;
+                onSaved = (s, e) =>
+                {
+                    if (e.UserState != userPhone)
+                        return;
+                    CWebServicesManager.Instance.User.Client.TWS_SaveUserPhoneCompleted -= onSaved;
+                    Client_TWS_SaveUserPhoneCompleted(s, e);
+                };
+                CWebServicesManager.Instance.User.Client.TWS_SaveUserPhoneCompleted += onSaved;
                 // The CUserPhone is passed as user state so the completion handler can read back
                 // the number it saved.
                 CWebServicesManager.Instance.User.Client.TWS_SaveUserPhoneAsync(ViewModelLocator.Instance.Datas.Token.Guid, userPhone, userPhone);
@@ -649,7 +657,10 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
                 // throws.
                 if (i == 0)
                 {
-                    OutNumberExt = OutNumberList[1];
+                    if (OutNumberList.Count > 1)
+                    {
+                        OutNumberExt = OutNumberList[1];
+                    }
                 }
                 else
                 {
@@ -854,8 +865,8 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
             try
             {
                 // Active rules are refreshed through UpdateForward, while disabled rules get
-                // ForwardMediaFile assigned directly. Both loops work on fresh copies taken from
-                // the Rules properties.
+                // ForwardMediaFile assigned directly on the base disabled rules. The active loop
+                // works on fresh copies taken from RulesExt.
                 foreach (CRuleExt ruleExt in this.RulesExt)
                 {
                     if (ruleExt != null && ruleExt.ForwardMediaFileExt != null && ruleExt.ForwardMediaFileExt.Name == ViewModelLocator.Preferences.AudioLibrary.Active)
@@ -863,11 +874,15 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
                         ruleExt.UpdateForward(ViewModelLocator.Preferences.AudioLibrary.ActiveAnnouncement);
                     }
                 }
-                foreach (CRuleExt ruleExt in this.RulesExtDisabled)
+                if (base.RulesDisabled != null)
                 {
-                    if (ruleExt != null && ruleExt.ForwardMediaFileExt != null && ruleExt.ForwardMediaFileExt.Name == ViewModelLocator.Preferences.AudioLibrary.Active)
+                    foreach (CRule rule in base.RulesDisabled)
                     {
-                        ruleExt.ForwardMediaFile = ViewModelLocator.Preferences.AudioLibrary.ActiveAnnouncement;
+                        CRuleExt ruleExt = rule.CopyRecursive<CRuleExt, CRule>();
+                        if (ruleExt != null && ruleExt.ForwardMediaFileExt != null && ruleExt.ForwardMediaFileExt.Name == ViewModelLocator.Preferences.AudioLibrary.Active)
+                        {
+                            rule.ForwardMediaFile = ViewModelLocator.Preferences.AudioLibrary.ActiveAnnouncement;
+                        }
                     }
                 }
                 RaiseRules();
