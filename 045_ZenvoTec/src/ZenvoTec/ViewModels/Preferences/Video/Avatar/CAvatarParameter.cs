@@ -256,8 +256,10 @@ namespace ZenvoTec.ViewModels.Preferences.Video.Avatar
                 {
                     var wb = new WebClient();
                     wb.OpenReadCompleted += new OpenReadCompletedEventHandler(WebClient_OpenReadCompleted);
+                    _downloadedAvatar = null;
+                    _resetEvent.Reset();
                     wb.OpenReadAsync(new Uri(ccpe.UrlExt));
-                    _resetEvent.WaitOne(5000);
+                    _resetEvent.WaitOne();
                     contactPicture.Data = _downloadedAvatar;
                     contactPicture.IsCustom = true;
                 }
@@ -285,8 +287,18 @@ namespace ZenvoTec.ViewModels.Preferences.Video.Avatar
                 _convertBitmapResetEvent.Reset();
                 Deployment.Current.Dispatcher.BeginInvoke(() =>
                 {
-                    _downloadedAvatar = CImageHelpers.CompressImage(e.Result, 200, 80);
-                    _convertBitmapResetEvent.Set();
+                    try
+                    {
+                        _downloadedAvatar = CImageHelpers.CompressImage(e.Result, 200, 80);
+                    }
+                    catch (Exception ex)
+                    {
+                        CLogger.Error(ex);
+                    }
+                    finally
+                    {
+                        _convertBitmapResetEvent.Set();
+                    }
                 });
                 _convertBitmapResetEvent.WaitOne();
             }
