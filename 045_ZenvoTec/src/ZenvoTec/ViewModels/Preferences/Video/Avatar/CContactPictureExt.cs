@@ -71,7 +71,7 @@ namespace ZenvoTec.ViewModels.Preferences.Video.Avatar
                     // reading swaps in the configured server name, so the stored Url and UrlExt
                     // can differ.
                     var _url = this.Url.Replace("[-ServerName-]", CSettings.Instance.Servername);
-                    if (CSettings.PlatformOS == EPlatformOS.MACOS && !_url.StartsWith("http://"))
+                    if (CSettings.PlatformOS == EPlatformOS.MACOS && !_url.StartsWith("http://") && !_url.StartsWith("https://"))
                     {
                         return "file:///" + _url;
                     }
