@@ -58,8 +58,8 @@ namespace ZenvoTec.ViewModels.Preferences.VoiceMail
                 IsOldPasswordError = !(_oldPassword == Password);
                 this.RaisePropertyChanged("IsOldPasswordError");
 
-                // Two null fields compare equal, so empty new entries pass this check.
-                IsConfirmPasswordError = !(_newPassword == _newPasswordConfirm);
+                // Empty new entries are rejected, and the two new entries must match.
+                IsConfirmPasswordError = string.IsNullOrEmpty(_newPassword) || !(_newPassword == _newPasswordConfirm);
                 this.RaisePropertyChanged("IsConfirmPasswordError");
 
                 if (!IsOldPasswordError && !IsConfirmPasswordError)
@@ -314,7 +314,7 @@ namespace ZenvoTec.ViewModels.Preferences.VoiceMail
             try
             {
                 CWebServicesManager.Instance.User.Client.TWS_SetUserVoicemailPasswordCompleted -= Client_TWS_SetUserVoicemailPasswordCompleted;
-                if (e.Result != null && e.Result.Ok)
+                if (e.Error == null && e.Result != null && e.Result.Ok)
                 {
                     InfosSaving = TWS_Localizing.Languages.Language.VoiceMailPasswordChangedWithSuccess;
                     Password = NewPassword;
