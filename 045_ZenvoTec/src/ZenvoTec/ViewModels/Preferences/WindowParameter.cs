@@ -155,7 +155,7 @@ namespace ZenvoTec.ViewModels.Preferences
         /// </summary>
         private void onSelectSidebarParameter(string parameter)
         {
-            // The backing fields are written directly, so no PropertyChanged is raised here.
+            // The backing fields are written directly, then PropertyChanged is raised once for each mode.
             _isFreeDisplay = false;
             _isHideSidebar = false;
             _isOfficeIntegration = false;
@@ -168,6 +168,10 @@ namespace ZenvoTec.ViewModels.Preferences
                 case "SidebarOfficeIntegration": _isOfficeIntegration = true;
                     break;
             }
+            this.RaisePropertyChanged("IsFreeDisplay");
+            this.RaisePropertyChanged("IsHideSidebar");
+            this.RaisePropertyChanged("IsOfficeIntegration");
+            this.RaisePropertyChanged("EnableChooseScreen");
             this.Save();
         }
 
