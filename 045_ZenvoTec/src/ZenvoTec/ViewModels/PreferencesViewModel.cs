@@ -188,9 +188,9 @@ namespace ZenvoTec.ViewModels
             set
             {
                 _contactsDirectories = value;
-                // The name raised here differs from the property name ContactsDirectories, so
-                // bindings to ContactsDirectories are not refreshed by this setter.
-                RaisePropertyChanged("CContactsDirectories");
+                // The name raised here matches the property name ContactsDirectories, so
+                // bindings to ContactsDirectories are refreshed by this setter.
+                RaisePropertyChanged("ContactsDirectories");
             }
             
         }
@@ -427,10 +427,10 @@ namespace ZenvoTec.ViewModels
                 {
                     // The result is XML text in UTF-8, deserialized into an array of pages.
                     CApplicationPages[] apps = CTools.XmlDeserializeUTF8<CApplicationPages[]>(e.Result);
-                    // Assigned to the field directly, which raises no change notification. The
-                    // AddRange that follows goes through the getter into this new collection, so a
-                    // binding already holding the collection sees no change.
-                    _applicationPages = new ObservableCollection<CApplicationPages>();
+                    // Assigned through the property, which raises the change notification. The
+                    // AddRange that follows goes through the getter into this new collection, which
+                    // the binding now holds.
+                    ApplicationPages = new ObservableCollection<CApplicationPages>();
                     ApplicationPages.AddRange(apps);
                 }
                 else
