@@ -1445,7 +1445,7 @@ namespace ZenvoTec.ViewModels
             {
                 Deployment.Current.Dispatcher.BeginInvoke(delegate
                 {
-                    if (e.Result != null)
+                    if (e.Error == null && !e.Cancelled && e.Result != null)
                     {
                         if (e.Result.Count > 0)
                         {
@@ -1557,7 +1557,7 @@ namespace ZenvoTec.ViewModels
         private void Client_TWS_SaveConfigStandaloneCompleted_Update(object sender, TWS_SaveConfigStandaloneCompletedEventArgs e)
         {
             CWebServicesManager.Instance.User.Client.TWS_SaveConfigStandaloneCompleted -= new EventHandler<TWS_SaveConfigStandaloneCompletedEventArgs>(Client_TWS_SaveConfigStandaloneCompleted_Update);
-            if (e.Result != null)
+            if (e.Error == null && !e.Cancelled && e.Result != null)
             {
                 this.SaveConfigInfos = string.Empty;
             }
