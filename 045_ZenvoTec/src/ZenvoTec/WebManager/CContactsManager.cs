@@ -33,12 +33,27 @@ namespace ZenvoTec.WebManager
         /// </summary>
         public static void SetPresence(string tokenGuid, CPresenceInfo presenceInfo)
         {
+            EventHandler<TWS_SetUserPresenceCompletedEventArgs> handlers = Interlocked.Exchange(ref OnSetUserPresenceCompleted, null);
             Thread _thread = new Thread(new ParameterizedThreadStart(onSetPresence));
-            _thread.Start(new object[] { tokenGuid, presenceInfo });
+            _thread.Start(new object[] { tokenGuid, presenceInfo, handlers });
         }
 
         private static AutoResetEvent _resetEvent = new AutoResetEvent(false);
         private static object _locker = new object();
+        private static object _pendingRequest;
+
+        /// <summary>
+        /// Returns true when no reply claimed the request before the timeout.
+        /// </summary>
+        private static bool waitForReply(object request)
+        {
+            if (_resetEvent.WaitOne(10000))
+                return false;
+            if (Interlocked.CompareExchange(ref _pendingRequest, null, request) == request)
+                return true;
+            _resetEvent.WaitOne();
+            return false;
+        }
 
         private static void onSetPresence(object parameter)
         {
@@ -50,17 +65,19 @@ namespace ZenvoTec.WebManager
                     object[] tableau = (object[])parameter;
                     string tokenGuid = tableau[0] as string;
                     CPresenceInfo presenceInfo = tableau[1] as CPresenceInfo;
+                    _pendingRequest = tableau;
                     CWebServicesManager.Instance.User.Client.TWS_SetUserPresenceCompleted += new EventHandler<TWS_SetUserPresenceCompletedEventArgs>(onSetUserPresenceCompleted);
-                    CWebServicesManager.Instance.User.Client.TWS_SetUserPresenceAsync(tokenGuid, presenceInfo);
+                    CWebServicesManager.Instance.User.Client.TWS_SetUserPresenceAsync(tokenGuid, presenceInfo, tableau);
                     // On a 10 second timeout, subscribers get a call with null sender and null
                     // args. Either way, the subscribers are cleared so each caller registers again
                     // for each request.
-                    if (!_resetEvent.WaitOne(10000))
+                    if (waitForReply(tableau))
                     {
-                        if (OnSetUserPresenceCompleted != null)
-                            OnSetUserPresenceCompleted(null, null);
+                        CWebServicesManager.Instance.User.Client.TWS_SetUserPresenceCompleted -= new EventHandler<TWS_SetUserPresenceCompletedEventArgs>(onSetUserPresenceCompleted);
+                        EventHandler<TWS_SetUserPresenceCompletedEventArgs> handlers = tableau[2] as EventHandler<TWS_SetUserPresenceCompletedEventArgs>;
+                        if (handlers != null)
+                            handlers(null, null);
                     }
-                    OnSetUserPresenceCompleted = null;
                 }
                 finally
                 {
@@ -70,10 +87,13 @@ namespace ZenvoTec.WebManager
 
         private static void onSetUserPresenceCompleted(object sender, TWS_SetUserPresenceCompletedEventArgs e)
         {
+            if (Interlocked.CompareExchange(ref _pendingRequest, null, e.UserState) != e.UserState)
+                return;
+            EventHandler<TWS_SetUserPresenceCompletedEventArgs> handlers = ((object[])e.UserState)[2] as EventHandler<TWS_SetUserPresenceCompletedEventArgs>;
             try
             {
-                if (OnSetUserPresenceCompleted != null)
-                    OnSetUserPresenceCompleted(sender, e);
+                if (handlers != null)
+                    handlers(sender, e);
             }
             catch (Exception ex)
             {
@@ -102,14 +122,17 @@ namespace ZenvoTec.WebManager
             lock (_locker)
             {
                 _resetEvent.Reset();
+                object[] request = new object[] { personGuid, defaultPhoneKey };
+                _pendingRequest = request;
                 CWebServicesManager.Instance.User.Client.TWS_SetDefaultPhoneCompleted += new EventHandler<TWS_SetDefaultPhoneCompletedEventArgs>(onSetDefaultPhoneCompleted);
                 CWebServicesManager.Instance.User.Client.TWS_SetDefaultPhoneAsync(
                     ViewModelLocator.Instance.Datas.Token.Guid,
                     personGuid,
                     defaultPhoneKey
-                    , new object[] { personGuid, defaultPhoneKey });
-                if (!_resetEvent.WaitOne(10000))
+                    , request);
+                if (waitForReply(request))
                 {
+                    CWebServicesManager.Instance.User.Client.TWS_SetDefaultPhoneCompleted -= new EventHandler<TWS_SetDefaultPhoneCompletedEventArgs>(onSetDefaultPhoneCompleted);
                     if (OnSetDefaultPhoneCompleted != null)
                         OnSetDefaultPhoneCompleted(null, null);
                 }
@@ -119,6 +142,8 @@ namespace ZenvoTec.WebManager
 
         private static void onSetDefaultPhoneCompleted(object sender, TWS_SetDefaultPhoneCompletedEventArgs e)
         {
+            if (Interlocked.CompareExchange(ref _pendingRequest, null, e.UserState) != e.UserState)
+                return;
             try
             {
                 // The person and key come back through the user state passed to the async call. If
@@ -128,7 +153,8 @@ namespace ZenvoTec.WebManager
                 string personGuid = userState[0] as string;
                 string defaultPhoneKey = userState[1] as string;
                 CContactExt contact = ViewModelLocator.People.FirstOrDefault(u => u.PersonGuid == personGuid);
-                contact.UpdateDefaultPhoneKey(defaultPhoneKey);
+                if (e.Error == null && e.Result != null && e.Result.Ok)
+                    contact.UpdateDefaultPhoneKey(defaultPhoneKey);
                 if (OnSetDefaultPhoneCompleted != null)
                     OnSetDefaultPhoneCompleted(sender, e);
             }
