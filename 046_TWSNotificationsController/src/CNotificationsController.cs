@@ -192,6 +192,8 @@ namespace TWS_NotificationsController
 
                             CResult<CNotification> resSaveNotification = CContext.Database.Save(notification);
 
+                            resSaveNotification.ThrowIfError();
+
                             if (resSaveNotification.Ok)
                             {
                                 // Events carry the saved instance returned by Save rather than the
