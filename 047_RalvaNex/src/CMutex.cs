@@ -24,7 +24,7 @@ namespace TWS_RulesController
                 {
                     // Opening an existing one first lets this process share a mutex another
                     // process created.
-                    mutex = Mutex.OpenExisting(name, MutexRights.ReadPermissions | MutexRights.ChangePermissions | MutexRights.Synchronize);                                                                                       
+                    mutex = Mutex.OpenExisting(name, MutexRights.ReadPermissions | MutexRights.ChangePermissions | MutexRights.Synchronize | MutexRights.Modify);
                 }
                 catch (System.Threading.WaitHandleCannotBeOpenedException)
                 {
