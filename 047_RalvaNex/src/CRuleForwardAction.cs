@@ -118,6 +118,11 @@ namespace TWS_RulesController
                         .Where(phone => phone.Key == fwdPhoneType)
                         .Select(phone => phone.Value)
                         .FirstOrDefault();
+
+                    if (!string.IsNullOrEmpty(fwdContactNewNumber))
+                    {
+                        phoneNumber = fwdContactNewNumber;
+                    }
                 }
 
                 // No number was found for the type, so the caller's number is kept. Clearing
