@@ -148,20 +148,22 @@ namespace TWS_RulesController
                     // InstantEnum holds the expected state. It is cast to the calendar or TWS
                     // enum, and its name is compared with StatusBusy without regard to case.
                     int ruleState = rule.InstantEnum;
+                    // The rule applies only when a presence of its type is in the expected state.
+                    result= false;
                     foreach (CPresenceInfo presence in userPresences)
                     {
                         switch (presenceType)
                         { 
                             case EPresenceType.CALENDAR:
-                                if(presence.StatusBusy.ToUpper() == ((ECalendarState)ruleState).ToString().ToUpper())
+                                if(presence.Type == presenceType && presence.StatusBusy.ToUpper() == ((ECalendarState)ruleState).ToString().ToUpper())
                                 {
-                                    result= result;
+                                    result= true;
                                 }
                                 break;
                             case EPresenceType.TWS:
-                                if(presence.StatusBusy.ToUpper() == ((ETWSState)ruleState).ToString().ToUpper())
+                                if(presence.Type == presenceType && presence.StatusBusy.ToUpper() == ((ETWSState)ruleState).ToString().ToUpper())
                                 {
-                                    result= result;
+                                    result= true;
                                 }
                                 break;
                             // Any presence type other than calendar or TWS makes the rule fail.
@@ -403,7 +405,7 @@ namespace TWS_RulesController
             }
             
             //cas "[06.*.12]"
-            if (regExp.IndexOf('[') == 0 && 
+            if (!String.IsNullOrEmpty(regExp) && regExp.IndexOf('[') == 0 && 
                     regExp.IndexOf(']') == (regExp.Length - 1))
             {
                 Regex r = new Regex(regExp.Substring(1, regExp.Length - 2));
@@ -455,9 +457,10 @@ namespace TWS_RulesController
                             return true;
                         }
 
-                        // With a phone type given, a match on that type alone is enough, as long
-                        // as the number resolved to at least one contact.
-                        if (!String.IsNullOrEmpty(personPhoneType) && personPhoneType == rc.PersonPhoneType)
+                        // With a phone type given, a match on that type is enough, as long
+                        // as the number resolved to the person named by the filter.
+                        if (!String.IsNullOrEmpty(personPhoneType) && personPhoneType == rc.PersonPhoneType &&
+                            thePersonsOfUser.Any(p => p.PersonGuid == rc.WhatGuid))
                         {
                             return true;
                         }
@@ -479,7 +482,7 @@ namespace TWS_RulesController
             if (!String.IsNullOrEmpty(number))
             {
                 number = CContext.Controllers.DialingPlan.NormalizeNumberFromPbxToCaller(domainGuid, number);
-                result = CContext.Controllers.Contacts.GetByPhoneNumber(number, domainGuid, false, guidUser);
+                result = CContext.Controllers.Contacts.GetByPhoneNumber(number, domainGuid, false, guidUser) ?? result;
             }
 
             return result;
