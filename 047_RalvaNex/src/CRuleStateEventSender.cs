@@ -35,10 +35,11 @@ namespace TWS_RulesController
 
         public void Register(string appGuid, string guidUser) {
             var id = CRulesCache.GetID(appGuid, guidUser);
-            // The mutex name carries the id, so calls for the same session run one at a time while
-            // other sessions are not blocked.
+            // The mutex name carries the id, so calls for the same session run one at a time. The
+            // shared dictionary is also locked while it is used.
             using (Mutex mutexStaticEvents = CMutex.CreateOpenMutex("CRuleStateEventSender_" + id)) {
                 mutexStaticEvents.WaitOne();
+                lock (_modifiedRules)
                 try {
                     // Only the first Register creates the entry. Later calls keep the changes
                     // already collected.
@@ -66,6 +67,7 @@ namespace TWS_RulesController
         public void UnRegister(string id) {
             using (Mutex mutexStaticEvents = CMutex.CreateOpenMutex("CRuleStateEventSender_" + id)) {
                 mutexStaticEvents.WaitOne();
+                lock (_modifiedRules)
                 try {
                     if(_modifiedRules.ContainsKey(id) && _modifiedRules[id] != null && _modifiedRules[id].TimerSendEvents == null) {
                         _modifiedRules[id].TimerSendEvents = new Timer(TimerSendEventsElapsed, id, 5000, 5000);
@@ -101,6 +103,7 @@ namespace TWS_RulesController
             }
             using (Mutex mutexStaticEvents = CMutex.CreateOpenMutex("CRuleStateEventSender_" + id)) {
                 mutexStaticEvents.WaitOne();
+                lock (_modifiedRules)
                 try {
                     if (_modifiedRules.ContainsKey(id) && _modifiedRules[id] != null) {
                         lock(_modifiedRules[id]) {
@@ -113,7 +116,7 @@ namespace TWS_RulesController
                                 // Fills the event with the current state of every other initially
                                 // loaded rule, so the receiver gets the full picture rather than
                                 // only the changes.
-                                foreach (CRule rule in _modifiedRules[id].InitialRules) {
+                                foreach (CRule rule in _modifiedRules[id].InitialRules ?? new List<CRule>()) {
                                     bool ok = true;
 
                                     // Rules already in RuleStates, RulesToAdd or RuleGuidsToDelete
@@ -168,6 +171,7 @@ namespace TWS_RulesController
         public void SetInitialRules(string id, List<CRule> initialRules) {
             using (Mutex mutexStaticEvents = CMutex.CreateOpenMutex("CRuleStateEventSender_" + id)) {
                 mutexStaticEvents.WaitOne();
+                lock (_modifiedRules)
                 try {
                     if (initialRules != null && _modifiedRules.ContainsKey(id) && _modifiedRules[id] != null && _modifiedRules[id].InitialRules == null && initialRules != null) {
                         lock (_modifiedRules[id]) {
@@ -191,6 +195,7 @@ namespace TWS_RulesController
         public void CompareState(string id, CRule rule) {
             using (Mutex mutexStaticEvents = CMutex.CreateOpenMutex("CRuleStateEventSender_" + id)) {
                 mutexStaticEvents.WaitOne();
+                lock (_modifiedRules)
                 try {
                     if (_modifiedRules.ContainsKey(id) && _modifiedRules[id] != null && _modifiedRules[id].InitialRules != null) {
                         lock (_modifiedRules[id]) {
@@ -245,6 +250,7 @@ namespace TWS_RulesController
         public void AddAdminRule(string id, CRule rule) {
             using (Mutex mutexStaticEvents = CMutex.CreateOpenMutex("CRuleStateEventSender_" + id)) {
                 mutexStaticEvents.WaitOne();
+                lock (_modifiedRules)
                 try {
                     if(_modifiedRules.ContainsKey(id) && _modifiedRules[id] != null) {
                         lock(_modifiedRules[id]) {
@@ -285,6 +291,7 @@ namespace TWS_RulesController
         public void RemoveAdminRule(string id, CRule rule) {
             using (Mutex mutexStaticEvents = CMutex.CreateOpenMutex("CRuleStateEventSender_" + id)) {
                 mutexStaticEvents.WaitOne();
+                lock (_modifiedRules)
                 try {
                     if (_modifiedRules.ContainsKey(id) && _modifiedRules[id] != null) {
                         lock(_modifiedRules[id]) {
