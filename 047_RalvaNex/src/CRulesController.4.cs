@@ -19,7 +19,7 @@ namespace TWS_RulesController
         /// </summary>
         private CProfile GetProfileFromRules(string guidProfile, CRules rulesC, bool isProfileActive = true)
         {
-            List<CRule> rules = rulesC.ToList();
+            List<CRule> rules = (null != rulesC) ? rulesC.ToList() : null;
 
             List<CRule> tmpRules = null;
             bool isToBeSaved = false;
