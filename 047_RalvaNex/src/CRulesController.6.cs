@@ -80,8 +80,8 @@ namespace TWS_RulesController
 
                     if (appGuid == Constants.CTwsApplicationsGuids.CAL)
                     {
-                        // The cached rules are loaded only for CAL; other application guids reach
-                        // SaveRulesToDB without touching the cache here.
+                        // The cached rules are loaded here only for CAL; for other application guids
+                        // they are loaded below only for user rules.
                         rules = GetUserRulesCache(appGuid, rule.UserGuid);
                     }
                     // A date filter with none of range, hour or day turned on filters nothing, so
@@ -181,6 +181,8 @@ namespace TWS_RulesController
                         || rule.RuleType == ERuleType.STD)
                     {
                         CRule tmpRule = null;
+                        if (rules == null)
+                            rules = GetUserRulesCache(appGuid, rule.UserGuid);
                         
                         if (rule.RuleType == ERuleType.STD 
                             && ! string.IsNullOrWhiteSpace(rule.Guid))
