@@ -33,7 +33,7 @@ namespace TWS_RulesController
                     // The active profile is reused directly only when it is the target profile and
                     // its number actually changes. Any other case reloads the profile from the
                     // database, where an unchanged number is reported as AlreadySavedData.
-                    if (fallbackUserProfile.Guid == guidProfile && fallbackUserProfile.OutNumber != outNumber)
+                    if (fallbackUserProfile != null && fallbackUserProfile.Guid == guidProfile && fallbackUserProfile.OutNumber != outNumber)
                     {
                         theProfile = fallbackUserProfile;
                         tmpIsTheActiveProfile = true;
