@@ -180,12 +180,12 @@ namespace TWS_RulesController
                                 yInstant += 64;
                             }
                         }
-                        // When the modification times are equal, the 32 goes to y.
+                        // When the modification times are equal, neither rule gets the 32.
                         if (x.LastTimeModified > y.LastTimeModified)
                         {
                             xInstant += 32;
                         }
-                        else
+                        else if (x.LastTimeModified < y.LastTimeModified)
                         {
                             yInstant += 32;
                         }
