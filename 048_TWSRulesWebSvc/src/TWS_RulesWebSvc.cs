@@ -390,6 +390,14 @@ namespace TWS_RulesWebSvc
         }
 
         /// <summary>
+        /// An empty profile guid names the user's active profile
+        /// </summary>
+        private static bool IsUsersProfile(string guidUser, string guidProfile)
+        {
+            return string.IsNullOrWhiteSpace(guidProfile) || CContext.Database.Queryable<CProfile>().Any(p => p.Guid == guidProfile && p.UserGuid == guidUser);
+        }
+
+        /// <summary>
         /// Get the user rules from guidUser
         /// </summary>
         /// <param name="applicationShortName">Guid of the application</param>
@@ -627,7 +635,15 @@ namespace TWS_RulesWebSvc
 
                 if (!string.IsNullOrEmpty(guidUser) && !string.IsNullOrEmpty(appGuid))
                 {
-                    res = GetRulesController().SaveRule(appGuid, guidProfile, rule);
+                    // Only save a rule of the user, into a profile of the user
+                    if (rule != null && rule.UserGuid == guidUser && IsUsersProfile(guidUser, guidProfile))
+                    {
+                        res = GetRulesController().SaveRule(appGuid, guidProfile, rule);
+                    }
+                    else
+                    {
+                        res.ErrorMessage = ((int)EError.ErrorNotFound) + "#";
+                    }
                 }
 
                 InitScriptRemoting();
