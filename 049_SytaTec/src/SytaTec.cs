@@ -94,7 +94,7 @@ namespace SytaTec
                     string sBasePath = System.AppDomain.CurrentDomain.BaseDirectory + "/" + "TWS_ToolkitRemoteCl_Remote.Config";
                     if (sBasePath != "")
                         System.Runtime.Remoting.RemotingConfiguration.Configure(sBasePath, false);
-                    m_Security = "None";
+                    m_Security = "Device";
                     ClTrace.WriteLine("CToolkit()->new CCSTAMonitors()");
 
                     if (cstaMonitors == null)
@@ -173,7 +173,7 @@ namespace SytaTec
                     string sBasePath = System.AppDomain.CurrentDomain.BaseDirectory + "/" + "TWS_ToolkitRemoteCl_Remote.Config";
                     if (sBasePath != "")
                         System.Runtime.Remoting.RemotingConfiguration.Configure(sBasePath, false);
-                    m_Security = "None";
+                    m_Security = "Device";
                     ClTrace.WriteLine("CToolkit()->new CCSTAMonitors()");
 
                     if (cstaMonitors == null)
@@ -725,7 +725,7 @@ namespace SytaTec
                 return true;
             if (m_Security == "None")
                 return true;
-            if (Device == m_userDefaultDevice|| (m_user!= null && m_user.Devices[0].Number=="0000")||this.m_useTokenAdmin)
+            if (Device == m_userDefaultDevice|| (m_user!= null && (m_user.Devices[0].Number=="0000" || m_user.Devices.Any(d => d.Number == Device)))||this.m_useTokenAdmin)
                 return true;
             ClTraceEvt.WriteEvt("ToolkitRemoteWebSvc: Security violation: UserName: {0} - Device: {1} - Device wanted: {2}",
                  EventLogEntryType.FailureAudit,m_UserName,m_userDefaultDevice,Device);
@@ -1170,7 +1170,7 @@ namespace SytaTec
             {
                 return false;
             }
-            if (!IsMyDevice(tokenGuid))
+            if (!IsMyDevice(szDevice))
             {
                 return false;
             }
