@@ -348,6 +348,7 @@ namespace BelmeRa
             CResult result = new CResult();
             try
             {
+                CContext.Controllers.Tokens.CheckToken(guidToken).ThrowIfError();
                 result = CContext.Controllers.Notifications.SendNotification(notification, includeOwner);
             }
             catch (Exception ex)
@@ -1434,7 +1435,10 @@ namespace BelmeRa
             CResult result = new CResult();
             try
             {
-                result = CContext.Controllers.User.DeleteUserPresences(guidsUserPresences);
+                string guidUser = CContext.Controllers.Tokens.GetUserGuidByToken(guidToken, true);
+                CUserPresence[] ownPresences = CContext.Controllers.User.GetUserPresences(guidUser) ?? new CUserPresence[0];
+                string[] ownGuids = ownPresences.Select(p => p.Guid).ToArray();
+                result = CContext.Controllers.User.DeleteUserPresences(guidsUserPresences.Where(g => ownGuids.Contains(g)).ToArray());
             }
             catch (Exception ex)
             {
