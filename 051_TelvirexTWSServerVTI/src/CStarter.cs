@@ -527,7 +527,7 @@ namespace Telvirex.TWS.Server.VTI
                     TWS_Database.CDomain[] dbDomains = CContext.Database.Queryable<TWS_Database.CDomain>().ToArray();
                     for (int i = 0; i < dbDomains.Length; i++)
                     {
-                        if (domains.Contains(dbDomains[i].Name))
+                        if (domains.Contains(dbDomains[i].Name) || domains.Count <= 0)
                         {
                             CGenericMonitor aMonitor = (CGenericMonitor)m_CMonitors.getControl(dbDomains[i].Guid);
                             if (aMonitor != null)
@@ -592,7 +592,7 @@ namespace Telvirex.TWS.Server.VTI
                     TWS_Database.CDomain[] dbDomains = CContext.Database.Queryable<TWS_Database.CDomain>().ToArray();
                     for (int i = 0; i < dbDomains.Length; i++)
                     {
-                        if (domains.Contains(dbDomains[i].Name))
+                        if (domains.Contains(dbDomains[i].Name) || domains.Count <= 0)
                         {
                             CGenericMonitor aMonitor = (CGenericMonitor)m_CMonitors.getControl(dbDomains[i].Guid);
                             if (aMonitor != null)
@@ -619,15 +619,15 @@ namespace Telvirex.TWS.Server.VTI
             if (aMonitor == null)
                 return;
 
-            if (phoneQueue.Device.Protocole != EProtocol.VTIXML)
-                return;
-
             if (aMonitor != null)
             {
                 // An update is a stop followed by a fresh create, so changes to the number or
                 // media type take effect.
                 aMonitor.StopQueueMonitor(guid);
             }
+
+            if (phoneQueue.Device == null || phoneQueue.Device.Protocole != EProtocol.VTIXML)
+                return;
 
             // PhoneQueue_CREATE reads the queue again from the database and applies the same
             // VTIXML and media filters.
@@ -681,7 +681,7 @@ namespace Telvirex.TWS.Server.VTI
                     TWS_Database.CDomain[] dbDomains = CContext.Database.Queryable<TWS_Database.CDomain>().ToArray();
                     for (int i = 0; i < dbDomains.Length; i++)
                     {
-                        if (domains.Contains(dbDomains[i].Name))
+                        if (domains.Contains(dbDomains[i].Name) || domains.Count <= 0)
                         {
                             CGenericMonitor aMonitor = (CGenericMonitor)m_CMonitors.getControl(dbDomains[i].Guid);
                             if (aMonitor != null)
