@@ -1782,11 +1782,11 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
             {
                 EditingContact.Emails.Remove(parameter);
             }
-            else if (EditingContact.Customs.Contains(parameter))
+            else if (EditingContact.Customs != null && EditingContact.Customs.Contains(parameter))
             {
                 EditingContact.Customs.Remove(parameter);
             }
-            else if (EditingContact.Urls.Contains(parameter))
+            else if (EditingContact.Urls != null && EditingContact.Urls.Contains(parameter))
             {
                 EditingContact.Urls.Remove(parameter);
             }
