@@ -1039,7 +1039,7 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
         {
             CWebServicesManager.Instance.User.Client.TWS_SaveContactsListCompleted -= onSaveContactsListCompleted;
 
-            if (e.Result != null)
+            if (e.Error == null && !e.Cancelled && e.Result != null)
             {
                 CContactsListExt2 listTemp = CTools.CopyObject<CContactsListExt2, CContactsList>(e.Result);
                 listTemp.IsModify = false;
@@ -1088,7 +1088,7 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
         {
             CWebServicesManager.Instance.User.Client.TWS_SetPersonContactsListsCompleted -= onSetPersonContactsListsCompleted;
 
-            if (e.Result != null)
+            if (e.Error == null && !e.Cancelled && e.Result != null)
             {
                 CContactExt tempContact = (CContactExt)DisplayContacts.FirstOrDefault(u => u.PersonGuid == e.Result.PersonGuid);
                 if (tempContact == null)
@@ -2774,7 +2774,7 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
         {
             CWebServicesManager.Instance.User.Client.TWS_SaveContactsListsCompleted -= client_TWS_SaveContactsListsCompleted;
 
-            if (e.Result != null)
+            if (e.Error == null && !e.Cancelled && e.Result != null)
             {
                 ObservableCollection<CContactsListExt2> temp = new ObservableCollection<CContactsListExt2>();
 
