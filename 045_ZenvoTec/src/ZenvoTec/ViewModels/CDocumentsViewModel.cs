@@ -995,7 +995,7 @@ namespace ZenvoTec.ViewModels
         {
             CWebServicesManager.Instance.SocialCollaboration.Client.TWS_CreateNewDocumentCompleted -= onCreateNewDocumentCompleted;
 
-            if (e.Result != null)
+            if (e.Error == null && !e.Cancelled && e.Result != null)
             {
                 Tuple<DateTime, DateTime, string> interval = CDocumentDateManager.GetInterval(e.Result.CreateOn);
 
