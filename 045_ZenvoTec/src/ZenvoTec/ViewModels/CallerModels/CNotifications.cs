@@ -459,7 +459,7 @@ namespace ZenvoTec.ViewModels.CallerModels
 
             // A null result drops the action silently; the notification stays in the list and is
             // not acknowledged.
-            if (e.Result != null)
+            if (e.Error == null && !e.Cancelled && e.Result != null)
             {
                 var notif = (CNotificationViewExt)e.UserState;
                 openAndRefresh(e.Result.ToCContactExt(), notif);
