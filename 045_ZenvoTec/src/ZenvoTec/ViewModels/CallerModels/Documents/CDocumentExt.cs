@@ -28,6 +28,7 @@ namespace ZenvoTec.ViewModels.CallerModels.Documents
         // Delcare all private members here
         private string _newComment;
         private ObservableCollection<CDocumentExt> _comments;
+        private Catel.Data.ChangeNotificationWrapper _commentsWrapper;
         private PagedCollectionView _commentsPaged;
         private string _gsmPhone;
         private bool _isNotifyBySMS;
@@ -368,6 +369,7 @@ namespace ZenvoTec.ViewModels.CallerModels.Documents
                     _comments = new ObservableCollection<CDocumentExt>();
 
                     var wrapper = new Catel.Data.ChangeNotificationWrapper(_comments);
+                    _commentsWrapper = wrapper;
                     wrapper.CollectionChanged += new System.Collections.Specialized.NotifyCollectionChangedEventHandler(this.comments_CollectionChanged);
                     if (this.ChildDocuments != null)
                         this.ChildDocuments.ForEach(u => _comments.AddWithCheckAccess(u.CopyObject<CDocumentExt, CDocument>()));
