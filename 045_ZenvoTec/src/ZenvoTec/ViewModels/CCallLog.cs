@@ -40,6 +40,7 @@ namespace ZenvoTec.ViewModels
         private static object _locker = new object();
         private EActionType currentActionType = EActionType.Unknow;
         private int _page = 1;
+        private ChangeNotificationWrapper _documentsWrapper;
         public CCallLog()
         {
             Command_Loaded = new RelayCommand(onLoaded);
@@ -51,6 +52,7 @@ namespace ZenvoTec.ViewModels
             // Only the wrapper is subscribed, so replacing DocumentsToDisplay through the setter
             // leaves the new collection without DisplayMessageInfo updates.
             ChangeNotificationWrapper changeNotification = new ChangeNotificationWrapper(DocumentsToDisplay);
+            _documentsWrapper = changeNotification;
             changeNotification.CollectionChanged += onDocumentsToDisplayCollectionChanged;
 
             // Weak subscriptions with a null source listen to the static events, so the publisher
