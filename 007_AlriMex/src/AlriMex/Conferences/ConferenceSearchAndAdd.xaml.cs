@@ -15,6 +15,8 @@ namespace AlriMex.Conferences
 {
     public partial class ConferenceSearchAndAdd : UserControl
     {
+        private ChangeNotificationWrapper foundWrapper;
+
         public ConferenceSearchAndAdd()
         {
             InitializeComponent();
@@ -54,7 +56,7 @@ namespace AlriMex.Conferences
 
             // Catel's wrapper forwards change notifications from the result collection. Loaded is
             // expected to run once per list.
-            ChangeNotificationWrapper foundWrapper = new ChangeNotificationWrapper(foundContacts);
+            foundWrapper = new ChangeNotificationWrapper(foundContacts);
             foundWrapper.CollectionChanged += FoundContacts_CollectionChanged;
         }
 
