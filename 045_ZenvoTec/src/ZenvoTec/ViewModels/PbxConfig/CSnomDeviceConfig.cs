@@ -249,7 +249,7 @@ namespace ZenvoTec.ViewModels.PbxConfig
             CMiniParameter paramIsAlreadyConfigured = ViewModelLocator.Parameters.FirstOrDefault(u => u.Name == "IsAlreadySnomConfig");
 
             bool alreadyConfigured;
-            bool.TryParse(paramIsAlreadyConfigured.Value, out alreadyConfigured);
+            bool.TryParse(paramIsAlreadyConfigured != null ? paramIsAlreadyConfigured.Value : null, out alreadyConfigured);
             if (!alreadyConfigured)
             {
                 string result = launchConfig();
