@@ -1725,7 +1725,7 @@ namespace ZenvoTec.ViewModels
             {
                 CLogger.Info("Client_TWS_SaveConfigStandaloneCompleted");
                 CWebServicesManager.Instance.User.Client.TWS_SaveConfigStandaloneCompleted -= new EventHandler<TWS_SaveConfigStandaloneCompletedEventArgs>(Client_TWS_SaveConfigStandaloneCompleted);
-                if (e.Result != null)
+                if (e.Error == null && !e.Cancelled && e.Result != null)
                 {
                     if (e.UserState != null && ((bool)e.UserState))
                     {
