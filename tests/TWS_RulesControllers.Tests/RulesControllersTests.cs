@@ -7,6 +7,7 @@ using RaldaNo;
 using TWS_Context;
 using TWS_Database;
 using TWS_Factory;
+using TWS_RulesController;
 using Xunit;
 
 namespace TWS_RulesControllers.Tests
@@ -23,6 +24,7 @@ namespace TWS_RulesControllers.Tests
             if (Directory.Exists(database))
                 Directory.Delete(database, true);
             CFactory.Init(database);
+            CContext.Controllers.Parameters.SetValueForInstall("TWSDataDirectory", Path.GetFullPath(database));
         }
 
         private static CContact newUser(string guidDomain = null)
@@ -274,6 +276,17 @@ namespace TWS_RulesControllers.Tests
             Assert.DoesNotContain(guidRule, off.RulesGuids);
             Assert.Null(rules.FindTheRuleForRULScript(user.Guid, DateTime.Now, "0198765432", "", ENumMapNumberType.EXT).Result);
             Assert.Equal(ERuleActivationState.disabled, CContext.Database.Queryable<CRule>().Single(r => r.Guid == guidRule).ActivationState);
+        }
+
+        [Fact]
+        public void Rules_PresenceRule_AppliesOnlyWhileTheUserIsInItsPresence()
+        {
+            CContact user = newRulesUser();
+            user.Presences = new List<CPresenceInfo> { new CPresenceInfo { Type = EPresenceType.TWS, StatusBusy = "ONLINE" }, new CPresenceInfo { Type = EPresenceType.CALENDAR, StatusBusy = "FREE" } };
+            CContext.Database.Save(user);
+
+            Assert.False(CRuleIsApplicable.IsApplicableForTheInstant(new CRule { UserGuid = user.Guid, InstantType = EPresenceType.TWS, InstantEnum = (int)ETWSState.BUSY }, DateTime.Now));
+            Assert.True(CRuleIsApplicable.IsApplicableForTheInstant(new CRule { UserGuid = user.Guid, InstantType = EPresenceType.TWS, InstantEnum = (int)ETWSState.ONLINE }, DateTime.Now));
         }
 
         #endregion
