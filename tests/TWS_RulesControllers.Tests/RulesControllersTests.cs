@@ -289,6 +289,17 @@ namespace TWS_RulesControllers.Tests
             Assert.True(CRuleIsApplicable.IsApplicableForTheInstant(new CRule { UserGuid = user.Guid, InstantType = EPresenceType.TWS, InstantEnum = (int)ETWSState.ONLINE }, DateTime.Now));
         }
 
+        [Fact]
+        public void Rules_RuleExcludingAPerson_IsFoundForAnotherCaller()
+        {
+            CContact user = newRulesUser();
+            CRule rule = forwardRule(user, "0612345678");
+            rule.RuleFiltersExclude = new List<CRuleFilter> { new CRuleFilter { FilterType = ERuleFilterType.EXCLUDE, WhatType = ERuleFilterWhatType.Person, WhatGuid = Guid.NewGuid().ToString(), SearchType = ERuleSearchType.WHOISTRANSFERRED } };
+            CContext.Controllers.Rules.SaveRule(CTwsApplicationsGuids.CAL, "", rule);
+
+            Assert.NotNull(CContext.Controllers.Rules.FindTheRuleForRULScript(user.Guid, DateTime.Now, "0198765432", "", ENumMapNumberType.EXT).Result);
+        }
+
         #endregion
     }
 }
