@@ -300,6 +300,15 @@ namespace TWS_RulesControllers.Tests
             Assert.NotNull(CContext.Controllers.Rules.FindTheRuleForRULScript(user.Guid, DateTime.Now, "0198765432", "", ENumMapNumberType.EXT).Result);
         }
 
+        [Fact]
+        public void Rules_ForwardToAContactsPhoneType_GoesToTheContactsNumberOfThatType()
+        {
+            CContact user = newRulesUser();
+            var contact = new CContact { Guid = Guid.NewGuid().ToString(), Phones = new List<CContactInfo> { new CContactInfo { Key = "mobile", Value = "0622222222" } } };
+
+            Assert.Equal("0622222222", CContext.Controllers.Rules.GetOfficialForwardNumber(user.Guid, contact.Guid, contact, "0611111111", "mobile", false));
+        }
+
         #endregion
     }
 }
