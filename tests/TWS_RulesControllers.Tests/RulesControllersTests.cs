@@ -309,6 +309,16 @@ namespace TWS_RulesControllers.Tests
             Assert.Equal("0622222222", CContext.Controllers.Rules.GetOfficialForwardNumber(user.Guid, contact.Guid, contact, "0611111111", "mobile", false));
         }
 
+        [Fact]
+        public void Rules_RuleSavedThroughTheRulesApplication_IsStored()
+        {
+            CContact user = newRulesUser();
+
+            Assert.True(CContext.Controllers.Rules.SaveRule(CTwsApplicationsGuids.RUL, "", forwardRule(user, "0612345678")).Ok);
+
+            Assert.Equal("0612345678", CContext.Database.Queryable<CRule>().Single(r => r.UserGuid == user.Guid).ForwardNumber);
+        }
+
         #endregion
     }
 }
