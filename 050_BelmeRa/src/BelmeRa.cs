@@ -1410,7 +1410,7 @@ namespace BelmeRa
             try
             {
                 string guidUser = CContext.Controllers.Tokens.GetUserGuidByToken(guidToken, true);
-                if (guidToken != null && userPresence != null)
+                if (guidToken != null && userPresence != null && !CContext.Database.Queryable<CUserPresence>().Any(p => p.Guid == userPresence.Guid && p.UserGuid != guidUser))
                 {
                     userPresence.UserGuid = guidUser;
                     result = CContext.Controllers.User.SaveUserPresence(userPresence);
