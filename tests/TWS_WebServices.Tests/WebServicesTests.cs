@@ -238,6 +238,16 @@ namespace TWS_WebServices.Tests
         }
 
         [Fact]
+        public void Rules_ARuleForAnotherUsersProfile_IsNotSaved()
+        {
+            CContact owner = newUser(), other = newUser();
+            string guidProfile = CContext.Controllers.User.GetDefaultProfile(owner.Guid).Guid;
+
+            Assert.Null(rules().TWS_SaveRule("TWS-CAL", guidProfile, CContext.Controllers.Tokens.GetTokenByUser(other.Guid).Guid, forwardRule(owner)).Result);
+            Assert.Empty(CContext.Database.Queryable<CRule>().Where(r => r.UserGuid == owner.Guid));
+        }
+
+        [Fact]
         public void Rules_ABadTokenOrApplication_SavesNothing()
         {
             CContact contact = newUser();
