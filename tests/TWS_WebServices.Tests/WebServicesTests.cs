@@ -171,6 +171,16 @@ namespace TWS_WebServices.Tests
             Assert.Null(service.TWS_GetMyProfile(Guid.NewGuid().ToString()));
         }
 
+        [Fact]
+        public void User_SendNotification_WithABadToken_SendsNothing()
+        {
+            CContact to = newUser();
+            var notification = new CNotification { ActionType = EActionType.UPDATE_USER, OwnerGuid = to.Guid, ToGuid = to.Guid, Acls = new List<string> { to.Guid } };
+
+            Assert.False(user().TWS_SendNotification(Guid.NewGuid().ToString(), notification, false).Ok);
+            Assert.Empty(CContext.Controllers.Notifications.GetNotifications(to.Guid));
+        }
+
         private static CContact contact(CDomain domain, CDirectory directory, string firstname)
         {
             return new CContact
