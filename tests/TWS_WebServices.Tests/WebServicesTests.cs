@@ -181,6 +181,17 @@ namespace TWS_WebServices.Tests
             Assert.Empty(CContext.Controllers.Notifications.GetNotifications(to.Guid));
         }
 
+        [Fact]
+        public void User_DeletePresences_DeletesNoneOfAnotherUser()
+        {
+            CContact owner = newUser(), other = newUser();
+            IUserService service = user();
+            CUserPresence presence = service.TWS_SaveUserPresence(CContext.Controllers.Tokens.GetTokenByUser(owner.Guid).Guid, new CUserPresence { Presence = "away" }).Result;
+
+            service.TWS_DeleteUserPresences(CContext.Controllers.Tokens.GetTokenByUser(other.Guid).Guid, new[] { presence.Guid });
+            Assert.Single(CContext.Controllers.User.GetUserPresences(owner.Guid));
+        }
+
         private static CContact contact(CDomain domain, CDirectory directory, string firstname)
         {
             return new CContact
