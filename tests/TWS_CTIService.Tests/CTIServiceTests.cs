@@ -382,6 +382,23 @@ namespace TWS_CTIService.Tests
         }
 
         [Fact]
+        public void VTIXMLService_StopsTheSupervisionOfAnIntercomGroup_WhenTheGroupIsDeleted()
+        {
+            CMonitor monitor = monitorOf(vtiDomain);
+            CContext.Database.Save(new CDirectory { Guid = Guid.NewGuid().ToString(), DomainGuid = vtiDomain.Guid, ServerType = EDirectoryServerType.TWS });
+            var device = new CDevice { Number = "5001", Protocole = EProtocol.VTIXML, MediaProtocole = EMediaProtocol.SIP, DomainGuid = vtiDomain.Guid };
+            var user = new CContact { DomainGuid = vtiDomain.Guid, UserInfos = new CUserInfos { Username = "vti5001", Enabled = true } };
+            user.Devices.Add(device);
+            user = CContext.Controllers.Contacts.Save(user).Result;
+            Assert.Equal(EError.ok, monitor.WebStartCTIMonitorByToken(CContext.Controllers.Tokens.GetTokenByUser(user.Guid).Guid, "TWS-CAL"));
+            string guidGroup = CContext.Controllers.Admin.SaveIntercomGroup(new CIntercomGroup { DomainGuid = vtiDomain.Guid, Devices = new List<CDevice> { device } }).Result.Guid;
+            Assert.True(eventually(() => monitor.GetDevice("5001")?.supervisorGuid == guidGroup));
+
+            CContext.Controllers.Admin.DeleteIntercomGroups(new[] { guidGroup }).ThrowIfError();
+            Assert.True(eventually(() => monitor.GetDevice("5001") == null));
+        }
+
+        [Fact]
         public void VTIXMLService_StartsTheDomainsMonitor_AndAddsAndRemovesProvidersWithItsLinks()
         {
             CMonitor monitor = startedWithItsLink(vtiDomain, EMonitorType.TWS_VTIXML, vtiLink, vtiPbx);
