@@ -411,7 +411,7 @@ namespace TWS_RulesWebSvc
             try
             {
                 string appGuid = CTwsApplicationsGuids.Get(applicationShortName);
-                if (!string.IsNullOrEmpty(guidUser) && !string.IsNullOrEmpty(appGuid))
+                if (!string.IsNullOrEmpty(guidUser) && !string.IsNullOrEmpty(appGuid) && IsUsersProfile(guidUser, guidProfile))
                 {
                     res = GetRulesController().GetUserRules(appGuid, guidProfile, guidUser);
                 }
@@ -704,7 +704,7 @@ namespace TWS_RulesWebSvc
                 // Get application guid
                 string appGuid = CTwsApplicationsGuids.Get(applicationShortName);
 
-                if (!string.IsNullOrEmpty(guidUser) && !string.IsNullOrEmpty(appGuid))
+                if (!string.IsNullOrEmpty(guidUser) && !string.IsNullOrEmpty(appGuid) && IsUsersProfile(guidUser, guidProfile))
                 {
                     res = GetRulesController().SetActivationState(appGuid, guidProfile, guidUser, guidRule, state);
                 }
@@ -767,7 +767,7 @@ namespace TWS_RulesWebSvc
                 // Get application guid
                 string appGuid = CTwsApplicationsGuids.Get(applicationShortName);
 
-                if (!string.IsNullOrEmpty(guidUser))
+                if (!string.IsNullOrEmpty(guidUser) && IsUsersProfile(guidUser, guidProfile))
                 {
                     res = GetRulesController().DeleteRules(appGuid, guidProfile, guidUser);
                 }
@@ -828,7 +828,7 @@ namespace TWS_RulesWebSvc
                 // Get application guid
                 string appGuid = CTwsApplicationsGuids.Get(applicationShortName);
 
-                if (!string.IsNullOrEmpty(guidUser))
+                if (!string.IsNullOrEmpty(guidUser) && IsUsersProfile(guidUser, guidProfile))
                 {
                     res = GetRulesController().DeleteRule(appGuid, guidProfile, guidUser, guidRule);
                 }
