@@ -269,6 +269,17 @@ namespace TWS_WebServices.Tests
         }
 
         [Fact]
+        public void Rules_ReadWithAnotherUsersProfile_LeavesThatProfilesRules()
+        {
+            CContact owner = newUser(), other = newUser();
+            RulesServiceClient client = rules();
+            string guidProfile = client.TWS_SaveRule("TWS-CAL", "", CContext.Controllers.Tokens.GetTokenByUser(owner.Guid).Guid, forwardRule(owner)).Result.Guid;
+
+            client.TWS_GetUserRules("TWS-CAL", guidProfile, CContext.Controllers.Tokens.GetTokenByUser(other.Guid).Guid);
+            Assert.Single(CContext.Controllers.User.GetDefaultProfile(owner.Guid).RulesGuids);
+        }
+
+        [Fact]
         public void Rules_ABadTokenOrApplication_SavesNothing()
         {
             CContact contact = newUser();
