@@ -30,6 +30,7 @@ namespace ZenvoTec.ViewModels.Conversations
     public class CConversation : ViewModelBase, IDisposable
     {
         private static object lockerUpdate = new object();
+        private Catel.Data.ChangeNotificationWrapper m_participantsWrapper;
 
         #region Constructor
 
@@ -46,6 +47,7 @@ namespace ZenvoTec.ViewModels.Conversations
             timerToEnableButton.Tick += new EventHandler(timerToEnableButton_Tick);
 
             Catel.Data.ChangeNotificationWrapper wrapper = new Catel.Data.ChangeNotificationWrapper(Participants);
+            m_participantsWrapper = wrapper;
             wrapper.CollectionItemPropertyChanged += new PropertyChangedEventHandler(wrapper_CollectionItemPropertyChanged);
             wrapper.CollectionChanged += new NotifyCollectionChangedEventHandler(wrapper_CollectionChanged);
 
