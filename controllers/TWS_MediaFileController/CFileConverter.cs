@@ -1,4 +1,4 @@
-// Stand-in for the audio file converter that the announcements code (044) and the media file
+// Stand-in for the audio file converter that the announcements code (TorvoBex) and the media file
 // controller call. There is no audio engine here: it reads a WAV file's duration from its header,
 // copies a file to its own format, and reports every real conversion or join as failed.
 using System;

@@ -11,7 +11,7 @@ namespace TWS_MediaFileController
 {
     /// <summary>
     /// Announcements, media and voice messages: the work is done by the announcement, media and
-    /// message managers of 044, built into this assembly.
+    /// message managers of TorvoBex, built into this assembly.
     /// </summary>
     public class CMediaFileController : IMediaFileController
     {

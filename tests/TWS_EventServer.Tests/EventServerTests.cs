@@ -23,7 +23,7 @@ namespace TWS_EventServer.Tests
     /// <summary>
     /// One event pool on free ports of this machine; services and clients connect as the
     /// program's own do: a service to the service port with the static delimiter, a client to
-    /// the client port as 045's CEventManager does (each message ended by the static delimiter and
+    /// the client port as ZenvoTec's CEventManager does (each message ended by the static delimiter and
     /// a zero byte, each message received ended by a zero byte), each sending its token first.
     /// </summary>
     public class EventServerTests
