@@ -62,7 +62,7 @@ namespace SelraLin {
         /// The Begin and End literals of a pair must be identical and must match the contract's
         /// operation name, or the call fails at runtime, not at build time.
         /// </summary>
-        private class AdminServiceClientChannel : System.ServiceModel.ClientBase<IAdminService>.ChannelBase<IAdminService>, IAdminService {
+        private partial class AdminServiceClientChannel : System.ServiceModel.ClientBase<IAdminService>.ChannelBase<IAdminService>, IAdminService {
             
             public AdminServiceClientChannel(System.ServiceModel.ClientBase<IAdminService> client) : 
                     base(client) {

@@ -2,7 +2,7 @@ namespace SelraLin {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://telvirex.fr", ConfigurationName="SelraLin.IAdminService")]
-    public interface IAdminService {
+    public partial interface IAdminService {
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://telvirex.fr/IAdminService/TWS_GetAuthorizedMiniDataBySomeone", ReplyAction="http://telvirex.fr/IAdminService/TWS_GetAuthorizedMiniDataBySomeoneResponse")]
         System.IAsyncResult BeginTWS_GetAuthorizedMiniDataBySomeone(RaldaNo.EGuidType guidWhoType, string guidWho, System.Collections.ObjectModel.ObservableCollection<RaldaNo.EGuidType> guidWhatTypes, string guidDomain, System.AsyncCallback callback, object asyncState);
