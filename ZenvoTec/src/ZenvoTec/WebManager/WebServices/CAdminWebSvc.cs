@@ -30,31 +30,31 @@ namespace ZenvoTec.WebManager.WebServices
 
     public CAdminWebSvc(WEBSERVICES_CONNECION_TYPE connectionType, string servername, int port)
     {
-      string tmp = string.Empty;
+      string remoteAddress = string.Empty;
       string binding = string.Empty;
       if (connectionType == WEBSERVICES_CONNECION_TYPE.HTTP)
       {
-        tmp = remoteAddress_HTTP.Replace( "[-servername-]", servername );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_HTTP.Replace( "[-servername-]", servername );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         binding = binding_HTTP;
       }
       else if (connectionType == WEBSERVICES_CONNECION_TYPE.HTTPS)
       {
-        tmp = remoteAddress_HTTP.Replace( "[-servername-]", servername ).Replace( "http://", "https://" );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_HTTP.Replace( "[-servername-]", servername ).Replace( "http://", "https://" );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         // Derives "BasicHttpsBinding_IAdminService", so a configuration entry with that exact name
         // must exist.
         binding = binding_HTTP.Replace( "Http", "Https" );
       }
       else
       {
-        tmp = remoteAddress_TCP.Replace( "[-servername-]", servername );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_TCP.Replace( "[-servername-]", servername );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         binding = binding_TCP;
       }
       // The binding name selects the endpoint configuration and the built address overrides its
       // address.
-      _client = new AdminServiceClient( binding, tmp);
+      _client = new AdminServiceClient( binding, remoteAddress);
     }
   }
 }

@@ -34,20 +34,20 @@ namespace ZenvoTec.WebManager.WebServices
     #region constructor
     public CDirectoryWebSvc(WEBSERVICES_CONNECION_TYPE connectionType, string servername, int port)
     {
-      string tmp = string.Empty;
+      string remoteAddress = string.Empty;
       string binding = string.Empty;
       if (connectionType == WEBSERVICES_CONNECION_TYPE.HTTP)
       {
-        tmp = remoteAddress_HTTP.Replace( "[-servername-]", servername );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_HTTP.Replace( "[-servername-]", servername );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         binding = binding_HTTP;
       }
       else if (connectionType == WEBSERVICES_CONNECION_TYPE.HTTPS)
       {
         // The host is substituted first and the scheme is swapped afterwards; the port is inserted
         // last.
-        tmp = remoteAddress_HTTP.Replace( "[-servername-]", servername ).Replace("http://" , "https://");
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_HTTP.Replace( "[-servername-]", servername ).Replace("http://" , "https://");
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         // The replacement is case-sensitive and matches the "Http" in "BasicHttpBinding", yielding
         // "BasicHttpsBinding_IDirectoryService".
         binding = binding_HTTP.Replace( "Http","Https");
@@ -55,11 +55,11 @@ namespace ZenvoTec.WebManager.WebServices
       else
       {
         // Every connection type other than HTTP and HTTPS uses net.tcp.
-        tmp = remoteAddress_TCP.Replace( "[-servername-]", servername );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_TCP.Replace( "[-servername-]", servername );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         binding = binding_TCP;
       }
-      _client = new DirectoryServiceClient( binding, tmp);
+      _client = new DirectoryServiceClient( binding, remoteAddress);
     }
     #endregion  
   }

@@ -30,20 +30,20 @@ namespace ZenvoTec.WebManager.WebServices
     #region constructor
     public CMediaWebSvc(WEBSERVICES_CONNECION_TYPE connectionType, string servername, int port)
     {
-      string tmp = string.Empty;
+      string remoteAddress = string.Empty;
       string binding = string.Empty;
       if (connectionType == WEBSERVICES_CONNECION_TYPE.HTTP)
       {
-        tmp = remoteAddress_HTTP.Replace( "[-servername-]", servername );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_HTTP.Replace( "[-servername-]", servername );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         binding = binding_HTTP;
       }
       else if (connectionType == WEBSERVICES_CONNECION_TYPE.HTTPS)
       {
         // HTTPS reuses the HTTP template and rewrites only its scheme, so both modes share one
         // path.
-        tmp = remoteAddress_HTTP.Replace( "[-servername-]", servername ).Replace( "http://", "https://" );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_HTTP.Replace( "[-servername-]", servername ).Replace( "http://", "https://" );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         // Derives "BasicHttpsBinding_IMediaWebSvc"; a configuration entry with that name is
         // required.
         binding = binding_HTTP.Replace( "Http", "Https" );
@@ -51,11 +51,11 @@ namespace ZenvoTec.WebManager.WebServices
       else
       {
         // Every connection type other than HTTP and HTTPS goes over net.tcp.
-        tmp = remoteAddress_TCP.Replace( "[-servername-]", servername );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_TCP.Replace( "[-servername-]", servername );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         binding = binding_TCP;
       }
-      _client = new MediaServiceClient( binding, tmp);
+      _client = new MediaServiceClient( binding, remoteAddress);
     }
     #endregion
   }

@@ -34,19 +34,19 @@ namespace ZenvoTec.WebManager.WebServices
     #region constructor
     public CRulesWebSvc(WEBSERVICES_CONNECION_TYPE connectionType, string servername, int port)
     {
-      string tmp = string.Empty;
+      string remoteAddress = string.Empty;
       string binding = string.Empty;
       if (connectionType == WEBSERVICES_CONNECION_TYPE.HTTP)
       {
-        tmp = remoteAddress_HTTP.Replace( "[-servername-]", servername );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_HTTP.Replace( "[-servername-]", servername );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         binding = binding_HTTP;
       }
       else if (connectionType == WEBSERVICES_CONNECION_TYPE.HTTPS)
       {
         // The HTTPS address is built from the HTTP template by replacing its scheme.
-        tmp = remoteAddress_HTTP.Replace( "[-servername-]", servername ).Replace( "http://", "https://" );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_HTTP.Replace( "[-servername-]", servername ).Replace( "http://", "https://" );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         // Derives "BasicHttpsBinding_IRulesService", which must be defined in the client
         // configuration.
         binding = binding_HTTP.Replace( "Http", "Https" );
@@ -54,11 +54,11 @@ namespace ZenvoTec.WebManager.WebServices
       else
       {
         // Any value other than HTTP or HTTPS uses the net.tcp address.
-        tmp = remoteAddress_TCP.Replace( "[-servername-]", servername );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_TCP.Replace( "[-servername-]", servername );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         binding = binding_TCP;
       }
-      _client = new RulesServiceClient( binding, tmp);
+      _client = new RulesServiceClient( binding, remoteAddress);
     }
     #endregion   
   }

@@ -30,19 +30,19 @@ namespace ZenvoTec.WebManager.WebServices
     #region constructor
     public CSocialCollaborationWebSvc(WEBSERVICES_CONNECION_TYPE connectionType, string servername, int port)
     {
-      string tmp = string.Empty;
+      string remoteAddress = string.Empty;
       string binding = string.Empty;
       if (connectionType == WEBSERVICES_CONNECION_TYPE.HTTP)
       {
-        tmp = remoteAddress_HTTP.Replace( "[-servername-]", servername );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_HTTP.Replace( "[-servername-]", servername );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         binding = binding_HTTP;
       }
       else if (connectionType == WEBSERVICES_CONNECION_TYPE.HTTPS)
       {
         // HTTPS keeps the same path and port and changes only the scheme of the HTTP template.
-        tmp = remoteAddress_HTTP.Replace( "[-servername-]", servername ).Replace( "http://", "https://" );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_HTTP.Replace( "[-servername-]", servername ).Replace( "http://", "https://" );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         // Derives "BasicHttpsBinding_ISocialCollaborationWebSvc"; the configuration must contain
         // that name.
         binding = binding_HTTP.Replace( "Http", "Https" );
@@ -50,11 +50,11 @@ namespace ZenvoTec.WebManager.WebServices
       else
       {
         // Every connection type other than HTTP and HTTPS falls back to net.tcp.
-        tmp = remoteAddress_TCP.Replace( "[-servername-]", servername );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_TCP.Replace( "[-servername-]", servername );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         binding = binding_TCP;
       }
-      _client = new SocialCollaborationWebSvcClient( binding, tmp);
+      _client = new SocialCollaborationWebSvcClient( binding, remoteAddress);
     }
     #endregion   
   }

@@ -38,18 +38,18 @@ namespace ZenvoTec.WebManager.WebServices
     #region constructor
     public CToolkitWebSvc(WEBSERVICES_CONNECION_TYPE connectionType, string servername, int port)
     {
-      string tmp = string.Empty;
+      string remoteAddress = string.Empty;
       string binding = string.Empty;
       if (connectionType == WEBSERVICES_CONNECION_TYPE.HTTP)
       {
-        tmp = remoteAddress_HTTP.Replace( "[-servername-]", servername );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_HTTP.Replace( "[-servername-]", servername );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         binding = binding_HTTP;
       }
       else if (connectionType == WEBSERVICES_CONNECION_TYPE.HTTPS)
       {
-        tmp = remoteAddress_HTTP.Replace( "[-servername-]", servername ).Replace( "http://", "https://" );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_HTTP.Replace( "[-servername-]", servername ).Replace( "http://", "https://" );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         // Derives "BasicHttpsBinding_IToolkitWebSvc", which must exist in the client
         // configuration.
         binding = binding_HTTP.Replace( "Http", "Https" );
@@ -57,11 +57,11 @@ namespace ZenvoTec.WebManager.WebServices
       else
       {
         // Any value other than HTTP or HTTPS selects net.tcp.
-        tmp = remoteAddress_TCP.Replace( "[-servername-]", servername );
-        tmp = tmp.Replace( "[-port-]", port.ToString() );
+        remoteAddress = remoteAddress_TCP.Replace( "[-servername-]", servername );
+        remoteAddress = remoteAddress.Replace( "[-port-]", port.ToString() );
         binding = binding_TCP;
       }
-      _client = new ToolkitWebSvcClient( binding, tmp);
+      _client = new ToolkitWebSvcClient( binding, remoteAddress);
     }
 
     #endregion
