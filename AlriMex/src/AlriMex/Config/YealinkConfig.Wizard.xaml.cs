@@ -48,30 +48,30 @@ namespace AlriMex.Config
         public static void Open()
         {
             if (Deployment.Current.Dispatcher.CheckAccess())
-                openSnomConfig();
+                openYealinkConfig();
             else
-                Deployment.Current.Dispatcher.BeginInvoke(() => { openSnomConfig(); });
+                Deployment.Current.Dispatcher.BeginInvoke(() => { openYealinkConfig(); });
         }
 
-        private static void openSnomConfig()
+        private static void openYealinkConfig()
         {
             try
             {
                 // Centres the window in the work area of the first display whose Availability is
                 // "1"; First throws when none matches, and the catch below logs it.
-                var localDevice = CSettings.DisplayInfos.First(u => u.Availability == "1");
-                double w = 400d;
+                var displayInfo = CSettings.DisplayInfos.First(u => u.Availability == "1");
+                double width = 400d;
                 // Example: a work area with Right 1920 gives a left of (1920 - 400) / 2 = 760.
-                double win = (localDevice.WorkArea.Right - w) / 2d;
-                double h = 450d;
-                double hin = (localDevice.WorkArea.Bottom - h) / 2d;
+                double left = (displayInfo.WorkArea.Right - width) / 2d;
+                double height = 450d;
+                double top = (displayInfo.WorkArea.Bottom - height) / 2d;
                 _yealinkConfig = new CGenericWindow(new YealinkConfig(), "YealinkAssistantTitle")
                                     {
                                         PictureTemplateName = "Configuration",
-                                        DefaultWidth = w,
-                                        DefaultHeight = h,
-                                        DefaultTop = hin,
-                                        DefaultLeft = win,
+                                        DefaultWidth = width,
+                                        DefaultHeight = height,
+                                        DefaultTop = top,
+                                        DefaultLeft = left,
                                         OnClosing = onYealinkConfigClosing,
                                         CanMaximize = false,
                                         CanMinimize = false,
