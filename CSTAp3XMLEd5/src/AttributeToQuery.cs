@@ -7,8 +7,8 @@ using Unigone.Asn1RT.Util;
 namespace CSTAp3XMLEd5.Ed5
 {
 	/// <summary>
-	/// The voice unit attribute that QueryVoiceAttribute asks for. Declared nowhere in the first
-	/// commit; written in the generated form for the files that use it, from ECMA-323 edition 5.
+	/// The voice unit attribute that QueryVoiceAttribute asks for.
+	/// Written in the generated form for the files that use it, from ECMA-323 edition 5.
 	/// </summary>
 	[Serializable]
 	public class AttributeToQuery : Asn1EnumeratedType

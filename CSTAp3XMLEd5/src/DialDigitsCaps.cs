@@ -7,8 +7,8 @@ using Unigone.Asn1RT.Util;
 namespace CSTAp3XMLEd5.Ed5
 {
 	/// <summary>
-	/// The capabilities of DialDigits: its optional parameter and private data. Declared nowhere in
-	/// the first commit; written in the generated form for the files that use it, from ECMA-323
+	/// The capabilities of DialDigits: its optional parameter and private data.
+	/// Written in the generated form for the files that use it, from ECMA-323
 	/// edition 5.
 	/// </summary>
 	[Serializable]

@@ -7,7 +7,7 @@ using Unigone.Asn1RT.Util;
 namespace CSTAp3XMLEd5.Ed5
 {
 	/// <summary>
-	/// The digit mode of GenerateDigits. Declared nowhere in the first commit; written in the
+	/// The digit mode of GenerateDigits. Written in the
 	/// generated form for the files that use it, from ECMA-323 edition 5.
 	/// </summary>
 	[Serializable]

@@ -7,8 +7,8 @@ using Unigone.Asn1RT.Util;
 namespace CSTAp3XMLEd5.Ed5
 {
 	/// <summary>
-	/// A service on the escape register named by escapeRegisterID. Declared nowhere in the first
-	/// commit; written in the generated form for the files that use it, from ECMA-323 edition 5.
+	/// A service on the escape register named by escapeRegisterID.
+	/// Written in the generated form for the files that use it, from ECMA-323 edition 5.
 	/// </summary>
 	[Serializable]
 	public class EscapeRegisterCancel : Asn1SequenceType

@@ -8,8 +8,8 @@ namespace CSTAp3XMLEd5.Ed5
 {
 	/// <summary>
 	/// The event of a call answered at a device; the same components as DeliveredEvent, with the
-	/// established connection and the answering device. Declared nowhere in the first commit;
-	/// written in the generated form for the files that use it, from ECMA-323 edition 5.
+	/// established connection and the answering device.
+	/// Written in the generated form for the files that use it, from ECMA-323 edition 5.
 	/// </summary>
 	[Serializable]
 	public class EstablishedEvent : Asn1SequenceType

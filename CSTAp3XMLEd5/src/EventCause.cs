@@ -7,7 +7,7 @@ using Unigone.Asn1RT.Util;
 namespace CSTAp3XMLEd5.Ed5
 {
 	/// <summary>
-	/// The cause carried by events (cause, reason). Declared nowhere in the first commit; written
+	/// The cause carried by events (cause, reason). Written
 	/// in the generated form for the files that use it, from ECMA-323 edition 5.
 	/// </summary>
 	[Serializable]

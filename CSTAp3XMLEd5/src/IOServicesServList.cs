@@ -8,7 +8,7 @@ namespace CSTAp3XMLEd5.Ed5
 {
 	/// <summary>
 	/// The I/O services list of the capability exchange; one caps component for each service.
-	/// Declared nowhere in the first commit; written in the generated form for the files that use
+	/// Written in the generated form for the files that use
 	/// it, from ECMA-323 edition 5.
 	/// </summary>
 	[Serializable]

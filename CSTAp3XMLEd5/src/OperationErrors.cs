@@ -7,7 +7,7 @@ using Unigone.Asn1RT.Util;
 namespace CSTAp3XMLEd5.Ed5
 {
 	/// <summary>
-	/// The operation errors of UniversalFailure. Declared nowhere in the first commit; written in
+	/// The operation errors of UniversalFailure. Written in
 	/// the generated form for the files that use it, from ECMA-323 edition 5.
 	/// </summary>
 	[Serializable]

@@ -8,7 +8,7 @@ namespace CSTAp3XMLEd5.Ed5
 {
 	/// <summary>
 	/// The service that sets or cancels forwarding at a device; its optional parts are those of
-	/// SetForwardingCaps. Declared nowhere in the first commit; written in the generated form for
+	/// SetForwardingCaps. Written in the generated form for
 	/// the files that use it, from ECMA-323 edition 5.
 	/// </summary>
 	[Serializable]

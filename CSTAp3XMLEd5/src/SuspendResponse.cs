@@ -7,8 +7,8 @@ using Unigone.Asn1RT.Util;
 namespace CSTAp3XMLEd5.Ed5
 {
 	/// <summary>
-	/// The positive acknowledgement of the service, with optional extensions. Declared nowhere in
-	/// the first commit; written in the generated form for the files that use it, from ECMA-323
+	/// The positive acknowledgement of the service, with optional extensions.
+	/// Written in the generated form for the files that use it, from ECMA-323
 	/// edition 5.
 	/// </summary>
 	[Serializable]

@@ -5,7 +5,7 @@ namespace CSTAp3XMLEd5.Ed5
 {
 	/// <summary>
 	/// The tone to generate or generated (toneToSend, toneGenerated): the tones of ToneDetected,
-	/// same values. Declared nowhere in the first commit; written in the generated form for the
+	/// same values. Written in the generated form for the
 	/// files that use it.
 	/// </summary>
 	[Serializable]
