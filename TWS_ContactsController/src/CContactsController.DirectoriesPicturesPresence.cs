@@ -170,8 +170,7 @@ namespace TWS_ContactsController
 
         public CResult SetDirectorySourceByType(byte[] data)
         {
-            CResult result = new CResult();
-            return result;
+            return new CResult();
         }
 
         public CContactPicture[] GetPictures(string guidUser, string guidPerson)

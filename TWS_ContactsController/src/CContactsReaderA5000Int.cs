@@ -35,8 +35,7 @@ namespace TWS_ContactsController
                             // The photo file is the phone number plus ".png", e.g. number 1234
                             // gives ".../photos/local/1234.png".
                             string pictureUrl = fieldName + ci.Value + ".png";
-                            string pictureName = downloadPicture(currentContact.Guid, pictureUrl, "png", false);
-                            return pictureName;
+                            return downloadPicture(currentContact.Guid, pictureUrl, "png", false);
                         }
                         catch( Exception e )
                         {

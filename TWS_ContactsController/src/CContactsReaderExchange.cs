@@ -38,9 +38,7 @@ namespace TWS_ContactsController
                 WebdavSession session = new WebdavSession(networkCredential);
                 session.UserMailbox = mailBox;
 
-                Independentsoft.Webdav.Exchange.Resource resource = new Independentsoft.Webdav.Exchange.Resource(session);
-
-                return resource;
+                return new Independentsoft.Webdav.Exchange.Resource(session);
             }
             catch (Exception ex)
             {

@@ -63,9 +63,7 @@ namespace TWS_ContactsController
 
             var connectionString = string.IsNullOrEmpty(_directory.ConnectionString) ? "https://" + _directory.Host + "/ews/Exchange.asmx" : _directory.ConnectionString; //1 use url for Exchange 2010 : https://CONNECTIONNAME_SERVER/ews/Exchange.asmx
 
-            Service service = new Service(connectionString, credential);
-
-            return service;
+            return new Service(connectionString, credential);
 
         }
 
@@ -453,9 +451,7 @@ namespace TWS_ContactsController
         protected override string getFieldRawValue(string fieldName, string fieldMap, CContact currentContact)
         {
 
-            var val = getObjectPropertyValue(_currentContact, fieldName);
-
-            return val;
+            return getObjectPropertyValue(_currentContact, fieldName);
         }
 
         private void downloadAttachements(Dictionary<string, string> attachmentsIds, Service service)

@@ -170,9 +170,7 @@ namespace TWS_ContactsController
             {
                 // Values are read by property name from the remote contact; any failure is logged
                 // and treated as no value.
-                var value = getObjectPropertyValue(_currentContact, fieldName);
-
-                return value;
+                return getObjectPropertyValue(_currentContact, fieldName);
             }
             catch (Exception ex)
             {

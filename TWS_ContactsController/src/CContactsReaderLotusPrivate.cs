@@ -290,8 +290,7 @@ namespace TWS_ContactsController
         {
             get
             {
-                CDirectory directory = new CDirectory();
-                return directory;
+                return new CDirectory();
             }
         }
         #endregion

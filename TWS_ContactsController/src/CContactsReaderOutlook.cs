@@ -234,8 +234,7 @@ namespace TWS_ContactsController
             }
             else
             {
-                var value = this.getObjectPropertyValue(_currentContact, fieldName);
-                return value;
+                return this.getObjectPropertyValue(_currentContact, fieldName);
             }
         }
 

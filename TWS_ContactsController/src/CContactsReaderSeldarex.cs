@@ -61,10 +61,7 @@ namespace TWS_ContactsController
             get
             {
                 // The template is an empty directory with no defaults.
-                CDirectory directory = new CDirectory();
-
-                
-                return directory;
+                return new CDirectory();
             }
         }
     }

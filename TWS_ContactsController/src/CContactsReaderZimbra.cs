@@ -200,9 +200,7 @@ namespace TWS_ContactsController
         {
             // fieldName is a CContactZimbra property name, such as the Value strings in Template,
             // read by reflection from the contact currently being yielded.
-            string value = getObjectPropertyValue(this._currentContact, fieldName);
-
-            return value;
+            return getObjectPropertyValue(this._currentContact, fieldName);
         }
         /// <summary>
         /// Gestion des piéces jointes

@@ -25,8 +25,7 @@ namespace TWS_ContactsController
             {
                 if (_collaborationServer != null)
                 {
-                    var fn = GetType().Name + "-" + _collaborationServer.Guid;
-                    return fn;
+                    return GetType().Name + "-" + _collaborationServer.Guid;
                 }
                 return string.Empty;
             }

@@ -304,9 +304,7 @@ namespace TWS_ContactsController
 
                     session.UserMailbox = mailBox;
 
-                    Independentsoft.Webdav.Exchange.Resource resource = new Independentsoft.Webdav.Exchange.Resource(session);
-
-                    return resource;
+                    return new Independentsoft.Webdav.Exchange.Resource(session);
                 }
                 return null;
             }

@@ -175,8 +175,7 @@ namespace TWS_ContactsController
             
             IsLessThanOrEqualTo isLessThanOrEqualToStartTime = new IsLessThanOrEqualTo(AppointmentPropertyPath.StartTime, DateTime.Now);
             IsGreaterThanOrEqualTo isGreaterThanOrEqualToEndTime = new IsGreaterThanOrEqualTo(AppointmentPropertyPath.EndTime, DateTime.Now);
-            And andRestriction = new And(isLessThanOrEqualToStartTime, isGreaterThanOrEqualToEndTime);
-            return andRestriction;
+            return new And(isLessThanOrEqualToStartTime, isGreaterThanOrEqualToEndTime);
         }
 
         private List<PropertyPath> getPropertyPaths()
@@ -340,8 +339,7 @@ namespace TWS_ContactsController
                 if (!string.IsNullOrWhiteSpace(login))
                 {
                     NetworkCredential cred = new NetworkCredential(login, password);
-                    Service service = new Service(_collaborationServer.ServerName, cred);
-                    return service;
+                    return new Service(_collaborationServer.ServerName, cred);
                 }
 
                 return null;

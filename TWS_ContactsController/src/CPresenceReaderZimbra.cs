@@ -53,8 +53,7 @@ namespace TWS_ContactsController
             // per-appointment catch in the caller.
             OlsonTimeZone tr1 = OlsonTimeZone.GetInstanceFromOlsonName(stdname);            
             DateTime curdate = new DateTime(year, month, day, hours, minutes, secondes);
-            DateTime timeeuros = tr1.ToUniversalTime(curdate);
-            return timeeuros;
+            return tr1.ToUniversalTime(curdate);
 
         }
         /// <summary>
