@@ -109,7 +109,7 @@ namespace TWS_AdminController
             {
                 directories = (from d in CContext.Database.Queryable<CDirectory>()
                                where d.DomainGuid == guidDomain
-                               && (int)d.Type == 4
+                               && (int)d.Type == (int)EDirectoryType.IMPORT
                                select d).ToArray();
             }
             catch (Exception ex)
