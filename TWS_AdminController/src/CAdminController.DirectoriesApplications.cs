@@ -382,7 +382,7 @@ namespace TWS_AdminController
 
                 // Only after contacts are handled are the directory records deleted; a failure
                 // stops the signal and bound group removal.
-                result = CContext.Database.Delete<CDirectory>((ICollection<string>)guidsDirectories, 10000);
+                result = CContext.Database.Delete<CDirectory>(guidsDirectories, 10000);
                 result.ThrowIfError();
 
                 CContext.Controllers.Update.SignalUpdate(EUpdateWhat.DirectoryDelete, guidsDirectories);
@@ -551,7 +551,7 @@ namespace TWS_AdminController
 
             try
             {
-                result = CContext.Database.Delete<CApplication>((ICollection<string>)guidsApplications, 10000);
+                result = CContext.Database.Delete<CApplication>(guidsApplications, 10000);
             }
             catch (Exception ex)
             {
