@@ -145,8 +145,7 @@ namespace TWS_RulesController
 
         public static string GetOfficialForwardName(string guidUser, string fwdContactGuid, CContact fwdContact)
         {
-            string forwardName = CContext.Controllers.Contacts.ToString(guidUser, fwdContactGuid, 0, fwdContact);
-            return forwardName;
+            return CContext.Controllers.Contacts.ToString(guidUser, fwdContactGuid, 0, fwdContact);
         }
 
         /// <summary>

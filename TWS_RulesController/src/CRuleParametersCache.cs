@@ -60,9 +60,7 @@ namespace TWS_RulesController
                 }
 
                 // A key must always be read with the same T, or this cast throws.
-                var value = (T)this[key].ParamValue;
-
-                return value;
+                return (T)this[key].ParamValue;
             }
         }
 

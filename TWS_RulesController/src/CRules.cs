@@ -197,9 +197,7 @@ namespace TWS_RulesController
 			get
 			{
 				// Read on every access; false when the parameter is not set.
-				bool ret = CContext.Controllers.Parameters.GetValue<bool>("InactivityAbsenceRules", false, UserGuid, "TWS-RUL");
-				  
-				return ret;
+				return CContext.Controllers.Parameters.GetValue<bool>("InactivityAbsenceRules", false, UserGuid, "TWS-RUL");
             }            
 		}
         #endregion
@@ -370,9 +368,7 @@ namespace TWS_RulesController
 		
 		private int GetIndex(ERuleType ruleType, int priority)
 		{
-			int index = FindIndex(r => r.RuleType == ruleType && r.Priority == priority);
-
-			return index;
+			return FindIndex(r => r.RuleType == ruleType && r.Priority == priority);
 		}
 
 		private bool dv(CPbxLink p){return p.Guid == _userDefaultDevice.PbxLinkGuid;}
