@@ -26,8 +26,7 @@ namespace TWS_ContactsListsController
                 // of an exception.
                 CContact user = CContext.Controllers.Tokens.GetUserByToken(guidToken, true);
 
-                var contactsListsUser = this.GetByUser(user.Guid);
-                return contactsListsUser;
+                return this.GetByUser(user.Guid);
             }
             catch (Exception e)
             {
