@@ -32,9 +32,7 @@ namespace TWS_Database
                 MongoCursor<CContact> cursor = collection.Find(qryDocWhereEmail);
                 // Only contacts flagged IsUser count; the cursor reads matches until the first
                 // user.
-                CContact userInfoResult = cursor.FirstOrDefault(u => u.IsUser);
-                
-                return userInfoResult;
+                return cursor.FirstOrDefault(u => u.IsUser);
             }
             catch (Exception ex)
             {
