@@ -155,9 +155,7 @@ namespace TWS_SalesForce
 					trace("TWS_SalesForce -> Query executed succesfully - loaded" + records.Count + "/" + q.size);
 				}
 
-				DataTable result = CUtils.SalesForceObjectsToDataTable(records.ToArray());
-
-				return result;
+				return CUtils.SalesForceObjectsToDataTable(records.ToArray());
 			}
 
 			trace("TWS_SalesForce -> Query executed unsuccesfull for " + query);
