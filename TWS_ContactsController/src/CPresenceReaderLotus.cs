@@ -431,15 +431,15 @@ namespace TWS_ContactsController
                         {
                             var freeTime = doc.getItemValue("BookFreeTime");
                             int size = freeTime.size();
-                            string test = System.String.Empty;
+                            string firstFreeTime = System.String.Empty;
                             if (size > 0)
                             {
-                                test = (string)freeTime.elementAt(0);
+                                firstFreeTime = (string)freeTime.elementAt(0);
                             }
 
                             // Only a first BookFreeTime value of "1" marks the entry as free. A
                             // missing or empty item, or any other value, leaves the default BUSY.
-                            if (test == "1")
+                            if (firstFreeTime == "1")
                             {
                                 info.StatusBusy = ECalendarState.FREE.ToString();
                             }
