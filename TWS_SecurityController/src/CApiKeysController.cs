@@ -204,17 +204,17 @@ namespace TWS_SecurityController
     /// <summary>
     /// No need to check key exist, check exp date because we will compare it with key stores in database
     /// </summary>
-    /// <param name="apiKeyEncryptedZippedString"></param>
+    /// <param name="apiKeyEncryptedString"></param>
     /// <returns></returns>
-    private CApiKey decrypt(string apiKeyEncryptedZippedString)
+    private CApiKey decrypt(string apiKeyEncryptedString)
     {
       CApiKey apiKey = new CApiKey();
-      if (apiKeyEncryptedZippedString.IndexOf(_plusReplacer) >= 0)
+      if (apiKeyEncryptedString.IndexOf(_plusReplacer) >= 0)
       {
-        apiKeyEncryptedZippedString = apiKeyEncryptedZippedString.Replace(_plusReplacer, "+") ;
+        apiKeyEncryptedString = apiKeyEncryptedString.Replace(_plusReplacer, "+") ;
       }
 
-      apiKey.Key = apiKeyEncryptedZippedString;
+      apiKey.Key = apiKeyEncryptedString;
 
       string decrypted = CHelps.Uncrypt(apiKey.Key, _cryptKey);
 
