@@ -117,19 +117,19 @@ namespace TWS_RulesController
             // Tens 3, and any tens digit outside 0..3, leave the result null.
             switch (i)
             {
-                case 0://Calendar NA
+                case (int)EPresenceType.NONE://Calendar NA
                     presences = new EPresenceType[] { 
                         EPresenceType.NONE
                     };
                     break;
-                case 1://Calendar
+                case (int)EPresenceType.CALENDAR://Calendar
                     presences = new EPresenceType[] {
                             EPresenceType.NONE,
                             EPresenceType.TWS,
                             EPresenceType.CALENDAR
                         };
                     break;
-                case 2://TWS : Business / MsgInOut
+                case (int)EPresenceType.TWS://TWS : Business / MsgInOut
                     // Professional/Messaging is the only Professional state that also admits
                     // Calendar. Its instant is 20 + the Messaging value + 1.
                     if (instant == (Convert.ToInt32(CRuleRangeDate.GetInstantInt(EPresenceType.TWS, ETWSState.ABSENT))))
@@ -148,7 +148,7 @@ namespace TWS_RulesController
                     };
                     }
                     break;
-                case 3://OverideForward
+                case (int)EPresenceType.AGENT://OverideForward
                     break;
             }
             return presences;
@@ -170,13 +170,13 @@ namespace TWS_RulesController
             i = Convert.ToInt32(instant / 10);
             switch (i)
             {
-                case 1://Calendar NA / Calendar
+                case (int)EPresenceType.CALENDAR://Calendar NA / Calendar
                     presences = new EPresenceType[] {
                             EPresenceType.NONE,
                             EPresenceType.TWS,
                         };
                     break;
-                case 2://TWS : Business / MsgInOut
+                case (int)EPresenceType.TWS://TWS : Business / MsgInOut
                     // Messaging widens the set again, this time with Calendar instead of
                     // Professional.
                     if (instant == (Convert.ToInt32(CRuleRangeDate.GetInstantInt(EPresenceType.TWS, ETWSState.ABSENT))))
@@ -193,9 +193,9 @@ namespace TWS_RulesController
                         };
                     }
                     break;
-                case 0://Calendar NA
+                case (int)EPresenceType.NONE://Calendar NA
                     break;
-                case 3://OverideForward
+                case (int)EPresenceType.AGENT://OverideForward
                     break;
             }
             return presences;
@@ -216,16 +216,16 @@ namespace TWS_RulesController
 
             switch (i)
             {
-                case 0:
+                case (int)EPresenceType.NONE:
                     enumType = EPresenceType.NONE;
                     break;
-                case 1:
+                case (int)EPresenceType.CALENDAR:
                     enumType = EPresenceType.CALENDAR;
                     break;
-                case 2:
+                case (int)EPresenceType.TWS:
                     enumType = EPresenceType.TWS;
                     break;
-                case 3:
+                case (int)EPresenceType.AGENT:
                     enumType = EPresenceType.AGENT;
                     break;
                 default:
