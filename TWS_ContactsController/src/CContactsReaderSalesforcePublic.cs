@@ -35,7 +35,7 @@ namespace TWS_ContactsController
 
             CLogger.Info("Url used : " + _directory.Host);
 
-            string pwd = CHelps.Uncrypt(_directory.Password, (string)null);
+            string pwd = CHelps.Uncrypt(_directory.Password, null);
             _salesforce.Connection(_directory.Username, pwd, _directory.Token);
             CLogger.Info("Connected.");
         }

@@ -24,7 +24,7 @@ namespace TWS_ContactsController
         public void Connect()
         {
             // A null key is passed, unlike the presence reader, which uses collaborationKey.
-            string pwd = TWS_Context.CHelps.Uncrypt(_directory.Password, (string)null);
+            string pwd = TWS_Context.CHelps.Uncrypt(_directory.Password, null);
 
             string connectionString = null;
 
