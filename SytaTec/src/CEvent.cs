@@ -158,35 +158,35 @@ namespace SytaTec
             {
                 try
                 {
-                    CGenericEvent genricEvent = null;
+                    CGenericEvent genericEvent = null;
                     if (eventMessage is string)
                     {
-                        genricEvent = _genericEvtSerializer.deserializeXmlToGenericEvent((String)eventMessage);
+                        genericEvent = _genericEvtSerializer.deserializeXmlToGenericEvent((String)eventMessage);
                     }
                     else if (eventMessage is CGenericEvent)
                     {
-                        genricEvent = (CGenericEvent)eventMessage;
+                        genericEvent = (CGenericEvent)eventMessage;
                     }
 
                     // Events without objectName are dropped, and so are events for users that
                     // never called Connect.
-                    if (genricEvent != null && genricEvent.objectName != null)
+                    if (genericEvent != null && genericEvent.objectName != null)
                     {
-                        string userGuid = genricEvent.userGuid;
+                        string userGuid = genericEvent.userGuid;
                         if (_userList.ContainsKey(userGuid))
                         {
                             CUserEvent user = _userList[userGuid];
 
                             // Only the first non-null payload (call, then supervision, then
                             // presence) is forwarded. Any others on the same message are ignored.
-                            if (genricEvent.genericCallEvent != null) //Add GenericCallEvent to event listener
+                            if (genericEvent.genericCallEvent != null) //Add GenericCallEvent to event listener
                             {
-                                CGenericCCo[] pGenericCCo = genricEvent.genericCallEvent;
+                                CGenericCCo[] pGenericCCo = genericEvent.genericCallEvent;
                                 CTLKCallEvent pEvt = new CTLKCallEvent();
-                                pEvt.objectGuid = genricEvent.objectGuid;
-                                pEvt.objectName = genricEvent.objectName;
-                                pEvt.userGuid = genricEvent.userGuid;
-                                pEvt.eventType = genricEvent.eventType;
+                                pEvt.objectGuid = genericEvent.objectGuid;
+                                pEvt.objectName = genericEvent.objectName;
+                                pEvt.userGuid = genericEvent.userGuid;
+                                pEvt.eventType = genericEvent.eventType;
                                 pEvt.genericCCOs = pGenericCCo;
                                 user.AddEvent(pEvt);
                                 // A user flagged canRemove is dropped after this event is
@@ -200,14 +200,14 @@ namespace SytaTec
                                     }
                                 }
                             }
-                            else if (genricEvent.genericCallSupervisionEvent != null) //Add GenericCallSupervisionEvent to event listener
+                            else if (genericEvent.genericCallSupervisionEvent != null) //Add GenericCallSupervisionEvent to event listener
                             {
-                                CGenericConnectionSupervision pGenericCCoSup = genricEvent.genericCallSupervisionEvent;
+                                CGenericConnectionSupervision pGenericCCoSup = genericEvent.genericCallSupervisionEvent;
                                 CTLKConnectionSupervisionEvent pEvt = new CTLKConnectionSupervisionEvent();
-                                pEvt.objectGuid = genricEvent.objectGuid;
-                                pEvt.objectName = genricEvent.objectName;
-                                pEvt.userGuid = genricEvent.userGuid;
-                                pEvt.eventType = genricEvent.eventType;
+                                pEvt.objectGuid = genericEvent.objectGuid;
+                                pEvt.objectName = genericEvent.objectName;
+                                pEvt.userGuid = genericEvent.userGuid;
+                                pEvt.eventType = genericEvent.eventType;
                                 pEvt.genericConnectionSupervision = pGenericCCoSup;
                                 user.AddEvent(pEvt);
                                 if (user.canRemove)
@@ -218,14 +218,14 @@ namespace SytaTec
                                     }
                                 }
                             }
-                            else if (genricEvent.genericPresenceEvent != null) //Add GenericPresenceEvent to event listener
+                            else if (genericEvent.genericPresenceEvent != null) //Add GenericPresenceEvent to event listener
                             {
-                                CGenericPresence[] pGenericPresence = genricEvent.genericPresenceEvent;
+                                CGenericPresence[] pGenericPresence = genericEvent.genericPresenceEvent;
                                 CTLKPresenceEvent pEvt = new CTLKPresenceEvent();
-                                pEvt.objectGuid = genricEvent.objectGuid;
-                                pEvt.objectName = genricEvent.objectName;
-                                pEvt.userGuid = genricEvent.userGuid;
-                                pEvt.eventType = genricEvent.eventType;
+                                pEvt.objectGuid = genericEvent.objectGuid;
+                                pEvt.objectName = genericEvent.objectName;
+                                pEvt.userGuid = genericEvent.userGuid;
+                                pEvt.eventType = genericEvent.eventType;
                                 pEvt.genericPresences = pGenericPresence;
                                 user.AddEvent(pEvt);
                                 if (user.canRemove)

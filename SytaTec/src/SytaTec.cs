@@ -552,14 +552,14 @@ namespace SytaTec
                 }
                 else
                 {
-                    var dommy = CContext.Controllers.Admin.GetPbxLinksByDomain(domainGuid);
-                    if (dommy != null && dommy.Length >= 1)
+                    var pbxLinks = CContext.Controllers.Admin.GetPbxLinksByDomain(domainGuid);
+                    if (pbxLinks != null && pbxLinks.Length >= 1)
                     {
-                        if (dommy.Any(p => p.Protocol == EProtocol.ATPC3))
+                        if (pbxLinks.Any(p => p.Protocol == EProtocol.ATPC3))
                         {
                             objmon = atpc3Monitors.getControl(domainGuid);
                         }
-                        else if (dommy.Any(p => p.Protocol == EProtocol.VTIXML))
+                        else if (pbxLinks.Any(p => p.Protocol == EProtocol.VTIXML))
                         {
                             objmon = vtiMonitors.getControl(domainGuid);
                         }
@@ -568,7 +568,7 @@ namespace SytaTec
                             objmon = cstaMonitors.getControl(domainGuid);
                         }
                     }
-                    else if (dommy != null)
+                    else if (pbxLinks != null)
                     {
                         objmon = vtiMonitors.getControl(domainGuid);
                     }
