@@ -81,7 +81,7 @@ namespace QuateNor
             MessagingServer httpServer = new MessagingServer(new MyHttpServiceFactory(), new MessagingServerConfiguration(new HttpMessageFactory()));
             httpServer.Start(new IPEndPoint(IPAddress.Any, port));
 
-            PBX_Directories m_tmp1 = new PBX_Directories("127.0.0.1");
+            PBX_Directories pbxDirectories = new PBX_Directories("127.0.0.1");
         }
 
         protected override void OnStop()
