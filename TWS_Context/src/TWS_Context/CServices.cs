@@ -213,23 +213,23 @@ namespace TWS_Context
         /// </summary>
         private Binding buildBinding()
         {
-            BasicHttpBinding local_er = new BasicHttpBinding();
-            local_er.MaxBufferSize = int.MaxValue;
+            BasicHttpBinding binding = new BasicHttpBinding();
+            binding.MaxBufferSize = int.MaxValue;
             // Same value as int.MaxValue; MaxBufferSize must not exceed MaxReceivedMessageSize in
             // buffered mode, so both are raised together.
-            local_er.MaxReceivedMessageSize = 2147483647L;
-            local_er.MaxBufferPoolSize = 2147483647L;
+            binding.MaxReceivedMessageSize = 2147483647L;
+            binding.MaxBufferPoolSize = 2147483647L;
             // A fresh quota object with every limit at int.MaxValue lets large or deeply nested
             // replies through without quota faults.
-            local_er.ReaderQuotas = new XmlDictionaryReaderQuotas();
-            local_er.ReaderQuotas.MaxArrayLength = int.MaxValue;
-            local_er.ReaderQuotas.MaxBytesPerRead = int.MaxValue;
-            local_er.ReaderQuotas.MaxDepth = int.MaxValue;
-            local_er.ReaderQuotas.MaxNameTableCharCount = int.MaxValue;
-            local_er.ReaderQuotas.MaxStringContentLength = int.MaxValue;
+            binding.ReaderQuotas = new XmlDictionaryReaderQuotas();
+            binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
+            binding.ReaderQuotas.MaxBytesPerRead = int.MaxValue;
+            binding.ReaderQuotas.MaxDepth = int.MaxValue;
+            binding.ReaderQuotas.MaxNameTableCharCount = int.MaxValue;
+            binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
 
             // on retourne la config
-            return local_er;
+            return binding;
         }
 
         /// <summary>
