@@ -215,10 +215,10 @@ namespace TWS_Context
         {
             BasicHttpBinding binding = new BasicHttpBinding();
             binding.MaxBufferSize = int.MaxValue;
-            // Same value as int.MaxValue; MaxBufferSize must not exceed MaxReceivedMessageSize in
-            // buffered mode, so both are raised together.
-            binding.MaxReceivedMessageSize = 2147483647L;
-            binding.MaxBufferPoolSize = 2147483647L;
+            // MaxBufferSize must not exceed MaxReceivedMessageSize in buffered mode, so both are
+            // raised together.
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            binding.MaxBufferPoolSize = int.MaxValue;
             // A fresh quota object with every limit at int.MaxValue lets large or deeply nested
             // replies through without quota faults.
             binding.ReaderQuotas = new XmlDictionaryReaderQuotas();
