@@ -118,7 +118,7 @@ namespace SytaTec
                     appOmkGuid = CTwsApplicationsGuids.OMK;
                     appCallGuid = CTwsApplicationsGuids.CAL;
                     ClTrace.WriteLine("CToolkit()->new CGenericEventProvider()");
-                    m_genericEventProvider = new CGenericEventProvider("4BCBA9C6-000C-ffff-ffff-ffffffffffff", null, null, false);
+                    m_genericEventProvider = new CGenericEventProvider(EToken.WBS_TOKEN, null, null, false);
                     ClTrace.WriteLine("CToolkit()->new SocketClient()");
 
                     m_socketClient = new Telvirex.TWS.Server.SocketsEx.SocketClient(m_genericEventProvider, Telvirex.TWS.Server.SocketsEx.DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, 2048, 65535, 1200000, -1);
@@ -195,7 +195,7 @@ namespace SytaTec
                     appOmkGuid = CTwsApplicationsGuids.OMK;
                     appCallGuid = CTwsApplicationsGuids.CAL;
                     ClTrace.WriteLine("CToolkit()->new CGenericEventProvider()");
-                    m_genericEventProvider = new CGenericEventProvider("4BCBA9C6-000C-ffff-ffff-ffffffffffff", null, null, false);
+                    m_genericEventProvider = new CGenericEventProvider(EToken.WBS_TOKEN, null, null, false);
                     ClTrace.WriteLine("CToolkit()->new CGenericEventProvider()");
 
                     var processname = Process.GetCurrentProcess().ProcessName;
