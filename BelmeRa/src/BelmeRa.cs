@@ -84,8 +84,7 @@ namespace BelmeRa
         {
             try
             {
-                CToken token = CContext.Controllers.Tokens.GetMyToken(username, password, false);
-                return token;
+                return CContext.Controllers.Tokens.GetMyToken(username, password, false);
             }
             catch (Exception ex)
             {
@@ -146,8 +145,7 @@ namespace BelmeRa
         {
             try
             {
-                CUserProfile userProfile = CContext.Controllers.User.GetProfile(guidToken);
-                return userProfile;
+                return CContext.Controllers.User.GetProfile(guidToken);
             }
             catch (Exception ex)
             {
@@ -209,8 +207,7 @@ namespace BelmeRa
         {
             try
             {
-                string alerterContent = CContext.Controllers.User.GetAlerterContent(guidToken);
-                return alerterContent;
+                return CContext.Controllers.User.GetAlerterContent(guidToken);
             }
             catch (Exception ex)
             {
@@ -245,8 +242,7 @@ namespace BelmeRa
         {
             try
             {
-                string res = CContext.Controllers.User.GetMyApplicationPages(guidToken);
-                return res;
+                return CContext.Controllers.User.GetMyApplicationPages(guidToken);
             }
             catch (Exception ex)
             {
@@ -265,8 +261,7 @@ namespace BelmeRa
             try
             {
                 string guidUser = CContext.Controllers.Tokens.GetUserGuidByToken(guidToken, true);
-                CNotification[] notifications = CContext.Controllers.Notifications.GetNotifications(guidUser);
-                return notifications;
+                return CContext.Controllers.Notifications.GetNotifications(guidUser);
             }
             catch (Exception ex)
             {
@@ -285,8 +280,7 @@ namespace BelmeRa
             try
             {
                 string guidUser = CContext.Controllers.Tokens.GetUserGuidByToken(guidToken, true);
-                CDocument[] documents = CContext.Controllers.Notifications.GetNewDocuments(guidUser);
-                return documents;
+                return CContext.Controllers.Notifications.GetNewDocuments(guidUser);
             }
             catch (Exception ex)
             {
@@ -305,8 +299,7 @@ namespace BelmeRa
             try
             {
                 string guidUser = CContext.Controllers.Tokens.GetUserGuidByToken(guidToken, true);
-                CNotification[] notifications = CContext.Controllers.Notifications.GetNotificationViews(guidUser);
-                return notifications;
+                return CContext.Controllers.Notifications.GetNotificationViews(guidUser);
             }
             catch (Exception ex)
             {
@@ -454,8 +447,7 @@ namespace BelmeRa
             try
             {
                 CContact user = CContext.Controllers.Tokens.GetUserByToken(guidToken, true);
-                ICollection<CDirectory> directories = CContext.Controllers.Contacts.GetDirectories(user.Guid);
-                return directories;
+                return CContext.Controllers.Contacts.GetDirectories(user.Guid);
             }
             catch (Exception ex)
             {
@@ -474,8 +466,7 @@ namespace BelmeRa
             try
             {
                 CContact user = CContext.Controllers.Tokens.GetUserByToken(guidToken, true);
-                List<CCollaborationServer> collaborations = CContext.Database.Queryable<CCollaborationServer>().Where(cs => cs.DomainGuid == user.DomainGuid).ToList();
-                return collaborations;
+                return CContext.Database.Queryable<CCollaborationServer>().Where(cs => cs.DomainGuid == user.DomainGuid).ToList();
             }
             catch (Exception ex)
             {
@@ -495,8 +486,7 @@ namespace BelmeRa
             try
             {
                 string guidUser = CContext.Controllers.Tokens.GetUserGuidByToken(guidToken, true);
-                ICollection<CContact> contacts = CContext.Controllers.Contacts.GetByDirectory(guidUser, guidDirectory);
-                return contacts;
+                return CContext.Controllers.Contacts.GetByDirectory(guidUser, guidDirectory);
             }
             catch (Exception ex)
             {
@@ -516,8 +506,7 @@ namespace BelmeRa
             try
             {
                 string guidUser = CContext.Controllers.Tokens.GetUserGuidByToken(guidToken, true);
-                ICollection<CContact> people = CContext.Controllers.Contacts.GetPeopleByDirectory(guidUser, guidDirectory);
-                return people;
+                return CContext.Controllers.Contacts.GetPeopleByDirectory(guidUser, guidDirectory);
             }
             catch (Exception ex)
             {
@@ -773,8 +762,7 @@ namespace BelmeRa
             try
             {
                 string guidUser = CContext.Controllers.Tokens.GetUserGuidByToken(guidToken, true);
-                CContactPicture[] pictures = CContext.Controllers.Contacts.GetPictures(guidUser, guidPerson);
-                return pictures;
+                return CContext.Controllers.Contacts.GetPictures(guidUser, guidPerson);
             }
             catch (Exception ex)
             {
@@ -857,8 +845,7 @@ namespace BelmeRa
         {
             try
             {
-                ICollection<CContactsList> contactsLists = CContext.Controllers.ContactsLists.Get(guidToken);
-                return contactsLists;
+                return CContext.Controllers.ContactsLists.Get(guidToken);
             }
             catch (Exception ex)
             {
@@ -876,8 +863,7 @@ namespace BelmeRa
         {
             try
             {
-                ICollection<CContact> peoples = CContext.Controllers.ContactsLists.GetPeople(guidToken);
-                return peoples;
+                return CContext.Controllers.ContactsLists.GetPeople(guidToken);
             }
             catch (Exception ex)
             {
@@ -896,8 +882,7 @@ namespace BelmeRa
         {
             try
             {
-                CContactsList res = CContext.Controllers.ContactsLists.Save(guidToken, contactsList);
-                return res;
+                return CContext.Controllers.ContactsLists.Save(guidToken, contactsList);
             }
             catch (Exception ex)
             {
@@ -984,8 +969,7 @@ namespace BelmeRa
         {
             try
             {
-                ICollection<CContactsList> contactsLists = CContext.Controllers.ContactsLists.GetPublic(guidToken);
-                return contactsLists;
+                return CContext.Controllers.ContactsLists.GetPublic(guidToken);
             }
             catch (Exception ex)
             {
@@ -1004,8 +988,7 @@ namespace BelmeRa
         {
             try
             {
-                ICollection<CContact> people = CContext.Controllers.ContactsLists.GetPeopleByContactsList(guidToken, guidContactsList);
-                return people;
+                return CContext.Controllers.ContactsLists.GetPeopleByContactsList(guidToken, guidContactsList);
             }
             catch (Exception ex)
             {
@@ -1025,8 +1008,7 @@ namespace BelmeRa
         {
             try
             {
-                CContact contact = CContext.Controllers.ContactsLists.AddPerson(guidToken, guidContactsList, guidPerson);
-                return contact;
+                return CContext.Controllers.ContactsLists.AddPerson(guidToken, guidContactsList, guidPerson);
             }
             catch (Exception ex)
             {
@@ -1140,8 +1122,7 @@ namespace BelmeRa
         {
             try
             {
-                int res = CContext.Controllers.ContactsLists.RemovePerson(guidToken, guidContactsList, guidPerson);
-                return res;
+                return CContext.Controllers.ContactsLists.RemovePerson(guidToken, guidContactsList, guidPerson);
             }
             catch (Exception ex)
             {
@@ -1161,8 +1142,7 @@ namespace BelmeRa
         {
             try
             {
-                int res = CContext.Controllers.ContactsLists.SavePersonDefaultPhone(guidToken, guidPerson, defaultPhone);
-                return res;
+                return CContext.Controllers.ContactsLists.SavePersonDefaultPhone(guidToken, guidPerson, defaultPhone);
             }
             catch (Exception ex)
             {
@@ -1182,8 +1162,7 @@ namespace BelmeRa
         {
             try
             {
-                int res = CContext.Controllers.ContactsLists.SavePersonDisplayName(guidToken, guidPerson, displayName);
-                return res;
+                return CContext.Controllers.ContactsLists.SavePersonDisplayName(guidToken, guidPerson, displayName);
             }
             catch (Exception ex)
             {
@@ -1270,8 +1249,7 @@ namespace BelmeRa
         {
             try
             {
-                List<CUserPhone> userPhones = CContext.Controllers.User.GetUserPhones(guidToken);
-                return userPhones;
+                return CContext.Controllers.User.GetUserPhones(guidToken);
             }
             catch (Exception ex)
             {
@@ -1289,8 +1267,7 @@ namespace BelmeRa
         {
             try
             {
-                CResult<CUserPhone> result = CContext.Controllers.User.SaveUserPhone(guidToken, userPhone);
-                return result;
+                return CContext.Controllers.User.SaveUserPhone(guidToken, userPhone);
             }
             catch (Exception ex)
             {
@@ -1308,8 +1285,7 @@ namespace BelmeRa
         {
             try
             {
-                CResult result = CContext.Controllers.User.DeleteUserPhone(guidToken, guidUserPhone);
-                return result;
+                return CContext.Controllers.User.DeleteUserPhone(guidToken, guidUserPhone);
             }
             catch (Exception ex)
             {
@@ -1388,8 +1364,7 @@ namespace BelmeRa
             try
             {
                 string guidUser = CContext.Controllers.Tokens.GetUserGuidByToken(guidToken, true);
-                CUserPresence[] userPresences = CContext.Controllers.User.GetUserPresences(guidUser);
-                return userPresences;
+                return CContext.Controllers.User.GetUserPresences(guidUser);
             }
             catch (Exception ex)
             {
@@ -1458,8 +1433,7 @@ namespace BelmeRa
         {
             try
             {
-                bool result = CContext.Controllers.Authorizations.IsUserAuthorizedToCallLog(guidUserRequester, guidPerson);
-                return result;
+                return CContext.Controllers.Authorizations.IsUserAuthorizedToCallLog(guidUserRequester, guidPerson);
             }
             catch (Exception ex)
             {
@@ -1478,8 +1452,7 @@ namespace BelmeRa
         {
             try
             {
-                CSearchResult res = CContext.Controllers.Contacts.SearchPeople(guidToken, search, null, false);
-                return res;
+                return CContext.Controllers.Contacts.SearchPeople(guidToken, search, null, false);
             }
             catch (Exception ex)
             {
@@ -1523,8 +1496,7 @@ namespace BelmeRa
         {
             try
             {
-                CSearchResult res = CContext.Controllers.Contacts.SearchPeople(guidToken, search, guidsDirectories, false);
-                return res;
+                return CContext.Controllers.Contacts.SearchPeople(guidToken, search, guidsDirectories, false);
             }
             catch (Exception ex)
             {
@@ -1544,8 +1516,7 @@ namespace BelmeRa
             try
             {
                 CContact user = CContext.Controllers.Tokens.GetUserByToken(guidToken, true);
-                CContact person = CContext.Controllers.Contacts.GetPerson(user.Guid, guidPerson);
-                return person;
+                return CContext.Controllers.Contacts.GetPerson(user.Guid, guidPerson);
             }
             catch (Exception ex)
             {
@@ -1565,8 +1536,7 @@ namespace BelmeRa
             try
             {
                 string guidUser = CContext.Controllers.Tokens.GetUserGuidByToken(guidToken, true);
-                ICollection<CContact> contacts = CContext.Controllers.Contacts.GetPeople(guidUser, guidsPeople, (CPersonalContact[])null);
-                return contacts;
+                return CContext.Controllers.Contacts.GetPeople(guidUser, guidsPeople, (CPersonalContact[])null);
             }
             catch (Exception ex)
             {
@@ -1586,8 +1556,7 @@ namespace BelmeRa
             try
             {
                 string guidUser = CContext.Controllers.Tokens.GetUserGuidByToken(guidToken, true);
-                ICollection<CContact> contacts = CContext.Controllers.Contacts.GetByPerson(guidUser, guidPerson);
-                return contacts;
+                return CContext.Controllers.Contacts.GetByPerson(guidUser, guidPerson);
             }
             catch (Exception ex)
             {
@@ -1624,8 +1593,7 @@ namespace BelmeRa
         {
             try
             {
-                CConfigStandalone result = CContext.Controllers.Admin.GetConfigStandalone();
-                return result;
+                return CContext.Controllers.Admin.GetConfigStandalone();
             }
             catch (Exception ex)
             {
