@@ -163,8 +163,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication();
-                var res = CContext.Controllers.Admin.GetAllAdminUsers();
-                return res;
+                return CContext.Controllers.Admin.GetAllAdminUsers();
             }
             catch (Exception ex)
             {
@@ -212,8 +211,7 @@ namespace SelraLin
             try
             {
                 this.checkAuthentication(true);
-                var companies = CContext.Controllers.Admin.GetCompanies();
-                return companies;
+                return CContext.Controllers.Admin.GetCompanies();
             }
             catch (Exception ex)
             {
@@ -311,8 +309,7 @@ namespace SelraLin
             try
             {
                 this.checkAuthentication(guidCompany);
-                var domains = CContext.Controllers.Admin.GetDomainsByCompany(guidCompany);
-                return domains;
+                return CContext.Controllers.Admin.GetDomainsByCompany(guidCompany);
             }
             catch (Exception ex)
             {
@@ -348,8 +345,7 @@ namespace SelraLin
             try
             {
                 this.checkAuthentication(guidDomain);
-                var groups = CContext.Controllers.Admin.GetGroupsByDomain(guidDomain);
-                return groups;
+                return CContext.Controllers.Admin.GetGroupsByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -406,8 +402,7 @@ namespace SelraLin
             try
             {
                 this.checkAuthentication();
-                var token = CContext.Controllers.Tokens.GetTokenByUser(guidUser);
-                return token;
+                return CContext.Controllers.Tokens.GetTokenByUser(guidUser);
             }
             catch (Exception ex)
             {
@@ -425,8 +420,7 @@ namespace SelraLin
             try
             {
                 this.checkAuthentication(guidDomain);
-                var users = CContext.Controllers.Contacts.GetByDomain(guidDomain, true);
-                return users;
+                return CContext.Controllers.Contacts.GetByDomain(guidDomain, true);
             }
             catch (Exception ex)
             {
@@ -443,8 +437,7 @@ namespace SelraLin
         {
             try
             {
-                var count = CContext.Database.Queryable<CContact>().Count(c => c.DomainGuid == guidDomain && c.IsUser);
-                return count;
+                return CContext.Database.Queryable<CContact>().Count(c => c.DomainGuid == guidDomain && c.IsUser);
             }
             catch (Exception ex)
             {
@@ -459,8 +452,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var user = CContext.Controllers.Contacts.GetByPhoneNumber(deviceNumber, guidDomain, true, null).FirstOrDefault();
-                return user;
+                return CContext.Controllers.Contacts.GetByPhoneNumber(deviceNumber, guidDomain, true, null).FirstOrDefault();
             }
             catch (Exception ex)
             {
@@ -475,8 +467,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var user = CContext.Controllers.Contacts.GetByUserName(userName, guidDomain, null).FirstOrDefault();
-                return user;
+                return CContext.Controllers.Contacts.GetByUserName(userName, guidDomain, null).FirstOrDefault();
             }
             catch (Exception ex)
             {
@@ -631,8 +622,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication();
-                var guidUsers = CContext.Controllers.Admin.GetUsersGuidsByGroup(guidGroup);
-                return guidUsers;
+                return CContext.Controllers.Admin.GetUsersGuidsByGroup(guidGroup);
             }
             catch (Exception ex)
             {
@@ -647,8 +637,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication();
-                var guidGroups = CContext.Controllers.Admin.GetGroupsGuidsByUser(guidUser);
-                return guidGroups;
+                return CContext.Controllers.Admin.GetGroupsGuidsByUser(guidUser);
             }
             catch (Exception ex)
             {
@@ -748,8 +737,7 @@ namespace SelraLin
         {
             try
             {
-                var devices = CContext.Controllers.Admin.GetDevicesByDomain(guidDomain);
-                return devices;
+                return CContext.Controllers.Admin.GetDevicesByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -784,8 +772,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var res = CContext.Controllers.Admin.GetUserImportsByDomain(guidDomain);
-                return res;
+                return CContext.Controllers.Admin.GetUserImportsByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -800,8 +787,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var res = CContext.Controllers.Admin.GetDirectoriesByDomain(guidDomain);
-                return res;
+                return CContext.Controllers.Admin.GetDirectoriesByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -897,8 +883,7 @@ namespace SelraLin
         {
             try
             {
-                var applications = CContext.Controllers.Admin.GetAllApplications();
-                return applications;
+                return CContext.Controllers.Admin.GetAllApplications();
             }
             catch (Exception ex)
             {
@@ -946,8 +931,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication();
-                var application = CContext.Controllers.Admin.GetApplicationByShortName(shortName);
-                return application;
+                return CContext.Controllers.Admin.GetApplicationByShortName(shortName);
             }
             catch (Exception ex)
             {
@@ -962,8 +946,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var botsGroup = CContext.Controllers.Admin.GetBotsGroupByApplicationShortName(applicationShortName, guidDomain);
-                return botsGroup;
+                return CContext.Controllers.Admin.GetBotsGroupByApplicationShortName(applicationShortName, guidDomain);
             }
             catch (Exception ex)
             {
@@ -1011,8 +994,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var phoneQueues = CContext.Controllers.Admin.GetPhoneQueuesByDomain(guidDomain);
-                return phoneQueues;
+                return CContext.Controllers.Admin.GetPhoneQueuesByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -1060,8 +1042,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var scripts = CContext.Controllers.Admin.GetScriptsByDomain(guidDomain);
-                return scripts;
+                return CContext.Controllers.Admin.GetScriptsByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -1109,8 +1090,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var collaborationServers = CContext.Controllers.Admin.GetCollaborationServersByDomain(guidDomain);
-                return collaborationServers;
+                return CContext.Controllers.Admin.GetCollaborationServersByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -1124,8 +1104,7 @@ namespace SelraLin
         {
             try
             {
-                var collaborationServer = CContext.Controllers.Admin.GetCollaborationServerByGuid(guidCollaborationServer);
-                return collaborationServer;
+                return CContext.Controllers.Admin.GetCollaborationServerByGuid(guidCollaborationServer);
             }
             catch (Exception ex)
             {
@@ -1173,8 +1152,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var intercomGroups = CContext.Controllers.Admin.GetIntercomGroupsByDomain(guidDomain);
-                return intercomGroups;
+                return CContext.Controllers.Admin.GetIntercomGroupsByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -1222,8 +1200,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var mailServeurs = CContext.Controllers.Admin.GetMailServersByDomain(guidDomain);
-                return mailServeurs;
+                return CContext.Controllers.Admin.GetMailServersByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -1271,8 +1248,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var smsProviders = CContext.Controllers.Admin.GetSmsProvidersByDomain(guidDomain);
-                return smsProviders;
+                return CContext.Controllers.Admin.GetSmsProvidersByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -1323,8 +1299,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var dialingPlan = CContext.Controllers.DialingPlan.GetByDomain(guidDomain, false);
-                return dialingPlan;
+                return CContext.Controllers.DialingPlan.GetByDomain(guidDomain, false);
             }
             catch (Exception ex)
             {
@@ -1398,8 +1373,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var ret = CContext.Controllers.DialingPlan.ImportDialingPlanRules(guidDomain, type, content);
-                return ret;
+                return CContext.Controllers.DialingPlan.ImportDialingPlanRules(guidDomain, type, content);
             }
             catch (Exception ex)
             {
@@ -1418,8 +1392,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication();
-                var ret = CContext.Controllers.DialingPlan.ExportDialingPlanRules(guidDomain, type);
-                return ret;
+                return CContext.Controllers.DialingPlan.ExportDialingPlanRules(guidDomain, type);
             }
             catch (Exception ex)
             {
@@ -1438,8 +1411,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(true);
-                var ret = CContext.Controllers.DialingPlan.NormalizeNumberByDialingPlan(guidDomain, guidDialingPlan, number, type, direction, useCache);
-                return ret;
+                return CContext.Controllers.DialingPlan.NormalizeNumberByDialingPlan(guidDomain, guidDialingPlan, number, type, direction, useCache);
             }
             catch (Exception ex)
             {
@@ -1454,8 +1426,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var pbxLinks = CContext.Controllers.Admin.GetPbxLinksByDomain(guidDomain);
-                return pbxLinks;
+                return CContext.Controllers.Admin.GetPbxLinksByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -1470,8 +1441,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var pbxLinks = CContext.Controllers.Admin.GetPbxLinksByProtocol(guidDomain, protocol);
-                return pbxLinks;
+                return CContext.Controllers.Admin.GetPbxLinksByProtocol(guidDomain, protocol);
             }
             catch (Exception ex)
             {
@@ -1535,8 +1505,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var telenorLinks = CContext.Controllers.Admin.GetTelenorLinksByDomain(guidDomain);
-                return telenorLinks;
+                return CContext.Controllers.Admin.GetTelenorLinksByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -1584,8 +1553,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var callbackGroups = CContext.Controllers.Admin.GetCallbackGroupsByDomain(guidDomain);
-                return callbackGroups;
+                return CContext.Controllers.Admin.GetCallbackGroupsByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -1633,8 +1601,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication();
-                var whos = CContext.Controllers.Authorizations.GetAuthorizedMiniDataBySomething(guidWhatType, guidWhat, guidWhoTypes, guidDomain);
-                return whos;
+                return CContext.Controllers.Authorizations.GetAuthorizedMiniDataBySomething(guidWhatType, guidWhat, guidWhoTypes, guidDomain);
             }
             catch (Exception ex)
             {
@@ -1716,8 +1683,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var directoryServerA5000s = CContext.Controllers.Admin.GetDirectoryServersA5000ByDomain(guidDomain);
-                return directoryServerA5000s;
+                return CContext.Controllers.Admin.GetDirectoryServersA5000ByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -1765,8 +1731,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var directoryServerIntelligates = CContext.Controllers.Admin.GetDirectoryServersIntelligateByDomain(guidDomain);
-                return directoryServerIntelligates;
+                return CContext.Controllers.Admin.GetDirectoryServersIntelligateByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -1814,8 +1779,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var rccConnections = CContext.Controllers.Admin.GetRccConnectionsByDomain(guidDomain);
-                return rccConnections;
+                return CContext.Controllers.Admin.GetRccConnectionsByDomain(guidDomain);
             }
             catch (Exception ex)
             {
@@ -1863,8 +1827,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication(guidDomain);
-                var emailConfiguration = CContext.Controllers.Admin.GetEmailConfigurationByApplicationShortName(applicationShortName, guidDomain);
-                return emailConfiguration;
+                return CContext.Controllers.Admin.GetEmailConfigurationByApplicationShortName(applicationShortName, guidDomain);
             }
             catch (Exception ex)
             {
@@ -1930,8 +1893,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication();
-                var parameters = CContext.Controllers.Parameters.GetByApplication(applicationShortName);
-                return parameters;
+                return CContext.Controllers.Parameters.GetByApplication(applicationShortName);
             }
             catch (Exception ex)
             {
@@ -1962,8 +1924,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication();
-                var targetedParameters = CContext.Controllers.Parameters.GetTargetedParametersByParameter(guidParameter, guidDomain);
-                return targetedParameters;
+                return CContext.Controllers.Parameters.GetTargetedParametersByParameter(guidParameter, guidDomain);
             }
             catch (Exception ex)
             {
@@ -2024,8 +1985,7 @@ namespace SelraLin
         {
             try
             {
-                var ret = CContext.Controllers.Security.RemotingTest();
-                return ret;
+                return CContext.Controllers.Security.RemotingTest();
             }
             catch (Exception ex)
             {
@@ -2040,8 +2000,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication();
-                var ret = CContext.Controllers.Security.GetLicencesStatus();
-                return ret;
+                return CContext.Controllers.Security.GetLicencesStatus();
             }
             catch (Exception ex)
             {
@@ -2055,8 +2014,7 @@ namespace SelraLin
         {
             try
             {
-                var ret = CContext.Controllers.Security.GetDongleIdent();
-                return ret;
+                return CContext.Controllers.Security.GetDongleIdent();
             }
             catch (Exception ex)
             {
@@ -2069,8 +2027,7 @@ namespace SelraLin
         {
             try
             {
-                var ret = CContext.Controllers.Security.SaveLicenceFile(content);
-                return ret;
+                return CContext.Controllers.Security.SaveLicenceFile(content);
             }
             catch (Exception ex)
             {
@@ -2084,8 +2041,7 @@ namespace SelraLin
         {
             try
             {
-                var ret = CContext.Controllers.Admin.GetServicesStatus();
-                return ret;
+                return CContext.Controllers.Admin.GetServicesStatus();
             }
             catch (Exception ex)
             {
@@ -2100,8 +2056,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication();
-                var ret = CContext.Controllers.Admin.StartService(serviceName);
-                return ret;
+                return CContext.Controllers.Admin.StartService(serviceName);
             }
             catch (Exception ex)
             {
@@ -2116,8 +2071,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication();
-                var ret = CContext.Controllers.Admin.StopService(serviceName);
-                return ret;
+                return CContext.Controllers.Admin.StopService(serviceName);
             }
             catch (Exception ex)
             {
@@ -2145,8 +2099,7 @@ namespace SelraLin
         {
             try
             {
-                var ret = CContext.ConfigPath;
-                return ret;
+                return CContext.ConfigPath;
             }
             catch (Exception ex)
             {
@@ -2161,8 +2114,7 @@ namespace SelraLin
             try
             {
                 var path = CContext.ConfigPath + Path.DirectorySeparatorChar + "AdminMenu.xml";
-                var content = File.ReadAllText(path);
-                return content;
+                return File.ReadAllText(path);
             }
             catch (Exception ex)
             {
@@ -2177,8 +2129,7 @@ namespace SelraLin
             try
             {
                 var path = CContext.ConfigPath + Path.DirectorySeparatorChar + "version.xml";
-                var content = File.ReadAllText(path);
-                return content;
+                return File.ReadAllText(path);
             }
             catch (Exception ex)
             {
@@ -2192,8 +2143,7 @@ namespace SelraLin
         {
             try
             {
-                var hiddenItems = CContext.Controllers.Admin.GetHiddenItems(guidDomain);
-                return hiddenItems;
+                return CContext.Controllers.Admin.GetHiddenItems(guidDomain);
             }
             catch (Exception ex)
             {
@@ -2207,8 +2157,7 @@ namespace SelraLin
         {
             try
             {
-                var ret = CContext.Controllers.Admin.InitDefaultData(variant);
-                return ret;
+                return CContext.Controllers.Admin.InitDefaultData(variant);
             }
             catch (Exception ex)
             {
@@ -2237,8 +2186,7 @@ namespace SelraLin
         {
             try
             {
-                var obj = CContext.Controllers.Admin.GetDefaultObject(typeName, parameter, guidDomain);
-                return obj;
+                return CContext.Controllers.Admin.GetDefaultObject(typeName, parameter, guidDomain);
             }
             catch (Exception ex)
             {
@@ -2253,8 +2201,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication();
-                var miniData = CContext.Controllers.Admin.GetMiniData(type, guids);
-                return miniData;
+                return CContext.Controllers.Admin.GetMiniData(type, guids);
             }
             catch (Exception ex)
             {
@@ -2269,8 +2216,7 @@ namespace SelraLin
             try
             {
                 checkAuthentication();
-                var miniData = CContext.Controllers.Admin.GetMiniDataByDomain(guidTypes, guidDomain);
-                return miniData;
+                return CContext.Controllers.Admin.GetMiniDataByDomain(guidTypes, guidDomain);
             }
             catch (Exception ex)
             {
@@ -2284,8 +2230,7 @@ namespace SelraLin
         {
             try
             {
-                var miniData = CContext.Controllers.Admin.GetDeviceUse(deviceNumber, guidDomain);
-                return miniData;
+                return CContext.Controllers.Admin.GetDeviceUse(deviceNumber, guidDomain);
             }
             catch (Exception ex)
             {
@@ -2349,8 +2294,7 @@ namespace SelraLin
         {
             try
             {
-                var fileName = CContext.Controllers.Authorizations.GenerateLicencesReport();
-                return fileName;
+                return CContext.Controllers.Authorizations.GenerateLicencesReport();
             }
             catch (Exception ex)
             {
@@ -2597,15 +2541,13 @@ namespace SelraLin
         [WebMethod(EnableSession = true)]
         public CMiniParameter TWS_GetMiniParameter(string parameterName, string userGuid, string domainGuid)
         {
-            var res = CContext.Controllers.Parameters.GetParameter(parameterName, userGuid, domainGuid);
-            return res;
+            return CContext.Controllers.Parameters.GetParameter(parameterName, userGuid, domainGuid);
         }
 
         [WebMethod(EnableSession = true)]
         public string TWS_GetParameterValue(string parameterName, string defaultValue, string guidUserOrDomain, string appShortName)
         {
-            var res = CContext.Controllers.Parameters.GetValue(parameterName, defaultValue, guidUserOrDomain, appShortName);
-            return res;
+            return CContext.Controllers.Parameters.GetValue(parameterName, defaultValue, guidUserOrDomain, appShortName);
         }
 
         [WebMethod(EnableSession = true)]
