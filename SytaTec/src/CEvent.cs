@@ -261,9 +261,7 @@ namespace SytaTec
             }
             // Token format is "<new guid>/<userGuid>". Disconnect and GetEvent split on "/" and
             // take the first two parts.
-            string idEventGuid = System.Guid.NewGuid().ToString() + "/" + userGuid;
-
-            return idEventGuid;
+            return System.Guid.NewGuid().ToString() + "/" + userGuid;
         }
 
         /// <summary>

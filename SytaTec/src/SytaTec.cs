@@ -710,8 +710,7 @@ namespace SytaTec
 
         public CGenericServerEvent ATest()
         {
-            CGenericServerEvent serv = new CGenericServerEvent();
-            return serv;
+            return new CGenericServerEvent();
         }
 
         public string TWS_GetErrorMsg(int error)
@@ -1856,8 +1855,7 @@ namespace SytaTec
             {
                 return (int)m_objMon.DivertCallFromQueue(szCall, szDevice, m_activeNumber);
             }
-            int ret = (int)m_objMon.DivertCallFromQueue(szCall, szDevice, szTo);
-            return ret;
+            return (int)m_objMon.DivertCallFromQueue(szCall, szDevice, szTo);
         }
 
         public int TWS_DivertCallActive(string tokenGuid, string szDevice, string szTo)
@@ -2442,8 +2440,7 @@ namespace SytaTec
             if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
                 getMyGenericMonitor();
-                int ret = (int)m_objMon.ForwardUpdate(m_userDefaultDevice);
-                return ret;
+                return (int)m_objMon.ForwardUpdate(m_userDefaultDevice);
             }
             return 0;
         }
@@ -2462,8 +2459,7 @@ namespace SytaTec
                 return 0;
             }
             getMyGenericForwardMonitor();
-            int ret = (int)m_objMonForForward.SetMessageLight(m_userDefaultDevice, bState);
-            return ret;
+            return (int)m_objMonForForward.SetMessageLight(m_userDefaultDevice, bState);
         }
         public int TWS_SnapshotDevice(string tokenGuid, string szDevice)
         {
@@ -2958,8 +2954,7 @@ namespace SytaTec
             {
                 m_eventService = new CEvent();
             }
-            CTLKGenericEvent ret = m_eventService.GetEvent(eventId);
-            return ret;
+            return m_eventService.GetEvent(eventId);
         }
         public static void OnWsConnect(Alchemy.Classes.UserContext aContext)
         {
