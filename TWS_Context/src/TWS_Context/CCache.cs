@@ -167,9 +167,7 @@ namespace TWS_Context
 
         protected override CCloudCompany getItem(string key)
         {
-            var cloudCompany = CContext.Database.Queryable<CCloudCompany>().Where(c => c.Guid == key).FirstOrDefault();
-
-            return cloudCompany;
+            return CContext.Database.Queryable<CCloudCompany>().Where(c => c.Guid == key).FirstOrDefault();
         }
     }
 
@@ -184,9 +182,7 @@ namespace TWS_Context
 
         protected override CCompany getItem(string key)
         {
-            var company = CContext.Database.Queryable<CCompany>().Where(c => c.Guid == key).FirstOrDefault();
-
-            return company;
+            return CContext.Database.Queryable<CCompany>().Where(c => c.Guid == key).FirstOrDefault();
         }
     }
 
@@ -203,9 +199,7 @@ namespace TWS_Context
         {
             var guidCompany = CContext.Database.Queryable<CDomain>().Where(d => d.Guid == guidDomain).Select(d => d.CompanyGuid).FirstOrDefault();
 
-            var company = CContext.Database.Queryable<CCompany>().Where(c => c.Guid == guidCompany).FirstOrDefault();
-
-            return company;
+            return CContext.Database.Queryable<CCompany>().Where(c => c.Guid == guidCompany).FirstOrDefault();
         }
     }
 
@@ -220,9 +214,7 @@ namespace TWS_Context
 
         protected override CDirectory getItem(string key)
         {
-            var directory = CContext.Database.Queryable<CDirectory>().Where(d => d.Guid == key).FirstOrDefault();
-
-            return directory;
+            return CContext.Database.Queryable<CDirectory>().Where(d => d.Guid == key).FirstOrDefault();
         }
     }
 
@@ -237,9 +229,7 @@ namespace TWS_Context
 
         protected override CDomain getItem(string key)
         {
-            var domain = CContext.Database.Queryable<CDomain>().Where(d => d.Guid == key).FirstOrDefault();
-
-            return domain;
+            return CContext.Database.Queryable<CDomain>().Where(d => d.Guid == key).FirstOrDefault();
         }
     }
 
@@ -254,8 +244,7 @@ namespace TWS_Context
 
         protected override string[] getItem(string guidCompany)
         {
-            var domainsGuid = CContext.Database.Queryable<CCloudDomain>().Where(d => d.CompanyGuid == guidCompany).Select(d => d.Guid).ToArray();
-            return domainsGuid;
+            return CContext.Database.Queryable<CCloudDomain>().Where(d => d.CompanyGuid == guidCompany).Select(d => d.Guid).ToArray();
         }
         
     }

@@ -244,8 +244,7 @@ namespace TWS_Context
             // localhost.
             string uri2
                 = uri.Replace("localhost",server);
-            EndpointAddress local_er = new EndpointAddress(uri2);
-            return local_er;
+            return new EndpointAddress(uri2);
         }
         #endregion
     }
