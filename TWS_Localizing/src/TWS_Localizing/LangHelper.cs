@@ -230,8 +230,7 @@ namespace TWS_Localizing
             {
                 ChangeCulture("fr-FR", guidUser);
             }
-            string strRetour = date.ToString();
-            return strRetour;
+            return date.ToString();
         }
 
         public Language Resource
