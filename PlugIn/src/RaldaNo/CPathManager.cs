@@ -11,8 +11,7 @@ namespace RaldaNo
         /// </summary>
         public static string GetConfigPath()
         {
-            string path = searchFolder(null, "tws_config");
-            return path;
+            return searchFolder(null, "tws_config");
         }
 
         /// <summary>
@@ -68,8 +67,7 @@ namespace RaldaNo
 
         public static string GetDataPath()
         {
-            string path = searchFolder(null, "tws_data");
-            return path;
+            return searchFolder(null, "tws_data");
         }
 
         /// <summary>
@@ -79,8 +77,7 @@ namespace RaldaNo
         {
             string s = searchFolder(null, "TWS_Common");
             DirectoryInfo info = new DirectoryInfo(s);
-            String directory = info.Parent.FullName; ;
-            return directory;
+            return info.Parent.FullName;
         }
 
         /// <summary>

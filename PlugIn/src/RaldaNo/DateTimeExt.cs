@@ -51,8 +51,7 @@ namespace RaldaNo
          int f = d - e;
          int month = 3 + (f + 40) / 44;
          int day = 28 + f - 31 * (month / 4);
-         DateTime oPaques = new DateTime(year, month, day + 1);
-         return oPaques;
+         return new DateTime(year, month, day + 1);
       }
    }
 }

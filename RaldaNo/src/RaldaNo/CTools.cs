@@ -279,8 +279,7 @@ namespace RaldaNo
                     {
                         // Contract serializer
                         DataContractSerializer ser = new DataContractSerializer(typeof(T));
-                        T aT = (T)ser.ReadObject(ms);
-                        return aT;
+                        return (T)ser.ReadObject(ms);
                     }
                 }
                 else
@@ -289,8 +288,7 @@ namespace RaldaNo
                     {
                         // Contract serializer
                         DataContractSerializer ser = new DataContractSerializer(typeof(T));
-                        T aT = (T)ser.ReadObject(ms);
-                        return aT;
+                        return (T)ser.ReadObject(ms);
                     }
                 }
             }
@@ -315,8 +313,7 @@ namespace RaldaNo
                     {
                         // Contract serializer
                         DataContractSerializer ser = new DataContractSerializer(typeof(T));
-                        T aT = (T)ser.ReadObject(ms);
-                        return aT;
+                        return (T)ser.ReadObject(ms);
                     }
                 }
                 else
@@ -373,8 +370,7 @@ namespace RaldaNo
                 using (StringReader ms = new StringReader(xml))
                 {
                     XmlSerializer ser = new XmlSerializer(typeof(T));
-                    T aT = (T)ser.Deserialize(ms);
-                    return aT;
+                    return (T)ser.Deserialize(ms);
                 }
             }
             catch (Exception Ex)
@@ -391,8 +387,7 @@ namespace RaldaNo
         public static byte[] XmlSerializeAsByte<T>(T data)
         {
             string sResult = XmlSerialize<T>(data);
-            byte[] buffer = UTF8Encoding.UTF8.GetBytes(sResult);
-            return buffer;
+            return UTF8Encoding.UTF8.GetBytes(sResult);
         }
 
         /// <summary>
