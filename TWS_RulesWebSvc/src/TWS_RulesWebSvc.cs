@@ -1193,8 +1193,7 @@ namespace TWS_RulesWebSvc
         {
             try
             {
-                var res = CContext.Controllers.User.SearchForRulesFilter(guidToken, guidType, search);
-                return res;
+                return CContext.Controllers.User.SearchForRulesFilter(guidToken, guidType, search);
             }
             catch (Exception e)
             {
