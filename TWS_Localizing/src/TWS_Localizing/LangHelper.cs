@@ -102,7 +102,7 @@ namespace TWS_Localizing
             _application = application;
         }
 
-        private static string _appliactionName
+        private static string _applicationName
         {
             get { return _application + " Caller"; }
         }
@@ -251,7 +251,7 @@ namespace TWS_Localizing
 
         public static string ApplicationName
         {
-            get { return _appliactionName; }
+            get { return _applicationName; }
         }
 
         public static string DefaultCulture
