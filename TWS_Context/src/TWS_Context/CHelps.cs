@@ -220,9 +220,9 @@ namespace TWS_Context
             MD5 md5 = new MD5CryptoServiceProvider();
             StringBuilder builder = new StringBuilder();
             byte[] result = md5.ComputeHash(data);
-            foreach (byte bord in result)
+            foreach (byte hashByte in result)
             {
-                builder.Append(bord.ToString("X2").ToLower());
+                builder.Append(hashByte.ToString("X2").ToLower());
             }
             return builder.ToString();
         }
