@@ -346,7 +346,7 @@ namespace DaldaTor
                 "CExceptionManager"
             };
             StackFrame sf = null;
-            int num = 2;
+            int frameIndex = 2;
 
             do
             {
@@ -355,8 +355,8 @@ namespace DaldaTor
                 // above, so the reported caller is the first method outside the logging and
                 // tracing classes. Matching is by simple class name only, so any class with one of
                 // these names in another namespace is skipped too.
-                sf = new StackFrame(num);
-                num++;
+                sf = new StackFrame(frameIndex);
+                frameIndex++;
             }
             while (skipClasses.Contains(sf.GetMethod().DeclaringType.Name));
 
