@@ -753,11 +753,7 @@ namespace Telvirex.TWS.GenericClass
     {
         public static string GetCurrentConversationIdByPersonGuids(string[] personGuids)
         {
-            string cConvId = null;
-
-            cConvId = CContext.Database.GetCurrentConversationIdByPersonGuids(personGuids);
-
-            return cConvId;
+            return CContext.Database.GetCurrentConversationIdByPersonGuids(personGuids);
         }
     }
 

@@ -2605,8 +2605,7 @@ namespace Telvirex.TWS.GenericClass
 
 		public IGenericDevice GetDevice(string szDevice)
 		{
-			IGenericDevice genericDevice = (IGenericDevice)this.Devices[szDevice];
-		    return genericDevice;
+			return (IGenericDevice)this.Devices[szDevice];
 		}
 
         public EError AlternateCall(string szActiveCall, string szActiveDev, string szHeldCall, string szHeldDev)
