@@ -733,12 +733,12 @@ namespace Telvirex.TWS.GenericClass
         public byte[] GetOnConnectedResponse(string identitySToken)
         {
             MemoryStream mStream = new MemoryStream();
-            string wfge = @"<TWS_WaitForGenericEvent><tokenGuid>[tokenGuid]</tokenGuid></TWS_WaitForGenericEvent>";
-            wfge = wfge.Replace("[tokenGuid]", identitySToken);
+            string identityFrame = @"<TWS_WaitForGenericEvent><tokenGuid>[tokenGuid]</tokenGuid></TWS_WaitForGenericEvent>";
+            identityFrame = identityFrame.Replace("[tokenGuid]", identitySToken);
             // Only the client side adds the frame delimiter to the identity frame.
-            if (m_isClient) wfge += CDelimiter.DELIMITER;
-            int end = ASCIIEncoding.UTF8.GetBytes(wfge).Length;
-            mStream.Write(ASCIIEncoding.UTF8.GetBytes(wfge), 0, end);
+            if (m_isClient) identityFrame += CDelimiter.DELIMITER;
+            int end = ASCIIEncoding.UTF8.GetBytes(identityFrame).Length;
+            mStream.Write(ASCIIEncoding.UTF8.GetBytes(identityFrame), 0, end);
             byte[] buffer = new byte[mStream.Position];
             Array.Copy(mStream.GetBuffer(), buffer, mStream.Position);
             return buffer;

@@ -632,29 +632,29 @@ namespace Telvirex.TWS.GenericClass
 		}
 
 
-		public virtual bool StartOneProvider(IGenericProvider gn)
+		public virtual bool StartOneProvider(IGenericProvider provider)
 		{
 			if (genericProvider == null)
 			{
 				return false;
 			}
 			
-			CTrace.ClTrace.WriteLine("CGenericMonitor->StartOneProvider({0})", gn.m_Id);
+			CTrace.ClTrace.WriteLine("CGenericMonitor->StartOneProvider({0})", provider.m_Id);
 
 			// A provider with no device capacity counts as success without being started.
-			if (gn.m_maxDevices == 0)
+			if (provider.m_maxDevices == 0)
 			{
 				return true;
 			}
 			
-			gn.m_tosValue = m_tosValue;
+			provider.m_tosValue = m_tosValue;
 
-			Thread thProvider = new Thread(gn.Start);
+			Thread thProvider = new Thread(provider.Start);
 			thProvider.IsBackground = true;
 			thProvider.Start();
 			thProvider.Join(5000);
 	
-			if (gn.m_pbxType == EPbxType.MITELCAP)
+			if (provider.m_pbxType == EPbxType.MITELCAP)
 			{
 				CTrace.ClTrace.WriteLine("CGenericMonitor->Start()->Waitfor->m_evtProviderStarted");
 				m_evtProviderStarted.WaitOne(10000);
@@ -806,8 +806,8 @@ namespace Telvirex.TWS.GenericClass
 
 					// Without a provider for the device, monitoring cannot start and
 					// ERR_INVALID_ARG is returned before anything is reset.
-					string gn = ((IGenericMonitor)this).GetMyProvider(genericDevice, true);
-					if (gn == null)
+					string provider = ((IGenericMonitor)this).GetMyProvider(genericDevice, true);
+					if (provider == null)
 					{
 						return EError.invalidParameter;
 					}
@@ -854,8 +854,8 @@ namespace Telvirex.TWS.GenericClass
 						return EError.ok;
 					}
 
-					string gn = ((IGenericMonitor)this).GetMyProvider(genericDevice, true);
-					if (gn == null)
+					string provider = ((IGenericMonitor)this).GetMyProvider(genericDevice, true);
+					if (provider == null)
 					{
 						return EError.invalidParameter;
 					}
@@ -951,8 +951,8 @@ namespace Telvirex.TWS.GenericClass
 				{
 					CTrace.ClTrace.WriteLine("CGenericMonitor({0})->StartAdminVoipMonitor({1})", m_domain.Name, genericDevice.m_Device);
 
-					string gn = ((IGenericMonitor)this).GetMyProvider(genericDevice, true);
-					if (gn == null)
+					string provider = ((IGenericMonitor)this).GetMyProvider(genericDevice, true);
+					if (provider == null)
 					{
 						return EError.invalidParameter;
 					}
