@@ -34,11 +34,7 @@ namespace Telvirex.TWS.Server
         /// </summary>
         Telvirex.TWS.GenericClass.IGenericDevice GetDevice(String szDevice)
         {
-            Telvirex.TWS.GenericClass.IGenericDevice aDevice;
-
-            aDevice = (Telvirex.TWS.GenericClass.IGenericDevice)DeviceList[szDevice];
-
-            return aDevice;
+            return (Telvirex.TWS.GenericClass.IGenericDevice)DeviceList[szDevice];
         }
 
         /// <summary>

@@ -1025,11 +1025,7 @@ namespace Telvirex.TWS.Server
 
         public IGenericDevice GetDevice(string szDevice)
         {
-            IGenericDevice device;
-
-            device = (IGenericDevice)CSipMediaControl.Devices[szDevice];
-
-            return device;
+            return (IGenericDevice)CSipMediaControl.Devices[szDevice];
         }
 
         public EError AcceptOfferingCall(string szCall, string szDevice)
