@@ -34,9 +34,7 @@ namespace Telvirex.TWS.Toolkit
         /// </summary>
         public Telvirex.TWS.GenericClass.IGenericDevice GetDevice(string szDevice)
         {
-            IGenericDevice device;
-            device = (IGenericDevice)CSipTLKControl.Devices[szDevice];
-            return device;
+            return (IGenericDevice)CSipTLKControl.Devices[szDevice];
         }
 
         /// <summary>
