@@ -87,7 +87,7 @@ namespace Telvirex.TWS.Toolkit
                 if (m_genericEventProvider == null)
                 {
                     CGenericSocketClient socketClient =
-                        new CGenericSocketClient("4BCBA9C6-000C-ffff-ffff-ffffffffffff",
+                        new CGenericSocketClient(EToken.WBS_TOKEN,
                             null,
                             true,
                             true,
