@@ -46,7 +46,7 @@ namespace Telvirex.TWS.MediaService
             _manager = new CGenericMediaManager();
             RemotingServices.Marshal(_manager, "TWS_MediaService");
 
-            _eventServer = new CGenericSocketClient("4BCBA9C6-0004-ffff-ffff-ffffffffffff");
+            _eventServer = new CGenericSocketClient(EToken.MSR_TOKEN);
             CGenericEventProvider eventProvider = _eventServer.EventProvider;
             foreach (var botsGroups in CContext.Database.Queryable<CBotsGroup>().ToArray().GroupBy(g => g.DomainGuid))
             {

@@ -133,8 +133,8 @@ namespace Telvirex.TWS.MediaService
             _EVENTSERVERSERVICEPORT = CContext.Controllers.Parameters.GetValue<Int32>("Connection-TCPSupervisionListenerPort", _EVENTSERVERSERVICEPORT);
             // Device events from this provider go to OnDeviceEvent. The second provider has no
             // handler and is only used to send.
-            _genericEventProvider = new CGenericEventProvider("4BCBA9C6-0004-ffff-ffff-ffffffffffff", OnDeviceEvent, null, false, false);
-            _genericVMEventProvider = new CGenericEventProvider("4BCBA9C6-0004-ffff-ffff-ffffffffffff", null, null, false, false);
+            _genericEventProvider = new CGenericEventProvider(EToken.MSR_TOKEN, OnDeviceEvent, null, false, false);
+            _genericVMEventProvider = new CGenericEventProvider(EToken.MSR_TOKEN, null, null, false, false);
             //Evenements A VM
             _socketVMClient = new SocketClient(_genericVMEventProvider, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, 2048, 8192, 1200000, -1);
             // The endpoint is built from the configured IP string, so a malformed "EventServerIP"
