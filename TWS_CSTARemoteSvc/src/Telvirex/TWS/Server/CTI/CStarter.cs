@@ -112,7 +112,7 @@ namespace Telvirex.TWS.Server.CTI
                     ClTrace.WriteLine("error={0} - socketBufferSize={1}", e.Message, socketBufferSize.ToString());
                 }
 
-                m_genericEventProvider = new CGenericEventProvider("4BCBA9C6-0002-ffff-ffff-ffffffffffff", null, null, false, false);
+                m_genericEventProvider = new CGenericEventProvider(EToken.CSTA_TOKEN, null, null, false, false);
                 // The socket client reports to the event server on the loopback address, port
                 // 9001. It must be started before the domain workers are queued, because each
                 // monitor is given m_genericEventProvider.
