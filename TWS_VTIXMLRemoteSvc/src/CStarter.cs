@@ -153,7 +153,7 @@ namespace Telvirex.TWS.Server.VTI
 
                 //Create Tcp client to event Server
 
-                m_genericEventProvider = new CGenericEventProvider("4BCBA9C6-0001-ffff-ffff-ffffffffffff", null, null, false, false);
+                m_genericEventProvider = new CGenericEventProvider(EToken.VTI_TOKEN, null, null, false, false);
                 m_socketClient = new SocketClient(m_genericEventProvider, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, socketBufferSize, 65536, 1200000, -1);
                 // Events go to the event server on loopback port 9001.
                 m_socketClient.AddConnector("TWS_EventServices", new IPEndPoint(IPAddress.Parse(eventServerIp), 9001), EncryptType.NoEncryption, CompressionType.NoCompression, null, 65000, 30000);
