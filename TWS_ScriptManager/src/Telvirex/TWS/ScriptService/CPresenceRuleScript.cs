@@ -322,7 +322,7 @@ namespace Telvirex.TWS.ScriptService
             if (_genericSendEventProvider == null)
             {
                 // The client is created lazily when the constructor was given null.
-                _genericSendEventProvider = new CGenericSocketClient("4BCBA9C6-0003-ffff-ffff-ffffffffffff", null, false, true, ESocketServerType.ESST_SERVICELISTENER, null, 0);
+                _genericSendEventProvider = new CGenericSocketClient(EToken.SCR_TOKEN, null, false, true, ESocketServerType.ESST_SERVICELISTENER, null, 0);
             }
             CGenericRuleEvent rule = new CGenericRuleEvent();
             rule.UserGuid = userGuid;
