@@ -1757,29 +1757,29 @@ namespace Telvirex.TWS.MediaService
 
         public string GetDeviceNumberToCallOfApp(string domainGuid, string app)
         {
-            string diviceNumberToCall = string.Empty;
+            string deviceNumberToCall = string.Empty;
 
             string appGuid = CTwsApplicationsGuids.Get(app);
             // With the single audio pool enabled, every app is sent to the MSR head channel.
             // Unknown apps get an empty string.
             if (appGuid == RaldaNo.CTwsApplicationsGuids.MSR || (CMediaRoom.GetSettingsValueUSE1AUDIOCHANNELPOOL(domainGuid)))
             {
-                diviceNumberToCall = CMediaRoom.GetSettingsValueMSRHEADCHANNEL(domainGuid);
+                deviceNumberToCall = CMediaRoom.GetSettingsValueMSRHEADCHANNEL(domainGuid);
             }
             else if (appGuid == RaldaNo.CTwsApplicationsGuids.MAL)
             {
-                diviceNumberToCall = CMediaRoom.GetSettingsValueMALHEADCHANNEL(domainGuid);
+                deviceNumberToCall = CMediaRoom.GetSettingsValueMALHEADCHANNEL(domainGuid);
             }
             else if (appGuid == RaldaNo.CTwsApplicationsGuids.RUL)
             {
-                diviceNumberToCall = CMediaRoom.GetSettingsValueRULHEADCHANNEL(domainGuid);
+                deviceNumberToCall = CMediaRoom.GetSettingsValueRULHEADCHANNEL(domainGuid);
             }
-            return (diviceNumberToCall);
+            return (deviceNumberToCall);
         }//GetDeviceNumberToCallOfApp
 
         public string GetDeviceNumberToCall(string sessionId)
         {
-            string diviceNumberToCall = string.Empty;
+            string deviceNumberToCall = string.Empty;
             string domainGuid = string.Empty;
             string app = string.Empty;
             try
@@ -1795,11 +1795,11 @@ namespace Telvirex.TWS.MediaService
                         app = CSessionDeviceIDCache.Instance.GetAppWithSessionId(sessionId);
                         domainGuid = CSessionDeviceIDCache.Instance.GetDomainGuidWithSessionId(sessionId);
                     }
-                    diviceNumberToCall = GetDeviceNumberToCallOfApp(domainGuid, app);
+                    deviceNumberToCall = GetDeviceNumberToCallOfApp(domainGuid, app);
                 }
                 else if ((mediaRoomR != null) && (mediaRoomR.Ok) && (mediaRoomR.Result != null))
                 {
-                    diviceNumberToCall = mediaRoomR.Result._deviceNumber;
+                    deviceNumberToCall = mediaRoomR.Result._deviceNumber;
                 }
 
             }
@@ -1807,7 +1807,7 @@ namespace Telvirex.TWS.MediaService
             {
                 ClTrace.WriteLine("Exception: " + E.Message);
             }
-            return diviceNumberToCall;
+            return deviceNumberToCall;
 
         }
 
