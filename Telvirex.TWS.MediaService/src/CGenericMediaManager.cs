@@ -2077,7 +2077,7 @@ namespace Telvirex.TWS.MediaService
                             }
 
                             evtA[i]._device = mediaRoomR.Result._deviceNumber;
-                            evtA[i]._numberOfFreeChannels = (int)numChan;
+                            evtA[i]._numberOfFreeChannels = numChan;
                             if (evtA[i]._eventType == EGenericMediaDeviceEventType.voiceEvent)
                             {
                                 ClTrace.WriteLine(" - evt[{0}].type = {1} - evt[{0}].confevt = {2}", i, evtA[i]._eventType.ToString(), evtA[i]._confEvent.ToString());
