@@ -1931,8 +1931,7 @@ namespace Telvirex.TWS.MediaService
         /// <returns>les param reponse </returns>
         public CGenericMediaConferenceEvent[] WaitForAllCallConferenceEvent(string conferenceId, int timeOut)
         {
-            CGenericMediaConferenceEvent[] confEvtA = null;
-            return confEvtA;
+            return null;
 
         }//WaitForAllCallConferenceEvent
 
