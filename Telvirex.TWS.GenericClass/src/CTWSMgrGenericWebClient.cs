@@ -191,8 +191,7 @@ namespace Telvirex.TWS.GenericClass
 		public static string Key(string szApp, string szIP, int iPort)
 		{
 			// Same format as m_IPKey. Keep the two in step.
-			string szKey = szApp + ":"+ szIP + ":" + iPort.ToString();
-			return szKey;
+			return szApp + ":"+ szIP + ":" + iPort.ToString();
 		}
 	}
 	#endregion
