@@ -44,8 +44,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.Lib
             ServiceController serviceController = allServices.Where(u => u.ServiceName == name || u.DisplayName == name).SingleOrDefault();
             if (serviceController != null)
             {
-                CService result = new CService() { name = serviceController.ServiceName, controller = serviceController };
-                return result;
+                return new CService() { name = serviceController.ServiceName, controller = serviceController };
             }
             return null;
         }
