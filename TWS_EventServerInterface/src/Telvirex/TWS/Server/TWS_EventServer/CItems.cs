@@ -127,9 +127,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
 
     public bool IsConnectionFromMobile(long connectionId)
     {
-      bool isMobileConnection = false;
-      isMobileConnection = this._mobileConnectionIdList.Contains(connectionId);
-      return isMobileConnection;
+      return this._mobileConnectionIdList.Contains(connectionId);
     }
 
     public String Send(string tokenId, CEventMessage evtMsg, bool isForMobile = false)
