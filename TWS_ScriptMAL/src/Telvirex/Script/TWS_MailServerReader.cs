@@ -728,9 +728,7 @@ namespace Telvirex.Script
 
         private int CountMessage(EMailMessageState state)
         {
-            int value = 0;
-            value = this.CountAllUserMessagesByState(m_UserGuid, state);
-            return value;
+            return this.CountAllUserMessagesByState(m_UserGuid, state);
         }
 
         private int WaitForReadNextNewMessages(ref int i, CDocument msg, int msgsLength)
