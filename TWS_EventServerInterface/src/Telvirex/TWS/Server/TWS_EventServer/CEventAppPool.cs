@@ -862,11 +862,11 @@ namespace Telvirex.TWS.Server.TWS_EventServer
             string result = "";
             if (csEvent != null)
             {
-                string r1 = csEvent.m_Users != null && csEvent.m_Users.Length > 0 && csEvent.m_Users[0] != null && !string.IsNullOrEmpty(csEvent.m_Users[0].m_publicUserNumber) ? csEvent.m_Users[0].m_publicUserNumber : "";
-                r1 += csEvent.m_Users != null && csEvent.m_Users.Length > 0 && csEvent.m_Users[0] != null && !string.IsNullOrEmpty(csEvent.m_Users[0].Firstname) ? " -> " + csEvent.m_Users[0].Firstname : "";
-                r1 += csEvent.m_Users != null && csEvent.m_Users.Length > 0 && csEvent.m_Users[0] != null && !string.IsNullOrEmpty(csEvent.m_Users[0].Lastname) ? " -> " + csEvent.m_Users[0].Lastname : "";
+                string firstUser = csEvent.m_Users != null && csEvent.m_Users.Length > 0 && csEvent.m_Users[0] != null && !string.IsNullOrEmpty(csEvent.m_Users[0].m_publicUserNumber) ? csEvent.m_Users[0].m_publicUserNumber : "";
+                firstUser += csEvent.m_Users != null && csEvent.m_Users.Length > 0 && csEvent.m_Users[0] != null && !string.IsNullOrEmpty(csEvent.m_Users[0].Firstname) ? " -> " + csEvent.m_Users[0].Firstname : "";
+                firstUser += csEvent.m_Users != null && csEvent.m_Users.Length > 0 && csEvent.m_Users[0] != null && !string.IsNullOrEmpty(csEvent.m_Users[0].Lastname) ? " -> " + csEvent.m_Users[0].Lastname : "";
                 result = userguid + "-" + csEvent.m_connectionId + "-" + csEvent.m_currentState + "-" + 
-                csEvent.m_deviceNumber + "-" + r1;
+                csEvent.m_deviceNumber + "-" + firstUser;
             }
             return result;
         }
@@ -1612,8 +1612,8 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                                 result = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.PHONEQUEUE);
                                 break;
                             case "CallSupervisionEvent":
-                                bool metEnTempsReelGroupa = CContext.Controllers.Parameters.GetValue<bool>("ShareTelephonyPresence", true, guidUserOrDomain: evtMsg.UserGuid, applicationShortName: "TWS-CAL");
-                                if(metEnTempsReelGroupa)
+                                bool shareTelephonyPresence = CContext.Controllers.Parameters.GetValue<bool>("ShareTelephonyPresence", true, guidUserOrDomain: evtMsg.UserGuid, applicationShortName: "TWS-CAL");
+                                if(shareTelephonyPresence)
                                 {
                                     string[] result1 = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.AccessGroupToManageActivity);
                                     result = CContext.Controllers.Authorizations.GetAuthorizedUsersGuidsBySomething(evtMsg.ObjectGuid, EGuidType.INTERCOMGROUP);
