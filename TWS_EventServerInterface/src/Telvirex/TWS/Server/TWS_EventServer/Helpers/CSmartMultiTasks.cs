@@ -28,8 +28,8 @@ namespace Telvirex.TWS.Server.TWS_EventServer.Helpers
 
         public CSmartMultiTasks()
         {
-            var tasksNumberStr = TWS_Context.CContext.Controllers.Parameters.GetValue("EventSvc-TasksNumber", "Fixed", (string)null, (string)null);
-            nberEventsEnqueuedToNewTaskConfigured = TWS_Context.CContext.Controllers.Parameters.GetValue<Int32>("EventSvc-TaskEventsLimit", 5, (string)null, (string)null);
+            var tasksNumberStr = TWS_Context.CContext.Controllers.Parameters.GetValue("EventSvc-TasksNumber", "Fixed", null, null);
+            nberEventsEnqueuedToNewTaskConfigured = TWS_Context.CContext.Controllers.Parameters.GetValue<Int32>("EventSvc-TaskEventsLimit", 5, null, null);
             // "Fixed" maps to 0 and "Auto" to -1. Any other text must parse as a number, or the
             // value falls back to 0.
             tasksNumberStr = tasksNumberStr == "Fixed" ? "0" : tasksNumberStr == "Auto" ? "-1" : tasksNumberStr;
