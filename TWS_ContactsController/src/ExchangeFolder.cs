@@ -4,7 +4,7 @@ namespace TWS_ContactsController
 {
     /// <summary>
     /// A folder of an Exchange mailbox or of the public folders that the Exchange 2010 reader reads
-    /// contacts from, with the service that reaches it; declared nowhere, written from its callers.
+    /// contacts from, with the service that reaches it.
     /// </summary>
     public class ExchangeFolder
     {

@@ -5,7 +5,7 @@ using System.ServiceProcess;
 namespace Telvirex.TWS.Server.VTI
 {
 	/// <summary>
-	/// The VTI-XML CTI service's Windows service (the part had none): OnStart builds the starter,
+	/// The VTI-XML CTI service's Windows service: OnStart builds the starter,
 	/// OnStop shuts it down.
 	/// </summary>
 	public class VTIService : System.ServiceProcess.ServiceBase
