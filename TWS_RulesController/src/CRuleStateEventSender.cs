@@ -86,7 +86,7 @@ namespace TWS_RulesController
         /// A new REP socket client is built for every event sent.
         /// </summary>
         private void SendRuleActivationEvents(string userGuid, CGenericRuleEvent rule) {
-            var scRuleStates = new CGenericSocketClient("4BCBA9C6-0003-ffff-ffff-ffffffffffff",
+            var scRuleStates = new CGenericSocketClient(EToken.SCR_TOKEN,
                                             null, false, true, ESocketServerType.ESST_SERVICELISTENER);
             var genericEvent = new CGenericEvent(EEventType.RuleActivationEvent, userGuid, string.Empty, string.Empty, rule);
             scRuleStates.SendGenericEvent(genericEvent);
