@@ -130,12 +130,13 @@ namespace TWS_SecurityController
             res.ErrorMessage = "api_key_companyGuid_mismatch";
           }
         }
-        else if (res.Type == EApiKeyType.STATIC && res.TimeReference < DateTime.UtcNow)
+        // a key accepted for a domain of its company is checked against its date too
+        if (res.ErrorMessage == null && res.Type == EApiKeyType.STATIC && res.TimeReference < DateTime.UtcNow)
         {
           // all keys are checked against creation date
           res.ErrorMessage = "api_key_static_key_expired";
         }
-        else if (res.Type == EApiKeyType.DYNAMIC)
+        else if (res.ErrorMessage == null && res.Type == EApiKeyType.DYNAMIC)
         {
           // if dynamic and if valid, we make an extra check with user & Api Key
           if(Math.Abs((DateTime.UtcNow - res.TimeReference).TotalMinutes) > 5)

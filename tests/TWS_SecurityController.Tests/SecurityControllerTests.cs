@@ -111,5 +111,19 @@ namespace TWS_SecurityController.Tests
             Assert.True(string.IsNullOrEmpty(apiKeys.Check(key.Key, "server", domain.Guid, EApiKeyScope.USER).ErrorMessage));
             Assert.Equal("api_key_static_key_bad_user", apiKeys.Check(key.Key, "server", guidCompany, EApiKeyScope.USER, Guid.NewGuid().ToString()).ErrorMessage);
         }
+
+        [Fact]
+        public void ApiKeys_DynamicKeyAnHourOld_RefusedForItsCompanyAndForADomainOfIt()
+        {
+            var apiKeys = CContext.Controllers.ApiKeys;
+            string guidCompany = Guid.NewGuid().ToString();
+            CDomain domain = CContext.Database.Save(new CDomain { Name = "domain", CompanyGuid = guidCompany }).Result;
+            // A dynamic key made an hour ago, in the form the controller makes it: type|scope|server|company|time|salt.
+            string cryptKey = (string)typeof(CApiKeysController).GetField("_cryptKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            string key = CHelps.Crypt("2|2|server|" + guidCompany + "|" + DateTime.UtcNow.AddHours(-1).ToString("yyyyMMddHHmm") + "|abc", cryptKey);
+
+            Assert.Equal("api_key_dynamic_key_expired", apiKeys.Check(key, "server", guidCompany, EApiKeyScope.USER).ErrorMessage);
+            Assert.Equal("api_key_dynamic_key_expired", apiKeys.Check(key, "server", domain.Guid, EApiKeyScope.USER).ErrorMessage);
+        }
     }
 }
