@@ -58,8 +58,8 @@ namespace TWS_SecurityController
       apiKey.ServerName = serverName;
       apiKey.CompanyGuid = guidCompany;
 
-      // create the admin user bound to this key
-      CAdminUser adminUser = new CAdminUser() { Username = CTools.GeneratePassword(8), Password = "notasecret", CompaniesGuids = new List<string>(new string[] { guidCompany }), IsSuperUser = false };
+      // create the admin user bound to this key, with a password of its own
+      CAdminUser adminUser = new CAdminUser() { Username = CTools.GeneratePassword(8), Password = CTools.GeneratePassword(16), CompaniesGuids = new List<string>(new string[] { guidCompany }), IsSuperUser = false };
       CResult<CAdminUser> adminResult = CContext.Controllers.Admin.SaveAdminUser(adminUser);
       if (adminResult.Ok)
         apiKey.AdminUserGuid = adminResult.Result.Guid;

@@ -113,6 +113,17 @@ namespace TWS_SecurityController.Tests
         }
 
         [Fact]
+        public void ApiKeys_EachKeysAdminUser_HasAPasswordOfItsOwn()
+        {
+            string guidCompany = Guid.NewGuid().ToString();
+            CApiKey first = CContext.Controllers.ApiKeys.Create(EApiKeyType.STATIC, EApiKeyScope.ADMIN, guidCompany, "server");
+            CApiKey second = CContext.Controllers.ApiKeys.Create(EApiKeyType.STATIC, EApiKeyScope.ADMIN, guidCompany, "server");
+
+            CAdminUser[] admins = CContext.Controllers.Admin.GetAllAdminUsers();
+            Assert.NotEqual(CHelps.Uncrypt(admins.Single(a => a.Guid == first.AdminUserGuid).Password), CHelps.Uncrypt(admins.Single(a => a.Guid == second.AdminUserGuid).Password));
+        }
+
+        [Fact]
         public void ApiKeys_DynamicKeyAnHourOld_RefusedForItsCompanyAndForADomainOfIt()
         {
             var apiKeys = CContext.Controllers.ApiKeys;
