@@ -2157,6 +2157,7 @@ namespace SelraLin
         {
             try
             {
+                this.checkAuthentication(true);
                 return CContext.Controllers.Admin.InitDefaultData(variant);
             }
             catch (Exception ex)

@@ -120,6 +120,18 @@ namespace TWS_WebServices.Tests
         }
 
         [Fact]
+        public void Admin_InitDefaultData_BySignedInSuperUser_RefusedWithoutSignInOrToACompanyAdmin()
+        {
+            IAdminService companyAdmin = admin(), superUser = admin();
+            Assert.NotNull(companyAdmin.TWS_CheckAdminUser(newAdmin(false, Guid.NewGuid().ToString()).Username, "secret"));
+            Assert.NotNull(superUser.TWS_CheckAdminUser(newAdmin(true).Username, "secret"));
+
+            Assert.Equal(-10, admin().TWS_InitDefaultData(ETwsVariant.TWS));
+            Assert.Equal(-10, companyAdmin.TWS_InitDefaultData(ETwsVariant.TWS));
+            Assert.Equal(0, superUser.TWS_InitDefaultData(ETwsVariant.TWS));
+        }
+
+        [Fact]
         public void Admin_UsersOfADomain_SortedByTheirEnabledFlag()
         {
             IAdminService service = admin();
