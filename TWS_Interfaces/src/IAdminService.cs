@@ -30,7 +30,7 @@ namespace TWS_Interfaces
         /// open a session; the other operations default to IsInitiating=true as well, so the flag
         /// does not limit which call can start one.
         /// </summary>
-        [OperationContract(IsInitiating=true),WebInvoke(Method="GET")]
+        [OperationContract(IsInitiating=true),WebInvoke(Method="POST")]
         CAdminUser TWS_CheckAdminUser(string username, string password);
         [OperationContract,WebInvoke(Method="POST")]
         CAdminUser TWS_SaveAdminUser(CAdminUser adminUser);

@@ -30,21 +30,21 @@ namespace TWS_Interfaces
     /// Get an user token
     /// </summary>
     [OperationContract]
-    [WebInvoke(Method = "GET")]
+    [WebInvoke(Method = "POST")]
     CToken TWS_GetMyToken(string username, string password);
 
     /// <summary>
     /// Get an user token
     /// </summary>
     [OperationContract]
-    [WebInvoke(Method = "GET")]
+    [WebInvoke(Method = "POST")]
     CResult<CToken> TWS_GetMyToken2(string apiKey, string username, string password);
 
     /// <summary>
     /// Get an user token, by suppying admin's authentication
     /// </summary>
     [OperationContract]
-    [WebInvoke(Method = "GET")]
+    [WebInvoke(Method = "POST")]
     CResult<CToken> TWS_GetMyTokenAdmin(string apiKey, string adminUsername, string adminPassword, string username);
 
     [OperationContract]
