@@ -246,17 +246,24 @@ namespace DalvaTro
                         buttonExe = buttonExe == null ? null : Uri.UnescapeDataString(buttonExe);
                         CLogger.Info("before replace URL=" + buttonUrl);
                         buttonUrl = replaceTags(buttonUrl, person, connection, true);
-                        buttonExe = replaceTags(buttonExe, person, connection, true);
+                        // Contact values fill only the arguments, never the program or its folder.
+                        var buttonCommand = splitExe(buttonExe);
+                        if (buttonCommand != null && buttonCommand[2].Length > 0)
+                        {
+                            buttonCommand[2] = replaceTags(buttonCommand[2], person, connection, true);
+                            if (string.IsNullOrWhiteSpace(buttonCommand[2]))
+                                buttonCommand = null;
+                        }
                         CLogger.Info("after replace URL=" + buttonUrl + " / IsWellFormed=" + Uri.IsWellFormedUriString(buttonUrl, UriKind.Absolute));
                         var buttonText = replaceTags(element.Value, person, connection, emptyIfNoMatch);
 
-                        if (string.IsNullOrWhiteSpace(buttonUrl) && string.IsNullOrWhiteSpace(buttonExe))
+                        if (string.IsNullOrWhiteSpace(buttonUrl) && buttonCommand == null)
                             break;
 
                         frameworkElement = new HyperlinkButton
                         {
                             Content = buttonText,
-                            Tag = buttonExe,
+                            Tag = buttonCommand,
                             NavigateUri = !string.IsNullOrWhiteSpace(buttonUrl) && Uri.IsWellFormedUriString(buttonUrl, UriKind.RelativeOrAbsolute) ? new Uri(buttonUrl, UriKind.RelativeOrAbsolute) : null,
                             FontSize = 12,
                             FontWeight = isBold ? FontWeights.Bold : FontWeights.Normal,
@@ -410,7 +417,7 @@ namespace DalvaTro
                     {
                         if (type == "exe")
                         {
-                            hyperlinkButton.Tag = linkPath;
+                            hyperlinkButton.Tag = splitExe(linkPath);
                         }
                         else
                         {
@@ -448,25 +455,19 @@ namespace DalvaTro
             try
             {
                 // EXE ?
-                var alerterButtonExe = ((sender as HyperlinkButton).Tag as string);
+                var alerterButtonExe = ((sender as HyperlinkButton).Tag as string[]);
                 if (alerterButtonExe != null)
                     if (alerterButtonExe != null && CSettings.PlatformOS == EPlatformOS.Windows && Application.Current.HasElevatedPermissions && AutomationFactory.IsAvailable)
                     {
-                        string workingDir = null;
-                        if (alerterButtonExe.Contains(','))
-                        {
-                            workingDir = alerterButtonExe.Split(',')[0];
-                            alerterButtonExe = alerterButtonExe.Split(',')[1];
-                        }
-                        CLogger.Info("Launching EXE : " + alerterButtonExe + " / " + workingDir);
+                        string workingDir = alerterButtonExe[0];
+                        CLogger.Info("Launching EXE : " + alerterButtonExe[1] + " " + alerterButtonExe[2] + " / " + workingDir);
 
-                        var shellObj = AutomationFactory.CreateObject("WScript.Shell");
+                        // The program and its arguments go apart to ShellExecute; no command line
+                        // is parsed, so the arguments can't name another program.
+                        var shellObj = AutomationFactory.CreateObject("Shell.Application");
                         using (shellObj)
                         {
-                            if (!string.IsNullOrEmpty(workingDir))
-                                shellObj.CurrentDirectory = workingDir;
-
-                            shellObj.Run(alerterButtonExe);
+                            shellObj.ShellExecute(alerterButtonExe[1], alerterButtonExe[2], workingDir ?? "", "open", 1);
                         }
                     }
             }
@@ -474,6 +475,32 @@ namespace DalvaTro
             {
                 CLogger.Error(ex);
             }
+        }
+
+        /// <summary>
+        /// Splits "[workingDir,]program arguments" into { workingDir, program, arguments }; a
+        /// program holding spaces is written in quotes. Null when there is no program.
+        /// </summary>
+        private static string[] splitExe(string exe)
+        {
+            if (string.IsNullOrWhiteSpace(exe))
+                return null;
+
+            string workingDir = null;
+            if (exe.Contains(','))
+            {
+                workingDir = exe.Split(',')[0];
+                exe = exe.Split(',')[1];
+            }
+            exe = exe.Trim();
+
+            int end = exe.StartsWith("\"") ? exe.IndexOf('"', 1) : exe.IndexOf(' ');
+            if (end < 0)
+                end = exe.Length;
+            var program = exe.Substring(0, end).Trim('"');
+            var arguments = end < exe.Length ? exe.Substring(end + 1).Trim() : string.Empty;
+
+            return string.IsNullOrEmpty(program) ? null : new[] { workingDir, program, arguments };
         }
 
         private string replaceTags(string text, CContactExt person, CGenericConnection connection, bool returnEmptyIfNotAllReplaced)
