@@ -78,8 +78,9 @@ namespace DalvaTro.Chat.Helpers
                                 char lastCar = array[k][array[k].Length - 1];
                                 string stopCar = lastCar.ToString();
 
-                                // Only a trailing ",;:!?" lets the number continue; the word is
-                                // then cut down to that mark so it is still shown after the link.
+                                // Only a trailing ",;:!?" lets the number continue; a phone part
+                                // before it is joined and the word cut down to that mark, so the mark
+                                // is still shown after the link. Any other word stays whole.
                                 if (!stopTel.Contains((string)stopCar))
                                     break;
 
@@ -87,9 +88,9 @@ namespace DalvaTro.Chat.Helpers
                                 {
                                     telephonum += array[k].Remove(array[k].Length - 1);
                                     hasChevrons = true;
+                                    array[k] = stopCar;
                                 }
 
-                                array[k] = stopCar;
                                 break;
                             }
                         }
