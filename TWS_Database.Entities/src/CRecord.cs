@@ -78,7 +78,7 @@ namespace TWS_Database
             }
         }
 
-        private CMediaFile MediaFile
+        public CMediaFile MediaFile
         {
             get { return _mediaFile; }
             set
