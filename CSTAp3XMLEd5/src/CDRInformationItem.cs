@@ -41,10 +41,10 @@ namespace CSTAp3XMLEd5.Ed5
 			// __instantiateTypeByIndex and the index used by the accessor for that field. If you
 			// shift one slot, the XML tags, presence flags and component instances stop lining up.
 			__initializeComponents (29);
-			__setComponentIsOptional(0);
 			__setComponentXerTag(0, "recordNumber");
-			// Index 1 (recordCreationTime) is the only slot that is not marked optional. Every
-			// other slot, from 2 to 28, is marked optional just before its tag is set.
+			// Indexes 0 (recordNumber) and 1 (recordCreationTime) are the slots that are not
+			// marked optional. Every other slot, from 2 to 28, is marked optional just before its
+			// tag is set.
 			__setComponentXerTag(1, "recordCreationTime");
 			__setComponentIsOptional(2);
 			__setComponentXerTag(2, "callingDevice");
@@ -158,8 +158,8 @@ namespace CSTAp3XMLEd5.Ed5
 		}
 		
 		/// <summary>
-		/// Passing false clears the presence flag, so the field is left out of the encoding. The
-		/// component instance created earlier is not removed here.
+		/// Passing false clears the presence flag; the field is mandatory, so the record then fails
+		/// to encode. The component instance created earlier is not removed here.
 		/// </summary>
 		public void HasRecordNumber (bool has)
 		{

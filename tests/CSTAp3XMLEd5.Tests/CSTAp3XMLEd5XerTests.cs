@@ -116,6 +116,23 @@ public class CSTAp3XMLEd5XerTests
 	}
 
 	[Fact]
+	public void CdrInformationItemWithoutRecordNumberIsRefused()
+	{
+		var item = new CDRInformationItem();
+		item.RecordCreationTime = "20240102030405";
+		Assert.Throws<Asn1Exception>(() => CSTAp3XMLEd5Factory.CreateEncoder().Encode(item));
+
+		Assert.Throws<Asn1DecodingException>(() => CSTAp3XMLEd5Factory.CreateDecoder().Decode(Encoding.UTF8.GetBytes(
+			"<CDRInformationItem xmlns=\"" + Ed5 + "\"><recordCreationTime>20240102030405</recordCreationTime></CDRInformationItem>"),
+			new CDRInformationItem()));
+
+		item.RecordNumber = 5;
+		var decoded = new CDRInformationItem();
+		CSTAp3XMLEd5Factory.CreateDecoder().Decode(CSTAp3XMLEd5Factory.CreateEncoder().Encode(item), decoded);
+		Assert.Equal(5, decoded.RecordNumber);
+	}
+
+	[Fact]
 	public void XmlThatIsNotWellFormedRaisesTheDecodingException()
 	{
 		Assert.Throws<Asn1DecodingException>(() =>
