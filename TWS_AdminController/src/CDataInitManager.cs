@@ -656,18 +656,22 @@ namespace TWS_AdminController
             }
         }
         /// <summary>
-        /// Parameters are keyed by Name alone, whatever the application. Existing database rows are
-        /// added first, so when a built-in entry has the same name, only its ApplicationGuid,
-        /// Category, Type and Level are copied onto the stored entry, and the stored DefaultValue
-        /// is kept. The same applies when two built-in entries share a name, such as
-        /// MEDIAFILETYPESTORAGE for MAL, MSR and REC. The first value ("WAV") stays, and the
-        /// metadata of the last call (REC, "SPX" ignored) wins.
+        /// Parameters are keyed by Name. Existing database rows are added first, so when a
+        /// built-in entry has the same name, only its ApplicationGuid, Category, Type and Level are
+        /// copied onto the stored entry, and the stored DefaultValue is kept. A name already kept
+        /// for another application is keyed by name and application, so each application keeps
+        /// its own entry, such as MEDIAFILETYPESTORAGE for MAL, MSR and REC ("SPX" for REC).
         /// </summary>
         private void addParameter(CParameter parameter)
         {
             if (parameter != null && !String.IsNullOrWhiteSpace(parameter.Name))
             {
                 string parameterName = parameter.Name;
+                CParameter known;
+                if (this._parameters.TryGetValue(parameterName, out known) && !String.IsNullOrEmpty(known.ApplicationGuid) && !String.IsNullOrEmpty(parameter.ApplicationGuid) && known.ApplicationGuid != parameter.ApplicationGuid)
+                {
+                    parameterName += "-" + parameter.ApplicationGuid;
+                }
 
                 if (this._parameters.ContainsKey(parameterName))
                 {

@@ -61,6 +61,22 @@ namespace TWS_AdminController.Tests
         }
 
         [Fact]
+        public void InitDefaultData_SameNamedMediaFileTypes_EachApplicationKeepsItsOwn()
+        {
+            Assert.Equal(0, admin.InitDefaultData(ETwsVariant.ZENVODOR));
+            Assert.Equal(0, admin.InitDefaultData(ETwsVariant.ZENVODOR));
+
+            var parameters = CContext.Controllers.Parameters;
+            Assert.Equal("WAV", parameters.GetByApplication("TWS-MAL").Single(p => p.Name == "MEDIAFILETYPESTORAGE").DefaultValue);
+            Assert.Equal("WAV", parameters.GetByApplication("TWS-MSR").Single(p => p.Name == "MEDIAFILETYPESTORAGE").DefaultValue);
+            Assert.Equal("SPX", parameters.GetByApplication("TWS-REC").Single(p => p.Name == "MEDIAFILETYPESTORAGE").DefaultValue);
+            Assert.Equal("MP3", parameters.GetByApplication("TWS-MAL").Single(p => p.Name == "MEDIAFILETYPEEMAIL").DefaultValue);
+            Assert.Equal("MP3", parameters.GetByApplication("TWS-REC").Single(p => p.Name == "MEDIAFILETYPEEMAIL").DefaultValue);
+            // The voicemail reads the value by name: the voicemail's own.
+            Assert.Equal("WAV", parameters.GetValue("MEDIAFILETYPESTORAGE", ""));
+        }
+
+        [Fact]
         public void DomainPbxLinkAndUser_SavedAndReadBack_TheLinkSignalledToItsService()
         {
             var received = new ManualResetEvent(false);
