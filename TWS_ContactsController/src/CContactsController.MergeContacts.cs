@@ -259,8 +259,8 @@ namespace TWS_ContactsController
                 {
                     // Phones are rebuilt with user contacts first, then by directory priority,
                     // using the same rules as the first pass. Contacts here were already
-                    // processed, so red-listed phones from the first pass already hold "*" as
-                    // Value.
+                    // processed, so a red-listed phone masked in the first pass gets its number
+                    // back from RawValue before it is compared and masked again.
                     var usersSortedContact = list.OrderBy(c => CContext.Caches.Directory.Get(c.DirectoryInfos.DirectoryGuid).Priority).OrderByDescending(p => p.IsUser).ToList();
 
 
@@ -276,6 +276,10 @@ namespace TWS_ContactsController
                                 // merge phones
                                 foreach (var phone in contact.Phones)
                                 {
+                                    if (phone.RedList == "Y" && phone.Value == "*")
+                                    {
+                                        phone.Value = phone.RawValue;
+                                    }
                                     var index2 = -1;
                                     if (phone.Type == EContactInfoType.PHONE)
                                     {

@@ -163,6 +163,20 @@ namespace TWS_ContactsController.Tests
             Assert.Empty(shown.Phones);
         }
 
+        [Fact]
+        public void GetPerson_PriorityToUsersAndTwoRedListedNumbers_BothKeptMaskedWithTheirNumbers()
+        {
+            CContext.Controllers.Parameters.SetValueForDomain("MergeContactsPriorityToUsers", _domain, true);
+            CContact otto = saveContact("Otto", "Geheim", null,
+                new CContactInfo { Key = "work", Value = "0304444444", RedList = "Y" },
+                new CContactInfo { Key = "mobile", Value = "0177666666", RedList = "Y" });
+
+            CContact person = CContext.Controllers.Contacts.GetPerson(_user.Guid, otto.PersonGuid);
+
+            Assert.Equal(new[] { "*", "*" }, person.Phones.Select(p => p.Value));
+            Assert.Equal(new[] { "0177666666", "0304444444" }, person.Phones.Select(p => p.RawValue).OrderBy(n => n));
+        }
+
         /// <summary>
         /// The smallest generic directory plug-in: the test assembly, copied under a plug-in's name.
         /// </summary>
