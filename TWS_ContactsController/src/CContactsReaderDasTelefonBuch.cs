@@ -62,10 +62,10 @@ namespace TWS_ContactsController
                     CDialingPlan dialingPlan = CContext.Controllers.DialingPlan.GetByDomain(_directory.DomainGuid, true);
                     if (dialingPlan != null && dialingPlan.ExternalPrefix != null)
                     {
-                        // The prefix is cut by length only, without checking the text starts with
-                        // it: with prefix "0" and "0301234", "301234" is searched; a search no
-                        // longer than the prefix is sent unchanged.
-                        if (searching.Length > dialingPlan.ExternalPrefix.Length)
+                        // The prefix is cut only where the text starts with it: with prefix "9",
+                        // "90301234" searches "0301234" and "0301234" is sent unchanged; a search
+                        // no longer than the prefix is sent unchanged.
+                        if (searching.Length > dialingPlan.ExternalPrefix.Length && searching.StartsWith(dialingPlan.ExternalPrefix))
                         {
                             searching = searching.Substring(dialingPlan.ExternalPrefix.Length);
                         }
