@@ -190,5 +190,14 @@ namespace Telvirex.TWS.Server.Tests
 
             Assert.Same(first, Assert.Single(list.Values.Cast<object>()));
         }
+
+        [Fact]
+        public void XmppProvider_WhoseFixedAddressIsNotLocal_ConnectEndsWithoutThrowing()
+        {
+            var link = new CPbxLink { Guid = Guid.NewGuid().ToString(), PbxType = EPbxType.XMPP, Ip = "127.0.0.1", Port = 5222, Capacity = 1 };
+            var provider = new CGenericProvider("xmpp", link, new CDomain { Guid = Guid.NewGuid().ToString(), Name = "domain" }) { m_pbxType = EPbxType.XMPP };
+
+            Assert.Null(Record.Exception(() => provider.Connect()));
+        }
     }
 }

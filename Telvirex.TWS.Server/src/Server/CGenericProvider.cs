@@ -763,8 +763,8 @@ namespace Telvirex.TWS.Server
 			}
 
             // UA_CSTA has no s. For the others, s can still be null after a Stop or a failed bind,
-            // and this line would then throw.
-            if (m_pbxLink.PbxType != EPbxType.uaCSTA)
+            // and then nothing is traced.
+            if (m_pbxLink.PbxType != EPbxType.uaCSTA && s != null)
             {
                 ClTrace.WriteLine("CGenericProvider->Connected: {0}-{1}", m_szId, s.Connected);
                 ClTraceEvt.WriteEvt("CGenericProvider->Connected: {0}-{1}", System.Diagnostics.EventLogEntryType.Information, m_szId, s.Connected);
