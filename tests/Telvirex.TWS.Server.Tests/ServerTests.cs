@@ -192,6 +192,25 @@ namespace Telvirex.TWS.Server.Tests
         }
 
         [Fact]
+        public void ApplicationMessage_WithMarkupCharacters_ReachesTheWebClientAsSent()
+        {
+            using (var receiver = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            {
+                receiver.Client.ReceiveTimeout = 5000;
+                var phone = new Phone(EPbxType.CISCO) { m_Device = "2001", m_WebClients = new CGenericWebClientList() };
+                phone.m_WebClients.Add(new CGenericWebClient("TWS-CAL", "127.0.0.1", ((IPEndPoint)receiver.Client.LocalEndPoint).Port, 0));
+
+                phone.WebClientSendUdpMessage("Smith & Sons", "call <2001> back", "TWS-CAL");
+
+                IPEndPoint from = null;
+                var xml = new System.Xml.XmlDocument();
+                xml.LoadXml(System.Text.Encoding.ASCII.GetString(receiver.Receive(ref from)));
+                Assert.Equal("Smith & Sons", xml.SelectSingleNode("/TWS_SERVER/Sender").InnerText);
+                Assert.Equal("call <2001> back", xml.SelectSingleNode("/TWS_SERVER/Message").InnerText);
+            }
+        }
+
+        [Fact]
         public void XmppProvider_WhoseFixedAddressIsNotLocal_ConnectEndsWithoutThrowing()
         {
             var link = new CPbxLink { Guid = Guid.NewGuid().ToString(), PbxType = EPbxType.XMPP, Ip = "127.0.0.1", Port = 5222, Capacity = 1 };

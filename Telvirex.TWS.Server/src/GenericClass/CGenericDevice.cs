@@ -3729,8 +3729,8 @@ namespace Telvirex.TWS.GenericClass
 					xmlString = xmlString + "<Type>ApplicationMessage</Type>";
 					xmlString = xmlString + "<MainDevice>" + m_Device + "</MainDevice>";
 					xmlString = xmlString + "<Device>" + m_Device + "</Device>";
-					xmlString = xmlString + "<Sender>" + szSender + "</Sender>";
-					xmlString = xmlString + "<Message>" + szMessage + "</Message>";
+					xmlString = xmlString + "<Sender>" + System.Security.SecurityElement.Escape(szSender) + "</Sender>";
+					xmlString = xmlString + "<Message>" + System.Security.SecurityElement.Escape(szMessage) + "</Message>";
 					xmlString = xmlString + "</TWS_SERVER>";
 					Byte[] sendBytes = Encoding.ASCII.GetBytes(xmlString);
 					TLSLogger.CLogger.Info("CDevice({0})->WebClientSendUdpMessage: {1} - {2}", m_Device, wc.m_IP, wc.m_Port);
