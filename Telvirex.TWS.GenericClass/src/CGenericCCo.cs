@@ -88,18 +88,21 @@ namespace Telvirex.TWS.GenericClass
                                 index = 0;
                         }
                     }
-                    // The loop still runs after the two-leg case: the first non-HELD leg is taken
-                    // only if nothing was chosen yet, but any later leg neither HELD nor ONHOLD
-                    // overwrites the index, so the last such leg wins.
-                    for (int i = 0; i < cco.m_Connections.Length; i++)
+                    // The loop runs only when the two-leg case chose nothing: the first non-HELD
+                    // leg is taken, but any later leg neither HELD nor ONHOLD overwrites the
+                    // index, so the last such leg wins.
+                    if (index == -1)
                     {
-                        if (cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState != RaldaNo.EConnectionState.held && index == -1)
+                        for (int i = 0; i < cco.m_Connections.Length; i++)
                         {
-                            index = i;
-                        }
-                        if (cco.m_Connections.Length > 1 && (cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState != RaldaNo.EConnectionState.held && cco.m_Connections[i].m_currentState != RaldaNo.EConnectionState.onhold))
-                        {
-                            index = i;
+                            if (cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState != RaldaNo.EConnectionState.held && index == -1)
+                            {
+                                index = i;
+                            }
+                            if (cco.m_Connections.Length > 1 && (cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState != RaldaNo.EConnectionState.held && cco.m_Connections[i].m_currentState != RaldaNo.EConnectionState.onhold))
+                            {
+                                index = i;
+                            }
                         }
                     }
                 }

@@ -93,5 +93,15 @@ namespace TWS_Context.Tests
             Assert.Equal(0, CGenericCCo.GetIndexOfActiveConnection(cco));
             Assert.Equal(1, CGenericCCo.GetIndexOfHeldConnection(cco));
         }
+
+        [Fact]
+        public void ActiveConnection_ConnectedThenAlertingLegs_IsTheConnectedOne()
+        {
+            CGenericCCo cco = new CGenericCCo();
+            cco.m_Connections[0] = new CGenericConnection { m_currentState = EConnectionState.established };
+            cco.m_Connections[1] = new CGenericConnection { m_currentState = EConnectionState.delivered };
+
+            Assert.Equal(0, CGenericCCo.GetIndexOfActiveConnection(cco));
+        }
     }
 }
