@@ -612,12 +612,15 @@ namespace Telvirex.TWS.Server
                 {
                     var state = evt.Result == "0" ? "ServerInitiated" : "ServerDown";
 
+                    // The device lock is taken before the provider lock, the order of
+                    // StartSIPMonitor and Disconnected.
+                    lock (CSipMediaControl.Devices.SyncRoot)
                     lock (genericProvider)
                     {
                         ((CSipMediaProvider)genericProvider[providerId]).m_isProviderInitiated = state == "ServerInitiated";
 
-                        // Restart is called while holding the provider lock and sleeps at least 2
-                        // seconds, so StartSIPMonitor and Disconnected block on that lock for the
+                        // Restart is called while holding both locks and sleeps at least 2
+                        // seconds, so StartSIPMonitor and Disconnected block on them for the
                         // whole restart.
                         this.Restart(providerId, "RestartOnlyUninitiatedDevices");
                     }
