@@ -31,6 +31,7 @@ namespace TWS_EventServer.Tests
         private static readonly int _clientPort = freePort();
         private static readonly int _servicePort = freePort();
         private static readonly int _webSocketPort = freePort();
+        private static readonly int _allPort = freePort();
 
         static EventServerTests()
         {
@@ -38,7 +39,7 @@ namespace TWS_EventServer.Tests
             var parameters = CContext.Controllers.Parameters;
             parameters.SetValueForInstall("Connection-TCPClientListenerPort", _clientPort);
             parameters.SetValueForInstall("Connection-TCPSupervisionListenerPort", _servicePort);
-            parameters.SetValueForInstall("Connection-TCPClientListenerAllPort", freePort());
+            parameters.SetValueForInstall("Connection-TCPClientListenerAllPort", _allPort);
             parameters.SetValueForInstall("Connection-TCPFlashSecurityListenerPort", freePort());
             parameters.SetValueForInstall("Connection-TCPWebSocketListenerPort", _webSocketPort);
             new CEventAppPool().Start();
@@ -233,6 +234,31 @@ namespace TWS_EventServer.Tests
                 Thread.Sleep(100);
 
             Assert.NotNull(span().End);
+        }
+
+        [Fact]
+        public void CallSupervisionEvent_WhileAnOperatorIsConnected_ReachesTheOperatorButNotAnotherUserWithoutSupervisionRights()
+        {
+            string domainGuid = Guid.NewGuid().ToString();
+            Func<CContact> user = () => CContext.Database.Save(new CContact { IsUser = true, DomainGuid = domainGuid, UserInfos = new CUserInfos { Username = "user" + Guid.NewGuid().ToString("N") } }).Result;
+            CContact operatorUser = user(), other = user(), supervised = user();
+            CIntercomGroup group = CContext.Database.Save(new CIntercomGroup { DomainGuid = domainGuid }).Result;
+            foreach (CContact member in new[] { operatorUser, other })
+                CContext.Database.Save(new CAuthorization { GuidWho = member.Guid, GuidWhoType = EGuidType.USER, GuidWhat = group.Guid, GuidWhatType = EGuidType.INTERCOMGROUP });
+
+            string token = CContext.Controllers.Tokens.GetTokenByUser(other.Guid).Guid;
+            Peer client = connect(_clientPort, DelimiterType.ONEZERO, CDelimiter.ONEZERODELIMITER, identity(token).Concat(CDelimiter.STATICDELIMITER).ToArray());
+            Assert.Contains("IPAddress", client.WaitFor("IPAddress"));
+            string operatorToken = CContext.Controllers.Tokens.GetTokenByUser(operatorUser.Guid).Guid;
+            Peer po = connect(_allPort, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER,
+                Encoding.UTF8.GetBytes("<TWS_WaitForGenericEvent><tokenGuid>" + operatorToken + "</tokenGuid><POConection>PO</POConection></TWS_WaitForGenericEvent>"));
+            Assert.Contains("IPAddress", po.WaitFor("IPAddress"));
+
+            var supervision = new CGenericConnectionSupervision { m_connectionId = Guid.NewGuid().ToString(), m_currentState = EConnectionState.delivered, m_deviceNumber = "2001" };
+            connectService().Connection.BeginSend(new CGenericEventSerializer().serializeGenericEventFromObject(new CGenericEvent(supervised.Guid, group.Guid, "2001", supervision)));
+
+            Assert.Contains("CallSupervisionEvent", po.WaitFor("CallSupervisionEvent"));
+            Assert.DoesNotContain("CallSupervisionEvent", client.WaitFor("CallSupervisionEvent"));
         }
     }
 }

@@ -1633,7 +1633,9 @@ namespace Telvirex.TWS.Server.TWS_EventServer
 
                                         if (isauth && resultPos != null && resultPos.Length > 0)
                                         {
-                                            authorized.AddRange(resultPos);
+                                            // Only the users of a connected PO client; the others are checked below.
+                                            authorized.AddRange(resultPos.Where(u => _dicConnPOEvt.Keys.Any(connId => _dicConnIdUserGuidsForSTAll.ContainsKey(connId) && _dicConnIdUserGuidsForSTAll[connId] != null &&
+                                                _dicConnIdUserGuidsForSTAll[connId].Contains(u))));
                                         }
 
                                         result.ToList().ForEach((u) =>
