@@ -211,6 +211,18 @@ namespace Telvirex.TWS.Server.Tests
         }
 
         [Fact]
+        public void SupervisionEvent_WithMarkupInTheUserName_KeepsTheNameAsGiven()
+        {
+            var phone = new Phone(EPbxType.CISCO) { m_Device = "2001" };
+            var supervision = new CGenericConnectionSupervision { m_deviceNumber = "2001", m_currentState = EConnectionState.established };
+            supervision.m_Users[0] = new CGenericUser { m_UserDisplay = "Dupont & Fils" };
+
+            var xml = new System.Xml.XmlDocument();
+            xml.LoadXml(phone.getXMLSupervisionEvent(ref supervision, "TWS-CAL"));
+            Assert.Equal("Dupont & Fils", xml.SelectSingleNode("/TWS_SERVER/User").InnerText);
+        }
+
+        [Fact]
         public void XmppProvider_WhoseFixedAddressIsNotLocal_ConnectEndsWithoutThrowing()
         {
             var link = new CPbxLink { Guid = Guid.NewGuid().ToString(), PbxType = EPbxType.XMPP, Ip = "127.0.0.1", Port = 5222, Capacity = 1 };

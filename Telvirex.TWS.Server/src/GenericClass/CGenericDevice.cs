@@ -3569,8 +3569,8 @@ namespace Telvirex.TWS.GenericClass
 				message = message + "<Device>" + connection.m_deviceNumber + "</Device>";
 				message = message + "<State>" + connection.m_currentState + "</State>";
 				message = message + "<Reason>" + connection.m_currentReason + "</Reason>";
-				message = message + "<User>" + connection.getGenericSpeaker(0).m_UserDisplay + "</User>";
-				message = message + "<UserLabel>" + connection.getGenericSpeaker(0).m_UserInfoDisplay + "</UserLabel>";
+				message = message + "<User>" + System.Security.SecurityElement.Escape(connection.getGenericSpeaker(0).m_UserDisplay) + "</User>";
+				message = message + "<UserLabel>" + System.Security.SecurityElement.Escape(connection.getGenericSpeaker(0).m_UserInfoDisplay) + "</UserLabel>";
 				message = message + "</TWS_SERVER>";
 			}
 			else
@@ -3806,7 +3806,7 @@ namespace Telvirex.TWS.GenericClass
 				message = message + "<Type>Supervision</Type>";
 				message = message + "<MainDevice>" + connection.m_deviceNumber + "</MainDevice>";
 				message = message + "<Device>" + connection.m_deviceNumber + "</Device>";
-				message = message + "<User>" + connection.m_Users[0].m_UserDisplay + "</User>";
+				message = message + "<User>" + System.Security.SecurityElement.Escape(connection.m_Users[0].m_UserDisplay) + "</User>";
 				message = message + "<State>" + connection.m_currentState.ToString() + "</State>";
 
 				message = message + "</TWS_SERVER>";
