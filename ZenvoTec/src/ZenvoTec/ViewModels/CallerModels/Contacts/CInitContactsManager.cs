@@ -154,11 +154,11 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 ObservableCollection<CDirectory> contacts = new ObservableCollection<CDirectory>();
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetMyDirectoriesCompleted
                         += onGetMyDirectoriesCompleted;
+                _myResetEvent.Reset();
                 // The result collection travels as the call's user state, so the handler fills the
                 // same instance that is returned here.
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetMyDirectoriesAsync(
                     ViewModelLocator.Instance.Datas.Token.Guid, contacts);
-                _myResetEvent.Reset();
                 // This wait blocks the calling thread, which is why checkThread refuses thread id
                 // 1.
                 _myResetEvent.WaitOne();    // bloque le thread courant jusqu'à réception du signal
@@ -205,9 +205,9 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 ObservableCollection<CContactExt> contacts = new ObservableCollection<CContactExt>();
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetContactsByDirectoryCompleted
                         += onGetContactsByPrivateDirectoryCompleted;
+                _myResetEvent.Reset();
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetContactsByDirectoryAsync(
                     ViewModelLocator.Instance.Datas.Token.Guid, directoryGuid, contacts);
-                _myResetEvent.Reset();
                 _myResetEvent.WaitOne();    // bloque le thread courant jusqu'à réception du signal
                 return contacts;
             }
@@ -256,9 +256,9 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 {
                     CWebServicesManager.Instance.User.Client.SELDAREX_GetPeopleByDirectoryCompleted
                             += Client_SELDAREX_GetPeopleByDirectoryCompleted;
+                    _myResetEvent.Reset();
                     CWebServicesManager.Instance.User.Client.SELDAREX_GetPeopleByDirectoryAsync(
                         ViewModelLocator.Instance.Datas.Token.Guid, directoryGuid, contacts);
-                    _myResetEvent.Reset();
                     _myResetEvent.WaitOne();    // bloque le thread courant jusqu'à réception du signal
                     /// put a cache
                     _cacheObject.Id = directoryGuid;
@@ -306,9 +306,9 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 m_contacts.Clear();
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetMyPeopleCompleted
                         += onGetMyPeopleCompleted;
+                _myResetEvent.Reset();
                 // No user state is passed, because the handler writes directly into m_contacts.
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetMyPeopleAsync(ViewModelLocator.Instance.Datas.Token.Guid);
-                _myResetEvent.Reset();
                 _myResetEvent.WaitOne();    // bloque le thread courant jusqu'à réception du signal
                 return m_contacts;
             }
@@ -348,10 +348,10 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 ObservableCollection<CContactExt> contacts = new ObservableCollection<CContactExt>();
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetPeopleCompleted
                         += onGetPeopleCompleted;
+                _myResetEvent.Reset();
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetPeopleAsync(
                     ViewModelLocator.Instance.Datas.Token.Guid, guids.ToObservableCollection(),
                     contacts);
-                _myResetEvent.Reset();
                 _myResetEvent.WaitOne();    // bloque le thread courant jusqu'à réception du signal
                 return contacts;
             }
@@ -392,9 +392,9 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 ObservableCollection<CContactsListExt2> contactsLists = new ObservableCollection<CContactsListExt2>();
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetMyContactsListsCompleted
                         += onGetAllContactsListsCompleted;
+                _myResetEvent.Reset();
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetMyContactsListsAsync(
                     ViewModelLocator.Instance.Datas.Token.Guid, contactsLists);
-                _myResetEvent.Reset();
                 _myResetEvent.WaitOne();    // bloque le thread courant jusqu'à réception du signal
                 return contactsLists;
             }
@@ -439,9 +439,9 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 // keeps only one of the two handlers subscribed at a time.
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetMyContactsListsCompleted
                         += onGetMyContactsListsCompleted;
+                _myResetEvent.Reset();
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetMyContactsListsAsync(
                     ViewModelLocator.Instance.Datas.Token.Guid, contactsLists);
-                _myResetEvent.Reset();
                 _myResetEvent.WaitOne();    // bloque le thread courant jusqu'à réception du signal
                 return contactsLists;
             }
@@ -481,9 +481,9 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 ObservableCollection<CContactsListExt2> contactsLists = new ObservableCollection<CContactsListExt2>();
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetPublicContactsListsCompleted
                         += onGetPublicContactsListsCompleted;
+                _myResetEvent.Reset();
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetPublicContactsListsAsync(
                     ViewModelLocator.Instance.Datas.Token.Guid, contactsLists);
-                _myResetEvent.Reset();
                 _myResetEvent.WaitOne();    // bloque le thread courant jusqu'à réception du signal
                 return contactsLists;
             }
@@ -542,9 +542,9 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 {
                     CWebServicesManager.Instance.User.Client.SELDAREX_GetPeopleByContactsListCompleted
                             += onGetPeopleByContactsListCompleted;
+                    _myResetEvent.Reset();
                     CWebServicesManager.Instance.User.Client.SELDAREX_GetPeopleByContactsListAsync(
                         ViewModelLocator.Instance.Datas.Token.Guid, contactsListGuid, contacts);
-                    _myResetEvent.Reset();
                     _myResetEvent.WaitOne();    // bloque le thread courant jusqu'à réception du signal
 
                     if (contacts.Count > 0)
@@ -601,9 +601,9 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 b_boolean = false;
                 CWebServicesManager.Instance.User.Client.SELDAREX_DeleteContactCompleted
                         += onDeleteContactCompleted;
+                _myResetEvent.Reset();
                 CWebServicesManager.Instance.User.Client.SELDAREX_DeleteContactAsync(
                     ViewModelLocator.Instance.Datas.Token.Guid, contactGuid);
-                _myResetEvent.Reset();
                 _myResetEvent.WaitOne();    // bloque le thread courant jusqu'à réception du signal
                 return b_boolean;
             }
@@ -653,9 +653,9 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 m_contact = null;
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetPersonCompleted
                         += onGetPersonCompleted;
+                _myResetEvent.Reset();
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetPersonAsync(
                     ViewModelLocator.Instance.Datas.Token.Guid, personGuid);
-                _myResetEvent.Reset();
                 _myResetEvent.WaitOne();    // bloque le thread courant jusqu'à réception du signal
                 return m_contact;
             }
@@ -691,9 +691,9 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 ObservableCollection<CContactExt> contacts = new ObservableCollection<CContactExt>();
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetContactsByPersonCompleted
                         += onGetContactsByPersonCompletedForDeleteContact;
+                _myResetEvent.Reset();
                 CWebServicesManager.Instance.User.Client.SELDAREX_GetContactsByPersonAsync(
                     ViewModelLocator.Instance.Datas.Token.Guid, personGuid, contacts);
-                _myResetEvent.Reset();
                 _myResetEvent.WaitOne();    // bloque le thread courant jusqu'à réception du signal
                 return contacts;
             }
@@ -734,9 +734,9 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
                 cContact = CTools.CopyObject<CContact, CContactExt>(contact);
                 CWebServicesManager.Instance.User.Client.SELDAREX_SaveContactCompleted
                         += onSaveContactCompleted;
+                _myResetEvent.Reset();
                 CWebServicesManager.Instance.User.Client.SELDAREX_SaveContactAsync(
                     ViewModelLocator.Instance.Datas.Token.Guid, cContact);
-                _myResetEvent.Reset();
                 _myResetEvent.WaitOne();    // bloque le thread courant jusqu'à réception du signal
                 return m_contact;
             }
@@ -776,9 +776,9 @@ namespace ZenvoTec.ViewModels.CallerModels.Contacts
             {
                 m_url = string.Empty;
                 CWebServicesManager.Instance.User.Client.SELDAREX_SetContactPictureCompleted += new EventHandler<SELDAREX_SetContactPictureCompletedEventArgs>(onSetContactPictureCompleted);
+                _myResetEvent.Reset();
                 CWebServicesManager.Instance.User.Client.SELDAREX_SetContactPictureAsync(
                     ViewModelLocator.Instance.Datas.Token.Guid, contactGuid, picture, "jpg", m_url);
-                _myResetEvent.Reset();
                 _myResetEvent.WaitOne();    // bloque le thread courant jusqu'à réception du signal
                 return m_url;
             }
