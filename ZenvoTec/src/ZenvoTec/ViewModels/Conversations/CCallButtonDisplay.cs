@@ -65,17 +65,13 @@ namespace ZenvoTec.ViewModels.Conversations
 
         public void UpdateButtons()
         {
-            // With no action set nothing is raised, so the view keeps whatever values it last
-            // read.
-            if (m_callAction != null)
+            // Raised with no action set too, so the view reads every button as hidden.
+            // Raises a change for every public property found by reflection, so any new
+            // Display property is refreshed without editing this method.
+            var properties = this.GetType().GetProperties();
+            foreach (var item in properties)
             {
-                // Raises a change for every public property found by reflection, so any new
-                // Display property is refreshed without editing this method.
-                var properties = this.GetType().GetProperties();
-                foreach (var item in properties)
-                {
-                    RaisePropertyChanged(item.Name);
-                }
+                RaisePropertyChanged(item.Name);
             }
         }
     }
