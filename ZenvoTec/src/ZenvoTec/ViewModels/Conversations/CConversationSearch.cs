@@ -205,9 +205,9 @@ namespace ZenvoTec.ViewModels.Conversations
                         foreach (var item in e.Result.Results)
                         {
                             // Skips the user's own entry and ignored guids; while IgnoreGuids is
-                            // null every result is skipped and the no-result message shows.
+                            // null no guid is ignored.
                             if (item.PersonGuid == ViewModelLocator.MyContact.PersonGuid
-                                || IgnoreGuids == null || IgnoreGuids.Contains(item.PersonGuid))
+                                || (IgnoreGuids != null && IgnoreGuids.Contains(item.PersonGuid)))
                                 continue;
 
                             CContactExt contactExt = (CContactExt)CTools.CopyObject<CContactExt, CContact>(item);
