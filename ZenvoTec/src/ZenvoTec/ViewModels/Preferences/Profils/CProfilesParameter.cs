@@ -1943,13 +1943,13 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
                     {
                         if (u.Rules.FirstOrDefault(r => r.Guid == rule.Guid) != null)
                         {
-                            u.Rules.Remove(rule);
+                            u.Rules.Remove(u.Rules.First(r => r.Guid == rule.Guid));
                             u.RaiseRules();
                         }
 
                         if (u.RulesDisabled.FirstOrDefault(r => r.Guid == rule.Guid) != null)
                         {
-                            u.RulesDisabled.Remove(rule);
+                            u.RulesDisabled.Remove(u.RulesDisabled.First(r => r.Guid == rule.Guid));
                             u.RaiseRules();
                         }
                     });
