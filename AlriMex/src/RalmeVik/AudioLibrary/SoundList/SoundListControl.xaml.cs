@@ -25,10 +25,35 @@ namespace RalmeVik.AudioLibrary.SoundList
         {
             InitializeComponent();
             // Subscribes to static events, so the handlers run for clicks on every SoundItem in
-            // the application.
+            // the application while this control is loaded.
             AlriMex.Preferences.AudioLibrary.SoundList.SoundItem.OnStreamingPlayEvent +=new EventHandler<MediaFileExtEventArgs>(SoundItem_OnStreamingPlayEvent);
             AlriMex.Preferences.AudioLibrary.SoundList.SoundItem.OnDeleteSoundEvent +=new EventHandler<MediaFileExtEventArgs>(SoundItem_OnDeleteSoundEvent);
             GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<GalaSoft.MvvmLight.Messaging.NotificationMessage>(this, "Media_CantDelete", onShowInfoNoDeleteMedia);
+            Loaded += new RoutedEventHandler(SoundListControl_Loaded);
+            Unloaded += new RoutedEventHandler(SoundListControl_Unloaded);
+        }
+
+        /// <summary>
+        /// Subscribes again what Unloaded released; releasing first keeps a single subscription on
+        /// the first load, which follows the constructor's.
+        /// </summary>
+        void SoundListControl_Loaded(object sender, RoutedEventArgs e)
+        {
+            SoundListControl_Unloaded(sender, e);
+            AlriMex.Preferences.AudioLibrary.SoundList.SoundItem.OnStreamingPlayEvent +=new EventHandler<MediaFileExtEventArgs>(SoundItem_OnStreamingPlayEvent);
+            AlriMex.Preferences.AudioLibrary.SoundList.SoundItem.OnDeleteSoundEvent +=new EventHandler<MediaFileExtEventArgs>(SoundItem_OnDeleteSoundEvent);
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<GalaSoft.MvvmLight.Messaging.NotificationMessage>(this, "Media_CantDelete", onShowInfoNoDeleteMedia);
+        }
+
+        /// <summary>
+        /// Releases the static events and the message, so a control no longer shown is not kept
+        /// alive and does not answer the requests of the one that replaced it.
+        /// </summary>
+        void SoundListControl_Unloaded(object sender, RoutedEventArgs e)
+        {
+            AlriMex.Preferences.AudioLibrary.SoundList.SoundItem.OnStreamingPlayEvent -=new EventHandler<MediaFileExtEventArgs>(SoundItem_OnStreamingPlayEvent);
+            AlriMex.Preferences.AudioLibrary.SoundList.SoundItem.OnDeleteSoundEvent -=new EventHandler<MediaFileExtEventArgs>(SoundItem_OnDeleteSoundEvent);
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Unregister<GalaSoft.MvvmLight.Messaging.NotificationMessage>(this, "Media_CantDelete", onShowInfoNoDeleteMedia);
         }
 
         /// <summary>
