@@ -116,11 +116,11 @@ namespace RalmeVik.AudioLibrary.SoundList
             if (e.MediaFile != null)
             {
                 // Broadcast media with a State plays from the URL of the first template with the
-                // same State; FirstOrDefault returns null when none matches, and reading .URL then
-                // throws.
+                // same State; when none matches, URL2 is cleared and only the file itself plays.
                 if (e.MediaFile.MediaType == RaldaNo.EMediaTWSType.BROADCAST_MEDIA && !String.IsNullOrEmpty(e.MediaFile.State))
                 {
-                    e.MediaFile.URL2 = ViewModelLocator.Preferences.AudioLibrary.MyTemplates.FirstOrDefault(u => u.State == e.MediaFile.State).URL;
+                    var template = ViewModelLocator.Preferences.AudioLibrary.MyTemplates.FirstOrDefault(u => u.State == e.MediaFile.State);
+                    e.MediaFile.URL2 = (template != null ? template.URL : null);
                 }
                     myPlayer.SetSource(e.MediaFile, false);
             }
