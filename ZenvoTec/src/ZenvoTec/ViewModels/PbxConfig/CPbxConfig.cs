@@ -32,8 +32,8 @@ namespace ZenvoTec.ViewModels.PbxConfig
         #region Ctors
 
         /// <summary>
-        /// An invalid URI is only logged, leaving the target null so the request fails later when
-        /// started.
+        /// An invalid URI is only logged, leaving the target null so the request reports an error
+        /// when started.
         /// </summary>
         public CHttpWebRequest(String uri)
         {
@@ -98,6 +98,17 @@ namespace ZenvoTec.ViewModels.PbxConfig
 
         private void onStart()
         {
+            // A request with no valid target is reported as BadRequest, like a failure with no
+            // response.
+            if (_targetUri == null)
+            {
+                if (OnWebRequestEvent != null)
+                {
+                    OnWebRequestEvent(this, new HttpWebRequestEventArgs { Result = null, HasError = true, State = _state, Status = HttpStatusCode.BadRequest });
+                }
+                return;
+            }
+
             // Uses the client HTTP stack, which allows credentials and methods other than GET and
             // POST.
             HttpWebRequest request = (HttpWebRequest)System.Net.Browser.WebRequestCreator.ClientHttp.Create(_targetUri);
@@ -271,12 +282,12 @@ namespace ZenvoTec.ViewModels.PbxConfig
         /// </summary>
         public static void CheckPbxLink(String pbxGuid)
         {
-            // A failed lookup leaves the link null, and the property access below then throws.
+            // A failed lookup leaves the link null, and nothing is provisioned.
             CPbxLink pbxLink = GetPbxLink(pbxGuid);
 
             // Provisions the desk phone only when the link asks for it, choosing the configurator
             // by phone brand and flagging which one ran.
-            if (pbxLink.InitDeviceConfiguration)
+            if (pbxLink != null && pbxLink.InitDeviceConfiguration)
             {
                 switch (pbxLink.PbxType)
                 {
