@@ -101,8 +101,9 @@ namespace TWS_ContactsController
             //deleting old document
             indexWriter.DeleteDocuments(new Lucene.Net.Index.Term("ContactGuid", guidContact));
             // This commit is needed even when the contact no longer exists, so the deletion is
-            // persisted without re-adding anything.
+            // persisted without re-adding anything, and searches see it once the reader reopens.
             indexWriter.Commit();
+            _reopenNeeded = true;
 
             var contact = CContext.Database.Queryable<CContact>().Where(c => c.Guid == guidContact).FirstOrDefault();
             if (contact != null)

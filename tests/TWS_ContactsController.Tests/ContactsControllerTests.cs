@@ -164,6 +164,23 @@ namespace TWS_ContactsController.Tests
         }
 
         [Fact]
+        public void SearchUsersForAdmin_AfterTheContactIsDeleted_NoLongerFindsIt()
+        {
+            CContact anna = CContext.Controllers.Contacts.Save(new CContact
+            {
+                DomainGuid = _domain,
+                Firstname = "Anna",
+                Lastname = "Loeschmich",
+                DirectoryInfos = new CDirectoryInfos { DirectoryGuid = _directory.Guid }
+            }).Result;
+            Assert.Single(CContext.Controllers.Contacts.SearchUsersForAdmin(_domain, "loeschmich").ResultsGuids);
+
+            Assert.True(CContext.Controllers.Contacts.Delete(new[] { anna.Guid }).Ok);
+
+            Assert.Empty(CContext.Controllers.Contacts.SearchUsersForAdmin(_domain, "loeschmich").ResultsGuids);
+        }
+
+        [Fact]
         public void GetPerson_PriorityToUsersAndTwoRedListedNumbers_BothKeptMaskedWithTheirNumbers()
         {
             CContext.Controllers.Parameters.SetValueForDomain("MergeContactsPriorityToUsers", _domain, true);
