@@ -234,8 +234,8 @@ namespace TWS_ContactsController
                 template.Password = string.Empty;
 
                 template.Fields = new CContact();
-                template.Fields.Firstname = "LastName";
-                template.Fields.Lastname = "FirstName";
+                template.Fields.Firstname = "FirstName";
+                template.Fields.Lastname = "LastName";
                 template.Fields.Company = "CompanyName";
 
                 template.Fields.Phones = new List<CContactInfo>();
@@ -243,7 +243,7 @@ namespace TWS_ContactsController
                 template.Fields.Phones.Add(new CContactInfo() { Key = "assistant0", Label = "[Assistant]", Value = "AssistantTelephoneNumber", Type = EContactInfoType.PHONE });
                 template.Fields.Phones.Add(new CContactInfo() { Key = "standard0", Label = "[Standard]", Value = "CompanyMainTelephoneNumber", Type = EContactInfoType.PHONE });
                 template.Fields.Phones.Add(new CContactInfo() { Key = "mobile0", Label = "[Mobile]", Value = "MobileTelephoneNumber", Type = EContactInfoType.PHONE });
-                template.Fields.Phones.Add(new CContactInfo() { Key = "home0", Label = "[Home]", Value = "HomeTelephoneNumber ", Type = EContactInfoType.PHONE });
+                template.Fields.Phones.Add(new CContactInfo() { Key = "home0", Label = "[Home]", Value = "HomeTelephoneNumber", Type = EContactInfoType.PHONE });
 
                 template.Fields.Emails = new List<CContactInfo>();
                 template.Fields.Emails.Add(new CContactInfo() { Key = "email0", Label = "[Email]", Value = "Email1Address", Type = EContactInfoType.EMAIL });
