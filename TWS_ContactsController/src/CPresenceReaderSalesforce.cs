@@ -82,91 +82,100 @@ namespace TWS_ContactsController
 
                 foreach (CContact user in users)
                 {
-                    // -- Get right account
-
-                    // 1. Try colaboration infos
-                    Dictionary<string, CSalesForce> mailsCalendard = new Dictionary<string, CSalesForce>();
-
-                    // A user with their own stored Salesforce credentials gets a dedicated
-                    // connection, and their emails are then not tried at all.
-                    CCollaborationInfos collaborationInfo = CContext.Database.Queryable<CCollaborationInfos>().FirstOrDefault(u => u.UserGuid == user.Guid && u.ServerType == EServerType.SALESFORCE) ;
-
-                    if (collaborationInfo != null)
+                    try
                     {
-                        CLogger.Info("Use collaborationInfo");
+                        // -- Get right account
 
-                        CSalesForce salesForceUser = new CSalesForce(filename);
-                        string password = CHelps.Uncrypt(collaborationInfo.Password, collaborationKey);
-                        salesForceUser.Connection(collaborationInfo.Username, password);
+                        // 1. Try colaboration infos
+                        Dictionary<string, CSalesForce> mailsCalendard = new Dictionary<string, CSalesForce>();
 
-                        mailsCalendard.Add(collaborationInfo.Username, salesForceUser);
-                    }
-                    else
-                    {
-                        // 2. Try mails
-                        foreach (CContactInfo email in user.Emails)
+                        // A user with their own stored Salesforce credentials gets a dedicated
+                        // connection, and their emails are then not tried at all.
+                        CCollaborationInfos collaborationInfo = CContext.Database.Queryable<CCollaborationInfos>().FirstOrDefault(u => u.UserGuid == user.Guid && u.ServerType == EServerType.SALESFORCE) ;
+
+                        if (collaborationInfo != null)
                         {
-                            // Duplicate addresses are skipped because Dictionary.Add throws on a
-                            // repeated key.
-                            if (!mailsCalendard.ContainsKey(email.Value))
-                            {
-                                mailsCalendard.Add(email.Value, _salesforce);
-                            }
+                            CLogger.Info("Use collaborationInfo");
+
+                            CSalesForce salesForceUser = new CSalesForce(filename);
+                            string password = CHelps.Uncrypt(collaborationInfo.Password, collaborationKey);
+                            salesForceUser.Connection(collaborationInfo.Username, password);
+
+                            mailsCalendard.Add(collaborationInfo.Username, salesForceUser);
                         }
-                    }
-
-
-                    // -- Read calendars
-
-                    foreach (KeyValuePair<string, CSalesForce> mailCalendard in mailsCalendard)
-                    {
-                        CLogger.InfoLog(filename, "Research calendar for " + mailCalendard.Key);
-
-                        bool foundProperMail = false;
-
-                        // Each address is looked up through the shared connection unless the user
-                        // has a dedicated one.
-                        DataTable calendars = mailCalendard.Value.GetCalendars(getFields(), mailCalendard.Key);
-
-                        if (calendars != null)
+                        else
                         {
-                            foreach (DataRow row in calendars.Rows)
+                            // 2. Try mails
+                            foreach (CContactInfo email in user.Emails)
                             {
-                                CPresenceInfo presence = getPresence(row, user.Guid);
-
-                                if (presence != null)
+                                // Duplicate addresses are skipped because Dictionary.Add throws on a
+                                // repeated key.
+                                if (!mailsCalendard.ContainsKey(email.Value))
                                 {
-                                    foundProperMail = true;
-                                    // Only the first event that is in progress now is kept per
-                                    // user; Add would throw on a second entry for the same user,
-                                    // hence the break.
-                                    presences.Add(user, presence);
-                                    break;
+                                    mailsCalendard.Add(email.Value, _salesforce);
                                 }
-
                             }
                         }
 
-                        if (foundProperMail)
+
+                        // -- Read calendars
+
+                        foreach (KeyValuePair<string, CSalesForce> mailCalendard in mailsCalendard)
                         {
-                            CLogger.InfoLog(filename, "Calendar found for " + mailCalendard.Key);
-                            // Stops trying further addresses once one has yielded a current event.
-                            break;
+                            CLogger.InfoLog(filename, "Research calendar for " + mailCalendard.Key);
+
+                            bool foundProperMail = false;
+
+                            // Each address is looked up through the shared connection unless the user
+                            // has a dedicated one.
+                            DataTable calendars = mailCalendard.Value.GetCalendars(getFields(), mailCalendard.Key);
+
+                            if (calendars != null)
+                            {
+                                foreach (DataRow row in calendars.Rows)
+                                {
+                                    CPresenceInfo presence = getPresence(row, user.Guid);
+
+                                    if (presence != null)
+                                    {
+                                        foundProperMail = true;
+                                        // Only the first event that is in progress now is kept per
+                                        // user; Add would throw on a second entry for the same user,
+                                        // hence the break.
+                                        presences.Add(user, presence);
+                                        break;
+                                    }
+
+                                }
+                            }
+
+                            if (foundProperMail)
+                            {
+                                CLogger.InfoLog(filename, "Calendar found for " + mailCalendard.Key);
+                                // Stops trying further addresses once one has yielded a current event.
+                                break;
+                            }
+                            CLogger.InfoLog(filename, "No calendar found for " + mailCalendard.Key);
+
                         }
-                        CLogger.InfoLog(filename, "No calendar found for " + mailCalendard.Key);
+
+                        // set deleted if no current calendar entry found & out of office already set
+                        if (!presences.ContainsKey(user))
+                        {
+                            int count = user.Presences.Count((CPresenceInfo u) => u.Type == EPresenceType.CALENDAR);
+                            if (count > 0)
+                            {
+                                presences.Add(user, new CPresenceInfo() { Status = "DELETED",Type = EPresenceType.CALENDAR });
+                            }
+                        }
 
                     }
-
-                    // set deleted if no current calendar entry found & out of office already set
-                    if (!presences.ContainsKey(user))
+                    catch (Exception e)
                     {
-                        int count = user.Presences.Count((CPresenceInfo u) => u.Type == EPresenceType.CALENDAR);
-                        if (count > 0)
-                        {
-                            presences.Add(user, new CPresenceInfo() { Status = "DELETED",Type = EPresenceType.CALENDAR });
-                        }
+                        // A failed login or lookup skips only this user, whose presence is left as
+                        // it is, and the other users are still read.
+                        CLogger.ErrorLog(filename, e);
                     }
-
                 }
             }
             catch(Exception e)
