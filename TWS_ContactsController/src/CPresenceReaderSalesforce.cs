@@ -203,10 +203,11 @@ namespace TWS_ContactsController
 
                 if (Boolean.Parse(row["IsAllDayEvent"] as string))
                 {
-                    // An all-day event is widened to cover midnight to midnight of its start day,
-                    // e.g. a start of 10:30 on the 5th gives 00:00 on the 5th to 00:00 on the 6th.
+                    // An all-day event is widened to cover midnight of its start day to midnight
+                    // after its end day, e.g. the 5th to the 9th gives 00:00 on the 5th to 00:00 on
+                    // the 10th.
                     startDateTimeParsed = new DateTime(startDateTimeParsed.Year, startDateTimeParsed.Month, startDateTimeParsed.Day, 0, 0, 0);
-                    endDateTimeParsed = startDateTimeParsed.AddDays(1);
+                    endDateTimeParsed = new DateTime(endDateTimeParsed.Year, endDateTimeParsed.Month, endDateTimeParsed.Day, 0, 0, 0).AddDays(1);
                 }
 
                 // curent meeting
