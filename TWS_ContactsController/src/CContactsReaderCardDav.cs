@@ -104,12 +104,11 @@ namespace TWS_ContactsController
                     foreach (AddressBookElement addressBook in response.AddressBooks)
                     {
                         CLogger.InfoLog(filename, user.UserInfos.Username + " : address book url = " + addressBook.Url.ToString());
-                        // Later vCard requests go to this address book's URL.
+                        // Later requests, for the card list and each vCard, go to this address
+                        // book's URL.
                         client.SetServer(addressBook.Url.ToString());
 
-                        // Cards come from the first response, not from a request per address book,
-                        // so every address book iterates the same card list.
-                        foreach (CardElement card in response.Cards)
+                        foreach (CardElement card in client.Get().Cards)
                         {
                             var currentVCard = client.GetVCard(card.Id);
                             // Must be set before getCurrentContact, which reads fields through
