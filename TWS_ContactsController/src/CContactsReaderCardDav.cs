@@ -38,24 +38,21 @@ namespace TWS_ContactsController
             // Any other directory type yields an empty sequence.
             if (_directory.Type == EDirectoryType.PRIVATE)
             {
-                // Directory-wide credentials are the default; a user's own CardDav collaboration
-                // entry overrides them below.
-                var username = _directory.Username;
-                var password = CHelps.Uncrypt(_directory.Password);
-
                 // Only users with a non-empty login name are read, since that name fills
                 // %USERNAME% in the URL.
                 var users = CContext.Database.Queryable<CContact>()
                     .Where(u => u.IsUser == true && u.UserInfos != null && u.UserInfos.Username != null && u.UserInfos.Username != "").ToArray();
                 foreach (var user in users)
                 {
+                    // Directory-wide credentials are the default for each user; the user's own
+                    // CardDav collaboration entry overrides them below.
+                    var username = _directory.Username;
+                    var password = CHelps.Uncrypt(_directory.Password);
                     var ci = CContext.Database.Queryable<CCollaborationInfos>()
                         .Where(c => c.UserGuid == user.Guid && c.ServerType == EServerType.DAV)
                         .FirstOrDefault();
                     if (ci != null)
                     {
-                        // Once overridden, these credentials carry over to later users who have no
-                        // CardDav entry of their own.
                         username = ci.Username;
                         password = CHelps.Uncrypt(ci.Password);
                     }
