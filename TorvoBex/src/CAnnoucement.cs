@@ -458,19 +458,21 @@ namespace TorvoBex
 
                     if (mediaFile.MediaType != EMediaTWSType.ANNOUNCEMENT_PRESET)
                     {
-                        if (File.Exists(mediaFile.Path.ToLower().Replace(ext, ".wav")))
+                        // The path keeps its case: only the extension, matched in any case above, is swapped.
+                        string stem = mediaFile.Path.Substring(0, mediaFile.Path.Length - ext.Length);
+                        if (File.Exists(stem + ".wav"))
                         {
-                            File.Delete(mediaFile.Path.ToLower().Replace(ext, ".wav"));
+                            File.Delete(stem + ".wav");
                         }
 
-                        if (File.Exists(mediaFile.Path.ToLower().Replace(ext, ".mp3")))
+                        if (File.Exists(stem + ".mp3"))
                         {
-                            File.Delete(mediaFile.Path.ToLower().Replace(ext, ".mp3"));
+                            File.Delete(stem + ".mp3");
                         }
 
-                        if (File.Exists(mediaFile.Path.ToLower().Replace(ext, ".spx")))
+                        if (File.Exists(stem + ".spx"))
                         {
-                            File.Delete(mediaFile.Path.ToLower().Replace(ext, ".spx"));
+                            File.Delete(stem + ".spx");
                         }
                     }
                     

@@ -153,6 +153,23 @@ namespace TWS_Controllers.Tests
         }
 
         [Fact]
+        public void MediaFiles_AnnouncementDeleted_RemovesItsFileAndConvertedCopy()
+        {
+            CContact user = newUser(Guid.NewGuid().ToString());
+            var saved = CContext.Controllers.MediaFiles.SaveAnnouncement(user.DomainGuid, user.Guid, new CMediaFile { Name = "Hello.mp3", ApplicationGuid = CTwsApplicationsGuids.MSR }, new byte[] { 1, 2, 3, 4 });
+            Assert.True(saved.Ok, saved.ErrorMessage);
+            CMediaFile media = CContext.Controllers.MediaFiles.GetMediaInfo(saved.Result.Guid).Result;
+            string copy = Path.ChangeExtension(media.Path, "wav");
+            File.WriteAllBytes(copy, new byte[] { 5, 6 });
+
+            CResult result = TorvoBex.CAnnoucement.Instance.DeleteMediaFile(media);
+
+            Assert.True(result.Ok, result.ErrorMessage);
+            Assert.False(File.Exists(media.Path));
+            Assert.False(File.Exists(copy));
+        }
+
+        [Fact]
         public void Update_ChangeSignalledInOneProcess_ReachesASubscriberOfAnother()
         {
             CContext.Controllers.Parameters.SetValueForInstall("UpdateCkeckDelay", 100);
