@@ -173,10 +173,13 @@ namespace SytaTec
                     if (genericEvent != null && genericEvent.objectName != null)
                     {
                         string userGuid = genericEvent.userGuid;
-                        if (_userList.ContainsKey(userGuid))
+                        CUserEvent user = null;
+                        lock (_userList)
                         {
-                            CUserEvent user = _userList[userGuid];
-
+                            _userList.TryGetValue(userGuid, out user);
+                        }
+                        if (user != null)
+                        {
                             // Only the first non-null payload (call, then supervision, then
                             // presence) is forwarded. Any others on the same message are ignored.
                             if (genericEvent.genericCallEvent != null) //Add GenericCallEvent to event listener
@@ -283,12 +286,15 @@ namespace SytaTec
                 if (_userList.ContainsKey(userGuid))
                 {
                     CUserEvent user = _userList[userGuid];
-                    if (user.clientList.ContainsKey(eventTokenGuid))
+                    lock (user.clientList)
                     {
-                        CClient toRemove = user.clientList[eventTokenGuid];
-                        // Wakes a poll that is blocked for this session. That poll then finds an
-                        // empty queue and returns null instead of waiting out the full 30 seconds.
-                        toRemove.evtEvent.Set();
+                        if (user.clientList.ContainsKey(eventTokenGuid))
+                        {
+                            CClient toRemove = user.clientList[eventTokenGuid];
+                            // Wakes a poll that is blocked for this session. That poll then finds an
+                            // empty queue and returns null instead of waiting out the full 30 seconds.
+                            toRemove.evtEvent.Set();
+                        }
                     }
                     user.RemoveClient(eventTokenGuid);
                     // Once the user has no sessions left, it is dropped and new events for it are
@@ -315,14 +321,21 @@ namespace SytaTec
 
             eventTokenGuid = slist[0];
             userGuid = slist[1];
-            if (_userList.ContainsKey(userGuid))
+            CUserEvent user = null;
+            lock (_userList)
+            {
+                _userList.TryGetValue(userGuid, out user);
+            }
+            if (user != null)
             { //pick an event to send back to client
                 {
-                    CUserEvent user = _userList[userGuid];
                     CClient c = user.AddClient(eventTokenGuid);
                     if (c.evtlist.Count > 0)
                     {
-                        evt = c.evtlist.Dequeue();
+                        lock (user.clientList)
+                        {
+                            evt = c.evtlist.Dequeue();
+                        }
                     }
                     else //wait on Reset event
                     {
@@ -334,7 +347,10 @@ namespace SytaTec
                         // enqueuing anything.
                         if (s && c.evtlist.Count > 0)
                         {
-                            evt = c.evtlist.Dequeue();
+                            lock (user.clientList)
+                            {
+                                evt = c.evtlist.Dequeue();
+                            }
                         }
                     }
                     if (c.evtlist.Count == 0)
