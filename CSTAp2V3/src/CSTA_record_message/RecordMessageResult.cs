@@ -54,13 +54,14 @@ namespace CSTAp2V3.CSTA_record_message
 		}
 		
 			/// <summary>
-			/// Component 0 is mandatory and component 1 is [30]. No optional flag is set on the
-			/// extensions here, unlike in the argument.
+			/// Component 0 is mandatory and component 1, the extensions under [30], is optional,
+			/// as in the argument.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)] protected override void __initialize()
 			{
 				__initializeComponents(2);
 				__setComponentTag(0, 4, 1);
+				__setComponentIsOptional(1);
 				__setComponentTag(1, 30, 2);
 			}
 			
