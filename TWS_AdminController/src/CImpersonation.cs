@@ -15,9 +15,10 @@ namespace TWS_AdminController
         public const int LOGON32_LOGON_INTERACTIVE = 2;
         public const int LOGON32_PROVIDER_DEFAULT = 0;
         /// <summary>
-        /// Static, so every instance shares one context; a second Do replaces the one a first Do
-        /// stored.
+        /// One per thread, as impersonation is: a Do on another thread neither replaces nor undoes
+        /// it; a second Do on the same thread replaces the one a first Do stored.
         /// </summary>
+        [ThreadStatic]
         private static WindowsImpersonationContext _impersonationContext;
 
         [DllImport("advapi32.dll", CharSet= CharSet.Auto)]
