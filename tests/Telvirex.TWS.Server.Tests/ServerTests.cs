@@ -192,6 +192,18 @@ namespace Telvirex.TWS.Server.Tests
         }
 
         [Fact]
+        public void DevicePropertiesByGuid_OfAGroupWithTwoDevices_AreThoseOfTheDeviceAsked()
+        {
+            var second = new CDevice { Guid = Guid.NewGuid().ToString(), Number = "2002", Protocole = EProtocol.SIP };
+            CContext.Database.Save(new CIntercomGroup { DomainGuid = Guid.NewGuid().ToString(), Devices = new List<CDevice> { new CDevice { Guid = Guid.NewGuid().ToString(), Number = "2001" }, second } });
+            var phone = new Phone(EPbxType.CISCO) { m_Device = "2002" };
+
+            phone.getMyProperties(second.Guid);
+
+            Assert.Equal(second.Guid, phone.m_DeviceGuid);
+        }
+
+        [Fact]
         public void ApplicationMessage_WithMarkupCharacters_ReachesTheWebClientAsSent()
         {
             using (var receiver = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))

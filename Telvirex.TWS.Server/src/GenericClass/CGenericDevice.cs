@@ -3037,7 +3037,7 @@ namespace Telvirex.TWS.GenericClass
 					select c.Devices)
 					.ToList()
 					.SelectMany(l => l)
-					.FirstOrDefault();
+					.FirstOrDefault(d => d.Guid == deviceGuid);
 			if (device != null)
 			{
 				m_CDevice = device;
@@ -3106,7 +3106,7 @@ namespace Telvirex.TWS.GenericClass
 						select ig.Devices)
 						.ToList()
 						.SelectMany(l => l)
-						.FirstOrDefault();
+						.FirstOrDefault(d => d.Guid == deviceGuid);
 					if (device != null)
 					{
 						m_CDevice = device;
