@@ -85,6 +85,26 @@ namespace Telvirex.TWS.Server.Tests
             }
         }
 
+        /// <summary>
+        /// An XMPP link whose reader waits for one datagram.
+        /// </summary>
+        private class XmppProvider : CGenericProvider
+        {
+            public readonly System.Threading.ManualResetEvent Received = new System.Threading.ManualResetEvent(false);
+
+            public XmppProvider(CPbxLink link) : base("xmpp", link, new CDomain { Guid = Guid.NewGuid().ToString(), Name = "domain" })
+            {
+                m_pbxType = EPbxType.XMPP;
+            }
+
+            public override void ReceivePdu()
+            {
+                IPEndPoint from = null;
+                udpClient.Receive(ref from);
+                Received.Set();
+            }
+        }
+
         private static CGenericConnection leg(EConnectionState state)
         {
             return new CGenericConnection { m_connectionId = Guid.NewGuid().ToString(), m_currentState = state, m_connectionDirection = EConnectionDirection.outgoing };
@@ -235,12 +255,32 @@ namespace Telvirex.TWS.Server.Tests
         }
 
         [Fact]
-        public void XmppProvider_WhoseFixedAddressIsNotLocal_ConnectEndsWithoutThrowing()
+        public void XmppProvider_WhosePortIsTaken_ConnectEndsWithoutThrowing()
         {
-            var link = new CPbxLink { Guid = Guid.NewGuid().ToString(), PbxType = EPbxType.XMPP, Ip = "127.0.0.1", Port = 5222, Capacity = 1 };
-            var provider = new CGenericProvider("xmpp", link, new CDomain { Guid = Guid.NewGuid().ToString(), Name = "domain" }) { m_pbxType = EPbxType.XMPP };
+            using (var taken = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+            {
+                taken.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false);
+                taken.Bind(new IPEndPoint(IPAddress.Loopback, 0));
+                var link = new CPbxLink { Guid = Guid.NewGuid().ToString(), PbxType = EPbxType.XMPP, Ip = "127.0.0.1", Port = ((IPEndPoint)taken.LocalEndPoint).Port, Capacity = 1 };
+                var provider = new CGenericProvider("xmpp", link, new CDomain { Guid = Guid.NewGuid().ToString(), Name = "domain" }) { m_pbxType = EPbxType.XMPP };
 
-            Assert.Null(Record.Exception(() => provider.Connect()));
+                Assert.Null(Record.Exception(() => provider.Connect()));
+            }
+        }
+
+        [Fact]
+        public void XmppProvider_ReceivesOnTheAddressAndPortOfItsLink()
+        {
+            int port;
+            using (var probe = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+                port = ((IPEndPoint)probe.Client.LocalEndPoint).Port;
+            var provider = new XmppProvider(new CPbxLink { Guid = Guid.NewGuid().ToString(), PbxType = EPbxType.XMPP, Ip = "127.0.0.1", Port = port, Capacity = 1 });
+
+            provider.Connect();
+            using (var sender = new UdpClient())
+                sender.Send(new byte[] { 1 }, 1, new IPEndPoint(IPAddress.Loopback, port));
+
+            Assert.True(provider.Received.WaitOne(5000));
         }
     }
 }

@@ -699,10 +699,9 @@ namespace Telvirex.TWS.Server
             {
                 try
                 {
-                    // Binds a fixed local address and port 5090 no matter what pbxLink says;
-                    // binding fails on hosts that do not own that address.
-                    IPAddress ip = IPAddress.Parse("192.168.111.24");
-                    this.localEndPoint = new IPEndPoint(ip, 5090);
+                    // Binds the address and port of pbxLink; binding fails on hosts that do not
+                    // own that address.
+                    this.localEndPoint = new IPEndPoint(host, m_pbxLink.Port);
                     udpClient = new UdpClient(localEndPoint);
                     s = udpClient.Client;
                     m_Status = EProviderStatus.running;
