@@ -318,11 +318,9 @@ namespace Telvirex.TWS.GenericClass
                                 possibleHeldsCount++;
                             }
                         }
-                        // Goes false at the first slot that is not ONHOLD or precedes any
-                        // CONNECTED leg, so it also turns false on the CONNECTED leg itself; the
-                        // fallback therefore applies only when no slot is checked... keep: any
-                        // non-ONHOLD slot, including the connected one, clears it.
-                        ced2StateIsCED2Only &= possibleHeldsCount > 0 && cco.m_Connections[i] != null && cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.onhold;
+                        // Goes false at the first slot that is neither ONHOLD nor CONNECTED, or
+                        // that precedes any CONNECTED leg.
+                        ced2StateIsCED2Only &= possibleHeldsCount > 0 && cco.m_Connections[i] != null && (cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.onhold || cco.m_Connections[i].m_currentState == RaldaNo.EConnectionState.established);
                     }
                     if (ced2StateIsCED2Only && tentativeIndex != -1 && index == -1)
                     {

@@ -103,5 +103,19 @@ namespace TWS_Context.Tests
 
             Assert.Equal(0, CGenericCCo.GetIndexOfActiveConnection(cco));
         }
+
+        [Fact]
+        public void LikelyHeldConnection_OneConnectedLegAndTheOthersOnHold_IsTheConnectedOne()
+        {
+            CGenericCCo cco = new CGenericCCo();
+            cco.m_Connections = new[]
+            {
+                new CGenericConnection { m_currentState = EConnectionState.established },
+                new CGenericConnection { m_currentState = EConnectionState.onhold },
+                new CGenericConnection { m_currentState = EConnectionState.onhold },
+            };
+
+            Assert.Equal(0, CGenericCCo.GetIndexOfLikelyHeldConnection(cco));
+        }
     }
 }
