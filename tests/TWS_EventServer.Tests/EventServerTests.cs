@@ -260,5 +260,27 @@ namespace TWS_EventServer.Tests
             Assert.Contains("CallSupervisionEvent", po.WaitFor("CallSupervisionEvent"));
             Assert.DoesNotContain("CallSupervisionEvent", client.WaitFor("CallSupervisionEvent"));
         }
+
+        [Fact]
+        public void RuleActivationEvent_WhileOperatorsWithAndWithoutRightsAreConnected_ReachesTheOneWithRights()
+        {
+            string domainGuid = Guid.NewGuid().ToString();
+            Func<CContact> user = () => CContext.Database.Save(new CContact { IsUser = true, DomainGuid = domainGuid, UserInfos = new CUserInfos { Username = "user" + Guid.NewGuid().ToString("N") } }).Result;
+            CContact owner = user(), allowed = user(), denied = user();
+            string shareGroup = "share" + Guid.NewGuid().ToString("N");
+            CContext.Database.Save(new CGroup { DomainGuid = domainGuid, Name = shareGroup, UsersGuids = new System.Collections.Generic.List<string> { owner.Guid } });
+            CContext.Controllers.Parameters.SetValueForUser("AuthorizeShareRulesGroup", allowed.Guid, shareGroup, "TWS-CAL");
+            Func<CContact, Peer> operatorClient = u => connect(_allPort, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER,
+                Encoding.UTF8.GetBytes("<TWS_WaitForGenericEvent><tokenGuid>" + CContext.Controllers.Tokens.GetTokenByUser(u.Guid).Guid + "</tokenGuid><POConection>PO</POConection></TWS_WaitForGenericEvent>"));
+            Peer allowedPo = operatorClient(allowed);
+            Assert.Contains("IPAddress", allowedPo.WaitFor("IPAddress"));
+            Peer deniedPo = operatorClient(denied);
+            Assert.Contains("IPAddress", deniedPo.WaitFor("IPAddress"));
+
+            connectService().Connection.BeginSend(new CGenericEventSerializer().serializeGenericEventFromObject(new CGenericEvent(owner.Guid, "", "", new CGenericRuleEvent { UserGuid = owner.Guid })));
+
+            Assert.Contains("RuleActivationEvent", allowedPo.WaitFor("RuleActivationEvent"));
+            Assert.DoesNotContain("RuleActivationEvent", deniedPo.WaitFor("RuleActivationEvent"));
+        }
     }
 }

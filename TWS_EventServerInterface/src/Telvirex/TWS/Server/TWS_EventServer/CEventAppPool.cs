@@ -1857,7 +1857,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
 
                                                     if(evtMsg.EventType == "RuleActivationEvent" && !IsUserPOAuthorizedToSeeRulesOfUser(userPOguid, evtMsg.UserGuid))
                                                     {
-                                                        lIdTemp = null;
+                                                        lIdTemp.Remove(connId);
                                                     }
 
                                                 }
