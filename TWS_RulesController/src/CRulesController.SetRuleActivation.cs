@@ -169,9 +169,9 @@ namespace TWS_RulesController
                                         {
                                             CLogger.Info("SetForwardON - guid={0}, guidUser={1}, forwardNber={2}, instant={3}, condition={4}", rule.Guid, rule.UserGuid, rule.ForwardNumber, currentInstant, rule.ForwardType.ToString());
 
-                                            // Set before the call so that a CPbxForwardAction
-                                            // failure can reset it. The rollback further down
-                                            // needs both the flag and that error.
+                                            // Set before the call; it stays set only when the
+                                            // call fails with the web service error. The rollback
+                                            // further down needs both the flag and that error.
                                             hasActivatedForwardsOn = true;
 
                                             // In a multiple activation the PBX work is queued
@@ -215,7 +215,7 @@ namespace TWS_RulesController
                                                         CPBXForwardCache.Instance.Add(rule.UserGuid);
                                                     }
 
-                                                    if (er == EError.webServiceException)
+                                                    if (er != EError.webServiceException)
                                                     {
                                                             hasActivatedForwardsOn = false;
                                                     }
@@ -261,7 +261,7 @@ namespace TWS_RulesController
                                                     {
                                                         CPBXForwardCache.Instance.Add(rule.UserGuid);
                                                     }
-                                                    if (er == EError.webServiceException)
+                                                    if (er != EError.webServiceException)
                                                     {
                                                         hasActivatedForwardsOn = false;
                                                     }

@@ -319,6 +319,29 @@ namespace TWS_RulesControllers.Tests
             Assert.Equal("0612345678", CContext.Database.Queryable<CRule>().Single(r => r.UserGuid == user.Guid).ForwardNumber);
         }
 
+        /// <summary>
+        /// A rule of the user's stored as it stands, with no activation run on it. No PBX answers
+        /// here, so switching a PHP rule's forward on or off fails.
+        /// </summary>
+        private static CRule storedRule(string guidUser, string appGuid, EForwardType forwardType, ERuleActivationState state, ERuleType ruleType = ERuleType.STD)
+        {
+            return CContext.Database.Save(new CRule { Name = "stored", UserGuid = guidUser, DomainGuid = guidUser, ApplicationGuid = appGuid, RuleType = ruleType, ForwardType = forwardType, ForwardNumber = "0612345678", ActivationState = state }).Result;
+        }
+
+        [Fact]
+        public void Rules_PhpPresenceRuleWhoseForwardFails_GoesBackToWaiting_AndReportsTheFailure()
+        {
+            CContact user = newRulesUser();
+            user.Presences = new List<CPresenceInfo> { new CPresenceInfo { Type = EPresenceType.TWS, StatusBusy = "ONLINE" } };
+            CContext.Database.Save(user);
+            CRule rule = storedRule(user.Guid, CTwsApplicationsGuids.PHP, EForwardType.IMMEDIATE_ALL, ERuleActivationState.disabled);
+            rule.InstantType = EPresenceType.TWS;
+            rule.InstantEnum = (int)ETWSState.ONLINE;
+
+            Assert.Equal(EError.actionFailed, ((CRulesController)CContext.Controllers.Rules).SetRuleActivation(CTwsApplicationsGuids.CAL, rule, ERuleActivationState.on));
+            Assert.Equal(ERuleActivationState.enabled, rule.ActivationState);
+        }
+
         #endregion
     }
 }
