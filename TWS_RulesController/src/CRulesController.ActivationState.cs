@@ -64,7 +64,7 @@ namespace TWS_RulesController
                                         && ((rule.ActivationState == tmpActivationState) || ((rule.ActivationState == ERuleActivationState.enabled) && (rule.InstantType > EPresenceType.NONE)))
                                         && (isThereNoRuleGuids || rules.ProfileActive.RulesGuids.Contains(rule.Guid))
                                         && (((rule.ApplicationGuid == CTwsApplicationsGuids.PHP) && (fwdTypePHPList.Contains(rule.ForwardType)))
-                                        || ((rule.ApplicationGuid == CTwsApplicationsGuids.RUL) && (fwdTypePHPList.Contains(rule.ForwardType))))
+                                        || ((rule.ApplicationGuid == CTwsApplicationsGuids.RUL) && (fwdTypeRULList.Contains(rule.ForwardType))))
                                         select rule;
                     }
                     else if ((appGuid == CTwsApplicationsGuids.RUL) && (fwdTypePHPList != null))

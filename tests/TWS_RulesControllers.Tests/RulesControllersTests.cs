@@ -329,6 +329,16 @@ namespace TWS_RulesControllers.Tests
         }
 
         [Fact]
+        public void Rules_ManualPhpRuleActivated_PausesTheRulesApplicationsRulesItOutranks()
+        {
+            CContact user = newRulesUser();
+            storedRule(user.Guid, CTwsApplicationsGuids.RUL, EForwardType.BUSY_ALL, ERuleActivationState.on);
+
+            // An immediate forward for all calls outranks the rules application's busy forward.
+            Assert.Equal(EError.ok, ((CRulesController)CContext.Controllers.Rules).DisableOrTempDisableUserRulesCauseManualRulesActivation(user.Guid, CTwsApplicationsGuids.PHP, EForwardType.IMMEDIATE_ALL));
+        }
+
+        [Fact]
         public void Rules_PhpPresenceRuleWhoseForwardFails_GoesBackToWaiting_AndReportsTheFailure()
         {
             CContact user = newRulesUser();
