@@ -456,8 +456,8 @@ namespace TWS_RulesController
                         // compared with it below.
                         int instantOfRlAdm = CRuleRangeDate.GetInstantInt(rlAdmOrRUL.InstantType, rlAdmOrRUL.InstantEnum);
                         // instant 0 sends every selected rule back to waiting. PHP rules on
-                        // Available go to WaitingCompute instead. The result here is not checked,
-                        // and the in-memory state is not updated.
+                        // Available go to WaitingCompute instead. SetRuleActivation updates the
+                        // in-memory state itself on Ok.
                         if (instant == 0)
                         {
                             //case deactivate all conflicted due to Rejected state user RUL
@@ -467,7 +467,7 @@ namespace TWS_RulesController
                             {
                                 state = ERuleActivationState.disabled;
                             }
-                            SetRuleActivation(CTwsApplicationsGuids.CAL, rlAdmOrRUL, state, true, false, false, false, false);
+                            fnErr = SetRuleActivation(CTwsApplicationsGuids.CAL, rlAdmOrRUL, state, true, false, false, false, false);
                         }
                         else
                         {

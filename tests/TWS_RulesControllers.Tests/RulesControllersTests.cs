@@ -352,6 +352,15 @@ namespace TWS_RulesControllers.Tests
             Assert.Equal(ERuleActivationState.enabled, rule.ActivationState);
         }
 
+        [Fact]
+        public void Rules_ConflictingRulesDisabledAtInstantZero_ReportAForwardThatFails()
+        {
+            CContact user = newRulesUser();
+            storedRule(user.Guid, CTwsApplicationsGuids.PHP, EForwardType.IMMEDIATE_ALL, ERuleActivationState.on);
+
+            Assert.Equal(EError.actionFailed, ((CRulesController)CContext.Controllers.Rules).DisableUserRulesCauseCALRuleActivationByPresenceAndForwardType(user.Guid, Guid.NewGuid().ToString(), CTwsApplicationsGuids.PHP, ERuleActivationState.on, 0, EForwardType.IMMEDIATE_ALL));
+        }
+
         #endregion
     }
 }
