@@ -688,6 +688,7 @@ namespace TWS_RulesController
               if (error != EError.ok)
               {
                 CLogger.Info("rule not deleted because {0}", error.ToString());
+                result.ErrorMessage = error.ToString();
                 return result;
               }
 

@@ -361,6 +361,16 @@ namespace TWS_RulesControllers.Tests
             Assert.Equal(EError.actionFailed, ((CRulesController)CContext.Controllers.Rules).DisableUserRulesCauseCALRuleActivationByPresenceAndForwardType(user.Guid, Guid.NewGuid().ToString(), CTwsApplicationsGuids.PHP, ERuleActivationState.on, 0, EForwardType.IMMEDIATE_ALL));
         }
 
+        [Fact]
+        public void Rules_AdminRuleWhoseForwardCannotBeSwitchedOff_IsNotDeleted_AndTheDeleteFails()
+        {
+            string guidDomain = Guid.NewGuid().ToString();
+            CRule rule = storedRule(guidDomain, CTwsApplicationsGuids.PHP, EForwardType.IMMEDIATE_ALL, ERuleActivationState.on, ERuleType.ADMIN);
+
+            Assert.False(CContext.Controllers.Rules.DeleteAdminRule(CTwsApplicationsGuids.PHP, guidDomain, rule.Guid).Ok);
+            Assert.NotNull(CContext.Database.Queryable<CRule>().SingleOrDefault(r => r.Guid == rule.Guid));
+        }
+
         #endregion
     }
 }
