@@ -130,10 +130,9 @@ namespace Telvirex.TWS.GenericClass
                             else if (ccos[i].m_Connections[j] != null)
                             {
                                 RaldaNo.EConnectionState topPriorityConnState = GetTopPriorityActiveConnectionStateForSupervisionEvent(GetConnState(connection.m_currentState, connection.m_connectionDirection), GetConnState(ccos[i].m_Connections[j].m_currentState, ccos[i].m_Connections[j].m_connectionDirection));
-                                // Compares against the stored raw state, while the ranking used
-                                // corrected states, so an outgoing alerting leg can be replaced by
-                                // an equal-ranked one.
-                                if (topPriorityConnState != connection.m_currentState)
+                                // Compares against the pick's corrected state, as the ranking
+                                // used, so only a higher-ranked leg replaces it.
+                                if (topPriorityConnState != GetConnState(connection.m_currentState, connection.m_connectionDirection))
                                 {
                                     connection = ccos[i].m_Connections[j];
                                 }

@@ -117,5 +117,16 @@ namespace TWS_Context.Tests
 
             Assert.Equal(0, CGenericCCo.GetIndexOfLikelyHeldConnection(cco));
         }
+
+        [Fact]
+        public void SupervisionConnection_AfterAnOutgoingAlertingLeg_IsAnIncomingAlertingLegButNotAConnectedOne()
+        {
+            CGenericConnection outgoing = new CGenericConnection { m_currentState = EConnectionState.delivered, m_connectionDirection = EConnectionDirection.outgoing };
+            CGenericConnection incoming = new CGenericConnection { m_currentState = EConnectionState.delivered, m_connectionDirection = EConnectionDirection.incoming };
+            CGenericConnection connected = new CGenericConnection { m_currentState = EConnectionState.established };
+
+            Assert.Same(incoming, CGenericCCo.GetActiveConnectionForSupervisionEvent(new[] { new CGenericCCo { m_Connections = new[] { outgoing, incoming } } }));
+            Assert.Same(outgoing, CGenericCCo.GetActiveConnectionForSupervisionEvent(new[] { new CGenericCCo { m_Connections = new[] { outgoing, connected } } }));
+        }
     }
 }
