@@ -41,9 +41,9 @@ namespace Telvirex.TWS.GenericClass
 		public bool m_bLogHistory = false;
 		public bool m_bLogLocalInfo = false;
 		public bool m_bLogToExternalDB = false;
-		private Queue m_callLogQueue = new Queue();
-		private Queue m_speakerUpdateQueue = new Queue();
-        private Queue m_speakerQueueUpdateQueue = new Queue();
+		private Queue m_callLogQueue = Queue.Synchronized(new Queue());
+		private Queue m_speakerUpdateQueue = Queue.Synchronized(new Queue());
+        private Queue m_speakerQueueUpdateQueue = Queue.Synchronized(new Queue());
 
 		protected int m_Trace;
 		protected bool bPduTrace;
