@@ -68,7 +68,7 @@ namespace TWS_ContactsController
                     {
                         var email = user.Emails[0].Value;
                         connectionString = connectionString.Replace("%EMAIL%", email);
-                        connectionString = connectionString.Replace("%EMAILPREFIX", email.Remove(email.IndexOf('@')));
+                        connectionString = connectionString.Replace("%EMAILPREFIX%", email.Remove(email.IndexOf('@')));
                     }
                     CardDavResponse response = null;
                     Client client = null;
