@@ -432,20 +432,20 @@ namespace TWS_ContactsController
                         buildCurrentContactUrl(ref currentContact , exchangeFolder , exchangeFolder.Service);
 
                         // Because this is an iterator, nothing here runs until the caller
-                        // enumerates, and the pictures are only downloaded after the caller has
-                        // read every contact to the end. Stopping enumeration early leaves the
-                        // queued pictures unwritten.
+                        // enumerates, and a folder's pictures are only downloaded after the caller
+                        // has read that folder's contacts to the end. Stopping enumeration early
+                        // leaves the queued pictures unwritten.
                         yield return currentContact;
                     }
                 }
 
-
+                // One batched GetAttachments call per folder, made through the folder's own
+                // service, so folders reached through per-user collaboration credentials download
+                // with those credentials.
+                downloadAttachements(attachmentsToDownload, exchangeFolder.Service);
+                attachmentsToDownload.Clear();
 
             }
-
-            // One batched GetAttachments call for all folders, made through _service. Folders
-            // reached through per-user collaboration credentials still download with this service.
-            downloadAttachements(attachmentsToDownload, _service);
         }
 
         protected override string getFieldRawValue(string fieldName, string fieldMap, CContact currentContact)
