@@ -31,28 +31,41 @@ namespace TWS_ContactsController
 
         /// <summary>
         /// Parses a compact "yyyyMMddTHHmmss" local timestamp and converts it to UTC using an Olson
-        /// zone name, e.g. "20240305T143000" gives 14:30:00 on 5 March before conversion.
+        /// zone name, e.g. "20240305T143000" gives 14:30:00 on 5 March before conversion. A date
+        /// alone ("20240305", an all-day appointment) is taken at midnight; a time ending in 'Z' is
+        /// already UTC, and a time with no zone name is taken as local time.
         /// </summary>
         public DateTime getDateTimeUTC(string input, string stdname)
         {
             // Quotes are stripped because callers pass JToken.ToString() output, which keeps the
             // JSON quotes around strings.
             input = input.Trim().Replace("\"", "");
-            stdname = stdname.Trim().Replace("\"", "");
+            stdname = stdname?.Trim().Replace("\"", "");
+            if (input.Length == 8)
+            {
+                input += "T000000";
+            }
             
             int year = System.Convert.ToInt32(input.Substring(0, 4));
             int month = System.Convert.ToInt32(input.Substring(4, 2));
             int day = System.Convert.ToInt32(input.Substring(6, 2));
-            // Offset 9 skips the separator character at index 8; input shorter than 15 characters
-            // throws.
+            // Offset 9 skips the separator character at index 8.
             int hours = System.Convert.ToInt32(input.Substring(9, 2));
             int minutes = System.Convert.ToInt32(input.Substring(11, 2));
             int secondes = System.Convert.ToInt32(input.Substring(13, 2));
             
+            DateTime curdate = new DateTime(year, month, day, hours, minutes, secondes);
+            if (input.EndsWith("Z"))
+            {
+                return DateTime.SpecifyKind(curdate, DateTimeKind.Utc);
+            }
+            if (stdname == null)
+            {
+                return curdate.ToUniversalTime();
+            }
             // An unknown zone name is not handled here; any exception propagates to the
             // per-appointment catch in the caller.
             OlsonTimeZone tr1 = OlsonTimeZone.GetInstanceFromOlsonName(stdname);            
-            DateTime curdate = new DateTime(year, month, day, hours, minutes, secondes);
             return tr1.ToUniversalTime(curdate);
 
         }
@@ -204,8 +217,14 @@ namespace TWS_ContactsController
                                
                                 presence_tmp.Summary = obj["appt"][i]["inv"][0]["comp"][0]["name"].ToString().Replace("\"", "");
 
-                                DateTime dateS = getDateTimeUTC(obj["appt"][i]["inv"][0]["comp"][0]["s"][0]["d"].ToString(), obj["appt"][i]["inv"][0]["tz"][0]["id"].ToString());
-                                DateTime dateE = getDateTimeUTC(obj["appt"][i]["inv"][0]["comp"][0]["e"][0]["d"].ToString(), obj["appt"][i]["inv"][0]["tz"][0]["id"].ToString());
+                                DateTime dateS = getDateTimeUTC(obj["appt"][i]["inv"][0]["comp"][0]["s"][0]["d"].ToString(), obj["appt"][i]["inv"][0]["tz"]?[0]["id"].ToString());
+                                DateTime dateE = getDateTimeUTC(obj["appt"][i]["inv"][0]["comp"][0]["e"][0]["d"].ToString(), obj["appt"][i]["inv"][0]["tz"]?[0]["id"].ToString());
+                                // An all-day appointment's end date is its last day: it ends at
+                                // the start of the next day.
+                                if (obj["appt"][i]["inv"][0]["comp"][0]["e"][0]["d"].ToString().Length == 8)
+                                {
+                                    dateE = dateE.AddDays(1);
+                                }
                                 // A single-day occurrence dated on another day is treated as
                                 // recurring, and its times are moved onto today's UTC date.
                                 if (isRecurent(dateS, dateE))

@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using RaldaNo;
 using Telvirex.TWS.GenericClass;
@@ -228,6 +231,57 @@ namespace TWS_ContactsController.Tests
                 names = CContext.Database.Queryable<CContact>().Where(c => c.DirectoryInfos.DirectoryGuid == generic.Guid).Select(c => c.Lastname).ToArray();
             }
             Assert.Equal(new[] { "Lena Plugin", "Max Plugin" }, names.OrderBy(n => n));
+        }
+
+        [Fact]
+        public void ZimbraPresences_AllDayAndUtcAppointments_ShowWhileTheyRun()
+        {
+            DateTime now = DateTime.UtcNow;
+            string today = now.ToString("yyyyMMdd");
+            var calendars = new Dictionary<string, string>
+            {
+                // An all-day absence: its end date is its last day.
+                ["/zimbra/allday@example.org/calendar"] = "{'appt':[{'inv':[{'tz':[{'id':'UTC'}],'comp':[{'name':'Holiday','fb':'O','s':[{'d':'" + today + "'}],'e':[{'d':'" + today + "'}]}]}]}]}",
+                // A meeting given in UTC, with no time zone list.
+                ["/zimbra/utc@example.org/calendar"] = "{'appt':[{'inv':[{'comp':[{'name':'Call','fb':'B','s':[{'d':'" + now.AddHours(-1).ToString("yyyyMMddTHHmmss") + "Z'}],'e':[{'d':'" + now.AddHours(1).ToString("yyyyMMddTHHmmss") + "Z'}]}]}]}]}"
+            };
+            var port = new TcpListener(IPAddress.Loopback, 0);
+            port.Start();
+            string server = "http://127.0.0.1:" + ((IPEndPoint)port.LocalEndpoint).Port + "/zimbra";
+            port.Stop();
+            var http = new HttpListener();
+            http.Prefixes.Add(server + "/");
+            http.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext request = http.GetContext();
+                        byte[] body = Encoding.UTF8.GetBytes(calendars[request.Request.Url.AbsolutePath]);
+                        request.Response.OutputStream.Write(body, 0, body.Length);
+                        request.Response.Close();
+                    }
+                }
+                catch (Exception) { } // the listener is stopped
+            }) { IsBackground = true }.Start();
+            foreach (string mail in new[] { "allday@example.org", "utc@example.org" })
+            {
+                CContext.Database.Save(new CContact { IsUser = true, DomainGuid = _domain, UserInfos = new CUserInfos { Username = mail }, Emails = new List<CContactInfo> { new CContactInfo { Key = "email0", Value = mail } } });
+            }
+            IPresencesReader reader = CPresenceReaderBase.FromCollaborationServer(new CCollaborationServer
+            {
+                Guid = Guid.NewGuid().ToString(), ServerType = EServerType.ZIMBRA, ServerName = server, DomainGuid = _domain,
+                Login = "zimbra", Password = CHelps.Crypt("secret", "COLLABORATION_KEY_PLACEHOLDER")
+            });
+
+            Dictionary<string, CPresenceInfo> presences = reader.GetPresences().ToDictionary(p => p.Key.UserInfos.Username, p => p.Value);
+            http.Stop();
+
+            Assert.Equal("Holiday", presences["allday@example.org"].Summary);
+            Assert.Equal(now.Date.AddDays(1), presences["allday@example.org"].End.ToUniversalTime());
+            Assert.Equal("Call", presences["utc@example.org"].Summary);
         }
     }
 }
