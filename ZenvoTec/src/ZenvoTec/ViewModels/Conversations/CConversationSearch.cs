@@ -26,6 +26,7 @@ namespace ZenvoTec.ViewModels.Conversations
         private ECCoType _eCCoType;
         private CGenericConnection _connection;
         private DispatcherTimer timer;
+        private object _lastSearch;
 
         #region Collection
         private ObservableCollection<CContactExt> _contactsFounded;
@@ -165,10 +166,12 @@ namespace ZenvoTec.ViewModels.Conversations
                 timer.Stop();
                 if (!String.IsNullOrEmpty(ValueToSearch))
                 {
+                    CWebServicesManager.Instance.User.Client.TWS_SearchPeopleCompleted -= Client_TWS_SearchPeopleCompleted;
                     CWebServicesManager.Instance.User.Client.TWS_SearchPeopleCompleted += Client_TWS_SearchPeopleCompleted;
-                    // The query is lower-cased and trimmed; the handler detaches itself on
-                    // completion.
-                    CWebServicesManager.Instance.User.Client.TWS_SearchPeopleAsync(ViewModelLocator.Instance.Datas.Token.Guid, ValueToSearch.ToLower().Trim());
+                    // The query is lower-cased and trimmed; the handler is attached once and
+                    // detaches itself on the reply to the latest search.
+                    _lastSearch = new object();
+                    CWebServicesManager.Instance.User.Client.TWS_SearchPeopleAsync(ViewModelLocator.Instance.Datas.Token.Guid, ValueToSearch.ToLower().Trim(), _lastSearch);
                 }
                 else
                 {
@@ -187,6 +190,9 @@ namespace ZenvoTec.ViewModels.Conversations
         {
             try
             {
+                // A reply to an earlier search is skipped; the handler stays for the latest one.
+                if (e.UserState != _lastSearch)
+                    return;
                 CWebServicesManager.Instance.User.Client.TWS_SearchPeopleCompleted -= Client_TWS_SearchPeopleCompleted;
                 if (e.Result != null)
                 {
