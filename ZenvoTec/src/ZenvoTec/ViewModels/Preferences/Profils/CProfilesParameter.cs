@@ -792,11 +792,7 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
                                 && cpe.RulesDisabled.FirstOrDefault(u => u.Guid == rule.Guid) != null)
                                 {
                                     oldRule = cpe.RulesDisabled.FirstOrDefault(u => u.Guid == rule.Guid);
-                                    newRule = CTools.CopyObject<CRule, CRule>(oldRule);
-                                    // newRule ends up as the same object as rule, so setting the
-                                    // activation state here also changes the rule that was passed
-                                    // in.
-                                    newRule = rule;
+                                    newRule = CTools.CopyObject<CRule, CRule>(rule);
                                     newRule.ActivationState = oldRule.ActivationState;
 
                                     cpe.RulesDisabled.Remove(oldRule);
@@ -804,7 +800,7 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
                                 }
                                 else
                                 {
-                                    cpe.RulesDisabled.Add(rule);
+                                    cpe.RulesDisabled.Add(CTools.CopyObject<CRule, CRule>(rule));
                                 }
                             }
                         }
