@@ -355,6 +355,7 @@ namespace ZenvoTec.ViewModels
                     if (conversation.Room != null)
                     {
                         conversation.Room.RtmpDisconnect();
+                        conversation.Room.Cleanup();
 
                         if (ViewModelLocator.Preferences.ContactsParameter.SaveChatAutomaticaly || conversation.ForceSaveChat)
                         {

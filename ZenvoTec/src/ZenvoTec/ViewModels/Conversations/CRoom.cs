@@ -38,14 +38,15 @@ namespace ZenvoTec.ViewModels.Conversations
 
         #region TextToSend
         /// <summary>
-        /// Fires every minute while the room exists and sends an empty KeepAlive call, but only
-        /// when the connection is open.
+        /// Fires every minute until Cleanup and sends an empty KeepAlive call, but only when the
+        /// connection is open.
         /// </summary>
         private DispatcherTimer timerKeepAlive;
         /// <summary>
-        /// Background consumer for myQueue. It loops forever and is woken by newRequestEvent.
+        /// Background consumer for myQueue. It loops until Cleanup and is woken by newRequestEvent.
         /// </summary>
         private Thread threadWaitRequest;
+        private volatile bool _isClosed;
         private string _textToSend;
         [IgnoreDataMember]
         public string TextToSend
@@ -286,6 +287,20 @@ namespace ZenvoTec.ViewModels.Conversations
         ~CRoom()
         {
             ViewModelLocator.Debug.Destroy("CRoom");
+        }
+
+        /// <summary>
+        /// Ends the consumer thread and stops the keep-alive timer once the room is closed. A room
+        /// read back from XML may not have run the constructor, so both may be missing.
+        /// </summary>
+        public override void Cleanup()
+        {
+            base.Cleanup();
+            _isClosed = true;
+            if (newRequestEvent != null)
+                newRequestEvent.Set();
+            if (timerKeepAlive != null)
+                timerKeepAlive.Stop();
         }
 
         #endregion
@@ -555,7 +570,7 @@ namespace ZenvoTec.ViewModels.Conversations
 
         private void waitRequest()
         {
-            while (true)
+            while (!_isClosed)
             {
                 this.newRequestEvent.WaitOne();
                 // All pending entries are drained in a single wake-up, so several Set calls that
