@@ -110,8 +110,8 @@ namespace AlriMex.Components.CallsQueues
         }
 
         /// <summary>
-        /// Keeps _counter in step with queues that are both external and displayed; when it reaches
-        /// zero or below, it is reset to 0 and the window closes.
+        /// Recounts the queues that are both external and displayed, since a change does not tell
+        /// whether the queue was counted before; when none is left, the window closes.
         /// </summary>
         void item_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
@@ -120,17 +120,8 @@ namespace AlriMex.Components.CallsQueues
                 lock (locker)
                 {
                     CLogger.Info("Count call queues : " + _counter);
-                    var obj = sender as CPhoneQueueExt;
-                    if (obj.IsExternal && obj.IsDisplay)
-                    {
-                        _counter++;
-                    }
-                    else
-                    {
-                        // Any relevant change that leaves a queue not both external and displayed
-                        // decrements, so the count can dip below zero and is clamped just after.
-                        _counter--;
-                    }
+                    var qs = mySource.ItemsSource as ObservableCollection<CPhoneQueueExt>;
+                    _counter = qs.Count(u => u.IsExternal && u.IsDisplay);
                     if (_counter <= 0)
                     {
 
