@@ -1959,8 +1959,8 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
         }
 
         /// <summary>
-        /// Searches only enabled rules for the guid, while deleteRule(CRule) removes from both
-        /// lists.
+        /// Searches enabled and disabled rules for the guid; deleteRule(CRule) then removes it from
+        /// both lists of every profile.
         /// </summary>
         private void deleteRule(string guidRule)
         {
@@ -1978,6 +1978,17 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
                                 ActiveProfile.RaiseRules();
                             }
                         });
+                        if (u.RulesDisabled != null)
+                        {
+                            u.RulesDisabled.ForEach(r =>
+                            {
+                                if (r.Guid == guidRule)
+                                {
+                                    deleteRule(r);
+                                    ActiveProfile.RaiseRules();
+                                }
+                            });
+                        }
                     });
 
                 }
