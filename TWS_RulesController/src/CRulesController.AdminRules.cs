@@ -38,6 +38,7 @@ namespace TWS_RulesController
       CResult<CRule> ruleDBResult = null;
       string ruleDBGuid = string.Empty;
       bool toSignal = false;
+      bool saveFailed = false;
 
       try
       {
@@ -57,6 +58,12 @@ namespace TWS_RulesController
                 if (ruleDBResult != null && ruleDBResult.Ok && ruleDBResult.Result != null)
                 {
                   ruleDBGuid = ruleDBResult.Result.Guid;
+                }
+                else
+                {
+                  // The rule keeps its flags for the next save, and the failure is returned.
+                  saveFailed = true;
+                  continue;
                 }
               }
 
@@ -91,8 +98,8 @@ namespace TWS_RulesController
                 }
               }
 
-              // Flags are cleared even when the save failed, so a failed rule is not retried on
-              // the next call.
+              // Flags are cleared once the rule is handled; a rule whose save failed skipped
+              // this above, so the next call saves it again.
               rule.ToBeSaved = false;
               rule.ToBeAddedInProfile = false;
               rule.AdminAuthorizationsToBeSaved = false;
@@ -174,7 +181,7 @@ namespace TWS_RulesController
         CLogger.Error(ex);
       }
 
-      return (rules);
+      return (saveFailed ? null : rules);
     }//SaveAdminRulesToDB(...)
 
     #endregion
