@@ -221,58 +221,64 @@ namespace TWS_RulesController
                         {
                             // Setting the flag while admin copies are refreshed keeps other
                             // callers from reloading the same entry in the middle of the merge. It
-                            // is cleared again at the end of this block.
+                            // is cleared again in the finally below, even when a query throws.
                             CRulesCache.Instance[key].KeepRulesInCacheWhileAdminUpdateOrMultiUpdates = true;
-                            //so only if user rules are retreived and admin rules exist
-                            IEnumerable<CRule> resA = rules.Where(r => r.RuleType != ERuleType.ADMIN);
-                            //for each admin rule
-                            for (int i = 0; i < resB.Count; i++)
+                            try
                             {
-                                CRule rUA = CContext.Database.Queryable<CRule>().FirstOrDefault(r => r.Guid == resB[i].PublicIdentifier);
-                                // The user copy is refreshed only when the source admin rule was
-                                // modified at the same time as the user copy or later. If the
-                                // source is missing, the copy is left as it is.
-                                if (rUA != null && rUA.LastTimeModified >= resB[i].LastTimeModified)
+                                //so only if user rules are retreived and admin rules exist
+                                IEnumerable<CRule> resA = rules.Where(r => r.RuleType != ERuleType.ADMIN);
+                                //for each admin rule
+                                for (int i = 0; i < resB.Count; i++)
                                 {
-                                    //create a copy of rUA in 'rUAC'
-                                    CRule rUAC = CTools.CopyObject<CRule, CRule>(rUA);
-                                    //change the guid and set all the properties of the admin rule at this place
-                                    rUAC.Guid = resB[i].Guid;
-                                    // The copy takes the source rule's content but keeps the user
-                                    // copy's Guid and activation state. The update therefore
-                                    // overwrites the user's row rather than creating a new one,
-                                    // and it does not change whether the rule is on.
-                                    rUAC.ActivationState = resB[i].ActivationState;
-                                    rUAC.ApplicationShortName = "TWS-RUL";
-                                    // PublicIdentifier links the user copy back to the source
-                                    // admin rule; the query in the activation lookup relies on
-                                    // this link.
-                                    rUAC.PublicIdentifier = rUA.Guid;
-                                    rUAC.UserGuid = guidUser;
-                                    FillRuleDateProperties(rUAC);
-                                    //convert the datetime properties to UTC
-                                    rUAC.DateStart = rUAC.DateStart.ToUniversalTime();
-                                    rUAC.DateEnd = rUAC.DateEnd.ToUniversalTime();
-                                    rUAC.TimeStartDate = rUAC.TimeStartDate.ToUniversalTime();
-                                    rUAC.TimeEndDate = rUAC.TimeEndDate.ToUniversalTime();
-                                    // TimeStart and TimeEnd are seconds since midnight UTC. For
-                                    // example, a start at 08:30 UTC gives 8*3600 + 30*60 = 30600.
-                                    rUAC.TimeStart = Convert.ToInt32(rUAC.TimeStartDate.ToUniversalTime().TimeOfDay.TotalSeconds);
-                                    rUAC.TimeEnd = Convert.ToInt32(rUAC.TimeEndDate.ToUniversalTime().TimeOfDay.TotalSeconds);
+                                    CRule rUA = CContext.Database.Queryable<CRule>().FirstOrDefault(r => r.Guid == resB[i].PublicIdentifier);
+                                    // The user copy is refreshed only when the source admin rule was
+                                    // modified at the same time as the user copy or later. If the
+                                    // source is missing, the copy is left as it is.
+                                    if (rUA != null && rUA.LastTimeModified >= resB[i].LastTimeModified)
+                                    {
+                                        //create a copy of rUA in 'rUAC'
+                                        CRule rUAC = CTools.CopyObject<CRule, CRule>(rUA);
+                                        //change the guid and set all the properties of the admin rule at this place
+                                        rUAC.Guid = resB[i].Guid;
+                                        // The copy takes the source rule's content but keeps the user
+                                        // copy's Guid and activation state. The update therefore
+                                        // overwrites the user's row rather than creating a new one,
+                                        // and it does not change whether the rule is on.
+                                        rUAC.ActivationState = resB[i].ActivationState;
+                                        rUAC.ApplicationShortName = "TWS-RUL";
+                                        // PublicIdentifier links the user copy back to the source
+                                        // admin rule; the query in the activation lookup relies on
+                                        // this link.
+                                        rUAC.PublicIdentifier = rUA.Guid;
+                                        rUAC.UserGuid = guidUser;
+                                        FillRuleDateProperties(rUAC);
+                                        //convert the datetime properties to UTC
+                                        rUAC.DateStart = rUAC.DateStart.ToUniversalTime();
+                                        rUAC.DateEnd = rUAC.DateEnd.ToUniversalTime();
+                                        rUAC.TimeStartDate = rUAC.TimeStartDate.ToUniversalTime();
+                                        rUAC.TimeEndDate = rUAC.TimeEndDate.ToUniversalTime();
+                                        // TimeStart and TimeEnd are seconds since midnight UTC. For
+                                        // example, a start at 08:30 UTC gives 8*3600 + 30*60 = 30600.
+                                        rUAC.TimeStart = Convert.ToInt32(rUAC.TimeStartDate.ToUniversalTime().TimeOfDay.TotalSeconds);
+                                        rUAC.TimeEnd = Convert.ToInt32(rUAC.TimeEndDate.ToUniversalTime().TimeOfDay.TotalSeconds);
 
-                                    CResult<CRule> res = CContext.Database.Save(rUAC);//save the admin rule customization
-                                    // If the save fails, the list keeps the previous user copy.
-                                    if (res.Ok) resB[i] = res.Result;
+                                        CResult<CRule> res = CContext.Database.Save(rUAC);//save the admin rule customization
+                                        // If the save fails, the list keeps the previous user copy.
+                                        if (res.Ok) resB[i] = res.Result;
+                                    }
                                 }
+                                // The list is rebuilt from the non-admin rules plus the refreshed
+                                // admin copies, so the cache holds the saved versions.
+                                if (rules != null) rules = new CRules(guidUser, resA.Union(resB).ToList(), EUserType.User);
+                                rules.IsTimeToUpdateCauseNewAdminRule = CRulesCache.Instance[key].IsTimeToUpdateCauseNewAdminRule;
+                                //Sort rules by their Priority
+                                if (rules != null) rules.Sort(_rulesComparer);
+                                CRulesCache.Instance[key] = rules;
                             }
-                            // The list is rebuilt from the non-admin rules plus the refreshed
-                            // admin copies, so the cache holds the saved versions.
-                            if (rules != null) rules = new CRules(guidUser, resA.Union(resB).ToList(), EUserType.User);
-                            rules.IsTimeToUpdateCauseNewAdminRule = CRulesCache.Instance[key].IsTimeToUpdateCauseNewAdminRule;
-                            //Sort rules by their Priority
-                            if (rules != null) rules.Sort(_rulesComparer);
-                            CRulesCache.Instance[key] = rules;
-                            CRulesCache.Instance[key].KeepRulesInCacheWhileAdminUpdateOrMultiUpdates = false;
+                            finally
+                            {
+                                CRulesCache.Instance[key].KeepRulesInCacheWhileAdminUpdateOrMultiUpdates = false;
+                            }
                         }
                     }
                 }
