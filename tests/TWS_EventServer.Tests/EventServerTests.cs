@@ -35,8 +35,10 @@ namespace TWS_EventServer.Tests
 
         static EventServerTests()
         {
-            CFactory.Init(Path.Combine(Path.GetTempPath(), "TWS_EventServer.Tests", Guid.NewGuid().ToString()));
+            string folder = Path.Combine(Path.GetTempPath(), "TWS_EventServer.Tests", Guid.NewGuid().ToString());
+            CFactory.Init(folder);
             var parameters = CContext.Controllers.Parameters;
+            parameters.SetValueForInstall("TWSDataDirectory", folder);
             parameters.SetValueForInstall("Connection-TCPClientListenerPort", _clientPort);
             parameters.SetValueForInstall("Connection-TCPSupervisionListenerPort", _servicePort);
             parameters.SetValueForInstall("Connection-TCPClientListenerAllPort", _allPort);
@@ -219,6 +221,23 @@ namespace TWS_EventServer.Tests
                 Assert.Contains("first", received);
                 Assert.Contains("second", received);
             }
+        }
+
+        [Fact]
+        public void MessageForTheMobile_ReachesTheUsersMobileClientButNotItsDesktopClient()
+        {
+            string userGuid;
+            Peer desktop = connectClient(out userGuid);
+            string token = CContext.Controllers.Tokens.GetTokenByUser(userGuid).Guid;
+            byte[] first = Encoding.UTF8.GetBytes("<TWS_WaitForGenericEvent><tokenGuid>" + token + "</tokenGuid><mobileGuid>" + CContext.Controllers.Tokens.MOBILE_TOKEN + "</mobileGuid></TWS_WaitForGenericEvent>").Concat(CDelimiter.STATICDELIMITER).ToArray();
+            Peer mobile = connect(_clientPort, DelimiterType.ONEZERO, CDelimiter.ONEZERODELIMITER, first);
+            Assert.Contains("IPAddress", mobile.WaitFor("IPAddress"));
+
+            connectService().Connection.BeginSend(new CGenericEventSerializer().serializeGenericEventFromObject(
+                new CGenericEvent(userGuid, CContext.Controllers.Tokens.MOBILE_TOKEN, "", new CGenericMessageEvent("MakeCall", "TWS-CAL", "call 0100"))));
+
+            Assert.Contains("call 0100", mobile.WaitFor("call 0100"));
+            Assert.DoesNotContain("call 0100", desktop.WaitFor("call 0100"));
         }
 
         [Fact]

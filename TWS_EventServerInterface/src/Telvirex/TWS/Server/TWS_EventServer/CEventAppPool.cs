@@ -688,7 +688,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                     {
                         if (guid == "*" || _dicClientList.ContainsKey(guid))
                         {
-                            SendEventsToUserClients(refererId, guid, eventMessage, isEvtMsgInBytes, conn);
+                            SendEventsToUserClients(refererId, userGuidList[i], eventMessage, isEvtMsgInBytes, conn);
                         }
                     }
                     
