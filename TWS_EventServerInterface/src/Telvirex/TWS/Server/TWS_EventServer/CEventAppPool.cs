@@ -1145,7 +1145,7 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                 
                 if (_dicClientList.ContainsKey(guid) && isEvtMsgInBytes)
                 {
-                    result += "SendTo userGuid = " + guid + " on " + _dicClientList[guid].Send(eventMessage, false) + " ***\n";
+                    result += "SendTo userGuid = " + guid + " on " + _dicClientList[guid].Send(eventMessage, guid != userGuids[i]) + " ***\n";
                 }
                 else if (userGuids[i] == "*")
                 {
