@@ -59,5 +59,5 @@ namespace CSTAp2V3.CSTA_make_call {
     }
 }
 namespace CSTAp2V3.CSTA_make_call {
-    internal class NamespaceDoc {}
+    internal partial class NamespaceDoc {}
 }

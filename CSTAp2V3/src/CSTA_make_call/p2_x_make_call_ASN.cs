@@ -492,7 +492,7 @@ namespace CSTAp2V3.CSTA_make_call
 }
 namespace CSTAp2V3.CSTA_make_call
 {
-	class NamespaceDoc
+	partial class NamespaceDoc
 	{
 	}
 }
