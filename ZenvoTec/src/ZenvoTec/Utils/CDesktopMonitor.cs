@@ -94,10 +94,11 @@ namespace ZenvoTec.Utils
                     if (MonitorNumber == 1)
                     {
                         Window CurrentWindow = new Window();
-                        CurrentWindow.WindowState = System.Windows.WindowState.Maximized;
                         CurrentWindow.WindowStyle = System.Windows.WindowStyle.None;
-                        // The window stays hidden, so the measurement never shows on screen, and
-                        // it is closed right after its height is read.
+                        // The window is shown so that it is maximized and laid out, then hidden
+                        // again, and it is closed right after its height is read.
+                        CurrentWindow.Show();
+                        CurrentWindow.WindowState = System.Windows.WindowState.Maximized;
                         CurrentWindow.Hide();
 
                         CurrentItem.Height = CurrentWindow.Height;
