@@ -59,6 +59,8 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
 
         private bool _canChangeProfil = true;
 
+        private object _lastSearchRule;
+
         #endregion
 
         #region "Properties"
@@ -1026,7 +1028,8 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
 
         /// <summary>
         /// Accents are removed from the trimmed text before searching. isNumberOnly travels as user
-        /// state and is read back in the completion handler.
+        /// state and is read back in the completion handler; it is boxed anew for each search, so
+        /// the reply to the latest search is known by that user state.
         /// </summary>
         private void onGoSearch(NotificationMessage<string> str, bool isNumberOnly)
         {
@@ -1034,8 +1037,10 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
             {
                 CLogger.Info("CProfilesParameter - onGoSearch - text = " + str.Content);
                 string text = CTools.ConvertirChaineSansAccent(str.Content.Trim());
+                CWebServicesManager.Instance.User.Client.TWS_SearchPeopleCompleted -= Client_TWS_SearchPeopleCompletedRules;
                 CWebServicesManager.Instance.User.Client.TWS_SearchPeopleCompleted += Client_TWS_SearchPeopleCompletedRules;
-                CWebServicesManager.Instance.User.Client.TWS_SearchPeopleAsync(ViewModelLocator.Instance.Datas.Token.Guid, text, isNumberOnly);
+                _lastSearchRule = isNumberOnly;
+                CWebServicesManager.Instance.User.Client.TWS_SearchPeopleAsync(ViewModelLocator.Instance.Datas.Token.Guid, text, _lastSearchRule);
             }
         }
 
@@ -1130,6 +1135,9 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
         /// </summary>
         void Client_TWS_SearchPeopleCompletedRules(object sender, TWS_SearchPeopleCompletedEventArgs e)
         {
+            // A reply to an earlier search is skipped; the handler stays for the latest one.
+            if (e.UserState != _lastSearchRule)
+                return;
             try
             {
 
