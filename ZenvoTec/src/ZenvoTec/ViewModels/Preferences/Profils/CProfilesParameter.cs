@@ -61,6 +61,8 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
 
         private object _lastSearchRule;
 
+        private object _lastSearchRuleFilter;
+
         #endregion
 
         #region "Properties"
@@ -1054,8 +1056,10 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
             if (str != null
                 && !string.IsNullOrEmpty(str.Content))
             {
+                CWebServicesManager.Instance.Rules.Client.TWS_SearchForRulesFilterCompleted -= Client_TWS_SearchForRulesFilterCompleted;
                 CWebServicesManager.Instance.Rules.Client.TWS_SearchForRulesFilterCompleted += Client_TWS_SearchForRulesFilterCompleted;
-                CWebServicesManager.Instance.Rules.Client.TWS_SearchForRulesFilterAsync(ViewModelLocator.Instance.Datas.Token.Guid, EGuidType.PEOPLE_LIST, str.Content);
+                _lastSearchRuleFilter = new object();
+                CWebServicesManager.Instance.Rules.Client.TWS_SearchForRulesFilterAsync(ViewModelLocator.Instance.Datas.Token.Guid, EGuidType.PEOPLE_LIST, str.Content, _lastSearchRuleFilter);
             }
         }
 
@@ -1064,8 +1068,10 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
             if (str != null
                 && !string.IsNullOrEmpty(str.Content))
             {
+                CWebServicesManager.Instance.Rules.Client.TWS_SearchForRulesFilterCompleted -= Client_TWS_SearchForRulesFilterCompleted;
                 CWebServicesManager.Instance.Rules.Client.TWS_SearchForRulesFilterCompleted += Client_TWS_SearchForRulesFilterCompleted;
-                CWebServicesManager.Instance.Rules.Client.TWS_SearchForRulesFilterAsync(ViewModelLocator.Instance.Datas.Token.Guid, EGuidType.PEOPLE, str.Content);
+                _lastSearchRuleFilter = new object();
+                CWebServicesManager.Instance.Rules.Client.TWS_SearchForRulesFilterAsync(ViewModelLocator.Instance.Datas.Token.Guid, EGuidType.PEOPLE, str.Content, _lastSearchRuleFilter);
             }
         }
 
@@ -1081,6 +1087,9 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
         /// </summary>
         void Client_TWS_SearchForRulesFilterCompleted(object sender, TWS_SearchForRulesFilterCompletedEventArgs e)
         {
+            // A reply to an earlier search is skipped; the handler stays for the latest one.
+            if (e.UserState != _lastSearchRuleFilter)
+                return;
             CWebServicesManager.Instance.Rules.Client.TWS_SearchForRulesFilterCompleted -= Client_TWS_SearchForRulesFilterCompleted;
 
             try
