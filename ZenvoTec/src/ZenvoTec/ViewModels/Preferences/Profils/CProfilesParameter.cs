@@ -1788,8 +1788,8 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
 
                 if (ActiveProfile != null && !String.IsNullOrEmpty(file.Guid))
                 {
-                    CRuleExt[] rules = ActiveProfile.RulesExt.Where(u => u.ForwardMediaFileExt.Guid == file.Guid).ToArray();
-                    CRuleExt[] rulesDisabled = ActiveProfile.RulesExtDisabled.Where(u => u.ForwardMediaFileExt.Guid == file.Guid).ToArray();
+                    CRuleExt[] rules = ActiveProfile.RulesExt.Where(u => u.ForwardMediaFileExt != null && u.ForwardMediaFileExt.Guid == file.Guid).ToArray();
+                    CRuleExt[] rulesDisabled = ActiveProfile.RulesExtDisabled.Where(u => u.ForwardMediaFileExt != null && u.ForwardMediaFileExt.Guid == file.Guid).ToArray();
 
                     if (rules != null
                         && rules.Length > 0)
