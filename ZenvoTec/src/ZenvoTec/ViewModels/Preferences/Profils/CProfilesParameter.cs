@@ -1760,7 +1760,7 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
                     && !String.IsNullOrEmpty(outNumber))
                 {
                     // The header takes the current active profile's out number before the new one
-                    // is sent, and ActiveProfile must not be null here.
+                    // is sent, and the reply sets it again; ActiveProfile must not be null here.
                     ViewModelLocator.Instance.Caller.Header.Number = ActiveProfile.OutNumber;
                     CWebServicesManager.Instance.Rules.Client.TWS_SetOutNumberInProfileCompleted += Client_TWS_SetOutNumberInProfileCompleted;
                     CWebServicesManager.Instance.Rules.Client.TWS_SetOutNumberInProfileAsync(ViewModelLocator.Instance.Datas.Token.Guid,guidProfile, outNumber);
@@ -1847,6 +1847,9 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
                 {
                     UpdateProfile(e.Result.Result);
                     manageInformationsDisplayed();
+                    // Read after UpdateProfile, so the header shows the active profile's new out
+                    // number.
+                    ViewModelLocator.Instance.Caller.Header.Number = ActiveProfile.OutNumber;
                 }
 
             }
