@@ -1378,10 +1378,11 @@ namespace ZenvoTec.ViewModels.Preferences.Profils
                 {
                     CLogger.Info("CProfilesParameter - getSingleTitle 2");
                     getSingleTitle(profilExt, Language.Profile + " " + (_allProfiles.Count + countProfiles).ToString());
+                    return;
                 }
                 CLogger.Info("CProfilesParameter - getSingleTitle 3");
-                // Each recursive frame writes its own name afterwards, and the outer frame writes
-                // last. The name that ends up stored is therefore the outermost one.
+                // Only the frame whose name is free writes it. Setting NameExt saves the profile,
+                // so a new profile is saved once, under that free name.
                 profilExt.NameExt = name;
                 CLogger.Info("CProfilesParameter - getSingleTitle end");
             }
