@@ -52,6 +52,8 @@ namespace Telvirex.TWS.Server.Tests
                 Devices = new DeviceList();
             }
 
+            public IGenericDeviceList DeviceList => Devices;
+
             public string GetMyProvider(IGenericDevice genericDevice, bool bInit) => null;
             public CGenericCCo GetActiveCCo(string szDevice) => null;
             CGenericConnection IGenericMonitor.GetActiveConnection(string szDevice) => null;
@@ -185,6 +187,24 @@ namespace Telvirex.TWS.Server.Tests
 
             Assert.Equal(EError.invalidParameter, monitor.MakeCall("2001", new string('1', 21)));
             Assert.Equal(EError.deviceNotFound, monitor.MakeCall("2001", "3000"));
+        }
+
+        [Fact]
+        public void Monitor_UserStop_WaitsForTheDeviceWalkToEnd()
+        {
+            var monitor = new Monitor();
+            monitor.Init(null, new CDomain { Guid = Guid.NewGuid().ToString(), Name = "domain" });
+            var user = new CContact { Guid = Guid.NewGuid().ToString(), IsUser = true, UserInfos = new CUserInfos { Username = "alice" } };
+            monitor.WebStartCTIMonitorUserOneDevice(user, new CDevice { Guid = Guid.NewGuid().ToString(), Number = "2001", Protocole = EProtocol.CSTA });
+            System.Threading.Tasks.Task<EError> stop;
+            lock (monitor.DeviceList.SyncRoot)
+            {
+                stop = System.Threading.Tasks.Task.Run(() => monitor.StopUserMonitor(user.Guid));
+                Assert.False(stop.Wait(500));
+                Assert.NotNull(monitor.GetDevice("2001"));
+            }
+            Assert.Equal(EError.ok, stop.Result);
+            Assert.Null(monitor.GetDevice("2001"));
         }
 
         [Fact]

@@ -2195,7 +2195,7 @@ namespace Telvirex.TWS.GenericClass
 			try
 			{
 				CTrace.ClTrace.WriteLine("CGenericMonitor()->StopDeviceMonitor({0})", szDeviceGuid);
-				lock (Devices)
+				lock (Devices.SyncRoot)
 				{
 					// The loop counts down so Remove does not shift devices that have not been
 					// visited yet.
@@ -2227,7 +2227,7 @@ namespace Telvirex.TWS.GenericClass
 			try
 			{
 				CTrace.ClTrace.WriteLine("CGenericMonitor()->StopUserMonitor({0})", szUserGuid);
-				lock (Devices)
+				lock (Devices.SyncRoot)
 				{
 					for (int i = Devices.Count - 1; i >= 0; i--)
 					{
@@ -2296,7 +2296,7 @@ namespace Telvirex.TWS.GenericClass
 			try
 			{
 				CTrace.ClTrace.WriteLine("CGenericMonitor()->StopSupervisorMonitor({0})", szIntercomGuid);
-				lock (Devices)
+				lock (Devices.SyncRoot)
 				{
 					for (int i = Devices.Count - 1; i >= 0; i--)
 					{
@@ -2504,7 +2504,7 @@ namespace Telvirex.TWS.GenericClass
 			try
 			{
 				CTrace.ClTrace.WriteLine("CGenericMonitor()->StopQueueMonitor({0})", szQueueGuid);
-				lock (Devices)
+				lock (Devices.SyncRoot)
 				{
 					for (int i = Devices.Count - 1; i >= 0; i--)
 					{
@@ -2577,7 +2577,7 @@ namespace Telvirex.TWS.GenericClass
 
 			CGenericDevice tmpDevice;
 
-			lock (Devices)
+			lock (Devices.SyncRoot)
 			{
 				// The intercom group cache is refreshed for every device that has a user. Devices
 				// are visited in reverse index order, under the Devices lock.
