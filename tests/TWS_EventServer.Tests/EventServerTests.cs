@@ -241,6 +241,32 @@ namespace TWS_EventServer.Tests
         }
 
         [Fact]
+        public void MessageWhoseHandlingThrows_DoesNotStopTheConnectionReceiving()
+        {
+            var handled = new BlockingCollection<string>();
+            OnEventServerHandler handler = (conn, msg) =>
+            {
+                if (msg.EventConnectionActionType == ESocketEventActionType.OnReceived)
+                {
+                    handled.Add(msg.EventMessageString);
+                    throw new InvalidOperationException("handler failed");
+                }
+            };
+            var service = (BaseSocketService)Activator.CreateInstance(typeof(CEventAppPool).Assembly.GetType("Telvirex.TWS.Server.TWS_EventServer.CEvtServer"), handler, ESocketServerType.ESST_SERVICELISTENER);
+            int port = freePort();
+            using (var server = new SocketServer(service, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, 16384, 65536, 1200000, -1))
+            {
+                server.AddListener("test", new IPEndPoint(IPAddress.Loopback, port));
+                server.Start();
+                connect(port, DelimiterType.STATICDELIMITER, CDelimiter.STATICDELIMITER, Encoding.UTF8.GetBytes("first")).Connection.BeginSend(Encoding.UTF8.GetBytes("second"));
+
+                string message;
+                Assert.True(handled.TryTake(out message, 5000) && handled.TryTake(out message, 5000));
+                Assert.Equal("second", message);
+            }
+        }
+
+        [Fact]
         public void ClientThatDisconnects_IsDropped_AndItsPresenceSpanEnds()
         {
             string userGuid;

@@ -153,13 +153,19 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                 }
               }
             }
-            e.Connection.BeginReceive();
           }
         }
       }
       catch (Exception e1)
       {
         CLogger.Error(e1, true);
+      }
+      finally
+      {
+        if (e != null && e.Connection != null)
+        {
+          e.Connection.BeginReceive();
+        }
       }
     }
 
