@@ -535,11 +535,14 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                     userGuid = GetUserGuidByTokenId(token);
                     if (!string.IsNullOrEmpty(userGuid) && conn != null)
                     {
-                        if (!_dicConnPOEvt.ContainsKey(conn.ConnectionId))
+                        lock (_dicConnPOEvt)
                         {
-                            _dicConnPOEvt.Add(conn.ConnectionId, conn);
+                            if (!_dicConnPOEvt.ContainsKey(conn.ConnectionId))
+                            {
+                                _dicConnPOEvt.Add(conn.ConnectionId, conn);
+                            }
+                            _dicConnPOEvt[conn.ConnectionId] = conn;
                         }
-                        _dicConnPOEvt[conn.ConnectionId] = conn;
 
                         lock (_dicConnAllEvt)
                         {
@@ -780,7 +783,11 @@ namespace Telvirex.TWS.Server.TWS_EventServer
 
                     if (connectionsPO != null && connectionsPO.Length >= 0)
                     {
-                        Dictionary<long, ISocketConnection>.ValueCollection valueColl = (_dicConnPOEvt.Values);
+                        ISocketConnection[] valueColl;
+                        lock (_dicConnPOEvt)
+                        {
+                            valueColl = _dicConnPOEvt.Values.ToArray();
+                        }
 
                         foreach (ISocketConnection aConn in valueColl)
                         {
@@ -790,9 +797,14 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                             {
                                 if (isForCallSupervisionInfoMsg)
                                 {
-                                    if (_dicConnIdUserGuidsForSTAll[aConn.ConnectionId] != null && _dicConnIdUserGuidsForSTAll[aConn.ConnectionId].Count > 0)
+                                    List<string> poIds = null;
+                                    lock (_dicConnIdUserGuidsForSTAll)
                                     {
-                                        string theUserGuid = _dicConnIdUserGuidsForSTAll[aConn.ConnectionId][0];
+                                        _dicConnIdUserGuidsForSTAll.TryGetValue(aConn.ConnectionId, out poIds);
+                                    }
+                                    if (poIds != null && poIds.Count > 0)
+                                    {
+                                        string theUserGuid = poIds[0];
                                         if (userGuidList.Any((g) => !string.IsNullOrEmpty(g) && (g == "*" || g == theUserGuid)))
                                         {
                                             SendEventsToPoClients(refererId, theUserGuid, eventMessage, isEvtMsgInBytes, aConn);
@@ -1303,27 +1315,37 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                             }
                         }
 
-                        if (_dicConnPOEvt.ContainsKey(conn.ConnectionId))
+                        bool isPOConn;
+                        lock (_dicConnPOEvt)
                         {
-                            _dicConnPOEvt.Remove(conn.ConnectionId);
-
-                            if (_dicConnIdUserGuidsForSTAll.ContainsKey(conn.ConnectionId))
+                            isPOConn = _dicConnPOEvt.Remove(conn.ConnectionId);
+                        }
+                        if (isPOConn)
+                        {
+                            List<string> poIds = null;
+                            lock (_dicConnIdUserGuidsForSTAll)
                             {
-                                List<string> poIds = _dicConnIdUserGuidsForSTAll[conn.ConnectionId];
-                                if (poIds != null && poIds.Count > 0)
-                                {
-                                    SendOfflineWhenAllClientSocketOff(poIds[0]);
-                                }
+                                _dicConnIdUserGuidsForSTAll.TryGetValue(conn.ConnectionId, out poIds);
+                            }
+                            if (poIds != null && poIds.Count > 0)
+                            {
+                                SendOfflineWhenAllClientSocketOff(poIds[0]);
                             }
                         }
 
-                        if(_dicConnIdUserGuidsForSTAll.ContainsKey(conn.ConnectionId))
+                        lock (_dicConnIdUserGuidsForSTAll)
                         {
-                            _dicConnIdUserGuidsForSTAll.Remove(conn.ConnectionId);
+                            if(_dicConnIdUserGuidsForSTAll.ContainsKey(conn.ConnectionId))
+                            {
+                                _dicConnIdUserGuidsForSTAll.Remove(conn.ConnectionId);
+                            }
                         }
-                        if(_dicConnIdEventTypesForSTAll.ContainsKey(conn.ConnectionId))
+                        lock (_dicConnIdEventTypesForSTAll)
                         {
-                            _dicConnIdEventTypesForSTAll.Remove(conn.ConnectionId);
+                            if(_dicConnIdEventTypesForSTAll.ContainsKey(conn.ConnectionId))
+                            {
+                                _dicConnIdEventTypesForSTAll.Remove(conn.ConnectionId);
+                            }
                         }
                     }
                     else if (serverType == ESocketServerType.STAllRmtC && evtActionType == ESocketEventActionType.OnDisconnected)
@@ -1542,7 +1564,11 @@ namespace Telvirex.TWS.Server.TWS_EventServer
         private bool IsPOConnectedToReceiveEvents(ref string[] userGuids)
         {
             bool isOK = false;
-            Dictionary<long, ISocketConnection>.ValueCollection valueColl = (_dicConnPOEvt.Values);
+            ISocketConnection[] valueColl;
+            lock (_dicConnPOEvt)
+            {
+                valueColl = _dicConnPOEvt.Values.ToArray();
+            }
 
             if(userGuids != null && userGuids.Length > 0)
             {
@@ -1634,8 +1660,16 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                                         if (isauth && resultPos != null && resultPos.Length > 0)
                                         {
                                             // Only the users of a connected PO client; the others are checked below.
-                                            authorized.AddRange(resultPos.Where(u => _dicConnPOEvt.Keys.Any(connId => _dicConnIdUserGuidsForSTAll.ContainsKey(connId) && _dicConnIdUserGuidsForSTAll[connId] != null &&
-                                                _dicConnIdUserGuidsForSTAll[connId].Contains(u))));
+                                            long[] poConnIds;
+                                            lock (_dicConnPOEvt)
+                                            {
+                                                poConnIds = _dicConnPOEvt.Keys.ToArray();
+                                            }
+                                            lock (_dicConnIdUserGuidsForSTAll)
+                                            {
+                                                authorized.AddRange(resultPos.Where(u => poConnIds.Any(connId => _dicConnIdUserGuidsForSTAll.ContainsKey(connId) && _dicConnIdUserGuidsForSTAll[connId] != null &&
+                                                    _dicConnIdUserGuidsForSTAll[connId].Contains(u))));
+                                            }
                                         }
 
                                         result.ToList().ForEach((u) =>
@@ -1743,6 +1777,11 @@ namespace Telvirex.TWS.Server.TWS_EventServer
         {
             long[] result = null;
             List<long> lIdTemp = null;
+            long[] poConnIds;
+            lock (_dicConnPOEvt)
+            {
+                poConnIds = _dicConnPOEvt.Keys.ToArray();
+            }
             try
             {
                 if (_dicConnPOEvt.Count > 0)
@@ -1773,17 +1812,20 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                         
                         if(userGuids != null && userGuids.Length > 0)
                         {
-                            foreach(long connId in _dicConnPOEvt.Keys)
+                            lock (_dicConnIdUserGuidsForSTAll)
                             {
-                                if(!string.IsNullOrEmpty(userGuids.FirstOrDefault(u => _dicConnIdUserGuidsForSTAll.ContainsKey(connId) && _dicConnIdUserGuidsForSTAll[connId] != null && 
-                                _dicConnIdUserGuidsForSTAll[connId].Contains(u))))
+                                foreach(long connId in poConnIds)
                                 {
-                                    if (lIdTemp == null)
+                                    if(!string.IsNullOrEmpty(userGuids.FirstOrDefault(u => _dicConnIdUserGuidsForSTAll.ContainsKey(connId) && _dicConnIdUserGuidsForSTAll[connId] != null && 
+                                    _dicConnIdUserGuidsForSTAll[connId].Contains(u))))
                                     {
-                                        lIdTemp = new List<long>();
-                                    }
+                                        if (lIdTemp == null)
+                                        {
+                                            lIdTemp = new List<long>();
+                                        }
 
-                                    lIdTemp.Add(connId);
+                                        lIdTemp.Add(connId);
+                                    }
                                 }
                             }
                         }
@@ -1837,11 +1879,19 @@ namespace Telvirex.TWS.Server.TWS_EventServer
 
                             if(!string.IsNullOrEmpty(myDomainGuid))
                             {
-                                foreach(long connId in _dicConnPOEvt.Keys)
+                                foreach(long connId in poConnIds)
                                 {
-                                    if(_dicConnIdUserGuidsForSTAll.ContainsKey(connId) && _dicConnIdUserGuidsForSTAll[connId] != null)
+                                    string[] poUserGuids = null;
+                                    lock (_dicConnIdUserGuidsForSTAll)
                                     {
-                                        foreach(string userPOguid in _dicConnIdUserGuidsForSTAll[connId])
+                                        if(_dicConnIdUserGuidsForSTAll.ContainsKey(connId) && _dicConnIdUserGuidsForSTAll[connId] != null)
+                                        {
+                                            poUserGuids = _dicConnIdUserGuidsForSTAll[connId].ToArray();
+                                        }
+                                    }
+                                    if(poUserGuids != null)
+                                    {
+                                        foreach(string userPOguid in poUserGuids)
                                         {
                                             CContact contactPO = CContext.Database.Queryable<CContact>().FirstOrDefault(c => c.Guid == userPOguid);
                                             if (contactPO != null)
