@@ -906,23 +906,26 @@ namespace Telvirex.TWS.Server.TWS_EventServer
                             bool canExecuteStep2 = true;
                             if (!isIntercomSupervisedUser)
                             {
-                                if (_dicCallSupIntercomIGroupCacheToSendEvent.ContainsKey(intercomGuid))
+                                lock (_dicCallSupIntercomIGroupCacheToSendEvent)
                                 {
-                                    canExecuteStep2 = _dicCallSupIntercomIGroupCacheToSendEvent[intercomGuid];
-                                }
-                                else
-                                {
-                                    DateTime before1 = DateTime.Now;
-                                    string probeName = "";
-                                    CIntercomGroup theProbe = CContext.Database.Queryable<CIntercomGroup>().FirstOrDefault(i => i.Guid == intercomGuid);
-                                    if (theProbe != null)
+                                    if (_dicCallSupIntercomIGroupCacheToSendEvent.ContainsKey(intercomGuid))
                                     {
-                                        probeName = Telvirex.TWS.Server.TWS_EventServer.Helpers.GetParameterCache<string>.Instance.Get("SupervisionInformationIGroup", "", theProbe.DomainGuid, "TWS-CAL");
-                                        canExecuteStep2 = string.IsNullOrEmpty(probeName) || theProbe.Name.ToLower() == probeName.ToLower();
+                                        canExecuteStep2 = _dicCallSupIntercomIGroupCacheToSendEvent[intercomGuid];
                                     }
-                                    _dicCallSupIntercomIGroupCacheToSendEvent[intercomGuid] = canExecuteStep2;
-                                    TimeSpan took1 = DateTime.Now - before1;
-                                    CLogger.Info("bef1 group={1} " + ((isIntercomSupervisedUser) ? "U" : "I") + "- " + GetCallSupervisionResolveIdForTrace(refererId, supEvt) + " check  takes: {0} ms", took1.TotalMilliseconds, probeName);
+                                    else
+                                    {
+                                        DateTime before1 = DateTime.Now;
+                                        string probeName = "";
+                                        CIntercomGroup theProbe = CContext.Database.Queryable<CIntercomGroup>().FirstOrDefault(i => i.Guid == intercomGuid);
+                                        if (theProbe != null)
+                                        {
+                                            probeName = Telvirex.TWS.Server.TWS_EventServer.Helpers.GetParameterCache<string>.Instance.Get("SupervisionInformationIGroup", "", theProbe.DomainGuid, "TWS-CAL");
+                                            canExecuteStep2 = string.IsNullOrEmpty(probeName) || theProbe.Name.ToLower() == probeName.ToLower();
+                                        }
+                                        _dicCallSupIntercomIGroupCacheToSendEvent[intercomGuid] = canExecuteStep2;
+                                        TimeSpan took1 = DateTime.Now - before1;
+                                        CLogger.Info("bef1 group={1} " + ((isIntercomSupervisedUser) ? "U" : "I") + "- " + GetCallSupervisionResolveIdForTrace(refererId, supEvt) + " check  takes: {0} ms", took1.TotalMilliseconds, probeName);
+                                    }
                                 }
                             }
 
