@@ -57,9 +57,6 @@ namespace SytaTec
             CClient c = null;
             lock (clientList)
             {
-            	// Every poll refreshes both stamps. RemoveClient measures idleness from
-            	// lastRequest, so a session that polled recently is kept.
-            	idleRequest = lastRequest = DateTime.Now;
             	// A poll with an unknown token registers it here, so polling alone is enough to
             	// create a session.
             	if (!clientList.ContainsKey(eventTokenGuid))
@@ -71,12 +68,15 @@ namespace SytaTec
 	            {
 	            	c = clientList[eventTokenGuid];
 	            }
+            	// Every poll refreshes its own session's stamp. RemoveClient and AddEvent measure a
+            	// session's idleness from it, so the user's other sessions do not keep it.
+            	idleRequest = c.lastRequest = DateTime.Now;
             }
             return c;
         }
 
         /// <summary>
-        /// Drops the session only if more than 60 seconds have passed since the last AddClient. For
+        /// Drops the session only if more than 60 seconds have passed since its last AddClient. For
         /// example, a poll at 10:00:00 followed by this call at 10:00:30 gives 30 seconds idle, and
         /// the session stays.
         /// </summary>
@@ -87,7 +87,7 @@ namespace SytaTec
                 if (clientList.ContainsKey(eventTokenGuid))
                 {
                 	idleRequest = DateTime.Now;
-                	TimeSpan idle = idleRequest - lastRequest;
+                	TimeSpan idle = idleRequest - clientList[eventTokenGuid].lastRequest;
                 	if (idle.TotalSeconds > 60)
                 	{
                 		clientList.Remove(eventTokenGuid);
@@ -98,13 +98,19 @@ namespace SytaTec
 
         /// <summary>
         /// Returns 0 when the event was queued to at least one session. Returns -1 when there are
-        /// no sessions, and then the event is not kept anywhere.
+        /// no sessions, and then the event is not kept anywhere. A session that has not polled for
+        /// more than 60 seconds is dropped first, so no event is queued for a poll that never comes.
         /// </summary>
         public int AddEvent(CTLKGenericEvent evt)
         {
             int ret = -1;
             lock (clientList)
             {
+            	foreach (string eventTokenGuid in new List<string>(clientList.Keys))
+            	{
+            		if ((DateTime.Now - clientList[eventTokenGuid].lastRequest).TotalSeconds > 60)
+            			clientList.Remove(eventTokenGuid);
+            	}
             	if (clientList.Count > 0)
 	            {
 	                //Fill all clients queue

@@ -91,5 +91,17 @@ namespace TWS_Toolkit.Tests
             Assert.Equal((int)EError.providerNotFound, client.TWS_DivertCall(token, "call1", "202", "0612345678"));
             Assert.Equal((int)EError.deviceNotFound, client.TWS_DivertCall(token, "call1", "299", "0612345678"));
         }
+
+        [Fact]
+        public void AnEvent_DropsASessionThatNoLongerPolls_WhileTheUsersOtherSessionPolls()
+        {
+            var user = new CUserEvent("user1");
+            user.AddClient("abandoned").lastRequest = DateTime.Now.AddMinutes(-2);
+            user.AddClient("polling");
+
+            Assert.Equal(0, user.AddEvent(new CTLKCallEvent()));
+            Assert.False(user.clientList.ContainsKey("abandoned"));
+            Assert.Single(user.clientList["polling"].evtlist);
+        }
     }
 }
