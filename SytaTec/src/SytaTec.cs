@@ -106,6 +106,10 @@ namespace SytaTec
                     {                        
                         vtiMonitors = new CVTIXMLMonitors();
                     }
+                    if (atpc3Monitors == null)
+                    {
+                        atpc3Monitors = new CATPC3Monitors();
+                    }
                     
                     ClTrace.WriteLine("CToolkit()->new CVTIXMLMonitors()");
                     if (sipMonitors == null)
@@ -184,6 +188,10 @@ namespace SytaTec
                     if (vtiMonitors == null)
                     {
                         vtiMonitors = new CVTIXMLMonitors();
+                    }
+                    if (atpc3Monitors == null)
+                    {
+                        atpc3Monitors = new CATPC3Monitors();
                     }
                     
                     ClTrace.WriteLine("CToolkit()->new CVTIXMLMonitors()");

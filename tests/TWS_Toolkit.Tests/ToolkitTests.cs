@@ -59,9 +59,9 @@ namespace TWS_Toolkit.Tests
         /// A user of the domain with a CSTA device of that number, whose client has the toolkit
         /// monitor it by the user's token; the user's token.
         /// </summary>
-        private static string monitoredUser(string number)
+        private static string monitoredUser(string number, EProtocol protocol = EProtocol.CSTA)
         {
-            var device = new CDevice { Number = number, Protocole = EProtocol.CSTA, DomainGuid = domain.Guid };
+            var device = new CDevice { Number = number, Protocole = protocol, DomainGuid = domain.Guid };
             var user = new CContact { IsUser = true, DomainGuid = domain.Guid, UserInfos = new CUserInfos { Username = "user" + number, Enabled = true } };
             user.Devices.Add(device);
             string token = CContext.Controllers.Tokens.GetTokenByUser(CContext.Database.Save(user).Result.Guid).Guid;
@@ -90,6 +90,16 @@ namespace TWS_Toolkit.Tests
 
             Assert.Equal((int)EError.providerNotFound, client.TWS_DivertCall(token, "call1", "202", "0612345678"));
             Assert.Equal((int)EError.deviceNotFound, client.TWS_DivertCall(token, "call1", "299", "0612345678"));
+        }
+
+        [Fact]
+        public void MakeCall_ByTheTokenOfAnATPC3User_ReachesTheDomainsMonitor()
+        {
+            // In this process the monitor collections share one table, so the ATPC3 one finds the domain's monitor.
+            string token = monitoredUser("203", EProtocol.ATPC3);
+
+            Assert.Equal((int)EError.providerNotFound, toolkit().TWS_MakeCall(token, "203", "0612345678"));
+            Assert.Equal("0612345678", monitor.GetDevice("203").m_lastCalledNumber);
         }
 
         [Fact]
