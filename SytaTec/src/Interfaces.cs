@@ -518,9 +518,9 @@ namespace SytaTec
         int TWS_SetMyActiveDeviceSetByName(string tokenGuid, string szDevice, string szName);
 
         /// <summary>
-        /// Internal form without token or device; it acts on the current context's default device.
+        /// Internal form without device; it acts on the default device of the token's user.
         /// </summary>
-        int TWS_SetForwardByFacility(string szTo, string szType);
+        int TWS_SetForwardByFacility(string tokenGuid, string szTo, string szType);
 
         int TWS_vmExecByDefaulDevice(string vmProfile, string szSequence);
         string TWS_vmGetMyProfil(string vmNumber);

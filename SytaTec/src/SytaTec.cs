@@ -2723,9 +2723,9 @@ namespace SytaTec
             }
             return (int)m_objMon.setMyActiveDeviceSetByName(m_userDefaultDevice, szName);
         }
-        public int TWS_SetForwardByFacility(string szTo, string szType)
+        public int TWS_SetForwardByFacility(string tokenGuid, string szTo, string szType)
         {
-            InitContext(szTo, true);
+            InitContext(tokenGuid, true);
 
             string szNormalizedTo = String.Empty;
 

@@ -103,6 +103,15 @@ namespace TWS_Toolkit.Tests
         }
 
         [Fact]
+        public void SetForwardByFacility_DialsTheFacilityCodeFromTheTokensUser()
+        {
+            string token = monitoredUser("204");
+
+            Assert.Equal((int)EError.providerNotFound, new SytaTec.SytaTec().TWS_SetForwardByFacility(token, "0612345678", "Immediate"));
+            Assert.Equal("*210612345678", monitor.GetDevice("204").m_lastCalledNumber);
+        }
+
+        [Fact]
         public void AnEvent_DropsASessionThatNoLongerPolls_WhileTheUsersOtherSessionPolls()
         {
             var user = new CUserEvent("user1");
