@@ -2198,6 +2198,8 @@ namespace SytaTec
             }
             if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
+                if (m_objMon == null)
+                    getMyGenericMonitor();
                 fwd = m_objMon.QueryDeviceForwardInfo(m_userDefaultDevice);
                 if (fwd != null)
                 {
@@ -2230,6 +2232,8 @@ namespace SytaTec
             
             if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
+                if (m_objMon == null)
+                    getMyGenericMonitor();
                 if (m_userDefaultDevice != "0000" && !this.m_useTokenAdmin)
                     fwd = m_objMon.QueryDeviceForwardInfo(m_userDefaultDevice);
                 else
@@ -2341,6 +2345,8 @@ namespace SytaTec
             long lToken;
             if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
+                if (m_objMon == null)
+                    getMyGenericMonitor();
                 ret = (int)m_objMon.SetForward(m_userDefaultDevice, (short)EForwardMode.FORWARDMODEon, intType, string.Empty, out lToken);
                 return ret;
             }
@@ -2360,6 +2366,8 @@ namespace SytaTec
             long lToken;
             if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
+                if (m_objMon == null)
+                    getMyGenericMonitor();
                 ret = (int)m_objMon.SetForward(m_userDefaultDevice, (short)EForwardMode.FORWARDMODEon, intType, String.Empty, out lToken);
                 return ret;
             }
@@ -2427,6 +2435,8 @@ namespace SytaTec
             CForwardInfo ret;
             if ((m_userDefaultMediaProtocole == EMediaProtocol.TWS) && (m_userDefaultProtocole == EProtocol.VTIXML))
             {
+                if (m_objMon == null)
+                    getMyGenericMonitor();
                 ret = m_objMon.SetAllForwards(m_userDefaultDevice, fwdToDelete, fwdToSet);
                 return ret;
             }

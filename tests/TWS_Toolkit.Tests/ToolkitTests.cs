@@ -112,6 +112,19 @@ namespace TWS_Toolkit.Tests
         }
 
         [Fact]
+        public void SetForwardOff_ByTheTokenOfAVTIXMLSoftphoneUser_ReachesTheDomainsMonitor()
+        {
+            var user = new CContact { IsUser = true, DomainGuid = domain.Guid, UserInfos = new CUserInfos { Username = "user205", Enabled = true } };
+            user.Devices.Add(new CDevice { Number = "205", Protocole = EProtocol.VTIXML, MediaProtocole = EMediaProtocol.TWS, DomainGuid = domain.Guid });
+            string userGuid = CContext.Database.Save(user).Result.Guid;
+            string token = CContext.Controllers.Tokens.GetTokenByUser(userGuid).Guid;
+            Assert.Equal(EError.ok, monitor.WebStartCTIMonitorByToken(token, "TWS-CAL"));
+
+            // In this process the VTI-XML collection finds the domain's monitor, whose device has no link.
+            Assert.Equal((int)EError.providerNotFound, toolkit().TWS_SetForwardOff(token, userGuid, (short)EForwardPBXType.BUSY_ALL));
+        }
+
+        [Fact]
         public void AnEvent_DropsASessionThatNoLongerPolls_WhileTheUsersOtherSessionPolls()
         {
             var user = new CUserEvent("user1");
