@@ -2971,6 +2971,7 @@ namespace SytaTec
             if (m_eventService == null)
             {
                 m_eventService = new CEvent();
+                m_eventService.ConnectToEventService("127.0.0.1");
             }
             return m_eventService.GetEvent(eventId);
         }

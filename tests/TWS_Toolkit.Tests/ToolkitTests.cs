@@ -125,6 +125,15 @@ namespace TWS_Toolkit.Tests
         }
 
         [Fact]
+        public void APollBeforeAnyConnect_LeavesTheEventServiceReadyForConnects()
+        {
+            string token = monitoredUser("206");
+
+            Assert.Null(toolkit().TWS_GetEvent(Guid.NewGuid() + "/" + Guid.NewGuid()));
+            Assert.Contains("/", toolkit().TWS_ConnectToEventService(token));
+        }
+
+        [Fact]
         public void AnEvent_DropsASessionThatNoLongerPolls_WhileTheUsersOtherSessionPolls()
         {
             var user = new CUserEvent("user1");
