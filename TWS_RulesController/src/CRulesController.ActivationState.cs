@@ -505,6 +505,7 @@ namespace TWS_RulesController
                 {
 					
                     bool isProfileActive = true;
+                    bool isRuleAddedToProfile = false;
                     CRules rules = GetUserRulesCache(appGuid, guidUser);
 					
                     if (rules != null)
@@ -547,7 +548,10 @@ namespace TWS_RulesController
                                                 rules.ProfileActive.RulesGuids = new System.Collections.ObjectModel.ObservableCollection<string>();
 
                                             if (!rules.ProfileActive.RulesGuids.Contains(guidRule))
+                                            {
                                                 rules.ProfileActive.RulesGuids.Add(guidRule);
+                                                isRuleAddedToProfile = true;
+                                            }
                                         }
                                     }
                                 }
@@ -561,6 +565,10 @@ namespace TWS_RulesController
                                     {
                                         if (state == ERuleActivationState.disabled)
                                             CContext.Controllers.User.AddRuleToProfile(guidUser, guidProfile, guidRule);
+                                        // A rule that this call added to the profile is taken out
+                                        // again, since it could not be switched on.
+                                        else if (isRuleAddedToProfile && (CContext.Controllers.User.RemoveRuleFromProfile(guidUser, guidProfile, guidRule) == EError.ok))
+                                            rules.ProfileActive.RulesGuids.Remove(guidRule);
                                     }
                                 }
                             }

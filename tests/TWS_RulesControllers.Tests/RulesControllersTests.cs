@@ -353,6 +353,17 @@ namespace TWS_RulesControllers.Tests
         }
 
         [Fact]
+        public void Rules_PhpRuleWhoseForwardFailsToSwitchOn_IsNotAddedToTheProfile()
+        {
+            CContact user = newRulesUser();
+            CRule rule = storedRule(user.Guid, CTwsApplicationsGuids.PHP, EForwardType.IMMEDIATE_ALL, ERuleActivationState.disabled);
+
+            CContext.Controllers.Rules.SetActivationState(CTwsApplicationsGuids.CAL, "", user.Guid, rule.Guid, ERuleActivationState.on);
+
+            Assert.DoesNotContain(rule.Guid, CContext.Controllers.User.GetActiveProfile(user.Guid).RulesGuids);
+        }
+
+        [Fact]
         public void Rules_ConflictingRulesDisabledAtInstantZero_ReportAForwardThatFails()
         {
             CContact user = newRulesUser();
