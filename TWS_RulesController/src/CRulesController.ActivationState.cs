@@ -564,7 +564,10 @@ namespace TWS_RulesController
                                     else if ((hr == EError.actionFailed) && !string.IsNullOrWhiteSpace(guidProfile))
                                     {
                                         if (state == ERuleActivationState.disabled)
-                                            CContext.Controllers.User.AddRuleToProfile(guidUser, guidProfile, guidRule);
+                                        {
+                                            if ((CContext.Controllers.User.AddRuleToProfile(guidUser, guidProfile, guidRule) == EError.ok) && (rules.ProfileActive.RulesGuids != null) && !rules.ProfileActive.RulesGuids.Contains(guidRule))
+                                                rules.ProfileActive.RulesGuids.Add(guidRule);
+                                        }
                                         // A rule that this call added to the profile is taken out
                                         // again, since it could not be switched on.
                                         else if (isRuleAddedToProfile && (CContext.Controllers.User.RemoveRuleFromProfile(guidUser, guidProfile, guidRule) == EError.ok))

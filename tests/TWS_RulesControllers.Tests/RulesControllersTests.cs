@@ -364,6 +364,20 @@ namespace TWS_RulesControllers.Tests
         }
 
         [Fact]
+        public void Rules_PhpRuleWhoseForwardFailsToSwitchOff_KeepsItsPlaceInTheCachedActiveProfile()
+        {
+            CContact user = newRulesUser();
+            storedRule(user.Guid, CTwsApplicationsGuids.RUL, EForwardType.IMMEDIATE_ALL, ERuleActivationState.on);
+            CRule rule = storedRule(user.Guid, CTwsApplicationsGuids.PHP, EForwardType.IMMEDIATE_ALL, ERuleActivationState.on);
+            CContext.Controllers.User.AddRuleToProfile(user.Guid, "", rule.Guid);
+
+            CContext.Controllers.Rules.SetActivationState(CTwsApplicationsGuids.CAL, "", user.Guid, rule.Guid, ERuleActivationState.disabled);
+
+            // The rules application's rule is out of the profile, so no call is forwarded by it.
+            Assert.Null(CContext.Controllers.Rules.FindTheRuleForRULScript(user.Guid, DateTime.Now, "0198765432", "", ENumMapNumberType.EXT).Result);
+        }
+
+        [Fact]
         public void Rules_ConflictingRulesDisabledAtInstantZero_ReportAForwardThatFails()
         {
             CContact user = newRulesUser();
