@@ -530,10 +530,11 @@ namespace TWS_RulesController
                                 {
                                     if (state == ERuleActivationState.disabled)
                                     {
-                                        if (CContext.Controllers.User.RemoveRuleFromProfile(guidUser, guidProfile, guidRule) == EError.ok)
+                                        if ((CContext.Controllers.User.RemoveRuleFromProfile(guidUser, guidProfile, guidRule) == EError.ok) && isProfileActive)
                                         {
                                             // This is changed only after the stored profile change
-                                            // succeeds, so the cache does not drift from storage.
+                                            // succeeds, and only when that profile is the active
+                                            // one, so the cache does not drift from storage.
                                             if ((rules.ProfileActive.RulesGuids != null) && (rules.ProfileActive.RulesGuids.Contains(guidRule)))
                                             {
                                                 rules.ProfileActive.RulesGuids.Remove(guidRule);
@@ -542,7 +543,7 @@ namespace TWS_RulesController
                                     }
                                     else if (state > ERuleActivationState.disabled)
                                     {
-                                        if (CContext.Controllers.User.AddRuleToProfile(guidUser, guidProfile, guidRule) == EError.ok)
+                                        if ((CContext.Controllers.User.AddRuleToProfile(guidUser, guidProfile, guidRule) == EError.ok) && isProfileActive)
                                         {
                                             if (rules.ProfileActive.RulesGuids == null)
                                                 rules.ProfileActive.RulesGuids = new System.Collections.ObjectModel.ObservableCollection<string>();

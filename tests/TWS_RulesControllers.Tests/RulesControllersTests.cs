@@ -378,6 +378,21 @@ namespace TWS_RulesControllers.Tests
         }
 
         [Fact]
+        public void Rules_RuleSwitchedOffInAnotherProfile_StaysInTheActiveOne()
+        {
+            CContact user = newRulesUser();
+            CRule rule = storedRule(user.Guid, CTwsApplicationsGuids.RUL, EForwardType.IMMEDIATE_ALL, ERuleActivationState.disabled);
+            CContext.Controllers.User.AddRuleToProfile(user.Guid, "", rule.Guid);
+            storedRule(user.Guid, CTwsApplicationsGuids.RUL, EForwardType.IMMEDIATE_ALL, ERuleActivationState.on);
+            CProfile other = CContext.Controllers.User.SaveProfile(user.Guid, new CProfile { Name = "other" }).Result;
+
+            CContext.Controllers.Rules.SetActivationState(CTwsApplicationsGuids.CAL, other.Guid, user.Guid, rule.Guid, ERuleActivationState.disabled);
+
+            // The active profile still lists only the first rule, so the other one forwards no call.
+            Assert.Null(CContext.Controllers.Rules.FindTheRuleForRULScript(user.Guid, DateTime.Now, "0198765432", "", ENumMapNumberType.EXT).Result);
+        }
+
+        [Fact]
         public void Rules_ConflictingRulesDisabledAtInstantZero_ReportAForwardThatFails()
         {
             CContact user = newRulesUser();
