@@ -328,8 +328,9 @@ namespace TWS_RulesController
                     && null != result.Rules
                     && 0 < result.Rules.Count)
                 {
-                    // For an inactive profile, the enabled rules are reported as Archived on these
-                    // rule objects. This changes the objects that rulesC also holds.
+                    // For an inactive profile, the enabled rules are reported as Archived on
+                    // copies, so the rules that rulesC holds keep their own state.
+                    result.Rules = new ObservableCollection<CRule>(result.Rules.Select(r => CTools.CopyObject<CRule, CRule>(r)));
                     result.Rules.ToList().ForEach(r => { r.ActivationState = ERuleActivationState.enabled; });
                 }
                 else

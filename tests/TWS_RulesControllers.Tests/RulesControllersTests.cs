@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using RaldaNo;
@@ -276,6 +277,19 @@ namespace TWS_RulesControllers.Tests
             Assert.DoesNotContain(guidRule, off.RulesGuids);
             Assert.Null(rules.FindTheRuleForRULScript(user.Guid, DateTime.Now, "0198765432", "", ENumMapNumberType.EXT).Result);
             Assert.Equal(ERuleActivationState.disabled, CContext.Database.Queryable<CRule>().Single(r => r.Guid == guidRule).ActivationState);
+        }
+
+        [Fact]
+        public void Rules_AnotherProfileListingTheActiveRule_ShownWithoutSwitchingTheRuleOff()
+        {
+            CContact user = newRulesUser();
+            var rules = CContext.Controllers.Rules;
+            string guidRule = rules.SaveRule(CTwsApplicationsGuids.CAL, "", forwardRule(user, "0612345678")).Result.RulesGuids.Single();
+            CProfile other = CContext.Controllers.User.SaveProfile(user.Guid, new CProfile { Name = "other", RulesGuids = new ObservableCollection<string> { guidRule } }).Result;
+
+            Assert.Equal(ERuleActivationState.enabled, rules.GetUserRules(CTwsApplicationsGuids.CAL, other.Guid, user.Guid).Result.Rules.Single().ActivationState);
+
+            Assert.NotNull(rules.FindTheRuleForRULScript(user.Guid, DateTime.Now, "0198765432", "", ENumMapNumberType.EXT).Result);
         }
 
         [Fact]
