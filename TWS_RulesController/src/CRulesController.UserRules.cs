@@ -89,8 +89,9 @@ namespace TWS_RulesController
         #region Multiple forward
 
         /// <summary>
-        /// Drains QueuePBXActivation completely and sends grouped forward changes. A switch-on that
-        /// matches a pending switch-off cancels that switch-off, so nothing is sent for that pair.
+        /// Drains QueuePBXActivation completely and sends grouped forward changes. A switch-on or
+        /// a switch-off replaces any pending one for the same number, condition and user, so the
+        /// last request queued for them is the one sent.
         /// States other than Activated and Disabled are dequeued and ignored.
         /// </summary>
         private void ApplyMultipleForward(CRules rules, string guidUser)
@@ -101,6 +102,7 @@ namespace TWS_RulesController
                 List<string> NumbersListOFF = new List<string>();
                 List<int> usersListON = new List<int>();
                 List<int> usersListOFF = new List<int>();
+                List<string> guidListON = new List<string>();
                 List<string> guidListOFF = new List<string>(); ;
                 while (QueuePBXActivation.Count != 0)
                 {
@@ -117,19 +119,22 @@ namespace TWS_RulesController
                             usersListOFF.RemoveAt(indexOfItemToRemove);
                             guidListOFF.RemoveAt(indexOfItemToRemove);
                         }
-                        else
-                        {
-                            // Only switch-ons that did not cancel a pending switch-off reach the
-                            // phone system.
-                            NumbersListON.Add(item.Item2);
-                            usersListON.Add(item.Item3);
-                        }
+                        NumbersListON.Add(item.Item2);
+                        usersListON.Add(item.Item3);
+                        guidListON.Add(item.Item4);
                     }
 
-                    // A switch-off is always queued, even if an earlier switch-on for the same
-                    // number and user was already collected in the ON lists.
+                    // A switch-off takes out an earlier switch-on for the same number and user
+                    // collected in the ON lists, which are kept parallel in the same way.
                     if (item.Item1 == ERuleActivationState.disabled)
                     {
+                        int indexOfItemToRemove = VerifyNumberConditionAndUserInList(item.Item2, item.Item3, item.Item4, NumbersListON, usersListON, guidListON);
+                        if (indexOfItemToRemove >= 0)
+                        {
+                            NumbersListON.RemoveAt(indexOfItemToRemove);
+                            usersListON.RemoveAt(indexOfItemToRemove);
+                            guidListON.RemoveAt(indexOfItemToRemove);
+                        }
                         NumbersListOFF.Add(item.Item2);
                         usersListOFF.Add(item.Item3);
                         guidListOFF.Add(item.Item4);
@@ -149,8 +154,8 @@ namespace TWS_RulesController
                     //check uf the forward is already set ON for the caller number
                     if (usersListOFF.Count > 0)
                         SetPBXForwardOFF(rules.DomainGuid, guidUser, usersListOFF.ToArray());
-                    // Switch-offs are sent before switch-ons, so a number being switched off and
-                    // then on in the same batch ends up on.
+                    // Switch-offs are sent before switch-ons; a number and user is in one list
+                    // only, the one of its last request.
                     if (usersListON.Count > 0)
                         SetPBXForwardON(rules.DomainGuid, guidUser, NumbersListON.ToArray(), usersListON.ToArray());
                     // The user is recorded in the forward cache while still under the lock, so the

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
+using System.ServiceModel;
 using RaldaNo;
 using TWS_Context;
 using TWS_Database;
@@ -413,6 +414,60 @@ namespace TWS_RulesControllers.Tests
             storedRule(user.Guid, CTwsApplicationsGuids.PHP, EForwardType.IMMEDIATE_ALL, ERuleActivationState.on);
 
             Assert.Equal(EError.actionFailed, ((CRulesController)CContext.Controllers.Rules).DisableUserRulesCauseCALRuleActivationByPresenceAndForwardType(user.Guid, Guid.NewGuid().ToString(), CTwsApplicationsGuids.PHP, ERuleActivationState.on, 0, EForwardType.IMMEDIATE_ALL));
+        }
+
+        /// <summary>
+        /// The toolkit web service on the address the context's client reaches: it records each
+        /// PBX forward it is asked to switch, "on" or "off", and answers it as done.
+        /// </summary>
+        [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+        private class Toolkit : TWS_ToolkitService.IToolkitWebSvc
+        {
+            public readonly List<string> Forwards = new List<string>();
+            public CForwardInfo TWS_SetAllForwards(string tokenGuid, string userGuid, CForwardInfo fwdToDelete, CForwardInfo fwdToSet)
+            {
+                lock (Forwards) Forwards.Add(fwdToSet == null ? "off" : "on");
+                return new CForwardInfo { IsUpdated = true };
+            }
+            public CForwardInfo TWS_QueryDeviceForwardInfo(string tokenGuid, string userGuid) => new CForwardInfo { IsUpdated = true };
+            public string TWS_NormalizeNumber(string tokenGuid, string szTo) => szTo;
+            public int TWS_SetMessageLight(string tokenGuid, string userGuid, bool bState) => 0;
+            public int TWS_DivertCall(string tokenGuid, string szCall, string szDevice, string szTo) => 0;
+            public CDeviceInfos[] TWS_GetDevicesState(string domainGuid, EProtocol protocol, string firstNumber, string lastNumber) => null;
+        }
+
+        /// <summary>
+        /// The PBX forwards sent for a stored PHP rule switched to each state in turn in one
+        /// multiple activation, which a change of the active profile then sends.
+        /// </summary>
+        private static List<string> multipleForwardsSent(ERuleActivationState stored, params ERuleActivationState[] states)
+        {
+            CContact user = newRulesUser();
+            storedRule(user.Guid, CTwsApplicationsGuids.PHP, EForwardType.IMMEDIATE_ALL, stored);
+            var rules = (CRulesController)CContext.Controllers.Rules;
+            // The rule as the rules cache holds it, as the change of profile reads it.
+            CRule rule = rules.GetUserRules(CTwsApplicationsGuids.CAL, "", user.Guid).Result.RulesDisabled.Single();
+            var toolkit = new Toolkit();
+            var host = new ServiceHost(toolkit, new Uri("http://localhost:8000/tws/SytaTec/SytaTec.svc"));
+            host.AddServiceEndpoint(typeof(TWS_ToolkitService.IToolkitWebSvc), new BasicHttpBinding(), "");
+            host.Open();
+            try
+            {
+                foreach (ERuleActivationState state in states)
+                    rules.SetRuleActivation(CTwsApplicationsGuids.CAL, rule, state, false, true);
+                rules.SetActiveProfile(user.Guid, CContext.Controllers.User.SaveProfile(user.Guid, new CProfile { Name = "other" }).Result.Guid);
+            }
+            finally
+            {
+                host.Close();
+            }
+            return toolkit.Forwards;
+        }
+
+        [Fact]
+        public void Rules_ForwardSwitchedOnThenOffInOneMultipleActivation_EndsOff()
+        {
+            Assert.Equal(new[] { "off" }, multipleForwardsSent(ERuleActivationState.disabled, ERuleActivationState.on, ERuleActivationState.disabled));
         }
 
         [Fact]
