@@ -603,12 +603,13 @@ namespace TWS_RulesController
         #region Control Agent
 
         /// <summary>
-        /// Skips an entry identical in all four fields to one already queued, so repeated state
-        /// changes send only one PBX command. A full scan is made on every call.
+        /// Skips an entry when the last one queued for the same number, condition and user asks the
+        /// same state, so repeated state changes send only one PBX command while a later opposite
+        /// request is still queued after an earlier one. A full scan is made on every call.
         /// </summary>
         private void QueuePBXActivationEnqueue(ERuleActivationState activationState, string forwardNumber, int condition, string guidUser)
         {
-            if (!QueuePBXActivation.Any(t => t.Item1 == activationState && t.Item2 == forwardNumber && t.Item3 == condition && t.Item4 == guidUser))
+            if (QueuePBXActivation.LastOrDefault(t => t.Item2 == forwardNumber && t.Item3 == condition && t.Item4 == guidUser)?.Item1 != activationState)
             {
                 QueuePBXActivation.Enqueue(Tuple.Create(activationState, forwardNumber, condition, guidUser));
             }

@@ -471,6 +471,12 @@ namespace TWS_RulesControllers.Tests
         }
 
         [Fact]
+        public void Rules_ForwardSwitchedOffOnAndOffAgainInOneMultipleActivation_EndsOff()
+        {
+            Assert.Equal(new[] { "off" }, multipleForwardsSent(ERuleActivationState.on, ERuleActivationState.disabled, ERuleActivationState.on, ERuleActivationState.disabled));
+        }
+
+        [Fact]
         public void Rules_AdminRuleWhoseForwardCannotBeSwitchedOff_IsNotDeleted_AndTheDeleteFails()
         {
             string guidDomain = Guid.NewGuid().ToString();
