@@ -26,8 +26,27 @@ namespace TWS_Scripts.Tests
     /// </summary>
     public class ScriptsTests
     {
+        /// <summary>
+        /// Held while these tests run. They and the rules controllers tests serve or need free the toolkit's
+        /// fixed address, localhost:8000, so the two test programs take turns on this port.
+        /// </summary>
+        private static TcpListener _toolkitAddressTurn;
+
         static ScriptsTests()
         {
+            while (_toolkitAddressTurn == null)
+            {
+                try
+                {
+                    _toolkitAddressTurn = new TcpListener(IPAddress.Loopback, 8001);
+                    _toolkitAddressTurn.Start();
+                }
+                catch (SocketException)
+                {
+                    _toolkitAddressTurn = null;
+                    System.Threading.Thread.Sleep(200);
+                }
+            }
             string database = ConfigurationManager.AppSettings["DatabaseConnectionString"];
             if (Directory.Exists(database))
                 Directory.Delete(database, true);
