@@ -42,7 +42,6 @@ namespace SytaTec
         public int clientLength;
         public Dictionary<string/*EventToken*/, CClient> clientList;
         public bool canRemove;
-        private DateTime lastRequest;
         private DateTime idleRequest;
         
         public CUserEvent(string _userGuid)
@@ -108,8 +107,7 @@ namespace SytaTec
             {
             	foreach (string eventTokenGuid in new List<string>(clientList.Keys))
             	{
-            		if ((DateTime.Now - clientList[eventTokenGuid].lastRequest).TotalSeconds > 60)
-            			clientList.Remove(eventTokenGuid);
+            		RemoveClient(eventTokenGuid);
             	}
             	if (clientList.Count > 0)
 	            {
