@@ -8,6 +8,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
 using RaldaNo;
+using TWS.Tests;
 using TWS_Context;
 using TWS_Database;
 using TWS_Factory;
@@ -22,27 +23,9 @@ namespace TWS_RulesControllers.Tests
     /// </summary>
     public class RulesControllersTests
     {
-        /// <summary>
-        /// Held while these tests run. They and the scripts tests serve or need free the toolkit's
-        /// fixed address, localhost:8000, so the two test programs take turns on this port.
-        /// </summary>
-        private static TcpListener _toolkitAddressTurn;
-
         static RulesControllersTests()
         {
-            while (_toolkitAddressTurn == null)
-            {
-                try
-                {
-                    _toolkitAddressTurn = new TcpListener(IPAddress.Loopback, 8001);
-                    _toolkitAddressTurn.Start();
-                }
-                catch (SocketException)
-                {
-                    _toolkitAddressTurn = null;
-                    System.Threading.Thread.Sleep(200);
-                }
-            }
+            ToolkitAddressTurn.Take();
             string database = ConfigurationManager.AppSettings["DatabaseConnectionString"];
             if (Directory.Exists(database))
                 Directory.Delete(database, true);

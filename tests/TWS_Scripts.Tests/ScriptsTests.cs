@@ -13,6 +13,7 @@ using Telvirex.Script;
 using Telvirex.TWS.GenericClass;
 using Telvirex.TWS.MediaService;
 using Telvirex.TWS.ScriptService;
+using TWS.Tests;
 using TWS_Context;
 using TWS_Database;
 using TWS_Factory;
@@ -26,27 +27,9 @@ namespace TWS_Scripts.Tests
     /// </summary>
     public class ScriptsTests
     {
-        /// <summary>
-        /// Held while these tests run. They and the rules controllers tests serve or need free the toolkit's
-        /// fixed address, localhost:8000, so the two test programs take turns on this port.
-        /// </summary>
-        private static TcpListener _toolkitAddressTurn;
-
         static ScriptsTests()
         {
-            while (_toolkitAddressTurn == null)
-            {
-                try
-                {
-                    _toolkitAddressTurn = new TcpListener(IPAddress.Loopback, 8001);
-                    _toolkitAddressTurn.Start();
-                }
-                catch (SocketException)
-                {
-                    _toolkitAddressTurn = null;
-                    System.Threading.Thread.Sleep(200);
-                }
-            }
+            ToolkitAddressTurn.Take();
             string database = ConfigurationManager.AppSettings["DatabaseConnectionString"];
             if (Directory.Exists(database))
                 Directory.Delete(database, true);

@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
 using RaldaNo;
+using TWS.Tests;
 using TWS_Context;
 using TWS_Database;
 using TWS_Factory;
@@ -29,6 +30,7 @@ namespace TWS_WebServices.Tests
 
         static WebServicesTests()
         {
+            ToolkitAddressTurn.Take();
             string database = ConfigurationManager.AppSettings["DatabaseConnectionString"];
             if (Directory.Exists(database))
                 Directory.Delete(database, true);
