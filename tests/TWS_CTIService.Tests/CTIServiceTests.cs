@@ -59,6 +59,8 @@ namespace TWS_CTIService.Tests
             CContext.Database.Save(pbxLink);
             new Telvirex.TWS.Server.CTI.CStarter();
             new Telvirex.TWS.Server.VTI.CStarter();
+            // The monitor is listed before its provider has logged in to the PBX stand-in.
+            eventually(() => monitorOf(pbxDomain).GetProvidersState().Single().State == nameof(EProviderStatus.running));
         }
 
         /// <summary>A domain with the internal directory its users are saved in.</summary>
@@ -294,6 +296,7 @@ namespace TWS_CTIService.Tests
             // The first number never answered: it rings again, now from the second, as the PBX joins them.
             Assert.True(eventually(() => user.genericCCos.Length == 0 && leg(first, EConnectionState.delivered) != null && leg(first, EConnectionState.delivered).m_connectionId == leg(second, EConnectionState.delivered)?.m_connectionId));
             Assert.True(callEventTo(user, EConnectionState.transfered));
+            Assert.True(eventually(() => leg(second, EConnectionState.delivered)?.m_Users[0].m_rawUserNumber == "2072"));
             Assert.Equal(new[] { "2073", "2072" }, new[] { leg(first, EConnectionState.delivered).m_Users[0].m_rawUserNumber, leg(second, EConnectionState.delivered).m_Users[0].m_rawUserNumber });
         }
 
@@ -346,9 +349,8 @@ namespace TWS_CTIService.Tests
                 return response;
             });
             CCSTADevice device = started.Result;
-            CProviderInfos provider = monitorOf(domain).GetProvidersState().Single();
-            Assert.Equal(pbxLink.Guid, provider.Guid);
-            Assert.Equal(nameof(EProviderStatus.running), provider.State);
+            Assert.Equal(pbxLink.Guid, monitorOf(domain).GetProvidersState().Single().Guid);
+            Assert.True(eventually(() => monitorOf(domain).GetProvidersState().Single().State == nameof(EProviderStatus.running)));
 
             socket.Close();
             Assert.True(eventually(() => device.m_LastError == EServerError.ProviderLinkNull));

@@ -135,7 +135,8 @@ namespace TWS_ContactsController.Tests
             CContact hanna = Assert.Single(found.Results);
             Assert.Equal("Hanna", hanna.Firstname);
             Assert.Equal("0301234567", hanna.Phones.Single().Value);
-            Assert.Equal("Weber", resolve("0177654321").Lastname);
+            // The import saves the contacts one after the other.
+            Assert.True(SpinWait.SpinUntil(() => resolve("0177654321").Lastname == "Weber", 5000));
         }
 
         [Fact]

@@ -180,9 +180,9 @@ namespace TWS_Controllers.Tests
             other.Subscribe(EUpdateWhat.Groups, parameter => { received = parameter; done.Set(); });
             Thread.Sleep(50);
 
-            CContext.Controllers.Update.SignalUpdate(EUpdateWhat.Groups, "group-guid");
-
-            Assert.True(done.WaitOne(5000));
+            // A check that falls between the notice's stamp and its save skips it, as between two
+            // programs, so the notice is signalled again until it arrives.
+            Assert.True(SpinWait.SpinUntil(() => { CContext.Controllers.Update.SignalUpdate(EUpdateWhat.Groups, "group-guid"); return done.WaitOne(300); }, 5000));
             Assert.Equal("group-guid", received);
         }
 

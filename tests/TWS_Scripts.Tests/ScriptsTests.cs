@@ -96,9 +96,12 @@ namespace TWS_Scripts.Tests
             public CDeviceInfos[] TWS_GetDevicesState(string domainGuid, EProtocol protocol, string firstNumber, string lastNumber) => null;
         }
 
+        /// <summary>The stand-in that withToolkit serves while its action runs.</summary>
+        private static Toolkit _toolkit;
+
         private static List<string> withToolkit(Action run, CForwardInfo forwards = null)
         {
-            var toolkit = new Toolkit { Forwards = forwards };
+            var toolkit = _toolkit = new Toolkit { Forwards = forwards };
             var host = new ServiceHost(toolkit, new Uri("http://localhost:8000/tws/SytaTec/SytaTec.svc"));
             host.AddServiceEndpoint(typeof(TWS_ToolkitService.IToolkitWebSvc), new BasicHttpBinding(), "");
             host.Open();
@@ -415,7 +418,9 @@ namespace TWS_Scripts.Tests
                     // The event, then its repeat within the 10 s the script service remembers it.
                     scriptService.GetStream().Write(message, 0, message.Length);
                     scriptService.GetStream().Write(message, 0, message.Length);
-                    System.Threading.Thread.Sleep(5000);
+                    // The divert, then time for a repeat that was not dropped to follow it.
+                    System.Threading.SpinWait.SpinUntil(() => { lock (_toolkit.Asked) return _toolkit.Asked.Any(a => a.StartsWith("divert|")); }, 30000);
+                    System.Threading.Thread.Sleep(2000);
                 }
             });
             allEvents.Stop();

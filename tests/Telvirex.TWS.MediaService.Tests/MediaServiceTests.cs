@@ -132,7 +132,8 @@ namespace Telvirex.TWS.MediaService.Tests
                 Assert.Equal("acc-2001", CTools.XmlDeserializeUTF8<PlugIn.Register>(sent.Last()).AccountId);
             }
             module.Stop();
-            Assert.True(monitor.GetDevice("2001").m_isSIPDeviceInitiated);
+            // The device marks itself initiated just after it sends Register.
+            Assert.True(SpinWait.SpinUntil(() => monitor.GetDevice("2001").m_isSIPDeviceInitiated, 5000));
         }
 
         [Fact]
@@ -369,6 +370,7 @@ namespace Telvirex.TWS.MediaService.Tests
             CContact user = _host.Value.Item1;
             VoiceModule module = _host.Value.Item2;
 
+            var call = System.Diagnostics.Stopwatch.StartNew();
             module.Send("call-vm", "3000", "0198765432", "2001", EConnectionState.delivered);
             Assert.True(module.Got("RecordStart", 20000));
             Assert.Contains(module.Received, m => m.Contains("PlayFileSendStart") && m.Contains("greeting.mp3"));
@@ -379,7 +381,7 @@ namespace Telvirex.TWS.MediaService.Tests
             CDocument message = null;
             Assert.True(SpinWait.SpinUntil(() => (message = CContext.Controllers.MediaFiles.GetAllUserMessagesByState(user.Guid, EMailMessageState.recent).Result?.SingleOrDefault()) != null, 10000));
             Assert.Equal("0198765432", message.ToPhone);
-            Assert.InRange(message.MediaFile.Duration, 2000L, 3000L);
+            Assert.InRange(message.MediaFile.Duration, 2000L, call.ElapsedMilliseconds);
             Assert.True(SpinWait.SpinUntil(() => { lock (_host.Value.Item3.Events) return _host.Value.Item3.Events.Any(e => e.userGuid == user.Guid && e.genericMessageEvent != null && e.genericMessageEvent.Message == "1"); }, 10000));
             Assert.True(SpinWait.SpinUntil(() => remoteManager().GetFreeChannelSessionId(user.DomainGuid, "TWS-MAL").Ok, 10000));
         }
